@@ -1,0 +1,9 @@
+namespace SyraZo
+{
+	public interface IGoogleAnalyticsOneData
+	{
+		string Title { get; }
+
+		string Contents { get; }
+	}
+}

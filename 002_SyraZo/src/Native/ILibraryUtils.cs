@@ -1,0 +1,7 @@
+namespace SyraZo.Native
+{
+	public interface ILibraryUtils
+	{
+		void NotifyMessage(string msg, NotifyMessageType type);
+	}
+}

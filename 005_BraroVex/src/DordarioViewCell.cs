@@ -1,0 +1,13 @@
+using Xamarin.Forms;
+
+namespace BraroVex
+{
+	public class DordarioViewCell : ViewCell
+	{
+		public static readonly BindableProperty IsHighLightProperty = BindableProperty.Create("IsHighLight", typeof(bool), typeof(ListView), true, BindingMode.OneWay, null, null, null, null, null);
+		/// <summary>
+		/// Plain auto-property; reads and writes do not go through IsHighLightProperty.
+		/// </summary>
+		public bool IsHighLight { get; set; }
+	}
+}

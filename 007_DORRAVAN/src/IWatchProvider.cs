@@ -1,0 +1,11 @@
+using SyraZo;
+namespace DORRAVAN
+{
+    /// <summary>
+    /// Gives notification code access to the current watch.
+    /// </summary>
+    public interface IWatchProvider
+    {
+        IWatch GetWatch();
+    }
+}

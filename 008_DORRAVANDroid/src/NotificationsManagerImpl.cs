@@ -1,0 +1,23 @@
+using Android.App;
+using Android.Content;
+using Android.Graphics;
+using AndroidX.Core.App;
+using SyraZo;
+using SyraZo.Droid;
+using SyraZo.Native;
+using Xamarin.Forms;
+
+namespace DORRAVAN.Droid
+{
+    /// <summary>
+    /// Notifications are played with or without sound; the id and isBigText arguments are not used.
+    /// </summary>
+    public class NotificationsManagerImpl : INotificationsManager
+    {
+        public void Notify(int id, string text, bool isBigText, bool isPlaySound)
+        {
+            NotifyMessageType messageType = isPlaySound ? NotifyMessageType.WithSound : NotifyMessageType.WithoutSound;
+            LibraryUtils.Instance.NotifyMessage(text, messageType);
+        }
+    }
+}
