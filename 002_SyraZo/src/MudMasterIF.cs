@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-using SyraZo.Context;
 using SyraZo.Native;
 
 namespace SyraZo

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Text;
 using System.Globalization;
 
-using SyraZo.Context;
 using SyraZo.Native; 
 
 namespace SyraZo

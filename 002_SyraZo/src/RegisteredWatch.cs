@@ -1,8 +1,5 @@
-using SyraZo.Database;
 using SyraZo.Internal;
 using SyraZo.Native;
-using DordarioLog;
-using Realms;
 using System;
 using System.Collections.Generic;
 

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Xamarin.Forms;
-using Realms;
 using SyraZo.Native;
 using static SyraZo.WatchConstants;
 

@@ -1,4 +1,3 @@
-using DordarioLog;
 using System;
 using System.Collections.Generic;
 using System.Globalization;

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using SyraZo.Native;
-using DordarioLog;
-using Realms;
 using Xamarin.Forms;
 
 namespace SyraZo

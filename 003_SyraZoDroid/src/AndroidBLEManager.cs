@@ -13,7 +13,6 @@ using System.Linq;
 
 using Xamarin.Forms;
 
-using BindingLibrary.Droid;
 using Com.Dordario.Syrazo.Application;
 using Com.Dordario.Syrazo.Ble.Client;
 using Com.Dordario.Syrazo.Ble.Common;

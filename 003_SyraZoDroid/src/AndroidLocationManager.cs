@@ -10,7 +10,6 @@ using Android.Util;
 using Java.Lang;
 using Java.Util;
 
-using BindingLibrary.Droid;
 using Com.Dordario.Syrazo.Airdata.Dstinfo;
 using Com.Dordario.Syrazo.Airdata.Location;
 using Com.Dordario.Syrazo.Application;

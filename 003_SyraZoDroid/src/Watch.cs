@@ -1,6 +1,5 @@
 using Android.Bluetooth;
 
-using BindingLibrary.Droid;
 
 using SyraZo.Native;
 

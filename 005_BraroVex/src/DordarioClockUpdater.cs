@@ -5,7 +5,6 @@ using Xamarin.Forms;
 using System.Threading;
 using System.Threading.Tasks;
 
-using BraroVex.I18n;
 
 
 namespace BraroVex

@@ -1,4 +1,3 @@
-using DordarioUI;
 using System;
 using System.Collections.Generic;
 using System.Linq;

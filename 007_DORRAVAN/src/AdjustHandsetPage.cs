@@ -48,13 +48,13 @@ namespace DORRAVAN
         private Layout mDefaultLayout;
 
         protected WatchView mWatchView;
-        protected CasioLabel mMessageLabel;
-        protected CasioImage mGuideImage;
+        protected DordarioLabel mMessageLabel;
+        protected DordarioImage mGuideImage;
         protected StackLayout mTouchUpper, mTouchLower;
 
-        protected CasioImageButton mBackButton, mForeButton;
+        protected DordarioImageButton mBackButton, mForeButton;
         protected RelativeLayout mBackFore;
-        protected CasioLabel mDescriptionLabel;
+        protected DordarioLabel mDescriptionLabel;
         protected CasioButton mSendButton;
         #endregion
 
@@ -75,9 +75,9 @@ namespace DORRAVAN
             mOblong = App.ScreenType != App.AppScreenType.ScreenType4_3;
             // Reference line for the watch in select mode: 55% of the content height, in page
             // coordinates below the status and navigation bars.
-            mReferenceYNormal = App.Model.Navigation.ContentsArea.Height * 0.55 - CasioViewConstants.STATUS_BAR_HEIGHT - CasioViewConstants.NAVIGATION_BAR_HEIGHT;
+            mReferenceYNormal = App.Model.Navigation.ContentsArea.Height * 0.55 - DordarioViewConstants.STATUS_BAR_HEIGHT - DordarioViewConstants.NAVIGATION_BAR_HEIGHT;
             // Reference line for the zoomed watch in adjust mode, at 38% of the content height.
-            mReferenceYZoomed = App.Model.Navigation.ContentsArea.Height * 0.38 - CasioViewConstants.STATUS_BAR_HEIGHT - CasioViewConstants.NAVIGATION_BAR_HEIGHT;
+            mReferenceYZoomed = App.Model.Navigation.ContentsArea.Height * 0.38 - DordarioViewConstants.STATUS_BAR_HEIGHT - DordarioViewConstants.NAVIGATION_BAR_HEIGHT;
             mWatch = BLEManager.Instance.ConnectingWatch;
 
             // The subclass builds its view here, so MakeDefaultView runs before the subclass
@@ -660,7 +660,7 @@ namespace DORRAVAN
                     break;
 
                 case DisplayMode.Default:
-                    NavigationBar.LeftImage = (ImageSource)lCasioTheme.GetImageString(CasioNavigationBar.ThemeLeftImageKey);
+                    NavigationBar.LeftImage = (ImageSource)lCasioTheme.GetImageString(DordarioNavigationBar.ThemeLeftImageKey);
                     NavigationBar.LeftText = null;
                     NavigationBar.IsWaiting = false;
                     Navigation.IsUserInteractionEnable = true;

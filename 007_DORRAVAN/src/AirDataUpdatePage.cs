@@ -38,7 +38,7 @@ namespace DORRAVAN
 			AbsoluteLayout.SetLayoutBounds(layoutProgress, new Rectangle(0.5, 0.5, WIDTH_PROGRESS, 100));
 			layout.Children.Add(layoutProgress);
 
-			var background = new CasioImage
+			var background = new DordarioImage
 			{
 				Source = "cmn_figure_progressbar"
 			};
@@ -46,7 +46,7 @@ namespace DORRAVAN
 			AbsoluteLayout.SetLayoutBounds(background, new Rectangle(0.5, 0, 134, 38));
 			layoutProgress.Children.Add(background);
 
-			var labelText = new CasioLabel
+			var labelText = new DordarioLabel
 			{
 				AutomationId = "ATLabel_Update",
 				Text = "時計データを更新中",

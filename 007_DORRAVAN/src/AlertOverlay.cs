@@ -7,7 +7,7 @@ namespace DORRAVAN
 	/// Popup with a close tap area and two side-by-side buttons; the left button calls ExecOk and
 	/// the right one calls ExecCancel.
 	/// </summary>
-	public class AlertOverlay : CasioPopupBase
+	public class AlertOverlay : DordarioPopupBase
 	{
 		private double mWidth;
 		private double mHeight;
@@ -19,7 +19,7 @@ namespace DORRAVAN
 		private TapGestureRecognizer mTapRecognizer;
 		private bool mTapped = false;
 
-		public CasioLabel LabelDescription { get; set; }
+		public DordarioLabel LabelDescription { get; set; }
 		public string Description 
 		{
 			// The label exists only after PopupLayout, so before that the text is kept in
@@ -62,7 +62,7 @@ namespace DORRAVAN
 			AbsoluteLayout.SetLayoutBounds(background, new Rectangle(0, 0, 1, 1));
 			mLayout.Children.Add(background);
 
-			var imageClose = new CasioImage
+			var imageClose = new DordarioImage
 			{
 				Source = "cmn_btn_close"
 			};
@@ -122,7 +122,7 @@ namespace DORRAVAN
 
 			// The description has a 25 margin on each side, e.g. 270 - 50 = 220.
 			var descriptionWidth = PopupWidth - 25 - 25;
-			LabelDescription = new CasioLabel
+			LabelDescription = new DordarioLabel
 			{
 				AutomationId = "ATLabel_Description",
 				Text = mDescriptionText,
@@ -187,16 +187,16 @@ namespace DORRAVAN
 		private double TopMargin()
 		{
 			var margin = CasioNavigationPage.ContentsAreaMargin;
-			return margin.Top + CasioViewConstants.STATUS_BAR_HEIGHT;
+			return margin.Top + DordarioViewConstants.STATUS_BAR_HEIGHT;
 		}
 
 		private class SimpleButton : CasioCompoundControl
 		{
-			private CasioLabel ButtonLabel;
+			private DordarioLabel ButtonLabel;
 			public SimpleButton(string aText, Xamarin.Forms.Color aTextColor, string aAutoID)
 			{
 				var theme = (CasioTheme)App.Model.AppTheme();
-				ButtonLabel = new CasioLabel
+				ButtonLabel = new DordarioLabel
 				{
 					AutomationId = "ATLabel_" + aAutoID,
 					FontSize = 12,

@@ -14,7 +14,7 @@ namespace DORRAVAN
 		static string ANIMATION_HANDLE = "ANIMATION_CONNECT_VIEW";
 		const uint ANIM_MAX_TIME = 1500;
 
-		private CasioImage mConnect;
+		private DordarioImage mConnect;
 		private BoxView mLine;
 
 		protected AnimConnectGuideView()
@@ -46,7 +46,7 @@ namespace DORRAVAN
 
 		protected virtual void Initialize()
 		{
-			mConnect = new CasioImage
+			mConnect = new DordarioImage
 			{
 				Source = "cmn_figure_attention_connect"
 			};

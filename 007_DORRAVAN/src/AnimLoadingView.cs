@@ -19,7 +19,7 @@ namespace DORRAVAN
 		private string mAnimationHandle;
 		private double mAnimationTime;
 
-		private readonly CasioImage[] mImage = new CasioImage[AnimLoadingView.NumImages];
+		private readonly DordarioImage[] mImage = new DordarioImage[AnimLoadingView.NumImages];
 
 		public AnimLoadingView()
 		{
@@ -33,7 +33,7 @@ namespace DORRAVAN
 			var anglePerImage = 360.0 / NumImages;
 			for (int i = 0; i < NumImages; ++i)
 			{
-				mImage[i] = new CasioImage() { Source = graphics };
+				mImage[i] = new DordarioImage() { Source = graphics };
 				mImage[i].Rotation = anglePerImage * i;
 				AbsoluteLayout.SetLayoutFlags(mImage[i], AbsoluteLayoutFlags.PositionProportional);
 				AbsoluteLayout.SetLayoutBounds(mImage[i], new Rectangle(0.5, 0.5, ImageSize, ImageSize));

@@ -8,8 +8,8 @@ namespace DORRAVAN
     {
         private double mRatio = 1.0;
 
-        private CasioShapeView mShape;
-        private CasioShapeView mFlash;
+        private DordarioShapeView mShape;
+        private DordarioShapeView mFlash;
 
         /// <summary>
         /// Hides the layout's own BackgroundColor, so setting it colours the circle, not the
@@ -61,9 +61,9 @@ namespace DORRAVAN
 
         public AnimatableShapeView()
         {
-            mShape = new CasioShapeView
+            mShape = new DordarioShapeView
             {
-                Shape = CasioShapeView.ShapeType.Circle,
+                Shape = DordarioShapeView.ShapeType.Circle,
                 BorderWidth = 0,
                 CornerRadius = 3
             };
@@ -71,9 +71,9 @@ namespace DORRAVAN
             AbsoluteLayout.SetLayoutFlags(mShape, AbsoluteLayoutFlags.SizeProportional);
             AbsoluteLayout.SetLayoutBounds(mShape, new Rectangle(0.0, 0.0, 1.0, 1.0));
 
-            mFlash = new CasioShapeView
+            mFlash = new DordarioShapeView
             {
-                Shape = CasioShapeView.ShapeType.Circle,
+                Shape = DordarioShapeView.ShapeType.Circle,
                 BorderWidth = 0,
                 CornerRadius = 3,
                 BackgroundColor = Color.Transparent

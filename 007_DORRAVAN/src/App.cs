@@ -4,7 +4,6 @@ using BraroVex;
 using GallaVio;
 using Xamarin.Forms;
 using System.Threading.Tasks;
-using Adobe.Mobile;
 
 namespace DORRAVAN
 {
@@ -45,7 +44,7 @@ namespace DORRAVAN
 		/// </summary>
 		public static NativeEventReceiver NativeEventReceiver { get { var app = (App)App.Current; return app.mNativeEventReceiver; } }
 
-		private ICasioTheme mTheme;
+		private IDordarioTheme mTheme;
 
 		public App()
 		{
@@ -80,9 +79,9 @@ namespace DORRAVAN
 		/// The model's theme is used when there is one; otherwise the theme created in the
 		/// constructor is the fallback.
 		/// </summary>
-		public ICasioTheme GetTheme()
+		public IDordarioTheme GetTheme()
 		{
-			ICasioTheme theme = null;
+			IDordarioTheme theme = null;
 			if(mModel != null)
 			{
 				theme = mModel.AppTheme();
@@ -94,12 +93,12 @@ namespace DORRAVAN
 			return theme;
 		}
 
-		public CasioContentPage CreateInstance(string aClassName)
+		public DordarioContentPage CreateInstance(string aClassName)
 		{
 			// aClassName must be an assembly-qualified or same-assembly type name with a public
 			// parameterless constructor.
 			Type type = Type.GetType(aClassName);
-			return (CasioContentPage)Activator.CreateInstance(type);
+			return (DordarioContentPage)Activator.CreateInstance(type);
 		}
 
 		public static void UpdateScreenType()

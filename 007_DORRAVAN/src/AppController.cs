@@ -1,5 +1,4 @@
 using System;
-using DORRAVAN.Model;
 using DORRAVAN.Resx;
 using SyraZo;
 using SyraZo.Native;

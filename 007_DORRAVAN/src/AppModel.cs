@@ -14,7 +14,7 @@ namespace DORRAVAN
 {
     public sealed class AppModel : IDisposable
     {
-        public delegate void ThemeChangedHandler(ICasioTheme newTheme);
+        public delegate void ThemeChangedHandler(IDordarioTheme newTheme);
         public event ThemeChangedHandler ThemeChanged = delegate { };
 
         private const WatchConstants.GattTarget BASIC_TYPE = WatchConstants.GattTarget.BASIC;
@@ -41,7 +41,7 @@ namespace DORRAVAN
         private readonly BLEManager mBLEManager = BLEManager.Instance;
         private readonly LocationManager mLocationManager = LocationManager.Instance;
 
-        private List<CasioContentPageSaveData> mSaveData;
+        private List<DordarioContentPageSaveData> mSaveData;
         private CasioNavigationPage mNavigation;
         private CasioTheme mAppTheme = new AppTheme();
         private INativeAppInterface mNativeAppInterface;
@@ -75,7 +75,7 @@ namespace DORRAVAN
 
         private System.Action<bool> mPrivacySettingFinished;
 
-        public AppModel(List<CasioContentPageSaveData> saveData)
+        public AppModel(List<DordarioContentPageSaveData> saveData)
         {
             Log.Debug("", "AppModel.AppModel| saveData is {0}null", saveData == null ? "" : "not ");
             mSaveData = saveData;
@@ -918,11 +918,11 @@ namespace DORRAVAN
                     if (mIsDisconnectedForAnotherWatch)
                     {
                         mIsDisconnectedForAnotherWatch = false;
-                        CasioContentPage modelSelectPage = null;
+                        DordarioContentPage modelSelectPage = null;
                         int i = 0;
                         for (i = 0; i < Navigation.CountPages; i++)
                         {
-                            CasioContentPage page = Navigation.PageAt(i);
+                            DordarioContentPage page = Navigation.PageAt(i);
                             // This is an exact type match, and the loop keeps the last match,
                             // meaning the topmost ModelSelectPage.
                             if (page.GetType().Equals(typeof(ModelSelectPage)))
@@ -1277,8 +1277,8 @@ namespace DORRAVAN
                 // first pairing or reconnection.
                 if (mNavigation != null && mNavigation.IsUserInteractionEnable && mNavigation.CountPages > 0)
                 {
-                    CasioContentPage topPage = mNavigation.PageAt(mNavigation.CountPages - 1);
-                    bool isOnSNSAvailablePage = topPage.State == CasioContentPage.PageState.Appeared;
+                    DordarioContentPage topPage = mNavigation.PageAt(mNavigation.CountPages - 1);
+                    bool isOnSNSAvailablePage = topPage.State == DordarioContentPage.PageState.Appeared;
 
                     if (IsDemoMode)
                     {
@@ -1457,7 +1457,7 @@ namespace DORRAVAN
             switch (mBLEManager.ConnectionState)
             {
                 case ConnectionState.DISCONNECTED:
-                    CasioContentPage page = null;
+                    DordarioContentPage page = null;
                     if (mBLEManager.LastConnectedWatch != null)
                     {
                         ChangeTheme(mBLEManager.LastConnectedWatch.WatchModel);
@@ -1485,7 +1485,7 @@ namespace DORRAVAN
                     break;
                 case ConnectionState.CONNECTED:
                     {
-                        CasioContentPage createdPage = null;
+                        DordarioContentPage createdPage = null;
                         Xamarin.Forms.View background = null;
                         Action task = delegate { };
                         switch (mKindOfConnection)
@@ -1919,7 +1919,7 @@ namespace DORRAVAN
                     int indexForPopTo = -1;
                     for (int i = Navigation.CountPages - 1; i >= 0; i--)
                     {
-                        CasioContentPage page = Navigation.PageAt(i);
+                        DordarioContentPage page = Navigation.PageAt(i);
                         if (page is HomePage)
                         {
                             indexForPopTo = i -1;

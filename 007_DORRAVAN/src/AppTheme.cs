@@ -883,17 +883,17 @@ namespace DORRAVAN
         /// </summary>
         private Dictionary<string, Color> mTextColor = new Dictionary<string, Color>
         {
-            {CasioLabel.ThemeKey         , Color.FromRgb(26, 26, 26)},
+            {DordarioLabel.ThemeKey         , Color.FromRgb(26, 26, 26)},
             {CasioButton.ThemeKey        , Color.White},
-            {CasioDateView.ThemeKey,                 Color.FromRgb(26, 26, 26)},
-            {CasioDigitalClockView.ThemeKey,         Color.FromRgb(26, 26, 26)},
-            {CasioEntry.ThemeKey,                     Color.FromRgb(26, 26, 26)},
-            {CasioHomeStatusGraphView.ThemeKey_Label, Color.Black},
-            {CasioSearchBar.ThemeKey                ,Color.FromRgb(26, 26, 26)},
-            {CasioSearchBar.ThemeIconSearchColorKey ,Color.FromRgb(26, 26, 26)},
-            {CasioSearchBar.ThemePlaceholderColorKey,Color.FromRgba(26, 26, 26,76)},
-            {CasioNavigationBar.ThemeKey, Color.FromRgb(26, 26, 26)},
-            {CasioNavigationBar.ThemeIndicatorColor, Color.FromRgb(26, 26, 26)},
+            {DordarioDateView.ThemeKey,                 Color.FromRgb(26, 26, 26)},
+            {DordarioDigitalClockView.ThemeKey,         Color.FromRgb(26, 26, 26)},
+            {DordarioEntry.ThemeKey,                     Color.FromRgb(26, 26, 26)},
+            {DordarioHomeStatusGraphView.ThemeKey_Label, Color.Black},
+            {DordarioSearchBar.ThemeKey                ,Color.FromRgb(26, 26, 26)},
+            {DordarioSearchBar.ThemeIconSearchColorKey ,Color.FromRgb(26, 26, 26)},
+            {DordarioSearchBar.ThemePlaceholderColorKey,Color.FromRgba(26, 26, 26,76)},
+            {DordarioNavigationBar.ThemeKey, Color.FromRgb(26, 26, 26)},
+            {DordarioNavigationBar.ThemeIndicatorColor, Color.FromRgb(26, 26, 26)},
             {COLOR_SEND_BUTTON, Color.White},
             {COLOR_SEND_DISABLED, Color.FromHex("#1A1A1A")},
             {COLOR_SEND_WATCH, Color.White},
@@ -905,7 +905,7 @@ namespace DORRAVAN
             {COLOR_DESCRIPTION_TEXT, Color.FromRgb(26, 26, 26)},
             {COLOR_DISCONNECT_WATCH_TEXT, Color.White},
             {COLOR_GUIDE_BUTTON_TEXT, Color.FromRgb(26, 26, 26)},
-            {CasioDemoEscapeButton.ThemeKey, Color.White},
+            {DordarioDemoEscapeButton.ThemeKey, Color.White},
             {COLOR_POPUP, Color.FromRgb(26, 26, 26)},
             {COLOR_POPUP_BUTTON, Color.White},
             {COLOR_UNSET_BUTTON, Color.White},
@@ -946,25 +946,25 @@ namespace DORRAVAN
         /// </summary>
         private Dictionary<string, Color> mBackgroundColor = new Dictionary<string, Color>
         {
-            {CasioLabel.ThemeKey         , Color.Transparent},
+            {DordarioLabel.ThemeKey         , Color.Transparent},
             {CasioButton.ThemeKey        , Color.FromRgb(0, 159, 168)},
-            {CasioDateView.ThemeKey,                   Color.Transparent},
-            {CasioDigitalClockView.ThemeKey,           Color.Transparent},
-            {CasioEntry.ThemeKey,                       Color.Transparent},
-            {CasioImageButton.ThemeKey   , Color.Transparent},
-            {CasioSeparator.ThemeKey     , Color.FromRgb(179, 179, 187)},
-            {CasioSettingLineButton.ThemeKey,Color.White},
-            {CasioNavigationBarButton.ThemeKey, Color.Transparent},
-            {CasioDemoEscapeButton.ThemeKey, Color.FromRgba(15.0,15.0,15.0,0.30f)},
-            {CasioSwitch.ThemeKeyTrackOnKey, Color.FromRgb(0, 159, 168)},
-            {CasioSwitch.ThemeKeyTrackOffKey, Color.FromRgb(102, 102, 102)},
-            {CasioGraphImage.ThemeKey,                 Color.FromRgba(86,86,86,255)},
-            {CasioGraphImage.ThemeKeyOffset,                     Color.FromRgb(32, 32, 32)},
-            {CasioGraphView.ThemeKeyLine,                       Color.FromRgb(157, 157, 157)},
-            {CasioGraphView.ThemeKeyCurrent,                    Color.FromRgb(227, 11, 32)},
-            {CasioHomeStatusGraphView.ThemeKey_CurrentLine,     Color.Black},
-            {CasioSearchBar.ThemeKey        , Color.FromRgb(232, 232, 232)},
-            {CasioNavigationBar.ThemeKey, Color.FromRgb(244, 244, 244)},
+            {DordarioDateView.ThemeKey,                   Color.Transparent},
+            {DordarioDigitalClockView.ThemeKey,           Color.Transparent},
+            {DordarioEntry.ThemeKey,                       Color.Transparent},
+            {DordarioImageButton.ThemeKey   , Color.Transparent},
+            {DordarioSeparator.ThemeKey     , Color.FromRgb(179, 179, 187)},
+            {DordarioSettingLineButton.ThemeKey,Color.White},
+            {DordarioNavigationBarButton.ThemeKey, Color.Transparent},
+            {DordarioDemoEscapeButton.ThemeKey, Color.FromRgba(15.0,15.0,15.0,0.30f)},
+            {DordarioSwitch.ThemeKeyTrackOnKey, Color.FromRgb(0, 159, 168)},
+            {DordarioSwitch.ThemeKeyTrackOffKey, Color.FromRgb(102, 102, 102)},
+            {DordarioGraphImage.ThemeKey,                 Color.FromRgba(86,86,86,255)},
+            {DordarioGraphImage.ThemeKeyOffset,                     Color.FromRgb(32, 32, 32)},
+            {DordarioGraphView.ThemeKeyLine,                       Color.FromRgb(157, 157, 157)},
+            {DordarioGraphView.ThemeKeyCurrent,                    Color.FromRgb(227, 11, 32)},
+            {DordarioHomeStatusGraphView.ThemeKey_CurrentLine,     Color.Black},
+            {DordarioSearchBar.ThemeKey        , Color.FromRgb(232, 232, 232)},
+            {DordarioNavigationBar.ThemeKey, Color.FromRgb(244, 244, 244)},
             {COLOR_NAVIGATIONBAR_SEPARATOR, Color.FromRgb(179, 179, 187)},
             {COLOR_BACKGROUND, Color.FromRgb(244, 244, 244)},
             {COLOR_SEND_BUTTON, Color.FromHex("#009FA8")},
@@ -1024,23 +1024,23 @@ namespace DORRAVAN
         /// </summary>
         private Dictionary<string, string> mDesignFont = new Dictionary<string, string>
         {
-            { FONT_HIRA_W6, CasioLabel.HIRA_KAKU_PRO_N_W6},
-            { FONT_CO2_REGULAR, CasioLabel.CO2_REGULAR},
-            { FONT_ALPHA_REGULAR, CasioLabel.ROBOTO_REGULAR},
-            { FONT_ALPHA_MEDIUM, CasioLabel.ROBOTO_MEDIUM},
-            { FONT_ALPHA_LIGHT, CasioLabel.ROBOTO_LIGHT},
-            { FONT_ALARM_TIME_TEXT, CasioLabel.HELVETICA_NEUE_REGULAR},
-            { FONT_WORLD_CITY_NAME, CasioLabel.ROBOTO_BOLD},
-            { FONT_CITY_VIEW, CasioLabel.ROBOTO_MEDIUM},
-            { FONT_CITY_VIEW_SELECT, CasioLabel.ROBOTO_MEDIUM},
-            { FONT_CITY_VIEW_SHOW, CasioLabel.ROBOTO_MEDIUM},
-            { FONT_CITY_VIEW_TIME, CasioLabel.OSWALD_MEDIUM},
-            { FONT_CITY_VIEW_UTC, CasioLabel.ROBOTO_REGULAR},
-            { FONT_CITY_VIEW_SUMMERTIME, CasioLabel.ROBOTO_REGULAR},
-            { FONT_WORLD_HOME_SUMMERTIME, CasioLabel.ROBOTO_REGULAR},
-            { FONT_WORLD_SENDING_DATE, CasioLabel.ROBOTO_MEDIUM},
-            { FONT_WORLD_SENDING_TIME, CasioLabel.OSWALD_MEDIUM},
-            { FONT_WORLD_CONTINENT_NAME, CasioLabel.ROBOTO_BOLD}
+            { FONT_HIRA_W6, DordarioLabel.HIRA_KAKU_PRO_N_W6},
+            { FONT_CO2_REGULAR, DordarioLabel.CO2_REGULAR},
+            { FONT_ALPHA_REGULAR, DordarioLabel.ROBOTO_REGULAR},
+            { FONT_ALPHA_MEDIUM, DordarioLabel.ROBOTO_MEDIUM},
+            { FONT_ALPHA_LIGHT, DordarioLabel.ROBOTO_LIGHT},
+            { FONT_ALARM_TIME_TEXT, DordarioLabel.HELVETICA_NEUE_REGULAR},
+            { FONT_WORLD_CITY_NAME, DordarioLabel.ROBOTO_BOLD},
+            { FONT_CITY_VIEW, DordarioLabel.ROBOTO_MEDIUM},
+            { FONT_CITY_VIEW_SELECT, DordarioLabel.ROBOTO_MEDIUM},
+            { FONT_CITY_VIEW_SHOW, DordarioLabel.ROBOTO_MEDIUM},
+            { FONT_CITY_VIEW_TIME, DordarioLabel.OSWALD_MEDIUM},
+            { FONT_CITY_VIEW_UTC, DordarioLabel.ROBOTO_REGULAR},
+            { FONT_CITY_VIEW_SUMMERTIME, DordarioLabel.ROBOTO_REGULAR},
+            { FONT_WORLD_HOME_SUMMERTIME, DordarioLabel.ROBOTO_REGULAR},
+            { FONT_WORLD_SENDING_DATE, DordarioLabel.ROBOTO_MEDIUM},
+            { FONT_WORLD_SENDING_TIME, DordarioLabel.OSWALD_MEDIUM},
+            { FONT_WORLD_CONTINENT_NAME, DordarioLabel.ROBOTO_BOLD}
         };
 
         /// <summary>
@@ -1048,10 +1048,10 @@ namespace DORRAVAN
         /// </summary>
         private Dictionary<string, string> mImageString = new Dictionary<string, string>
         {
-            {CasioNavigationBar.ThemeLeftImageKey , "cmn_barbutton_back"},
-            {CasioNavigationBar.ThemeRightImageKey, null},
-            {CasioSearchBar.ThemeCancelButtonImageKey  , "cmn_icon_close_search"},
-            {CasioDemoEscapeButton.ThemeKey , "cmn_icon_close_demo"},
+            {DordarioNavigationBar.ThemeLeftImageKey , "cmn_barbutton_back"},
+            {DordarioNavigationBar.ThemeRightImageKey, null},
+            {DordarioSearchBar.ThemeCancelButtonImageKey  , "cmn_icon_close_search"},
+            {DordarioDemoEscapeButton.ThemeKey , "cmn_icon_close_demo"},
             {IMAGE_SEND_WATCH, "cmn_button_icon_send_watch"},
             {IMAGE_DST, "cmn_icon_dst"},
             {IMAGE_WORLD_HOME_DST, "cmn_selectbox_icon"},
@@ -1103,7 +1103,7 @@ namespace DORRAVAN
         /// </summary>
         private Dictionary<string, string> mText = new Dictionary<string, string>
         {
-            {CasioNavigationBar.ThemeCancelTextKey , Resx.AppResources.cancel},
+            {DordarioNavigationBar.ThemeCancelTextKey , Resx.AppResources.cancel},
         };
 
         /// <summary>
@@ -1111,7 +1111,7 @@ namespace DORRAVAN
         /// </summary>
         private Dictionary<string, BaseThemeColor> mBaseThemeColor = new Dictionary<string, BaseThemeColor>()
         {
-            {CasioListView.ThemeKey, BaseThemeColor.CASIOLIGHT}
+            {DordarioListView.ThemeKey, BaseThemeColor.CASIOLIGHT}
         };
 
         /// <summary>
@@ -1145,10 +1145,10 @@ namespace DORRAVAN
         /// <summary>
         /// ベースタイプのディクショナリ
         /// </summary>
-        private Dictionary<string, CasioWorldtimeMapView.CityNameBaseType> mBaseType = new Dictionary<string, CasioWorldtimeMapView.CityNameBaseType>
+        private Dictionary<string, DordarioWorldtimeMapView.CityNameBaseType> mBaseType = new Dictionary<string, DordarioWorldtimeMapView.CityNameBaseType>
         {
-            { BASE_TYPE_CITY_NAME_IOS, CasioWorldtimeMapView.CityNameBaseType.IOS },
-            { BASE_TYPE_CITY_NAME_ANDOROID, CasioWorldtimeMapView.CityNameBaseType.ANDROID }
+            { BASE_TYPE_CITY_NAME_IOS, DordarioWorldtimeMapView.CityNameBaseType.IOS },
+            { BASE_TYPE_CITY_NAME_ANDOROID, DordarioWorldtimeMapView.CityNameBaseType.ANDROID }
         };
 
         /// <summary>
@@ -1194,7 +1194,7 @@ namespace DORRAVAN
         }
 
         /// <summary>
-        /// Returns a font name constant from CasioLabel for the key. A key with no entry in
+        /// Returns a font name constant from DordarioLabel for the key. A key with no entry in
         /// mDesignFont throws KeyNotFoundException. FONT_CITY_VIEW, FONT_CITY_VIEW_SELECT and
         /// FONT_CITY_VIEW_SHOW all map to ROBOTO_MEDIUM. FONT_CITY_VIEW_TIME and
         /// FONT_WORLD_SENDING_TIME both map to OSWALD_MEDIUM. Editing one entry does not change the
@@ -1203,14 +1203,14 @@ namespace DORRAVAN
         public override string GetDesignFont(string aThemeKey)
         {
             // Only the keys listed in mDesignFont resolve. Control ThemeKeys such as
-            // CasioLabel.ThemeKey have no font entry and throw here.
+            // DordarioLabel.ThemeKey have no font entry and throw here.
             return mDesignFont[aThemeKey];
         }
 
         /// <summary>
         /// Returns an image resource name for the key. A missing key throws KeyNotFoundException,
         /// but some present keys map to null and return null without throwing. These are
-        /// CasioNavigationBar.ThemeRightImageKey, IMAGE_WORLD_LEFT_AREA, IMAGE_WORLD_RIGHT_AREA,
+        /// DordarioNavigationBar.ThemeRightImageKey, IMAGE_WORLD_LEFT_AREA, IMAGE_WORLD_RIGHT_AREA,
         /// IMAGE_WORLD_INFO_TOP_BAR, IMAGE_WORLD_CITY_NAME_BASE_RIGHT and
         /// IMAGE_WORLD_CITY_NAME_BASE_LEFT, so callers must handle a null result.
         /// IMAGE_BARBUTTON_SEARCH is declared but has no entry, so it throws.
@@ -1226,7 +1226,7 @@ namespace DORRAVAN
         }
 
         /// <summary>
-        /// mText holds a single entry, CasioNavigationBar.ThemeCancelTextKey, so every other key
+        /// mText holds a single entry, DordarioNavigationBar.ThemeCancelTextKey, so every other key
         /// throws KeyNotFoundException. The value is read from Resx.AppResources.cancel once, when
         /// this theme instance is built. A later change of the resource culture is not reflected in
         /// this instance.
@@ -1238,7 +1238,7 @@ namespace DORRAVAN
         }
 
         /// <summary>
-        /// Only CasioListView.ThemeKey has an entry, giving BaseThemeColor.CASIOLIGHT. Any other
+        /// Only DordarioListView.ThemeKey has an entry, giving BaseThemeColor.CASIOLIGHT. Any other
         /// key throws KeyNotFoundException.
         /// </summary>
         public override BaseThemeColor GetBaseThemeColor(string aThemeKey)
@@ -1263,12 +1263,12 @@ namespace DORRAVAN
         }
 
         /// <summary>
-        /// Maps a layout key to CasioWorldtimeMapView.CityNameBaseType. Only
+        /// Maps a layout key to DordarioWorldtimeMapView.CityNameBaseType. Only
         /// BASE_TYPE_CITY_NAME_IOS and BASE_TYPE_CITY_NAME_ANDOROID resolve. The second must be
         /// passed with that spelling, as stored in the field, and any other key throws
         /// KeyNotFoundException.
         /// </summary>
-        public override CasioWorldtimeMapView.CityNameBaseType GetBaseType(string aThemeKey)
+        public override DordarioWorldtimeMapView.CityNameBaseType GetBaseType(string aThemeKey)
         {
             // The result depends only on the key passed, not on the platform the app runs on. The
             // caller picks which style to request.

@@ -1,4 +1,3 @@
-using GallaVio.IO.Settings;
 using BraroVex;
 using System.Collections.Generic;
 using Xamarin.Forms;
@@ -23,17 +22,17 @@ namespace DORRAVAN
         //============================================================================
         private Dictionary<string, Color> mTextColor = new Dictionary<string, Color>(){
 
-            { CasioLabel.ThemeKey,           Color.FromHex("#14161a")  }, // UX2.0
+            { DordarioLabel.ThemeKey,           Color.FromHex("#14161a")  }, // UX2.0
             { CasioButton.ThemeKey,          Color.White               }, // UX2.0
-            { CasioDateView.ThemeKey,        Color.FromRgb(26, 26,  26)}, // UX2.0
-            { CasioDigitalClockView.ThemeKey,Color.FromRgb(26, 26,  26)}, // UX2.0
-            { CasioEntry.ThemeKey,           Color.FromRgb(26, 26,  26)}, // UX2.0
-            { CasioHomeStatusGraphView.ThemeKey_Label,  Color.Black    }, // UX2.0
-            { CasioSearchBar.ThemeKey,                  Color.FromRgb(26, 26,  26)},  // UX2.0
-            { CasioSearchBar.ThemeIconSearchColorKey,   Color.FromRgb(26, 26,  26)},  // UX2.0
-            { CasioSearchBar.ThemePlaceholderColorKey,  Color.FromRgba(26, 26,  26, 76)},  // UX2.0
-            { CasioNavigationBar.ThemeKey,                Color.FromRgb(26, 26,  26)},  // UX2.0
-            { CasioNavigationBar.ThemeIndicatorColor,     Color.FromRgb(26, 26,  26)},   // UX2.0
+            { DordarioDateView.ThemeKey,        Color.FromRgb(26, 26,  26)}, // UX2.0
+            { DordarioDigitalClockView.ThemeKey,Color.FromRgb(26, 26,  26)}, // UX2.0
+            { DordarioEntry.ThemeKey,           Color.FromRgb(26, 26,  26)}, // UX2.0
+            { DordarioHomeStatusGraphView.ThemeKey_Label,  Color.Black    }, // UX2.0
+            { DordarioSearchBar.ThemeKey,                  Color.FromRgb(26, 26,  26)},  // UX2.0
+            { DordarioSearchBar.ThemeIconSearchColorKey,   Color.FromRgb(26, 26,  26)},  // UX2.0
+            { DordarioSearchBar.ThemePlaceholderColorKey,  Color.FromRgba(26, 26,  26, 76)},  // UX2.0
+            { DordarioNavigationBar.ThemeKey,                Color.FromRgb(26, 26,  26)},  // UX2.0
+            { DordarioNavigationBar.ThemeIndicatorColor,     Color.FromRgb(26, 26,  26)},   // UX2.0
 
             { COLOR_SEND_BUTTON,             Color.White               }, // UX2.0
             { COLOR_SEND_DISABLED,           Color.FromHex("#1A1A1A")  }, // UX2.0
@@ -46,7 +45,7 @@ namespace DORRAVAN
             { COLOR_DESCRIPTION_TEXT,        Color.FromRgb(26, 26, 26)  },
             { COLOR_DISCONNECT_WATCH_TEXT,   Color.White               }, // UX2.0
             { COLOR_GUIDE_BUTTON_TEXT,       Color.FromRgb(180, 125,117)}, // UX2.0
-            { CasioDemoEscapeButton.ThemeKey,Color.White               }, // UX2.0
+            { DordarioDemoEscapeButton.ThemeKey,Color.White               }, // UX2.0
 
             { COLOR_POPUP,                   Color.FromRgb(26, 26,  26)}, // UX2.0
             { COLOR_POPUP_BUTTON,            Color.White               }, // UX2.0
@@ -95,25 +94,25 @@ namespace DORRAVAN
         #region Background
         //============================================================================
         private Dictionary<string, Color> mBackgroundColor = new Dictionary<string, Color>() {
-            { CasioLabel.ThemeKey,                 Color.Transparent},
+            { DordarioLabel.ThemeKey,                 Color.Transparent},
             { CasioButton.ThemeKey,                Color.FromRgb(180, 125, 117 )},   // UX2.0
-            { CasioDateView.ThemeKey,              Color.Transparent},
-            { CasioDigitalClockView.ThemeKey,      Color.Transparent},
-            { CasioEntry.ThemeKey,                 Color.Transparent},
-            { CasioImageButton.ThemeKey,           Color.Transparent},
-            { CasioSeparator.ThemeKey,             Color.FromHex("#919599")},
-            { CasioSettingLineButton.ThemeKey,     Color.White},
-            { CasioNavigationBarButton.ThemeKey,   Color.Transparent},
-            { CasioDemoEscapeButton.ThemeKey,      Color.FromRgba(15, 15, 15, 0.3f)}, 	   // UX2.0
-            { CasioSwitch.ThemeKeyTrackOnKey,      Color.FromRgb(180, 125, 117)}, // UX2.0
-            { CasioSwitch.ThemeKeyTrackOffKey,     Color.FromRgb(102, 102, 102)}, // UX2.0
-            { CasioGraphImage.ThemeKey,            Color.FromRgba(86, 86, 86, 255)}, // UX2.0
-            { CasioGraphImage.ThemeKeyOffset,      Color.FromRgb(32, 32, 32 )}, // UX2.0
-            { CasioGraphView.ThemeKeyLine,         Color.FromRgb(157, 157, 157)}, // UX2.0
-            { CasioGraphView.ThemeKeyCurrent,      Color.FromRgb(227, 11, 32 )}, // UX2.0
-            { CasioHomeStatusGraphView.ThemeKey_CurrentLine,      Color.Black }, // UX2.0
-            { CasioSearchBar.ThemeKey,                  Color.FromRgb(232, 232, 232)},  // UX2.0
-            { CasioNavigationBar.ThemeKey,              Color.FromHex("#f2efee")},
+            { DordarioDateView.ThemeKey,              Color.Transparent},
+            { DordarioDigitalClockView.ThemeKey,      Color.Transparent},
+            { DordarioEntry.ThemeKey,                 Color.Transparent},
+            { DordarioImageButton.ThemeKey,           Color.Transparent},
+            { DordarioSeparator.ThemeKey,             Color.FromHex("#919599")},
+            { DordarioSettingLineButton.ThemeKey,     Color.White},
+            { DordarioNavigationBarButton.ThemeKey,   Color.Transparent},
+            { DordarioDemoEscapeButton.ThemeKey,      Color.FromRgba(15, 15, 15, 0.3f)}, 	   // UX2.0
+            { DordarioSwitch.ThemeKeyTrackOnKey,      Color.FromRgb(180, 125, 117)}, // UX2.0
+            { DordarioSwitch.ThemeKeyTrackOffKey,     Color.FromRgb(102, 102, 102)}, // UX2.0
+            { DordarioGraphImage.ThemeKey,            Color.FromRgba(86, 86, 86, 255)}, // UX2.0
+            { DordarioGraphImage.ThemeKeyOffset,      Color.FromRgb(32, 32, 32 )}, // UX2.0
+            { DordarioGraphView.ThemeKeyLine,         Color.FromRgb(157, 157, 157)}, // UX2.0
+            { DordarioGraphView.ThemeKeyCurrent,      Color.FromRgb(227, 11, 32 )}, // UX2.0
+            { DordarioHomeStatusGraphView.ThemeKey_CurrentLine,      Color.Black }, // UX2.0
+            { DordarioSearchBar.ThemeKey,                  Color.FromRgb(232, 232, 232)},  // UX2.0
+            { DordarioNavigationBar.ThemeKey,              Color.FromHex("#f2efee")},
 
             { COLOR_NAVIGATIONBAR_SEPARATOR,            Color.FromRgb(179, 179, 187)},   // UX2.0
             { COLOR_BACKGROUND,                    Color.FromHex("#f2efee") },	// UX2.0
@@ -183,24 +182,24 @@ namespace DORRAVAN
         //============================================================================
         private Dictionary<string, string> mDesignFont = new Dictionary<string, string>() {
 
-            { FONT_HIRA_W6, CasioLabel.HIRA_KAKU_PRO_N_W6 },
-            { FONT_CO2_REGULAR, CasioLabel.CO2_REGULAR },
-            { FONT_ALPHA_REGULAR, CasioLabel.ROBOTO_REGULAR }, 	//UX2.0
-            { FONT_ALPHA_MEDIUM, CasioLabel.NOTO_SERIF_REGULAR }, 		//UX2.0
-            { FONT_ALPHA_LIGHT, CasioLabel.ROBOTO_LIGHT }, 		//UX2.0
-            { FONT_ALARM_TIME_TEXT, CasioLabel.ROBOTO_REGULAR }, //UX2.0
+            { FONT_HIRA_W6, DordarioLabel.HIRA_KAKU_PRO_N_W6 },
+            { FONT_CO2_REGULAR, DordarioLabel.CO2_REGULAR },
+            { FONT_ALPHA_REGULAR, DordarioLabel.ROBOTO_REGULAR }, 	//UX2.0
+            { FONT_ALPHA_MEDIUM, DordarioLabel.NOTO_SERIF_REGULAR }, 		//UX2.0
+            { FONT_ALPHA_LIGHT, DordarioLabel.ROBOTO_LIGHT }, 		//UX2.0
+            { FONT_ALARM_TIME_TEXT, DordarioLabel.ROBOTO_REGULAR }, //UX2.0
 
-            { FONT_WORLD_CONTINENT_NAME , CasioLabel.NOTO_SERIF_REGULAR},
-            { FONT_WORLD_CITY_NAME , CasioLabel.NOTO_SERIF_REGULAR},
-            { FONT_CITY_VIEW_SELECT , CasioLabel.NOTO_SERIF_BOLD_ITALIC},
-            { FONT_CITY_VIEW , CasioLabel.NOTO_SERIF_REGULAR},
-            { FONT_CITY_VIEW_SHOW , CasioLabel.NOTO_SERIF_REGULAR},
-            { FONT_CITY_VIEW_TIME , CasioLabel.NOTO_SERIF_REGULAR},
-            { FONT_CITY_VIEW_UTC , CasioLabel.NOTO_SERIF_REGULAR},
-            { FONT_CITY_VIEW_SUMMERTIME , CasioLabel.ROBOTO_REGULAR}, 	//UX2.0
-            { FONT_WORLD_HOME_SUMMERTIME , CasioLabel.ROBOTO_REGULAR}, 	//UX2.0
-            { FONT_WORLD_SENDING_DATE , CasioLabel.NOTO_SERIF_REGULAR},
-            { FONT_WORLD_SENDING_TIME , CasioLabel.NOTO_SERIF_REGULAR}
+            { FONT_WORLD_CONTINENT_NAME , DordarioLabel.NOTO_SERIF_REGULAR},
+            { FONT_WORLD_CITY_NAME , DordarioLabel.NOTO_SERIF_REGULAR},
+            { FONT_CITY_VIEW_SELECT , DordarioLabel.NOTO_SERIF_BOLD_ITALIC},
+            { FONT_CITY_VIEW , DordarioLabel.NOTO_SERIF_REGULAR},
+            { FONT_CITY_VIEW_SHOW , DordarioLabel.NOTO_SERIF_REGULAR},
+            { FONT_CITY_VIEW_TIME , DordarioLabel.NOTO_SERIF_REGULAR},
+            { FONT_CITY_VIEW_UTC , DordarioLabel.NOTO_SERIF_REGULAR},
+            { FONT_CITY_VIEW_SUMMERTIME , DordarioLabel.ROBOTO_REGULAR}, 	//UX2.0
+            { FONT_WORLD_HOME_SUMMERTIME , DordarioLabel.ROBOTO_REGULAR}, 	//UX2.0
+            { FONT_WORLD_SENDING_DATE , DordarioLabel.NOTO_SERIF_REGULAR},
+            { FONT_WORLD_SENDING_TIME , DordarioLabel.NOTO_SERIF_REGULAR}
         };
         //============================================================================
         #endregion Font
@@ -209,10 +208,10 @@ namespace DORRAVAN
         #region Image
         //============================================================================
         private Dictionary<string, string> mImageString = new Dictionary<string, string>() {
-            { CasioNavigationBar.ThemeLeftImageKey,   "cmn_barbutton_back"},
-            { CasioNavigationBar.ThemeRightImageKey,  null},
-            { CasioSearchBar.ThemeCancelButtonImageKey,     "cmn_icon_close_search"},   // UX2.0
-            { CasioDemoEscapeButton.ThemeKey,               "cmn_icon_close_demo"}, 	                    // UX2.0
+            { DordarioNavigationBar.ThemeLeftImageKey,   "cmn_barbutton_back"},
+            { DordarioNavigationBar.ThemeRightImageKey,  null},
+            { DordarioSearchBar.ThemeCancelButtonImageKey,     "cmn_icon_close_search"},   // UX2.0
+            { DordarioDemoEscapeButton.ThemeKey,               "cmn_icon_close_demo"}, 	                    // UX2.0
 
             { IMAGE_SEND_WATCH,           "cmn_button_icon_send_watch"},	    // UX2.0
             { IMAGE_DST,                  "cmn_icon_dst"},	                    // UX2.0
@@ -274,7 +273,7 @@ namespace DORRAVAN
         #region Text
         //============================================================================
         private Dictionary<string, string> mText = new Dictionary<string, string>() {
-            { CasioNavigationBar.ThemeCancelTextKey,            Resx.AppResources.cancel},
+            { DordarioNavigationBar.ThemeCancelTextKey,            Resx.AppResources.cancel},
         };
         //============================================================================
         #endregion Text
@@ -283,7 +282,7 @@ namespace DORRAVAN
         #region BaseThemeColor
         //============================================================================
         private Dictionary<string, BaseThemeColor> mBaseThemeColor = new Dictionary<string, BaseThemeColor>() {
-            { CasioListView.ThemeKey                     , BaseThemeColor.SystemGray6}, // UX2.0
+            { DordarioListView.ThemeKey                     , BaseThemeColor.SystemGray6}, // UX2.0
         };
         //============================================================================
         #endregion BaseThemeColor
@@ -320,10 +319,10 @@ namespace DORRAVAN
 
         #region BaseType
         //============================================================================
-        private Dictionary<string, CasioWorldtimeMapView.CityNameBaseType> mBaseType = new Dictionary<string, CasioWorldtimeMapView.CityNameBaseType>()
+        private Dictionary<string, DordarioWorldtimeMapView.CityNameBaseType> mBaseType = new Dictionary<string, DordarioWorldtimeMapView.CityNameBaseType>()
         {
-            { BASE_TYPE_CITY_NAME_IOS                                                   , CasioWorldtimeMapView.CityNameBaseType.Rectangle},
-            { BASE_TYPE_CITY_NAME_ANDOROID                                              , CasioWorldtimeMapView.CityNameBaseType.Rectangle},
+            { BASE_TYPE_CITY_NAME_IOS                                                   , DordarioWorldtimeMapView.CityNameBaseType.Rectangle},
+            { BASE_TYPE_CITY_NAME_ANDOROID                                              , DordarioWorldtimeMapView.CityNameBaseType.Rectangle},
         };
         //============================================================================
         #endregion BaseType
@@ -353,7 +352,7 @@ namespace DORRAVAN
         // ---------------------------------------------------
         public override string GetDesignFont(string aThemeKey)
         {
-            // Returns the font name held in CasioLabel for this key. An unknown key throws
+            // Returns the font name held in DordarioLabel for this key. An unknown key throws
             // KeyNotFoundException.
             return mDesignFont[aThemeKey];
         }
@@ -395,7 +394,7 @@ namespace DORRAVAN
         }
 
         // ---------------------------------------------------
-        public override CasioWorldtimeMapView.CityNameBaseType GetBaseType(string aThemeKey)
+        public override DordarioWorldtimeMapView.CityNameBaseType GetBaseType(string aThemeKey)
         {
             // Both the iOS key and the Android key map to Rectangle, so the shape of the city
             // label is the same on each platform. An unknown key throws KeyNotFoundException.
@@ -523,7 +522,7 @@ namespace DORRAVAN
         //　フォント指定
         public static readonly string FONT_HIRA_W6 = "FONT_HIRA_W6";
         /// <summary>
-        /// Each font key maps to a font name constant on CasioLabel rather than to a file.
+        /// Each font key maps to a font name constant on DordarioLabel rather than to a file.
         /// FONT_ALPHA_MEDIUM points at the Noto Serif regular face even though its key name says
         /// "medium".
         /// </summary>

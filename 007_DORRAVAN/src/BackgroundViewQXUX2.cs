@@ -1,4 +1,3 @@
-using DORDARIO;
 using BraroVex;
 using Xamarin.Forms;
 

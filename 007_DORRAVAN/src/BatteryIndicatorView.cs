@@ -6,7 +6,7 @@ using BraroVex;
 
 namespace DORRAVAN
 {
-    public class BatteryIndicatorView : CasioImage
+    public class BatteryIndicatorView : DordarioImage
     {
         /// <summary>
         /// One pulse cycle in milliseconds; keyframe times below are divided by it to give

@@ -4,11 +4,11 @@ using BraroVex;
 
 namespace DORRAVAN
 {
-	public class BtOffPopup : CasioPopupBase
+	public class BtOffPopup : DordarioPopupBase
 	{
 		RelativeLayout mPopupLayout;
-		CasioImageButton mBtnSettingBluetooth;
-		CasioLabel mLblMessage;
+		DordarioImageButton mBtnSettingBluetooth;
+		DordarioLabel mLblMessage;
 		StackLayout mBottomLayout;
 
 		public event EventHandler OnShowOverlay;
@@ -48,16 +48,16 @@ namespace DORRAVAN
 			AbsoluteLayout.SetLayoutFlags(popupBackgroundLayout, AbsoluteLayoutFlags.All);
 			AbsoluteLayout.SetLayoutBounds(popupBackgroundLayout, new Rectangle(0, 0, 1, 1));
 
-			var mBluetoothboxFrame = new CasioShapeView {
+			var mBluetoothboxFrame = new DordarioShapeView {
 				BackgroundColor = theme.GetBackgroundColor(AppTheme.COLOR_POPUP),
 				BorderWidth = 0,
 				Corner = new bool[] { true, true, false, false },
 				CornerRadius = 4,
-				Shape = CasioShapeView.ShapeType.ROUND_RECT,
+				Shape = DordarioShapeView.ShapeType.ROUND_RECT,
 
 			};
 
-			var mBtnClose = new CasioImageButton {
+			var mBtnClose = new DordarioImageButton {
 				AutomationId = "ATButton_Close",
 				Padding = new Thickness(15, 9, 9, 15),
 				HorizontalOptions = LayoutOptions.End,
@@ -65,7 +65,7 @@ namespace DORRAVAN
 				Source = "cmn_btn_close.png"
 			};
 
-			var mLineLabel = new CasioLabel {
+			var mLineLabel = new DordarioLabel {
 				AutomationId = "ATLabel_Text2",
 				Margin = new Thickness(15, 0, 15, 0),
 				HorizontalTextAlignment = TextAlignment.Center,
@@ -75,27 +75,27 @@ namespace DORRAVAN
 				TextColor = theme.GetTextColor(AppTheme.COLOR_POPUP),
 			};
 
-			var mSetImage = new CasioImage {
+			var mSetImage = new DordarioImage {
 				Margin = new Thickness(0, 30, 0, 0),
 				HorizontalOptions = LayoutOptions.Center,
 				Source = "cmn_figure_bluetooth",
 			};
 
-			var mBottomBoxFrame = new CasioShapeView {
+			var mBottomBoxFrame = new DordarioShapeView {
 				BorderWidth = 0,
 				Corner = new bool[] { false, false, true, true },
 				CornerRadius = 4,
-				Shape = CasioShapeView.ShapeType.ROUND_RECT,
+				Shape = DordarioShapeView.ShapeType.ROUND_RECT,
 			};
 
 			if (Device.RuntimePlatform == Device.Android) {
 				mBottomBoxFrame.BackgroundColor = theme.GetBackgroundColor(AppTheme.COLOR_POPUP_BUTTON);
-				mBtnSettingBluetooth = new CasioImageButton {
+				mBtnSettingBluetooth = new DordarioImageButton {
 					AutomationId = "ATButton_SettingBT",
 					HorizontalOptions = LayoutOptions.CenterAndExpand,
 					VerticalOptions = LayoutOptions.CenterAndExpand,
 					Children = {
-						new CasioLabel {
+						new DordarioLabel {
 							AutomationId = "ATLabel_SettingBT",
 							HeightRequest = 65,
 							WidthRequest = 250,
@@ -112,7 +112,7 @@ namespace DORRAVAN
 			}
 			else if (Device.RuntimePlatform == Device.iOS) {
 				mBottomBoxFrame.BackgroundColor = theme.GetBackgroundColor(AppTheme.COLOR_POPUP_BOTTOM);
-				mLblMessage = new CasioLabel {
+				mLblMessage = new DordarioLabel {
 					AutomationId = "ATLabel_Text3",
 					Margin = new Thickness(15, 0, 15, 0),
 					HorizontalTextAlignment = TextAlignment.Center,
@@ -128,22 +128,22 @@ namespace DORRAVAN
 					Orientation = StackOrientation.Horizontal,
 					HorizontalOptions = LayoutOptions.Center,
 					Children = {
-						new CasioLabel {
+						new DordarioLabel {
 							AutomationId = "ATLabel_Text4",
 							VerticalTextAlignment = TextAlignment.Center,
 							TextColor = theme.GetTextColor(AppTheme.COLOR_POPUP),
 							FontSize = 12,
 							Text = Resx.AppResources.settings
 						},
-						new CasioImage {
+						new DordarioImage {
 							Margin = new Thickness(10, 0, 0, 0),
 							Source = "cmn_icon_step_arrow.png",
 						},
-						new CasioImage {
+						new DordarioImage {
 							Margin = new Thickness(15, 0, 0, 0),
 							Source = "cmn_icon_bluetooth.png"
 						},
-						new CasioLabel {
+						new DordarioLabel {
 							AutomationId = "ATLabel_Text5",
 							Margin = new Thickness(10, 0, 0, 0),
 							VerticalTextAlignment = TextAlignment.Center,
@@ -331,7 +331,7 @@ namespace DORRAVAN
 		/// </summary>
 		double DeviceMargin()
 		{
-			return CasioViewConstants.STATUS_BAR_HEIGHT;
+			return DordarioViewConstants.STATUS_BAR_HEIGHT;
 		}
 	}
 }

@@ -18,12 +18,12 @@ namespace DORRAVAN
         private readonly BLEManager mBLEManager = BLEManager.Instance;
         private ConnectionState mConnectionState;
 
-        public CasioClockUpdater ClockUpdater { get; private set; } = null;
+        public DordarioClockUpdater ClockUpdater { get; private set; } = null;
 
         private AbsoluteLayout mRootLayout = null;
         private View mBackgroundView = null;
         protected WatchView mWatchView = null;
-        protected CasioLabel mWatchNameLabel = null;
+        protected DordarioLabel mWatchNameLabel = null;
 
         private AnimConnectGuideView mAnimConnectGuideView = null;
 
@@ -153,7 +153,7 @@ namespace DORRAVAN
             mRootLayout.Children.Add(mWatchView);
 
             // 型番
-            mWatchNameLabel = new CasioLabel()
+            mWatchNameLabel = new DordarioLabel()
             {
                 AutomationId = AppAutomationId.ATLabel_ModelName.ToString(),
                 Margin = new Thickness(titleMargin, paddingTop, titleMargin, 0),
@@ -190,11 +190,11 @@ namespace DORRAVAN
                 analytics.ActionShowGuide();
 
                 // Guide一覧画面を表示する
-                CasioContentPage next_page = GuideCategoryPage.Create(WatchModel, GuideCategoryPage.ShowType.ModalSlideUp);
+                DordarioContentPage next_page = GuideCategoryPage.Create(WatchModel, GuideCategoryPage.ShowType.ModalSlideUp);
                 Navigation.Push(next_page, AppModel.CreateBackgroundView(), animation: VelneDexPage.SlideUpAnimation);
             };
             
-            mGuideLabel = new CasioLabel()
+            mGuideLabel = new DordarioLabel()
             {
                 AutomationId = AppAutomationId.ATLabel_Guide.ToString(),
                 HorizontalOptions = LayoutOptions.FillAndExpand,
@@ -204,7 +204,7 @@ namespace DORRAVAN
 
             mGuideButton.Children.Add(mGuideLabel);
 
-            mIndicator = new CasioImage() { Source = theme.GetImageString(AppTheme.IMAGE_GUIDE_LINK_INDICATOR) };
+            mIndicator = new DordarioImage() { Source = theme.GetImageString(AppTheme.IMAGE_GUIDE_LINK_INDICATOR) };
             mGuideButton.Children.Add(mIndicator);
 
             // The link sits 93 points above the bottom of the content area: 80 points plus the
@@ -254,8 +254,8 @@ namespace DORRAVAN
 
         #region アニメーション表示関連の処理
 
-        private CasioLabel mGuideLabel = null;
-        private CasioImage mIndicator = null;
+        private DordarioLabel mGuideLabel = null;
+        private DordarioImage mIndicator = null;
         protected CasioCompoundControl mGuideButton = null;
 
         protected ShowType mShowType;
@@ -313,7 +313,7 @@ namespace DORRAVAN
             get { return string.Empty; }
         }
 
-        protected virtual CasioLabel.CasioLabelFontFamily GuideTitleNonJapaneseFontFamily { get { return CasioLabel.CasioLabelFontFamily.Normal; } }
+        protected virtual DordarioLabel.CasioLabelFontFamily GuideTitleNonJapaneseFontFamily { get { return DordarioLabel.CasioLabelFontFamily.Normal; } }
 
         protected virtual string GuideMessage
         {
@@ -325,7 +325,7 @@ namespace DORRAVAN
             get { return null; }
         }
 
-        protected virtual CasioLabel.CasioLabelFontFamily GuideMessageNonJapaneseFontFamily { get { return CasioLabel.CasioLabelFontFamily.Normal; } }
+        protected virtual DordarioLabel.CasioLabelFontFamily GuideMessageNonJapaneseFontFamily { get { return DordarioLabel.CasioLabelFontFamily.Normal; } }
 
         #endregion
 
@@ -359,7 +359,7 @@ namespace DORRAVAN
             // clockupdaterの初期化と設定
             HTProvider time_provider_HT = new HTProvider();
             WTProvider time_provider_WT = new WTProvider();
-            ClockUpdater = new CasioClockUpdater(time_provider_HT, time_provider_WT);
+            ClockUpdater = new DordarioClockUpdater(time_provider_HT, time_provider_WT);
             ClockUpdater.RegisterWatch(mWatchView);
             ClockUpdater.UpdateClocks();
         }
@@ -654,7 +654,7 @@ namespace DORRAVAN
 
         #endregion
 
-        private class HTProvider : ICasioTimeProvider
+        private class HTProvider : IDordarioTimeProvider
         {
             #region ITimeProvider
 
@@ -672,7 +672,7 @@ namespace DORRAVAN
             #endregion
         }
 
-        private class WTProvider : ICasioTimeProvider
+        private class WTProvider : IDordarioTimeProvider
         {
             #region ITimeProvider
 

@@ -1,8 +1,6 @@
-using DORDARIO;
 using SyraZo;
 using DORRAVAN.Resx;
 using Xamarin.Forms;
-using Adobe.ECIDemoAppXaml;
 
 namespace DORRAVAN
 {

@@ -93,7 +93,7 @@ namespace DORRAVAN
         FlickDirection mFlickDirection = FlickDirection.None;
 
         internal View BackgroundView { get; private set; }
-        public CasioClockUpdater ClockUpdater { get; set; }
+        public DordarioClockUpdater ClockUpdater { get; set; }
 
         public string mCardTransitionAnimationName = null;
         public string mCardAnimationName = null;
@@ -162,9 +162,9 @@ namespace DORRAVAN
         }
 
         public CardNavigationControl(VelneDexPage owner, IWatchProvider watchProvider, string backgroundImage, IList<CardItem> cardItems, uint defaultItemIndex = 0)
-            : this(owner, watchProvider, new CasioImage { Source = backgroundImage }, cardItems, defaultItemIndex)
+            : this(owner, watchProvider, new DordarioImage { Source = backgroundImage }, cardItems, defaultItemIndex)
         {
-            var view = BackgroundView as CasioImage;
+            var view = BackgroundView as DordarioImage;
             view.Aspect = Aspect.AspectFill;
         }
 
@@ -186,7 +186,7 @@ namespace DORRAVAN
 
             var hometimeProvoder = new HometimeProvider(watchProvider);
             var worldtimeProvoder = new WorldtimeProvider(watchProvider);
-            ClockUpdater = new CasioClockUpdater(hometimeProvoder, worldtimeProvoder);
+            ClockUpdater = new DordarioClockUpdater(hometimeProvoder, worldtimeProvoder);
 
             // 背景生成
             BackgroundView = backgroundView;
@@ -341,7 +341,7 @@ namespace DORRAVAN
         /// Any earlier registration of the same clock is removed first so each clock has exactly
         /// one time source.
         /// </summary>
-        public void RegisterClock(ICasioClockView clock, City city)
+        public void RegisterClock(IDordarioClockView clock, City city)
         {
             {
                 bool working = ClockUpdater.IsRunning;
@@ -350,7 +350,7 @@ namespace DORRAVAN
             }
         }
 
-        public void UnregisterClock(ICasioClockView clock)
+        public void UnregisterClock(IDordarioClockView clock)
         {
             {
                 bool working = ClockUpdater.IsRunning;
@@ -377,7 +377,7 @@ namespace DORRAVAN
                 bool working = mAnimator.IsRunning;
                 // The updater is started only while the owner page is showing or shown, so a call
                 // made during a page transition does nothing.
-                if (Owner.State == CasioContentPage.PageState.Showing || Owner.State == CasioContentPage.PageState.Shown)
+                if (Owner.State == DordarioContentPage.PageState.Showing || Owner.State == DordarioContentPage.PageState.Shown)
                 {
                     ClockUpdater.Start();
                 }
@@ -619,7 +619,7 @@ namespace DORRAVAN
             }
         }
 
-        public float MeasureLabelWidth(CasioLabel label)
+        public float MeasureLabelWidth(DordarioLabel label)
         {
             return (float)DependencyService.Get<IDependencyUtils>().GetMeasureText(label);
         }

@@ -295,8 +295,8 @@ namespace DORRAVAN
 			// and flick threshold.
 			if (init)
 			{
-				var statusBarHeight = CasioViewConstants.STATUS_BAR_HEIGHT;
-				var navigationBarHeight = CasioViewConstants.NAVIGATION_BAR_HEIGHT;
+				var statusBarHeight = DordarioViewConstants.STATUS_BAR_HEIGHT;
+				var navigationBarHeight = DordarioViewConstants.NAVIGATION_BAR_HEIGHT;
 
 				//ステータスバー領域背景
 				var statusBarRect = new Rectangle()
@@ -323,12 +323,12 @@ namespace DORRAVAN
 	/// <summary>
 	/// Digital clock built from digit images in H H : M M S S order; a leading hour zero is hidden.
 	/// </summary>
-	public class CasioDigitalClockViewQXVQ6 : StackLayout, ICasioClockView, IControlProperty
+	public class CasioDigitalClockViewQXVQ6 : StackLayout, IDordarioClockView, IControlProperty
 	{
 		private const string FORMAT_SEPARATOR = ":";
-		public static readonly string ThemeKey = "CasioDigitalClockView";
+		public static readonly string ThemeKey = "DordarioDigitalClockView";
 
-		public class CasioNumberImage : CasioImage
+		public class CasioNumberImage : DordarioImage
 		{
 			/// <summary>
 			/// 表示する数値(-1の場合は表示しない)
@@ -545,8 +545,8 @@ namespace DORRAVAN
 		/// <summary>
 		/// Set theme
 		/// </summary>
-		/// <param name="aTheme"> Theme object implementing ICasioTheme</param>
-		public void SetTheme(ICasioTheme aTheme)
+		/// <param name="aTheme"> Theme object implementing IDordarioTheme</param>
+		public void SetTheme(IDordarioTheme aTheme)
 		{
 			Xamarin.Forms.Color TextColor = aTheme.GetTextColor(ThemeKey);
 			BackgroundColor = aTheme.GetBackgroundColor(ThemeKey);

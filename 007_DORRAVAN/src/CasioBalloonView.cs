@@ -12,7 +12,7 @@ namespace DORRAVAN
             WidthRequest = 260;
             HeightRequest = 77;
 
-            mShapeView = new CasioShapeView
+            mShapeView = new DordarioShapeView
             {
                 BackgroundColor = theme.GetBackgroundColor(AppTheme.COLOR_GUIDE_POP_BACKGROUND),
                 BorderWidth = 1,
@@ -23,7 +23,7 @@ namespace DORRAVAN
             SetLayoutBounds(mShapeView, new Rectangle(0, 0, 1, 1));
             Children.Add(mShapeView);
 
-            mTitle = new CasioLabel
+            mTitle = new DordarioLabel
             {
                 HorizontalOptions = LayoutOptions.Start,
                 VerticalTextAlignment = TextAlignment.Center,
@@ -34,7 +34,7 @@ namespace DORRAVAN
             };
             Children.Add(mTitle);
 
-            mMessage = new CasioLabel
+            mMessage = new DordarioLabel
             {
                 FontSize = 12,
                 LineSpacingExtra = 3,
@@ -60,7 +60,7 @@ namespace DORRAVAN
             set { mTitle.Text = value; }
         }
 
-        public CasioLabel.CasioLabelFontFamily TitleNonJapaneseFontFamily
+        public DordarioLabel.CasioLabelFontFamily TitleNonJapaneseFontFamily
         {
             get { return mTitle.NonJapaneseFontFamily; }
             set { mTitle.NonJapaneseFontFamily = value; }
@@ -72,7 +72,7 @@ namespace DORRAVAN
             set { mMessage.Text = value; }
         }
 
-        public CasioLabel.CasioLabelFontFamily MessageNonJapaneseFontFamily
+        public DordarioLabel.CasioLabelFontFamily MessageNonJapaneseFontFamily
         {
             get { return mMessage.NonJapaneseFontFamily; }
             set { mMessage.NonJapaneseFontFamily = value; }
@@ -104,8 +104,8 @@ namespace DORRAVAN
             SetLayoutBounds(mMessage, new Rectangle(0, messageOffsetY2, 1, AutoSize));
         }
 
-        private CasioLabel mTitle;
-        private CasioLabel mMessage;
+        private DordarioLabel mTitle;
+        private DordarioLabel mMessage;
         private View mShapeView;
     }
 }

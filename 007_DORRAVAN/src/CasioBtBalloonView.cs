@@ -1,7 +1,6 @@
 using Xamarin.Forms;
 
 using BraroVex;
-using SyraZo.Common;
 
 namespace DORRAVAN
 {
@@ -17,10 +16,10 @@ namespace DORRAVAN
         /// </summary>
         const uint ANIMATION_DURATION = 10000;
 
-        readonly CasioShapeView mShapeView;
-        readonly CasioLabel mTitle;
-        readonly CasioLabel mMessage;
-        readonly CasioLabel mAlternative;
+        readonly DordarioShapeView mShapeView;
+        readonly DordarioLabel mTitle;
+        readonly DordarioLabel mMessage;
+        readonly DordarioLabel mAlternative;
 
         bool mAlernate;
         bool mRepeating;
@@ -29,10 +28,10 @@ namespace DORRAVAN
 
         internal string TitleAutomationID { get { return mTitle.AutomationId; } set { mTitle.AutomationId = value; } }
         internal string Title { get { return mTitle.Text; } set { mTitle.Text = value; } }
-        internal CasioLabel.CasioLabelFontFamily TitleNonJapaneseFontFamily { get { return mTitle.NonJapaneseFontFamily; } set { mTitle.NonJapaneseFontFamily = value; } }
+        internal DordarioLabel.CasioLabelFontFamily TitleNonJapaneseFontFamily { get { return mTitle.NonJapaneseFontFamily; } set { mTitle.NonJapaneseFontFamily = value; } }
         internal string MessageAutomationID { get { return mMessage.AutomationId; } set { mMessage.AutomationId = value; } }
         internal string Message { get { return mMessage.Text; } set { mMessage.Text = value; } }
-        internal CasioLabel.CasioLabelFontFamily MessageNonJapaneseFontFamily { get { return mMessage.NonJapaneseFontFamily; } set { mMessage.NonJapaneseFontFamily = value; } }
+        internal DordarioLabel.CasioLabelFontFamily MessageNonJapaneseFontFamily { get { return mMessage.NonJapaneseFontFamily; } set { mMessage.NonJapaneseFontFamily = value; } }
         /// <summary>
         /// A non-null alternative text turns crossfading on, and null turns it off; an empty string
         /// still counts as on.
@@ -48,7 +47,7 @@ namespace DORRAVAN
 
             // The shape fills the whole balloon as background and border, and it is added first so
             // the labels draw over it.
-            mShapeView = new CasioShapeView
+            mShapeView = new DordarioShapeView
             {
                 BackgroundColor = theme.GetBackgroundColor(AppTheme.COLOR_GUIDE_POP_BACKGROUND),
                 Color = theme.GetTextColor(AppTheme.COLOR_GUIDE_POP_LINE),
@@ -59,7 +58,7 @@ namespace DORRAVAN
             SetLayoutBounds(mShapeView, new Rectangle(0, 0, 1, 1));
             Children.Add(mShapeView);
 
-            Children.Add(mTitle = new CasioLabel
+            Children.Add(mTitle = new DordarioLabel
             {
                 HorizontalOptions = LayoutOptions.Start,
                 VerticalTextAlignment = TextAlignment.Center,
@@ -70,14 +69,14 @@ namespace DORRAVAN
                 FontSize = 12,
             });
 
-            Children.Add(mMessage = new CasioLabel
+            Children.Add(mMessage = new DordarioLabel
             {
                 Margin = new Thickness(15, 0),
                 FontSize = 11,
                 LineSpacingExtra = 3,
             });
 
-            Children.Add(mAlternative = new CasioLabel
+            Children.Add(mAlternative = new DordarioLabel
             {
                 Margin = new Thickness(15, 0),
                 FontSize = 11,

@@ -10,7 +10,7 @@ namespace DORRAVAN
 	/// Horizontal row of digit images showing the time; seconds images exist only for the HMMSS
 	/// type.
 	/// </summary>
-	public class CasioImageDigitalClockView:StackLayout , ICasioClockView , IControlProperty
+	public class CasioImageDigitalClockView:StackLayout , IDordarioClockView , IControlProperty
 	{
 		private const string FORMAT_SEPARATOR = ":";
 #pragma warning disable
@@ -18,7 +18,7 @@ namespace DORRAVAN
         /// A fixed culture so formatting does not depend on the device locale.
         /// </summary>
         private static readonly CultureInfo CULTUREINFO_US = new CultureInfo( "en-US" );
-		public static readonly string ThemeKey = "CasioDigitalClockView";
+		public static readonly string ThemeKey = "DordarioDigitalClockView";
 #pragma warning restore
 
 		/// <summary>
@@ -28,13 +28,13 @@ namespace DORRAVAN
 		public enum ClockType { HMMSS = 0 , HHMM , HMM };
 
 		private string mDigitImageSourceBase;
-        private CasioImage mHourView1;
-        private CasioImage mHourView2;
-        private CasioImage mColonView;
-		private CasioImage mMinuteView1;
-        private CasioImage mMinuteView2;
-        private CasioImage mSecondView1;
-        private CasioImage mSecondView2;
+        private DordarioImage mHourView1;
+        private DordarioImage mHourView2;
+        private DordarioImage mColonView;
+		private DordarioImage mMinuteView1;
+        private DordarioImage mMinuteView2;
+        private DordarioImage mSecondView1;
+        private DordarioImage mSecondView2;
 
 
         public ClockType Type { get; private set; }
@@ -55,11 +55,11 @@ namespace DORRAVAN
                 Spacing = 2;
             }
             {
-                mHourView1 = new CasioImage();
-                mHourView2 = new CasioImage();
-                mColonView = new CasioImage { Source = colonImageSource };
-                mMinuteView1 = new CasioImage();
-                mMinuteView2 = new CasioImage();
+                mHourView1 = new DordarioImage();
+                mHourView2 = new DordarioImage();
+                mColonView = new DordarioImage { Source = colonImageSource };
+                mMinuteView1 = new DordarioImage();
+                mMinuteView2 = new DordarioImage();
 				Children.Add( mHourView1 );
 				Children.Add( mHourView2 );
 				Children.Add( mColonView );
@@ -67,8 +67,8 @@ namespace DORRAVAN
 				Children.Add( mMinuteView2 );
                 if (Type == ClockType.HMMSS)
                 {
-                    mSecondView1 = new CasioImage();
-                    mSecondView2 = new CasioImage();
+                    mSecondView1 = new DordarioImage();
+                    mSecondView2 = new DordarioImage();
                     Children.Add( mSecondView1 );
                     Children.Add( mSecondView2 );
                 }
@@ -176,7 +176,7 @@ namespace DORRAVAN
 
         public Color ColorFilter { get; set; }
 
-        public void SetTheme(ICasioTheme aTheme)
+        public void SetTheme(IDordarioTheme aTheme)
 		{
 			BackgroundColor = aTheme.GetBackgroundColor( ThemeKey );
 		}

@@ -14,14 +14,14 @@ namespace DORRAVAN
 	/// </summary>
 	public class CasioLinedLabel : AbsoluteLayout
 	{
-		readonly List<CasioLabel> mLabels = new List<CasioLabel>();
+		readonly List<DordarioLabel> mLabels = new List<DordarioLabel>();
 		readonly List<CasioAnimatableImage> mLines = new List<CasioAnimatableImage>();
 
         String mDesignFont;
         double mFontSize;
         string mText;
 
-		private CasioLabel.CasioLabelTruncate mEllipsize;
+		private DordarioLabel.DordarioLabelTruncate mEllipsize;
 
         /// <summary>
         /// Set while children are being rebuilt so LayoutChildren does not place labels whose line
@@ -64,7 +64,7 @@ namespace DORRAVAN
 
 			set
 			{
-				foreach ( CasioLabel target in mLabels )
+				foreach ( DordarioLabel target in mLabels )
 				{
 					target.TextColor = value;
 				}
@@ -159,14 +159,14 @@ namespace DORRAVAN
 			}
 		}
 
-		public CasioLabel.CasioLabelTruncate Ellipsize
+		public DordarioLabel.DordarioLabelTruncate Ellipsize
 		{
 			set
 			{
 				if ( mEllipsize != value )
 				{
 					mEllipsize = value;
-					if ( mEllipsize == CasioLabel.CasioLabelTruncate.End )
+					if ( mEllipsize == DordarioLabel.DordarioLabelTruncate.End )
 					{
 						// End ellipsis always means one line; the MaxLines setter then ignores any
 						// changes until the mode changes.
@@ -196,7 +196,7 @@ namespace DORRAVAN
 
 			set
 			{
-				if( Ellipsize != CasioLabel.CasioLabelTruncate.End )
+				if( Ellipsize != DordarioLabel.DordarioLabelTruncate.End )
 				{
 					mMaxLines = value;
 					OnTextChanged();
@@ -227,7 +227,7 @@ namespace DORRAVAN
             IsUpdatingElements = true;
 
 
-            foreach (CasioLabel label in mLabels)
+            foreach (DordarioLabel label in mLabels)
 			{
 				Children.Remove( label );
 			}
@@ -253,7 +253,7 @@ namespace DORRAVAN
 				String[] wordList = Text.Split( ' ' );
                 String speace1 = "";    // word included speace before it.
                 double width1 = 0;
-			    if (Ellipsize == CasioLabel.CasioLabelTruncate.End)
+			    if (Ellipsize == DordarioLabel.DordarioLabelTruncate.End)
 			    {
 			        // With end ellipsis the whole text goes on one label, which does the
 			        // truncating itself.
@@ -290,7 +290,7 @@ namespace DORRAVAN
                         }
                         else
                         {
-                            CasioLabel label = new CasioLabel
+                            DordarioLabel label = new DordarioLabel
                             {
                                 Text = speace1,
                                 DesignFont = mDesignFont,
@@ -319,7 +319,7 @@ namespace DORRAVAN
 					// The last partial line is kept only if it stays within MaxLines.
 					if( mMaxLines == -1 || mLabels.Count < mMaxLines )
 					{
-						CasioLabel label = new CasioLabel
+						DordarioLabel label = new DordarioLabel
 						{
 							Text = speace1,
 							DesignFont = mDesignFont,
@@ -351,7 +351,7 @@ namespace DORRAVAN
 				Children.Add( imgLine );
 			}
 
-			foreach ( CasioLabel label in mLabels )
+			foreach ( DordarioLabel label in mLabels )
 			{
 				Children.Add( label );
 			}
@@ -375,7 +375,7 @@ namespace DORRAVAN
 
                 for (int lineCount = 0; lineCount < mLabels.Count; lineCount++)
                 {
-                    CasioLabel label = mLabels[lineCount];
+                    DordarioLabel label = mLabels[lineCount];
 
                     double textWidth = Math.Min(MaxWidth - LineLeftMargin - LineRightMargin, Xamarin.Forms.DependencyService.Get<IDependencyUtils>().GetMeasureText(label));
                     // Lines are spaced by the font size, not by the measured line height.

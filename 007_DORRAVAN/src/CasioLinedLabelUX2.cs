@@ -2,7 +2,7 @@ using BraroVex;
 using System;
 using System.Collections.Generic;
 using Xamarin.Forms;
-using static BraroVex.CasioLabel;
+using static BraroVex.DordarioLabel;
 
 namespace DORRAVAN
 {
@@ -13,9 +13,9 @@ namespace DORRAVAN
     /// </summary>
     public class CasioLinedLabelUX2 : AbsoluteLayout
     {
-        private List<CasioLabel> mLabels = new List<CasioLabel>();
+        private List<DordarioLabel> mLabels = new List<DordarioLabel>();
         private List<CasioAnimatableImage> mLines = new List<CasioAnimatableImage>();
-        private List<CasioImage> mLineImages = new List<CasioImage>();
+        private List<DordarioImage> mLineImages = new List<DordarioImage>();
 
         private bool IsUpdatingElements { get; set; }
 
@@ -178,8 +178,8 @@ namespace DORRAVAN
             }
         }
 
-        private CasioLabelTruncate mEllipsize;
-        public CasioLabelTruncate Ellipsize
+        private DordarioLabelTruncate mEllipsize;
+        public DordarioLabelTruncate Ellipsize
         {
             get { return mEllipsize; }
             set
@@ -187,7 +187,7 @@ namespace DORRAVAN
                 if (mEllipsize != value)
                 {
                     mEllipsize = value;
-                    if (mEllipsize == CasioLabelTruncate.Tail)
+                    if (mEllipsize == DordarioLabelTruncate.Tail)
                     {
                         // Tail truncation forces a single line. MaxLines then ignores new values
                         // until Ellipsize leaves Tail, and it keeps 1 after that.
@@ -210,7 +210,7 @@ namespace DORRAVAN
             }
             set
             {
-                if (Ellipsize != CasioLabelTruncate.Tail)
+                if (Ellipsize != DordarioLabelTruncate.Tail)
                 {
                     mMaxLines = value;
                     OnTextChanged();
@@ -280,7 +280,7 @@ namespace DORRAVAN
                 string[] words = Text.Split(' ');
                 var currentText = "";
                 double currentWidth = 0;
-                if (Ellipsize == CasioLabelTruncate.Tail)
+                if (Ellipsize == DordarioLabelTruncate.Tail)
                 {
                     //Max only one line, ignore word split to lines
                     currentText = Text;
@@ -305,7 +305,7 @@ namespace DORRAVAN
                         }
                         else
                         {
-                            var label = new CasioLabel
+                            var label = new DordarioLabel
                             {
                                 Text = currentText,
                                 DesignFont = mDesignFont,
@@ -332,7 +332,7 @@ namespace DORRAVAN
                 {
                     if (MaxLines == -1 || mLabels.Count < MaxLines)
                     {
-                        var labelEnd = new CasioLabel
+                        var labelEnd = new DordarioLabel
                         {
                             Text = currentText,
                             DesignFont = mDesignFont,
@@ -359,7 +359,7 @@ namespace DORRAVAN
                 mLines.Add(line);
                 Children.Add(line);
 
-                var lineImage = new CasioImage
+                var lineImage = new DordarioImage
                 {
                     Source = "cmn_wt_line_gms",
                     WidthRequest = 10,

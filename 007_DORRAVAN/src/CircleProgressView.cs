@@ -16,7 +16,7 @@ namespace DORRAVAN
         }
 
         #region Property & BindableProperty
-        public static readonly string LabelFont = CasioLabel.OSWALD_MEDIUM;
+        public static readonly string LabelFont = DordarioLabel.OSWALD_MEDIUM;
         public static readonly double LabelFontSize = 18;
         public static readonly double LabelSmallFontSize = 9;
         public static readonly double PointerLineLength = 13;

@@ -3,7 +3,7 @@ using Xamarin.Forms;
 
 using SyraZo;
 using SyraZo.Native;
-using SyraZo.WatchConstants;
+using static SyraZo.WatchConstants;
 using BraroVex;
 
 using DORRAVAN.Resx;
@@ -27,8 +27,8 @@ namespace DORRAVAN
 		private const double ALPHA_MAX_RANGE = 100.0;
 		private const double ALPHA_MIN_RANGE = 20.0;
 
-		private CasioLabel mLabelConnect;
-		private CasioLabel mLabelComplete;
+		private DordarioLabel mLabelConnect;
+		private DordarioLabel mLabelComplete;
 
 		private View mLogo;
 		private View mWatchName;
@@ -40,12 +40,12 @@ namespace DORRAVAN
 		private View mProgressForeground;
 
 		private AbsoluteLayout mLoadingLayout;
-		private CasioImage[] mImage = new CasioImage[ConnectingPage.IMAGE_NUM];
-		private CasioImage mLoadingB;
-		private CasioImage mLoadingC;
+		private DordarioImage[] mImage = new DordarioImage[ConnectingPage.IMAGE_NUM];
+		private DordarioImage mLoadingB;
+		private DordarioImage mLoadingC;
 
 		private CasioButton mAirDataCancelButton;
-		private CasioFlipAnimationImage mFlipAnimationImage;
+		private DordarioFlipAnimationImage mFlipAnimationImage;
 		String mAirDataCancelIdentifier;
 		AirData mAirDataCancel;
 
@@ -89,9 +89,9 @@ namespace DORRAVAN
 
 		private Layout InitContent(String watchName)
 		{
-			BraroVex.ICasioTheme theme = App.Model.AppTheme();
+			BraroVex.IDordarioTheme theme = App.Model.AppTheme();
 
-			mWatchName = new CasioLabel 
+			mWatchName = new DordarioLabel 
 			{
 				AutomationId = "ATLabel_WatchName",
 				Text = watchName,
@@ -105,7 +105,7 @@ namespace DORRAVAN
 			// centre on that line, and the labels sit 94 pixels below it.
 			double curY = (App.Model.Navigation.ContentsArea.Height * 0.44) - 34;
 
-			mLogo = new CasioImage
+			mLogo = new DordarioImage
 			{
                 Source = ImageLogoSource,
                 Margin = new Thickness(0, 0, 0, 0)
@@ -121,7 +121,7 @@ namespace DORRAVAN
 
 			for (int i = 0; i < ConnectingPage.IMAGE_NUM; i++)
 			{
-				mImage[i] = new CasioImage
+				mImage[i] = new DordarioImage
 				{
                     Source = ImageLoadingA,
                     Rotation = 15.0 * (i + 1),
@@ -132,7 +132,7 @@ namespace DORRAVAN
 				mLoadingLayout.Children.Add(mImage[i]);
 			}
 
-			mLoadingB = new CasioImage
+			mLoadingB = new DordarioImage
 			{
                 Source = ImageLoadingB,
                 Opacity = 0.0
@@ -140,7 +140,7 @@ namespace DORRAVAN
             AbsoluteLayout.SetLayoutFlags(mLoadingB, AbsoluteLayoutFlags.XProportional);
             AbsoluteLayout.SetLayoutBounds(mLoadingB, new Rectangle(0.5, curY, ConnectingPage.CIRCLE_WIDTH, ConnectingPage.CIRCLE_HEIGHT));
 
-			mLoadingC = new CasioImage
+			mLoadingC = new DordarioImage
 			{
                 Source = ImageLoadingC,
                 Opacity = 0.0
@@ -150,7 +150,7 @@ namespace DORRAVAN
 
 			curY = (App.Model.Navigation.ContentsArea.Height * 0.44) + 64 + 30;
 
-			mLabelConnect = new CasioLabel 
+			mLabelConnect = new DordarioLabel 
 			{
 				AutomationId = "ATLabel_Connect",
 				FontSize = 13.0,
@@ -159,7 +159,7 @@ namespace DORRAVAN
             AbsoluteLayout.SetLayoutFlags(mLabelConnect, AbsoluteLayoutFlags.XProportional);
 			AbsoluteLayout.SetLayoutBounds(mLabelConnect, new Rectangle(0.5, curY, AbsoluteLayout.AutoSize, AbsoluteLayout.AutoSize));
 
-			mLabelComplete = new CasioLabel 
+			mLabelComplete = new DordarioLabel 
 			{
 				AutomationId = "ATLabel_Complete",
 				FontSize = 13.0,
@@ -186,7 +186,7 @@ namespace DORRAVAN
             // ALPHA_MAX_RANGE (100) is used here as the panel height in pixels, not as an opacity,
             // so changing it also resizes this panel and rescales progress.
             AbsoluteLayout.SetLayoutBounds(mLayoutAirData, new Rectangle(0.5, 0.5, WIDTH_PROGRESS, ALPHA_MAX_RANGE));
-            var mImageProgressTop = new CasioImage
+            var mImageProgressTop = new DordarioImage
             {
                 Source = "cmn_figure_progressbar"
             };
@@ -195,7 +195,7 @@ namespace DORRAVAN
             mLayoutAirData.Children.Add(mImageProgressTop);
 
             // flip image...
-            mFlipAnimationImage = new CasioFlipAnimationImage
+            mFlipAnimationImage = new DordarioFlipAnimationImage
             {
                 AutomationId = "ATImage_AirDataProgress",
                 FlipAnimationSource = "cmn_pbar",
@@ -209,7 +209,7 @@ namespace DORRAVAN
             AbsoluteLayout.SetLayoutBounds(mFlipAnimationImage, new Rectangle(0.5, 17, mFlipAnimationImage.WidthRequest, mFlipAnimationImage.HeightRequest));
             mLayoutAirData.Children.Add(mFlipAnimationImage);
 
-            var mLabelUpdatingAirData = new CasioLabel
+            var mLabelUpdatingAirData = new DordarioLabel
             {
                 AutomationId = "ATLabel_UpdatingAirData",
                 Text = AppResources.data_transfer_in_progress,

@@ -1,5 +1,5 @@
 using SyraZo;
-using SyraZo.WatchConstants;
+using static SyraZo.WatchConstants;
 using Xamarin.Forms;
 
 namespace DORRAVAN

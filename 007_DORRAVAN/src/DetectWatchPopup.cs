@@ -12,7 +12,7 @@ namespace DORRAVAN
     /// margin and register button colour; the layout is built only once both overlay handlers are
     /// set.
     /// </summary>
-    internal abstract class DetectWatchPopup : CasioPopupBase
+    internal abstract class DetectWatchPopup : DordarioPopupBase
     {
         private RelativeLayout mPopupLayout;
 
@@ -112,16 +112,16 @@ namespace DORRAVAN
         private void Update()
         {
             var theme = App.Model.AppTheme();
-            CasioShapeView mTopBoxFrame = new CasioShapeView
+            DordarioShapeView mTopBoxFrame = new DordarioShapeView
             {
                 BackgroundColor = theme.GetBackgroundColor(AppTheme.COLOR_POPUP),
                 BorderWidth = 0,
                 Corner = new [] { true, true, false, false},
                 CornerRadius = 4,
-                Shape = CasioShapeView.ShapeType.RoundRectangle
+                Shape = DordarioShapeView.ShapeType.RoundRectangle
             };
 
-            var mCancelButton = new CasioImageButton
+            var mCancelButton = new DordarioImageButton
             {
                 AutomationId = "ATButton_Close",
                 Padding = new Thickness(15, 15, 15, 15),
@@ -130,7 +130,7 @@ namespace DORRAVAN
                 Source = "cmn_btn_close.png"
             };
 
-            var mDescriptionLabel = new CasioLabel
+            var mDescriptionLabel = new DordarioLabel
             {
                 AutomationId = "ATLabel_Text",
                 Margin = new Thickness(15, 0, 15, 0),
@@ -141,14 +141,14 @@ namespace DORRAVAN
                 TextColor = theme.GetTextColor(AppTheme.COLOR_POPUP)
             };
 
-            var mWatchBrandImage = new CasioImage
+            var mWatchBrandImage = new DordarioImage
             {
                 Source = BrandLogName,
                 Margin = new Thickness(0, 0, 0, 0),
                 HorizontalOptions = LayoutOptions.Center
             };
 
-            var mWatchBrandModelLabel = new CasioLabel
+            var mWatchBrandModelLabel = new DordarioLabel
             {
                 AutomationId = "ATLabel_ModelName",
                 Text = ModelName,
@@ -158,16 +158,16 @@ namespace DORRAVAN
                 TextColor = theme.GetTextColor(AppTheme.COLOR_POPUP)
             };
 
-            var mBottomBoxFrame = new CasioShapeView
+            var mBottomBoxFrame = new DordarioShapeView
             {
                 BackgroundColor = Color.FromRgb(0xff, 0xff, 0xff),
                 BorderWidth = 0,
                 Corner = new[] { false, false, true, true },
                 CornerRadius = 4,
-                Shape = CasioShapeView.ShapeType.RoundRectangle
+                Shape = DordarioShapeView.ShapeType.RoundRectangle
             };
 
-            var mRegisterButton = new CasioImageButton
+            var mRegisterButton = new DordarioImageButton
             {
                 AutomationId = "ATButton_RegistWatch",
                 HorizontalOptions = LayoutOptions.CenterAndExpand,
@@ -175,7 +175,7 @@ namespace DORRAVAN
                 BackgroundColor = RegisterButtonBackground,
                 Children =
                     {
-                        new CasioLabel
+                        new DordarioLabel
                         {
                             AutomationId = "ATLabel_RegistWatch",
                             HeightRequest = 65,
@@ -196,7 +196,7 @@ namespace DORRAVAN
             // status bar. For example, a 375-wide parent puts it at x = 62.5.
             mPopupLayout.Children.Add(mTopBoxFrame,
                 Constraint.RelativeToParent(p => { return (p.Width / 2.0) - 125; }),
-                Constraint.Constant(CasioViewConstants.STATUS_BAR_HEIGHT),
+                Constraint.Constant(DordarioViewConstants.STATUS_BAR_HEIGHT),
                 Constraint.Constant(250),
                 Constraint.Constant(200)
             );

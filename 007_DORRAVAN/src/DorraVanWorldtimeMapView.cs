@@ -54,7 +54,7 @@ namespace DORRAVAN
 
         public bool IsMapStarted { get; private set; }
 
-        public CasioWorldtimeMapView.ViewParams MapViewParams
+        public DordarioWorldtimeMapView.ViewParams MapViewParams
         {
             get { return mViewParams; }
             set
@@ -65,7 +65,7 @@ namespace DORRAVAN
             }
         }
 
-        private CasioWorldtimeMapView.ViewParams mViewParams = new CasioWorldtimeMapView.ViewParams();
+        private DordarioWorldtimeMapView.ViewParams mViewParams = new DordarioWorldtimeMapView.ViewParams();
 
         public int SelectedCityNo
         {
@@ -156,7 +156,7 @@ namespace DORRAVAN
         public Point SelectedCityCoord { get; set; } = Point.Zero;
         public Point LastMovedCoord { get; set; } = Point.Zero;
 
-        public IReadOnlyList<CasioWorldtimeMapView.CityInfo> WTCities
+        public IReadOnlyList<DordarioWorldtimeMapView.CityInfo> WTCities
         {
             get { return mWTCities; }
         }
@@ -184,9 +184,9 @@ namespace DORRAVAN
             false,
             BindingMode.TwoWay);
 
-        private List<CasioWorldtimeMapView.CityInfo> mWTCities = new List<CasioWorldtimeMapView.CityInfo>();
-        private List<CasioWorldtimeMapView.CityInfo> mVirtualCities = new List<CasioWorldtimeMapView.CityInfo>();
-        private List<CasioWorldtimeMapView.CityInfo> mOtherCities = new List<CasioWorldtimeMapView.CityInfo>();
+        private List<DordarioWorldtimeMapView.CityInfo> mWTCities = new List<DordarioWorldtimeMapView.CityInfo>();
+        private List<DordarioWorldtimeMapView.CityInfo> mVirtualCities = new List<DordarioWorldtimeMapView.CityInfo>();
+        private List<DordarioWorldtimeMapView.CityInfo> mOtherCities = new List<DordarioWorldtimeMapView.CityInfo>();
 
         /// <summary>
         /// Ascending MapScale thresholds for each city group; the last entry is float.MaxValue so
@@ -244,7 +244,7 @@ namespace DORRAVAN
             MapViewImplementation = null;
         }
 
-        public CasioWorldtimeMapView.CityInfo GetCity(int cityNo)
+        public DordarioWorldtimeMapView.CityInfo GetCity(int cityNo)
         {
             if (IsWorldtimeCity(cityNo))
             {
@@ -260,7 +260,7 @@ namespace DORRAVAN
             }
         }
 
-        private static CasioWorldtimeMapView.CityInfo GetCity(int cityNo, List<CasioWorldtimeMapView.CityInfo> cities)
+        private static DordarioWorldtimeMapView.CityInfo GetCity(int cityNo, List<DordarioWorldtimeMapView.CityInfo> cities)
         {
             foreach (var city in cities)
             {
@@ -294,7 +294,7 @@ namespace DORRAVAN
             }
         }
 
-        public void StartMapView(List<CasioWorldtimeMapView.CityInfo> cities)
+        public void StartMapView(List<DordarioWorldtimeMapView.CityInfo> cities)
         {
             // mOtherCities is never filled here, so GetCity finds other cities only if they are
             // added elsewhere.
@@ -324,7 +324,7 @@ namespace DORRAVAN
             {
                 if (MapViewParams == null)
                 {
-                    MapViewParams = new CasioWorldtimeMapView.ViewParams();
+                    MapViewParams = new DordarioWorldtimeMapView.ViewParams();
                 }
                 if (this.mInitialCityNo != -1)
                 {
@@ -413,15 +413,15 @@ namespace DORRAVAN
             }
         }
 
-        public static string GetCityName(CasioWorldtimeMapView.CityInfo cityInfo)
+        public static string GetCityName(DordarioWorldtimeMapView.CityInfo cityInfo)
         {
             return cityInfo.CityName;
         }
 
-        public IReadOnlyList<CasioWorldtimeMapView.CityInfo> GetVisibleCities()
+        public IReadOnlyList<DordarioWorldtimeMapView.CityInfo> GetVisibleCities()
         {
             int group = VisibleCityGroup;
-            List<CasioWorldtimeMapView.CityInfo> list = new List<CasioWorldtimeMapView.CityInfo>();
+            List<DordarioWorldtimeMapView.CityInfo> list = new List<DordarioWorldtimeMapView.CityInfo>();
 
             foreach (var city in mWTCities)
             {

@@ -8,7 +8,7 @@ namespace DORRAVAN
     /// Test page that shows its number and pushes the next-numbered page when its button is
     /// pressed.
     /// </summary>
-    class DummyTopPage : CasioContentPage
+    class DummyTopPage : DordarioContentPage
     {
         private StackLayout mLayout = null;
         private int mLevel = 0;
@@ -24,7 +24,7 @@ namespace DORRAVAN
             mLayout.VerticalOptions = LayoutOptions.CenterAndExpand;
             Content = mLayout;
             Content.BackgroundColor = Xamarin.Forms.Color.Transparent;
-            var lLabel = new CasioLabel()
+            var lLabel = new DordarioLabel()
             {
                 HorizontalTextAlignment = TextAlignment.Center,
                 Text = "This is " + Title + "."

@@ -38,17 +38,17 @@ namespace DORRAVAN
         /// <summary>
         /// The background color
         /// </summary>
-        private CasioShapeView mShape;
+        private DordarioShapeView mShape;
 
         /// <summary>
         /// Title field
         /// </summary>
-        private CasioLabel mTitle;
+        private DordarioLabel mTitle;
 
         /// <summary>
         /// Detail message field
         /// </summary>
-        private CasioLabel mDetail;
+        private DordarioLabel mDetail;
 
         /// <summary>
         /// The Window Type
@@ -165,7 +165,7 @@ namespace DORRAVAN
                 VerticalOptions = LayoutOptions.Start
             };
 
-            mShape = new CasioShapeView()
+            mShape = new DordarioShapeView()
             {
                 BorderWidth = 0,
             };
@@ -183,7 +183,7 @@ namespace DORRAVAN
 
 
             //view setting
-            mTitle = new CasioLabel
+            mTitle = new DordarioLabel
             {
                 AutomationId = TitleAutomationId,
                 HorizontalOptions = LayoutOptions.Start,
@@ -193,7 +193,7 @@ namespace DORRAVAN
             };
 
             //view setting
-            mDetail = new CasioLabel
+            mDetail = new DordarioLabel
             {
                 AutomationId = DetailAutomationId,
                 HorizontalOptions = LayoutOptions.Start,
@@ -231,7 +231,7 @@ namespace DORRAVAN
                     Spacing = LINE_SPACING,
                 };
 
-                CasioImage link = new CasioImage()
+                DordarioImage link = new DordarioImage()
                 {
                     WidthRequest = ARROW_WIDTH,
                     HeightRequest = ARROW_HEIGHT
@@ -287,7 +287,7 @@ namespace DORRAVAN
             CasioTheme casio_theme = App.Model.AppTheme();
 
             //Title Label setting
-            mTitle = new CasioLabel
+            mTitle = new DordarioLabel
             {
                 AutomationId = TitleAutomationId,
                 HorizontalOptions = LayoutOptions.Start,
@@ -298,7 +298,7 @@ namespace DORRAVAN
                 TextColor = casio_theme.GetTextColor(AppTheme.COLOR_GUIDE_BALLOON_TITLE)
             };
 
-            mShape = new CasioShapeView()
+            mShape = new DordarioShapeView()
             {
                 BorderWidth = 0,
                 CornerRadius = 2,
@@ -340,7 +340,7 @@ namespace DORRAVAN
             CasioTheme casio_theme = App.Model.AppTheme();
 
             //Detail Label setting
-            mDetail = new CasioLabel
+            mDetail = new DordarioLabel
             {
                 AutomationId = DetailAutomationId,
                 HorizontalTextAlignment = TextAlignment.Start,
@@ -357,7 +357,7 @@ namespace DORRAVAN
                 Spacing = 0
             };
 
-            mShape = new CasioShapeView()
+            mShape = new DordarioShapeView()
             {
                 BorderWidth = 0,
                 CornerRadius = 2,
@@ -376,7 +376,7 @@ namespace DORRAVAN
                 );
 
             //next link setting
-            CasioImage next_link = new CasioImage()
+            DordarioImage next_link = new DordarioImage()
             {
                 Margin = new Thickness(0, OUT_MARGIN, OUT_MARGIN, OUT_MARGIN),
                 Source = "cmn_arrow_guide_prev"
@@ -407,7 +407,7 @@ namespace DORRAVAN
                 Spacing = 0
             };
 
-            mShape = new CasioShapeView()
+            mShape = new DordarioShapeView()
             {
                 BorderWidth = 0,
                 CornerRadius = 2,
@@ -424,7 +424,7 @@ namespace DORRAVAN
                 );
 
             //Detail Label setting
-            mDetail = new CasioLabel
+            mDetail = new DordarioLabel
             {
                 AutomationId = DetailAutomationId,
                 Margin = new Thickness(OUT_MARGIN, OUT_MARGIN, LINE_SPACING, OUT_MARGIN),
@@ -434,7 +434,7 @@ namespace DORRAVAN
             };
 
             //next link setting
-            CasioImage next_link = new CasioImage()
+            DordarioImage next_link = new DordarioImage()
             {
                 Margin = new Thickness(0, OUT_MARGIN, OUT_MARGIN, OUT_MARGIN),
                 VerticalOptions = LayoutOptions.End,
@@ -465,7 +465,7 @@ namespace DORRAVAN
                 Spacing = 0
             };
 
-            mShape = new CasioShapeView()
+            mShape = new DordarioShapeView()
             {
                 BorderWidth = 0,
                 BackgroundColor = Color.Transparent
@@ -483,7 +483,7 @@ namespace DORRAVAN
                 );
 
             //Title Label setting
-            mTitle = new CasioLabel
+            mTitle = new DordarioLabel
             {
                 AutomationId = TitleAutomationId,
                 HorizontalOptions = LayoutOptions.Start,
@@ -496,7 +496,7 @@ namespace DORRAVAN
             };
 
             //Detail Label setting
-            mDetail = new CasioLabel
+            mDetail = new DordarioLabel
             {
                 AutomationId = DetailAutomationId,
                 HorizontalOptions = LayoutOptions.Start,
@@ -565,7 +565,7 @@ namespace DORRAVAN
             }
         }
 
-        internal CasioLabel.CasioLabelFontFamily NonJapaneseFontFamilyForTitle
+        internal DordarioLabel.CasioLabelFontFamily NonJapaneseFontFamilyForTitle
         {
             get
             {
@@ -613,7 +613,7 @@ namespace DORRAVAN
             }
         }
 
-        internal CasioLabel.CasioLabelFontFamily NonJapaneseFontFamilyForDetail
+        internal DordarioLabel.CasioLabelFontFamily NonJapaneseFontFamilyForDetail
         {
             get
             {
@@ -625,7 +625,7 @@ namespace DORRAVAN
             }
         }
 
-        internal CasioLabel TitleControl
+        internal DordarioLabel TitleControl
         {
             get
             {
@@ -633,7 +633,7 @@ namespace DORRAVAN
             }
         }
 
-        internal CasioLabel DetailControl
+        internal DordarioLabel DetailControl
         {
             get
             {
@@ -879,9 +879,9 @@ namespace DORRAVAN
         /// <summary>
         /// Calculate the width of label
         /// </summary>
-        /// <param name="aLabel">CasioLabel</param>
+        /// <param name="aLabel">DordarioLabel</param>
         /// <returns>The width of label</returns>
-        private double GetLabelWidth(CasioLabel aLabel)
+        private double GetLabelWidth(DordarioLabel aLabel)
         {
             string design_font = aLabel.DesignFont;
             double font_size = aLabel.FontSize;
@@ -921,9 +921,9 @@ namespace DORRAVAN
         /// <summary>
         /// Calculate the width of label margin
         /// </summary>
-        /// <param name="aLabel">CasioLabel</param>
+        /// <param name="aLabel">DordarioLabel</param>
         /// <returns>The width of label margin</returns>
-        private double GetMarginWidth(CasioLabel aLabel)
+        private double GetMarginWidth(DordarioLabel aLabel)
         {
             double margin_width = 0;
 
@@ -937,9 +937,9 @@ namespace DORRAVAN
         /// <summary>
         /// Calculate the height of label margin
         /// </summary>
-        /// <param name="aLabel">CasioLabel</param>
+        /// <param name="aLabel">DordarioLabel</param>
         /// <returns>The height of label margin</returns>
-        private double GetMarginHeight(CasioLabel aLabel)
+        private double GetMarginHeight(DordarioLabel aLabel)
         {
             double margin_height = 0;
 

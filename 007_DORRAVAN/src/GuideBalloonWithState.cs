@@ -24,7 +24,7 @@ namespace DORRAVAN
         // ボタン付きタイトル
         private GuideBalloonView mTitle;
         // 詳細リスト
-        private readonly CasioLabel[] mDetails;
+        private readonly DordarioLabel[] mDetails;
         // 選択済み詳細番号
         private int mMarked;
         // 最大横幅
@@ -134,7 +134,7 @@ namespace DORRAVAN
             mTitle.Title = aTitle;
 
             // 2行目以降：ボタンなし
-            mDetails = new CasioLabel[aDetails.Length];
+            mDetails = new DordarioLabel[aDetails.Length];
             // Each element of mDetails is set in this loop. If aMarked is outside 0..Length-1, no
             // row gets an arrow and every row is a plain indented label.
             for (var idx = 0; idx < aDetails.Length; idx++)
@@ -142,7 +142,7 @@ namespace DORRAVAN
                 if (idx != aMarked)
                 {
                     // 通常項目
-                    var label = new CasioLabel()
+                    var label = new DordarioLabel()
                     {
                         Style = GuideStyle.GuideLabelStyle(),
                         Margin = new Thickness(11.0, 0.0, 0.0, 0.0),    // 左のみインデント
@@ -156,14 +156,14 @@ namespace DORRAVAN
                 else
                 {
                     // 選択済み項目
-                    var indicator = new CasioImage()
+                    var indicator = new DordarioImage()
                     {
                         VerticalOptions = LayoutOptions.Center,
                         WidthRequest = ARROW_WIDTH,
                         HeightRequest = ARROW_HEIGHT,
                         Source = theme.GetImageString(AppTheme.IMAGE_GUIDE_SELECT_INDICATOR)
                     };
-                    var label = new CasioLabel()
+                    var label = new DordarioLabel()
                     {
                         VerticalOptions = LayoutOptions.Center,
                         Style = GuideStyle.GuideLabelStyle(),
@@ -239,7 +239,7 @@ namespace DORRAVAN
         /// 詳細リストの最大横幅を算出する
         /// </summary>
         /// <returns>最大横幅</returns>
-        private double GetDetailWidth(CasioLabel[] aLabels)
+        private double GetDetailWidth(DordarioLabel[] aLabels)
         {
             // With no detail rows, this returns 0 and only the title width counts.
             var resultWidth = 0.0;

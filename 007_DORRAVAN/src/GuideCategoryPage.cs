@@ -47,7 +47,7 @@ namespace DORRAVAN
         internal class GuideContent
         {
             internal string CategoryName { get; set; }
-            internal CasioLabel.CasioLabelFontFamily NonJapaneseFontFamilyForCategory { get; set; }
+            internal DordarioLabel.CasioLabelFontFamily NonJapaneseFontFamilyForCategory { get; set; }
             internal string ImageSourceName { get; set; }
             internal double ImagePosX { get; set; }
             internal double ImagePosY { get; set; }
@@ -77,7 +77,7 @@ namespace DORRAVAN
         // カテゴリー帯で選択中のカテゴリー選択肢要素番号
         private int mCateSelectIndex;
         // Category が使用するラベル
-        protected Dictionary<CateId, CasioLabel> mCategoryLabels;
+        protected Dictionary<CateId, DordarioLabel> mCategoryLabels;
         // カテゴリーラベルを包含するためのコントロール、要素番号に対応する CateId の checked プロパティアクセスを想定
         protected Dictionary<CateId, CasioCheckboxContainer> mCategoryItems;
         // カテゴリー詳細下部背景
@@ -161,7 +161,7 @@ namespace DORRAVAN
 
             this.Title = AppResources.guide;
 
-            mCategoryLabels = new Dictionary<CateId, CasioLabel>();
+            mCategoryLabels = new Dictionary<CateId, DordarioLabel>();
             mCategoryItems = new Dictionary<CateId, CasioCheckboxContainer>();
             mDetailLayouts = new Dictionary<CateId, AbsoluteLayout>();
             mDetailBackground = new Dictionary<CateId, View>();
@@ -223,7 +223,7 @@ namespace DORRAVAN
                 var guideContent = mGuideContent.GetValueOrDefault(cateId);
 
                 View backgroundImage;
-                backgroundImage = new CasioImage()
+                backgroundImage = new DordarioImage()
                 {
                     Source = guideContent.ImageSourceName,
                     IsVisible = false,
@@ -291,7 +291,7 @@ namespace DORRAVAN
             var index = 0;
             foreach (var cateId in this.Categories())
             {
-                var label = new CasioLabel()
+                var label = new DordarioLabel()
                 {
                     AutomationId = "ATLabel_Cate" + cateId.ToString(),
                     Text = this.mGuideContent[cateId].CategoryName,
@@ -353,7 +353,7 @@ namespace DORRAVAN
             // 垂直ラインセパレータ
             for (var loop = 1; loop < barColumnNum; loop++)
             {
-                var separator = new CasioSeparator();
+                var separator = new DordarioSeparator();
                 var layoutX = (double)loop / (double)barColumnNum;
                 AbsoluteLayout.SetLayoutFlags(separator, AbsoluteLayoutFlags.XProportional);
                 AbsoluteLayout.SetLayoutBounds(
@@ -369,7 +369,7 @@ namespace DORRAVAN
             // 水平ラインセパレータ
             for (var loop = 1; loop <= barRowNum; loop++)
             {
-                var separator = new CasioSeparator();
+                var separator = new DordarioSeparator();
                 var layoutY = (double)loop / (double)barRowNum;
                 AbsoluteLayout.SetLayoutFlags(separator, AbsoluteLayoutFlags.YProportional | AbsoluteLayoutFlags.WidthProportional);
                 AbsoluteLayout.SetLayoutBounds(
@@ -679,7 +679,7 @@ namespace DORRAVAN
         /// <param name="aLabel">対象ラベル</param>
         /// <param name="aWidth">横幅</param>
         /// <param name="aHeight">縦幅</param>
-        private static void FitFontSize(CasioLabel aLabel, double aWidth, double aHeight)
+        private static void FitFontSize(DordarioLabel aLabel, double aWidth, double aHeight)
         {
             var height = 0.0;
 
@@ -703,7 +703,7 @@ namespace DORRAVAN
         /// </summary>
         /// <param name="aLabel">対象ラベル</param>
         /// <returns>最大横幅</returns>
-        internal static double GetWidth(CasioLabel aLabel)
+        internal static double GetWidth(DordarioLabel aLabel)
         {
             var fontFamily = aLabel.DesignFont;
             var fontSize = aLabel.FontSize;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 
 using Xamarin.Forms;
 
-using CASIO;
 using SyraZo;
 using BraroVex;
 using GallaVio;
@@ -113,7 +112,7 @@ namespace DORRAVAN
         /// </summary>
         private static double CalcWatchTopYpos(double aCenterY, double aHeight)
         {
-            return aCenterY - aHeight / 2 - CasioViewConstants.NAVIGATION_BAR_HEIGHT - CATEGORY_BAR_HEIGHT;
+            return aCenterY - aHeight / 2 - DordarioViewConstants.NAVIGATION_BAR_HEIGHT - CATEGORY_BAR_HEIGHT;
         }
 
         public GuideCategoryPageQXUX2(ShowType aShowType)
@@ -156,7 +155,7 @@ namespace DORRAVAN
             // throws. Duplicate categories would throw on the dictionary Add calls.
             foreach (CateId cateId in Categories())
             {
-                CasioLabel label = new CasioLabel
+                DordarioLabel label = new DordarioLabel
                 {
                     AutomationId = "ATLabel_Cate" + ((int)cateId),
                     Text = mGuideContent[cateId].CategoryName,
@@ -215,7 +214,7 @@ namespace DORRAVAN
             // - 0.5) / 2 = 30.5, which is the top half minus the hairline.
             for (; i < topColumn; i++)
             {
-                CasioSeparator sep = new CasioSeparator { BackgroundColor = Color.FromHex("#b3b3bb") };
+                DordarioSeparator sep = new DordarioSeparator { BackgroundColor = Color.FromHex("#b3b3bb") };
                 double xpos = (double)i / topColumn;
                 AbsoluteLayout.SetLayoutFlags(sep, AbsoluteLayoutFlags.XProportional);
                 AbsoluteLayout.SetLayoutBounds(sep, new Rectangle(xpos, 0, 0.5, (height - 0.5) / 2));
@@ -227,7 +226,7 @@ namespace DORRAVAN
             // of 0.5 places them in the lower half of the bar.
             for (; i < column; i++)
             {
-                CasioSeparator sep = new CasioSeparator { BackgroundColor = Color.FromHex("#b3b3bb") };
+                DordarioSeparator sep = new DordarioSeparator { BackgroundColor = Color.FromHex("#b3b3bb") };
                 double xpos = (double)i / column;
                 AbsoluteLayout.SetLayoutFlags(sep, AbsoluteLayoutFlags.XProportional | AbsoluteLayoutFlags.YProportional | AbsoluteLayoutFlags.HeightProportional);
                 AbsoluteLayout.SetLayoutBounds(sep, new Rectangle(xpos, 1, 0.5, 0.5));
@@ -239,7 +238,7 @@ namespace DORRAVAN
             // runs up to row inclusive so that the bottom edge gets a line too.
             for (; i < row + 1; i++)
             {
-                CasioSeparator sep = new CasioSeparator { BackgroundColor = Color.FromHex("#b3b3bb") };
+                DordarioSeparator sep = new DordarioSeparator { BackgroundColor = Color.FromHex("#b3b3bb") };
                 double ypos = (double)i / row;
                 AbsoluteLayout.SetLayoutFlags(sep, AbsoluteLayoutFlags.YProportional | AbsoluteLayoutFlags.WidthProportional);
                 AbsoluteLayout.SetLayoutBounds(sep, new Rectangle(0, ypos, 1, 0.5));
@@ -265,7 +264,7 @@ namespace DORRAVAN
         /// </summary>
         protected override double DetailViewHeight()
         {
-            return App.Model.Navigation.ContentsArea.Height - CasioViewConstants.STATUS_BAR_HEIGHT - CasioViewConstants.NAVIGATION_BAR_HEIGHT - CATEGORY_BAR_HEIGHT;
+            return App.Model.Navigation.ContentsArea.Height - DordarioViewConstants.STATUS_BAR_HEIGHT - DordarioViewConstants.NAVIGATION_BAR_HEIGHT - CATEGORY_BAR_HEIGHT;
         }
 
         protected override double CategoryBarHeight()
@@ -305,49 +304,49 @@ namespace DORRAVAN
             mGuideContent = new Dictionary<CateId, GuideContent>
             {
                 // WatchMode1 カテゴリ
-                { CateId.WatchMode1, new GuideContent { CategoryName = AppResources.guide_time_mode, NonJapaneseFontFamilyForCategory = CasioLabel.CasioLabelFontFamily.Helvetica,
+                { CateId.WatchMode1, new GuideContent { CategoryName = AppResources.guide_time_mode, NonJapaneseFontFamilyForCategory = DordarioLabel.CasioLabelFontFamily.Helvetica,
                     ImageSourceName = "qx_ux2_guide_jikoku1",
                     ImagePosX = 0.5, ImagePosY = CalcWatchTopYpos(yCenter, LINE_IMAGE_HEIGHT), ImageWidth = LINE_IMAGE_WIDTH, ImageHeight = LINE_IMAGE_HEIGHT,
                     LayoutFlags = AbsoluteLayoutFlags.XProportional
                 }},
                 // WorldTime カテゴリ
-                { CateId.WorldTime, new GuideContent { CategoryName = AppResources.guide_world_time, NonJapaneseFontFamilyForCategory = CasioLabel.CasioLabelFontFamily.Helvetica,
+                { CateId.WorldTime, new GuideContent { CategoryName = AppResources.guide_world_time, NonJapaneseFontFamilyForCategory = DordarioLabel.CasioLabelFontFamily.Helvetica,
                     ImageSourceName = "qx_ux2_guide_wt",
                         ImagePosX = 0.5, ImagePosY = CalcWatchTopYpos(yCenter, LINE_IMAGE_HEIGHT), ImageWidth = LINE_IMAGE_WIDTH, ImageHeight = LINE_IMAGE_HEIGHT,
                     LayoutFlags = AbsoluteLayoutFlags.XProportional
                 }},
                 // StopWatch カテゴリ
-                { CateId.StopWatch, new GuideContent { CategoryName = AppResources.guide_stopwatch, NonJapaneseFontFamilyForCategory = CasioLabel.CasioLabelFontFamily.Helvetica,
+                { CateId.StopWatch, new GuideContent { CategoryName = AppResources.guide_stopwatch, NonJapaneseFontFamilyForCategory = DordarioLabel.CasioLabelFontFamily.Helvetica,
                     ImageSourceName = "qx_ux2_guide_sw",
                         ImagePosX = 0.5, ImagePosY = CalcWatchTopYpos(yCenter, LINE_IMAGE_HEIGHT), ImageWidth = LINE_IMAGE_WIDTH, ImageHeight = LINE_IMAGE_HEIGHT,
                     LayoutFlags = AbsoluteLayoutFlags.XProportional
                 }},
                 // Timer カテゴリ
-                { CateId.Timer, new GuideContent { CategoryName = AppResources.guide_timer, NonJapaneseFontFamilyForCategory = CasioLabel.CasioLabelFontFamily.Helvetica,
+                { CateId.Timer, new GuideContent { CategoryName = AppResources.guide_timer, NonJapaneseFontFamilyForCategory = DordarioLabel.CasioLabelFontFamily.Helvetica,
                     ImageSourceName = "qx_ux2_guide_tm",
                         ImagePosX = 0.5, ImagePosY = CalcWatchTopYpos(yCenter, LINE_IMAGE_HEIGHT), ImageWidth = LINE_IMAGE_WIDTH, ImageHeight = LINE_IMAGE_HEIGHT,
                     LayoutFlags = AbsoluteLayoutFlags.XProportional
                 }},
                 // Alarm カテゴリ
-                { CateId.Alarm, new GuideContent { CategoryName = AppResources.guide_alarm, NonJapaneseFontFamilyForCategory = CasioLabel.CasioLabelFontFamily.Helvetica,
+                { CateId.Alarm, new GuideContent { CategoryName = AppResources.guide_alarm, NonJapaneseFontFamilyForCategory = DordarioLabel.CasioLabelFontFamily.Helvetica,
                     ImageSourceName = "qx_ux2_guide_alm",
                         ImagePosX = 0.5, ImagePosY = CalcWatchTopYpos(yCenter, LINE_IMAGE_HEIGHT), ImageWidth = LINE_IMAGE_WIDTH, ImageHeight = LINE_IMAGE_HEIGHT,
                     LayoutFlags = AbsoluteLayoutFlags.XProportional
                 }},
                 // WatchMode2 カテゴリ
-                { CateId.WatchMode2, new GuideContent { CategoryName = AppResources.guide_time_mode, NonJapaneseFontFamilyForCategory = CasioLabel.CasioLabelFontFamily.Helvetica,
+                { CateId.WatchMode2, new GuideContent { CategoryName = AppResources.guide_time_mode, NonJapaneseFontFamilyForCategory = DordarioLabel.CasioLabelFontFamily.Helvetica,
                     ImageSourceName = "qx_ux2_guide_jikoku2",
                         ImagePosX = 0.5, ImagePosY = CalcWatchTopYpos(yCenter, LINE_IMAGE_HEIGHT), ImageWidth = LINE_IMAGE_WIDTH, ImageHeight = LINE_IMAGE_HEIGHT,
                     LayoutFlags = AbsoluteLayoutFlags.XProportional
                 }},
                 // WatchMode3 カテゴリ
-                { CateId.WatchMode3, new GuideContent { CategoryName = AppResources.guide_time_mode, NonJapaneseFontFamilyForCategory = CasioLabel.CasioLabelFontFamily.Helvetica,
+                { CateId.WatchMode3, new GuideContent { CategoryName = AppResources.guide_time_mode, NonJapaneseFontFamilyForCategory = DordarioLabel.CasioLabelFontFamily.Helvetica,
                     ImageSourceName = "qx_ux2_guide_jikoku3",
                         ImagePosX = 0.5, ImagePosY = CalcWatchTopYpos(yCenter, LINE_IMAGE_HEIGHT), ImageWidth = LINE_IMAGE_WIDTH, ImageHeight = LINE_IMAGE_HEIGHT,
                     LayoutFlags = AbsoluteLayoutFlags.XProportional
                 }},
                 // WatchMode4 カテゴリ
-                { CateId.WatchMode4, new GuideContent { CategoryName = AppResources.guide_time_mode, NonJapaneseFontFamilyForCategory = CasioLabel.CasioLabelFontFamily.Helvetica,
+                { CateId.WatchMode4, new GuideContent { CategoryName = AppResources.guide_time_mode, NonJapaneseFontFamilyForCategory = DordarioLabel.CasioLabelFontFamily.Helvetica,
                     ImageSourceName = "qx_ux2_guide_jikoku4",
                         ImagePosX = 0.5, ImagePosY = CalcWatchTopYpos(yCenter, LINE_IMAGE_HEIGHT), ImageWidth = LINE_IMAGE_WIDTH, ImageHeight = LINE_IMAGE_HEIGHT,
                     LayoutFlags = AbsoluteLayoutFlags.XProportional
@@ -558,7 +557,7 @@ namespace DORRAVAN
 
             // The text shown over the watch face. It uses the balloon detail colour, so it matches
             // the balloons in the current theme.
-            var lblWeekDate = new CasioLabel { Text = AppResources.day_and_date_1, AutomationId = "ATLabel_WatchMode1Label1", Style = GuideStyle.GuideLabelStyle(), HorizontalTextAlignment = TextAlignment.Start, TextColor = theme.GetTextColor(AppTheme.COLOR_GUIDE_BALLOON_DETAIL_VOID) };
+            var lblWeekDate = new DordarioLabel { Text = AppResources.day_and_date_1, AutomationId = "ATLabel_WatchMode1Label1", Style = GuideStyle.GuideLabelStyle(), HorizontalTextAlignment = TextAlignment.Start, TextColor = theme.GetTextColor(AppTheme.COLOR_GUIDE_BALLOON_DETAIL_VOID) };
             mDetailLayouts[CateId.WatchMode1].Children.Add(lblWeekDate);
 
             OpenWebSiteButton btnDetail = new OpenWebSiteButton
@@ -632,7 +631,7 @@ namespace DORRAVAN
                 DetailHorizontalOptions = LayoutOptions.End
             };
 
-            var lblStopWatch = new CasioLabel { Text = AppResources.stopwatch_min_s, AutomationId = "ATLabel_StopWatchLabel1", Style = GuideStyle.GuideLabelStyle(), HorizontalTextAlignment = TextAlignment.Start, TextColor = theme.GetTextColor(AppTheme.COLOR_GUIDE_BALLOON_DETAIL_VOID) };
+            var lblStopWatch = new DordarioLabel { Text = AppResources.stopwatch_min_s, AutomationId = "ATLabel_StopWatchLabel1", Style = GuideStyle.GuideLabelStyle(), HorizontalTextAlignment = TextAlignment.Start, TextColor = theme.GetTextColor(AppTheme.COLOR_GUIDE_BALLOON_DETAIL_VOID) };
 
             OpenWebSiteButton btnDetail = new OpenWebSiteButton
             {
@@ -698,7 +697,7 @@ namespace DORRAVAN
 
             // WordWrap matters because LayoutGuideLabels_Timer gives this label a fixed width of
             // 100 rather than measuring it.
-            var lblTimer = new CasioLabel { Text = AppResources.goal_achievement_level, AutomationId = "ATLabel_TimerLabel1", Style = GuideStyle.GuideLabelStyle(), HorizontalTextAlignment = TextAlignment.Start, TextColor = theme.GetTextColor(AppTheme.COLOR_GUIDE_BALLOON_DETAIL_VOID), LineBreakMode = LineBreakMode.WordWrap };
+            var lblTimer = new DordarioLabel { Text = AppResources.goal_achievement_level, AutomationId = "ATLabel_TimerLabel1", Style = GuideStyle.GuideLabelStyle(), HorizontalTextAlignment = TextAlignment.Start, TextColor = theme.GetTextColor(AppTheme.COLOR_GUIDE_BALLOON_DETAIL_VOID), LineBreakMode = LineBreakMode.WordWrap };
 
             OpenWebSiteButton btnDetail = new OpenWebSiteButton
             {
@@ -772,7 +771,7 @@ namespace DORRAVAN
                 DetailHorizontalAlignment = TextAlignment.End
             };
 
-            var lblWorldTime = new CasioLabel { Text = AppResources.guide_world_time, AutomationId = "ATLabel_WorldTimeLabel1", Style = GuideStyle.GuideLabelStyle(), HorizontalTextAlignment = TextAlignment.Start, TextColor = theme.GetTextColor(AppTheme.COLOR_GUIDE_BALLOON_DETAIL_VOID) };
+            var lblWorldTime = new DordarioLabel { Text = AppResources.guide_world_time, AutomationId = "ATLabel_WorldTimeLabel1", Style = GuideStyle.GuideLabelStyle(), HorizontalTextAlignment = TextAlignment.Start, TextColor = theme.GetTextColor(AppTheme.COLOR_GUIDE_BALLOON_DETAIL_VOID) };
 
             OpenWebSiteButton btnDetail = new OpenWebSiteButton
             {
@@ -834,7 +833,7 @@ namespace DORRAVAN
                 DetailHorizontalOptions = LayoutOptions.End
             };
 
-            var lblAlarmTime = new CasioLabel { Text = AppResources.guide_alarm_time + "\n" + AppResources.the_display_will_change_in_increments_of_about_1_second, AutomationId = "ATLabel_AlarmLabel1", Style = GuideStyle.GuideLabelStyle(), HorizontalTextAlignment = TextAlignment.Start, TextColor = theme.GetTextColor(AppTheme.COLOR_GUIDE_BALLOON_DETAIL_VOID) };
+            var lblAlarmTime = new DordarioLabel { Text = AppResources.guide_alarm_time + "\n" + AppResources.the_display_will_change_in_increments_of_about_1_second, AutomationId = "ATLabel_AlarmLabel1", Style = GuideStyle.GuideLabelStyle(), HorizontalTextAlignment = TextAlignment.Start, TextColor = theme.GetTextColor(AppTheme.COLOR_GUIDE_BALLOON_DETAIL_VOID) };
 
             OpenWebSiteButton btnDetail = new OpenWebSiteButton
             {
@@ -928,7 +927,7 @@ namespace DORRAVAN
             view3tapArea3.Clicked += View5TapArea_Clicked;
             mDetailLayouts[CateId.WatchMode2].Children.Add(view3tapArea3);
 
-            var lblSecond = new CasioLabel { Text = AppResources.guide_seconds, AutomationId = "ATLabel_WatchMode2Label1", Style = GuideStyle.GuideLabelStyle(), HorizontalTextAlignment = TextAlignment.Start, TextColor = theme.GetTextColor(AppTheme.COLOR_GUIDE_BALLOON_DETAIL_VOID) };
+            var lblSecond = new DordarioLabel { Text = AppResources.guide_seconds, AutomationId = "ATLabel_WatchMode2Label1", Style = GuideStyle.GuideLabelStyle(), HorizontalTextAlignment = TextAlignment.Start, TextColor = theme.GetTextColor(AppTheme.COLOR_GUIDE_BALLOON_DETAIL_VOID) };
             mDetailLayouts[CateId.WatchMode2].Children.Add(lblSecond);
 
             OpenWebSiteButton btnDetail = new OpenWebSiteButton
@@ -1024,7 +1023,7 @@ namespace DORRAVAN
 
             // WordWrap matters because LayoutGuideLabels_WatchMode3 gives this label a fixed width
             // of 50.
-            var lblHoursMinutes = new CasioLabel { Text = AppResources.hours_and_minutes, AutomationId = "ATLabel_WatchMode3Label1", Style = GuideStyle.GuideLabelStyle(), HorizontalTextAlignment = TextAlignment.Start, TextColor = theme.GetTextColor(AppTheme.COLOR_GUIDE_BALLOON_DETAIL_VOID), LineBreakMode = LineBreakMode.WordWrap};
+            var lblHoursMinutes = new DordarioLabel { Text = AppResources.hours_and_minutes, AutomationId = "ATLabel_WatchMode3Label1", Style = GuideStyle.GuideLabelStyle(), HorizontalTextAlignment = TextAlignment.Start, TextColor = theme.GetTextColor(AppTheme.COLOR_GUIDE_BALLOON_DETAIL_VOID), LineBreakMode = LineBreakMode.WordWrap};
             mDetailLayouts[CateId.WatchMode3].Children.Add(lblHoursMinutes);
 
             OpenWebSiteButton btnDetail = new OpenWebSiteButton
@@ -1118,7 +1117,7 @@ namespace DORRAVAN
             view3tapArea3.Clicked += View5TapArea_Clicked;
             mDetailLayouts[CateId.WatchMode4].Children.Add(view3tapArea3);
 
-            var lblReminder = new CasioLabel { Text = AppResources.reminder_2, AutomationId = "ATLabel_WatchMode3Label1", Style = GuideStyle.GuideLabelStyle(), HorizontalTextAlignment = TextAlignment.Start, TextColor = theme.GetTextColor(AppTheme.COLOR_GUIDE_BALLOON_DETAIL_VOID) };
+            var lblReminder = new DordarioLabel { Text = AppResources.reminder_2, AutomationId = "ATLabel_WatchMode3Label1", Style = GuideStyle.GuideLabelStyle(), HorizontalTextAlignment = TextAlignment.Start, TextColor = theme.GetTextColor(AppTheme.COLOR_GUIDE_BALLOON_DETAIL_VOID) };
             mDetailLayouts[CateId.WatchMode4].Children.Add(lblReminder);
 
             OpenWebSiteButton btnDetail = new OpenWebSiteButton
@@ -1222,7 +1221,7 @@ namespace DORRAVAN
             AbsoluteLayout.SetLayoutFlags(blnMode1, AbsoluteLayoutFlags.None);
             AbsoluteLayout.SetLayoutBounds(blnMode1, new Rectangle(ypt.X, ypt.Y, AbsoluteLayout.AutoSize, AbsoluteLayout.AutoSize));
 
-            var weekDate = (CasioLabel)mDetailLabels.GetValueOrDefault(LabelId.WatchMode1_LblWeekDate);
+            var weekDate = (DordarioLabel)mDetailLabels.GetValueOrDefault(LabelId.WatchMode1_LblWeekDate);
             // One extra unit of width keeps the measured text from wrapping when it is given
             // exactly its own width.
             double width7 = GetWidth(weekDate) + 1;
@@ -1280,7 +1279,7 @@ namespace DORRAVAN
             AbsoluteLayout.SetLayoutFlags(splitLap, AbsoluteLayoutFlags.None);
             AbsoluteLayout.SetLayoutBounds(splitLap, new Rectangle(ypt.X, ypt.Y, AbsoluteLayout.AutoSize, AbsoluteLayout.AutoSize));
 
-            var lblStopWatch = (CasioLabel)mDetailLabels.GetValueOrDefault(LabelId.StopWatch_LblStopWatch);
+            var lblStopWatch = (DordarioLabel)mDetailLabels.GetValueOrDefault(LabelId.StopWatch_LblStopWatch);
             double width7 = GetWidth(lblStopWatch) + 1;
             double height7 = mUtil.GetHeight2(lblStopWatch, width7);
             // The 35 + 11 inset moves this face label further in than the ones on the time-mode
@@ -1323,7 +1322,7 @@ namespace DORRAVAN
             AbsoluteLayout.SetLayoutFlags(reset, AbsoluteLayoutFlags.None);
             AbsoluteLayout.SetLayoutBounds(reset, new Rectangle(ypt.X, ypt.Y, AbsoluteLayout.AutoSize, AbsoluteLayout.AutoSize));
 
-            var lblTimer = (CasioLabel)mDetailLabels.GetValueOrDefault(LabelId.Timer_LblTimer);
+            var lblTimer = (DordarioLabel)mDetailLabels.GetValueOrDefault(LabelId.Timer_LblTimer);
             // A fixed width with word wrap, in place of a measured width, lets this text break
             // over several lines. The same width is passed to the bounds so that the wrap matches
             // the measured height.
@@ -1375,7 +1374,7 @@ namespace DORRAVAN
             AbsoluteLayout.SetLayoutFlags(cityPlus, AbsoluteLayoutFlags.None);
             AbsoluteLayout.SetLayoutBounds(cityPlus, new Rectangle(ypt.X, ypt.Y, AbsoluteLayout.AutoSize, AbsoluteLayout.AutoSize));
 
-            var lblWorldTime = (CasioLabel)mDetailLabels.GetValueOrDefault(LabelId.WorldTime_LblWorldTime);
+            var lblWorldTime = (DordarioLabel)mDetailLabels.GetValueOrDefault(LabelId.WorldTime_LblWorldTime);
             double width7 = GetWidth(lblWorldTime) + 1;
             double height7 = mUtil.GetHeight2(lblWorldTime, width7);
             ypt = ToScreenPositonBottomLeft(YOrigin, 35 + 11, LABEL_OFFSET_BOTTOMLEFT, width7, height7);
@@ -1416,7 +1415,7 @@ namespace DORRAVAN
             AbsoluteLayout.SetLayoutFlags(selectAlrm, AbsoluteLayoutFlags.None);
             AbsoluteLayout.SetLayoutBounds(selectAlrm, new Rectangle(ypt.X, ypt.Y, AbsoluteLayout.AutoSize, AbsoluteLayout.AutoSize));
 
-            var lblAlarmTime = (CasioLabel)mDetailLabels.GetValueOrDefault(LabelId.Alarm_LblAlarmTime);
+            var lblAlarmTime = (DordarioLabel)mDetailLabels.GetValueOrDefault(LabelId.Alarm_LblAlarmTime);
             double width7 = GetWidth(lblAlarmTime) + 1;
             double height7 = mUtil.GetHeight2(lblAlarmTime, width7);
             ypt = ToScreenPositonBottomLeft(YOrigin, 35 + 11, LABEL_OFFSET_BOTTOMLEFT, width7, height7);
@@ -1493,7 +1492,7 @@ namespace DORRAVAN
             AbsoluteLayout.SetLayoutFlags(blnMode2, AbsoluteLayoutFlags.None);
             AbsoluteLayout.SetLayoutBounds(blnMode2, new Rectangle(ypt.X, ypt.Y, AbsoluteLayout.AutoSize, AbsoluteLayout.AutoSize));
 
-            var second = (CasioLabel)mDetailLabels.GetValueOrDefault(LabelId.WatchMode2_LblSecond);
+            var second = (DordarioLabel)mDetailLabels.GetValueOrDefault(LabelId.WatchMode2_LblSecond);
             double width7 = GetWidth(second) + 1;
             double height7 = mUtil.GetHeight2(second, width7);
             ypt = ToScreenPositonBottomLeft(YOrigin, 35, LABEL_OFFSET_BOTTOMLEFT, width7, height7);
@@ -1570,7 +1569,7 @@ namespace DORRAVAN
             AbsoluteLayout.SetLayoutFlags(blnMode2, AbsoluteLayoutFlags.None);
             AbsoluteLayout.SetLayoutBounds(blnMode2, new Rectangle(ypt.X, ypt.Y, AbsoluteLayout.AutoSize, AbsoluteLayout.AutoSize));
 
-            var hourMinute = (CasioLabel)mDetailLabels.GetValueOrDefault(LabelId.WatchMode3_LblHourMinute);
+            var hourMinute = (DordarioLabel)mDetailLabels.GetValueOrDefault(LabelId.WatchMode3_LblHourMinute);
             // A narrow fixed width of 50 with word wrap makes this text break into lines. The
             // bounds use the same width so the wrap matches the measured height.
             double width7 = 50;
@@ -1649,7 +1648,7 @@ namespace DORRAVAN
             AbsoluteLayout.SetLayoutFlags(blnMode2, AbsoluteLayoutFlags.None);
             AbsoluteLayout.SetLayoutBounds(blnMode2, new Rectangle(ypt.X, ypt.Y, AbsoluteLayout.AutoSize, AbsoluteLayout.AutoSize));
 
-            var reminder = (CasioLabel)mDetailLabels.GetValueOrDefault(LabelId.WatchMode4_LblReminder);
+            var reminder = (DordarioLabel)mDetailLabels.GetValueOrDefault(LabelId.WatchMode4_LblReminder);
             double width7 = GetWidth(reminder) + 1;
             double height7 = mUtil.GetHeight2(reminder, width7);
             ypt = ToScreenPositonBottomLeft(YOrigin, 35, LABEL_OFFSET_BOTTOMLEFT, width7, height7);

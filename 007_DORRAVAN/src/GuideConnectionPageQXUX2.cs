@@ -121,7 +121,7 @@ namespace DORRAVAN
 
       mDetailLayouts[CateId.Detail].Children.Add(aBlnDisconnectTapArea);
 
-      CasioLabel aBlnPrepareConnection = new CasioLabel
+      DordarioLabel aBlnPrepareConnection = new DordarioLabel
       {
         Text = RM.guide_1_connecting + "\n" + RM.guide_cnct_display_blinks_at_1second_intervals,
         AutomationId = "ATLabel_DetailLabel1",
@@ -129,7 +129,7 @@ namespace DORRAVAN
       };
       mDetailLayouts[CateId.Detail].Children.Add(aBlnPrepareConnection);
 
-      CasioLabel aBlnConnecting = new CasioLabel
+      DordarioLabel aBlnConnecting = new DordarioLabel
       {
         Text = RM.guide_2_connected + "\n" + RM.the_display_of_cnct_will_be_fixed,
         AutomationId = "ATLabel_DetailLabel1",
@@ -172,7 +172,7 @@ namespace DORRAVAN
       // balloon reach OnTapAction.
       AbsoluteLayout.SetLayoutBounds(aBlnDisconnectTapArea, new Rectangle(aBlnDisconnectPosX, positionTop + 53, aBlnDisconnectWidth, aBlnDisconnectHeight));
 
-      var aBlnPrepareConnection = (CasioLabel)mDetailLabels.GetValueOrDefault(LabelId.BlnPrepareConnection);
+      var aBlnPrepareConnection = (DordarioLabel)mDetailLabels.GetValueOrDefault(LabelId.BlnPrepareConnection);
       // The height is measured at width 180, the same width used in the bounds, so the text wraps
       // the same way in both.
       var aLblSearchCnctHeight = aDependencyUtils.GetHeight2(aBlnPrepareConnection, 180);
@@ -181,7 +181,7 @@ namespace DORRAVAN
       // image. Both offsets are tied to the 480-high image.
       AbsoluteLayout.SetLayoutBounds(aBlnPrepareConnection, new Rectangle(aBlnDisconnectPosX, positionTop + 53 + 187 + 145, 180, aLblSearchCnctHeight));
 
-      var aBlnConnecting = (CasioLabel)mDetailLabels.GetValueOrDefault(LabelId.BlnConnecting);
+      var aBlnConnecting = (DordarioLabel)mDetailLabels.GetValueOrDefault(LabelId.BlnConnecting);
       var aLblFoundCnctHeight = aDependencyUtils.GetHeight2(aBlnConnecting, 180);
       AbsoluteLayout.SetLayoutFlags(aBlnConnecting, AbsoluteLayoutFlags.None);
       AbsoluteLayout.SetLayoutBounds(aBlnConnecting, new Rectangle(aBlnDisconnectPosX, positionTop + 53 + 187 + 204, 180, aLblFoundCnctHeight));

@@ -19,9 +19,9 @@ namespace DORRAVAN
         /// <returns>スタイル</returns>
         public static Style GuideLabelStyle()
         {
-            // The style targets CasioLabel, so it only applies to that type; the padding setter
-            // relies on the CasioLabel property, not a Label one.
-            var style = new Style(typeof(CasioLabel))
+            // The style targets DordarioLabel, so it only applies to that type; the padding setter
+            // relies on the DordarioLabel property, not a Label one.
+            var style = new Style(typeof(DordarioLabel))
             {
                 Setters =
                 {
@@ -36,7 +36,7 @@ namespace DORRAVAN
                         Value = 10
                     },
                     new Setter {
-                        Property = CasioLabel.PaddingProperty,
+                        Property = DordarioLabel.PaddingProperty,
                         Value = new Thickness(0)
                     }
                 }
@@ -52,7 +52,7 @@ namespace DORRAVAN
         {
             // Description text is 12 against 10 for guide labels, so descriptions stand out from
             // the labels.
-            var style = new Style(typeof(CasioLabel))
+            var style = new Style(typeof(DordarioLabel))
             {
                 Setters =
                 {
@@ -65,7 +65,7 @@ namespace DORRAVAN
                         Value = new Thickness(DESCRIPTION_LEFTMARGIN, 0, DESCRIPTION_RIGHTMARGIN, 0)
                     },
                     new Setter {
-                        Property = CasioLabel.LineSpacingExtraProperty,
+                        Property = DordarioLabel.LineSpacingExtraProperty,
                         Value = DESCRIPTION_LINE_SPACING
                     }
                 }

@@ -23,7 +23,7 @@ namespace DORRAVAN
         private Dictionary<GuideCategoryPage.CateId, View> mDetailBackground;
 
         /// <summary>説明の背景とするイメージ。</summary>
-        private CasioImage mBackgroundImage;
+        private DordarioImage mBackgroundImage;
 
         protected override string ScreenNameForAnalytics => string.Empty;
 
@@ -83,7 +83,7 @@ namespace DORRAVAN
                 {
                     // The field keeps only the last image created; each category's image stays
                     // reachable through its own panel.
-                    mBackgroundImage = new CasioImage { Source = content.ImageSourceName };
+                    mBackgroundImage = new DordarioImage { Source = content.ImageSourceName };
                     AbsoluteLayout.SetLayoutBounds(mBackgroundImage, new Rectangle(content.ImagePosX, content.ImagePosY, content.ImageWidth, content.ImageHeight));
                     AbsoluteLayout.SetLayoutFlags(mBackgroundImage, content.LayoutFlags);
                     detailLayout.Children.Add(mBackgroundImage);
@@ -131,7 +131,7 @@ namespace DORRAVAN
         /// <summary>ガイド画面内で画面遷移を行う場合のアクションです。</summary>
         /// <param name="tapped_control">アクションを記述するコントロール</param>
         /// <param name="next_page">遷移先のページ</param>
-        protected void OnTapAction(CasioCompoundControl tapped_control, CasioContentPage next_page)
+        protected void OnTapAction(CasioCompoundControl tapped_control, DordarioContentPage next_page)
         {
             //next_pageがnullの場合は、前の画面に戻る
             if (next_page == null)

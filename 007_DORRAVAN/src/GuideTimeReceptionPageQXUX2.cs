@@ -82,7 +82,7 @@ namespace DORRAVAN
     }
     protected override void SetLabels()
     {
-      CasioLabel aLblDesc = new CasioLabel
+      DordarioLabel aLblDesc = new DordarioLabel
       {
         Text = RM.guide_time_is_obtained_from_the_smartphone,
         AutomationId = "ATLabel_DetailLabel1",
@@ -126,7 +126,7 @@ namespace DORRAVAN
     {
       var aDependencyUtils = DependencyService.Get<IDependencyUtils>();
       double aTopPosi = CalcWatchTopYpos(WATCH_CENTER_ABSOLUTE_V, 0);
-      var aBlnDesc = (CasioLabel)mDetailLabels.GetValueOrDefault(LabelId.LblDescription);
+      var aBlnDesc = (DordarioLabel)mDetailLabels.GetValueOrDefault(LabelId.LblDescription);
       // Measured at the image width, which is also the width in the bounds below, so the height
       // matches the wrapped text.
       var aLblDescHeight = aDependencyUtils.GetHeight2(aBlnDesc, LINE_IMAGE_WIDTH);

@@ -95,7 +95,7 @@ namespace DORRAVAN
 
 		protected override void SetLabels()
 		{
-			CasioLabel lbl1 = new CasioLabel()
+			DordarioLabel lbl1 = new DordarioLabel()
 			{
 				AutomationId = "ATLabel_DetailLabel1",
 				Text = AppResources.guide_disconnect,
@@ -152,7 +152,7 @@ namespace DORRAVAN
 			// watch centre, not to the watch body's top edge.
 			double watchTopYpos = CalcWatchTopYpos(WATCH_CENTER_ABSOLUTE_V, 0);
 
-			CasioLabel lbl1 = (CasioLabel)mDetailLabels.GetValueOrDefault(LabelId.LblDisconnect);
+			DordarioLabel lbl1 = (DordarioLabel)mDetailLabels.GetValueOrDefault(LabelId.LblDisconnect);
 			double marginLR = depUtils.GetMeasureText(lbl1);
 			double lbl1H = depUtils.GetHeight2(lbl1, marginLR);
 			double lbl1X = DESCRIPTION_MARGIN_RIGHT;

@@ -24,9 +24,9 @@ namespace DORRAVAN
 
             // The 45 subtracted here leaves room for the margins of the setting button row.
             double lineContentWidth = App.Model.Navigation.ContentsArea.Width - 45;
-            ICasioTheme theme = App.Model.AppTheme();
+            IDordarioTheme theme = App.Model.AppTheme();
 
-            CasioLabel titleDescriptionLabel = new CasioLabel() {
+            DordarioLabel titleDescriptionLabel = new DordarioLabel() {
                 AutomationId = "ATLabel_Text1",
                 Text = AppResources.if_the_watch_has_been,
                 Style = SettingsStyle.DescriptionTextStyle(),
@@ -39,14 +39,14 @@ namespace DORRAVAN
             AbsoluteLayout.SetLayoutFlags(titleDescriptionLabel, AbsoluteLayoutFlags.PositionProportional);
             AbsoluteLayout.SetLayoutBounds(titleDescriptionLabel, new Rectangle(0, 0, AbsoluteLayout.AutoSize, AbsoluteLayout.AutoSize));
 
-            CasioImage image = new CasioImage {
+            DordarioImage image = new DordarioImage {
                 HorizontalOptions = LayoutOptions.Center,
                 WidthRequest = 145,
                 HeightRequest = 50,
                 Source = "cmn_figure_help_smartphone_watch_link"
             };
 
-            CasioLabel footerDescriptionLabel = new CasioLabel() {
+            DordarioLabel footerDescriptionLabel = new DordarioLabel() {
                 AutomationId = "ATLabel_Text2",
                 Text = AppResources.this_product_can_only_pair,
                 Style = SettingsStyle.DescriptionTextStyle(),
@@ -56,7 +56,7 @@ namespace DORRAVAN
             AbsoluteLayout.SetLayoutFlags(footerDescriptionLabel, AbsoluteLayoutFlags.PositionProportional);
             AbsoluteLayout.SetLayoutBounds(footerDescriptionLabel, new Rectangle(0, 0, AbsoluteLayout.AutoSize, AbsoluteLayout.AutoSize));
 
-            CasioLabel lineButtonTitle = new CasioLabel()
+            DordarioLabel lineButtonTitle = new DordarioLabel()
             {
                 AutomationId = "ATLabel_Repeating",
                 Text = AppResources.clear_the_pairing_information,
@@ -68,11 +68,11 @@ namespace DORRAVAN
             var lineButtonLayout = new StackLayout { Orientation = StackOrientation.Horizontal, VerticalOptions = LayoutOptions.Center, Spacing = 0 };
             lineButtonLayout.Children.Add(lineButtonTitle);
             // The indicator reads the theme again instead of using the theme variable above.
-            lineButtonLayout.Children.Add(new CasioImage { Style = SettingsStyle.SettingCellIndicatorStyle(App.Model.AppTheme()) });
+            lineButtonLayout.Children.Add(new DordarioImage { Style = SettingsStyle.SettingCellIndicatorStyle(App.Model.AppTheme()) });
             AbsoluteLayout.SetLayoutFlags(lineButtonLayout, AbsoluteLayoutFlags.All);
             AbsoluteLayout.SetLayoutBounds(lineButtonLayout, new Rectangle(0, 0, 1, 1));
             
-            CasioSettingLineButton lineButton = new CasioSettingLineButton {
+            DordarioSettingLineButton lineButton = new DordarioSettingLineButton {
                 AutomationId = "ATButton_Repeating",
                 Style = SettingsStyle.SettingHelpButton(lineButtonTitle, lineContentWidth)
             };
@@ -94,9 +94,9 @@ namespace DORRAVAN
                         titleDescriptionLabel,
                         image,
                         footerDescriptionLabel,
-                        new CasioSeparator(),
+                        new DordarioSeparator(),
                         lineButton,
-                        new CasioSeparator()
+                        new DordarioSeparator()
                     }
                 }
             };

@@ -23,9 +23,9 @@ namespace DORRAVAN
             base.OnAppearingStarted();
 
             // The theme is read here, but nothing below uses it.
-            ICasioTheme theme = App.Model.AppTheme();
+            IDordarioTheme theme = App.Model.AppTheme();
 
-            CasioLabel titleDescriptionLabel = new CasioLabel() {
+            DordarioLabel titleDescriptionLabel = new DordarioLabel() {
                 AutomationId = "ATLabel_Text1",
                 Text = AppResources.if_this_app_has_been,
                 Style = SettingsStyle.DescriptionTextStyle(),
@@ -38,14 +38,14 @@ namespace DORRAVAN
 
             // This image is 166 wide, not 145 as on the phone page, because a different figure is
             // shown.
-            CasioImage image = new CasioImage {
+            DordarioImage image = new DordarioImage {
                 HorizontalOptions = LayoutOptions.Center,
                 WidthRequest = 166,
                 HeightRequest = 50,
                 Source = "cmn_figure_help_appicon_watch_link"
             };
 
-            CasioLabel footerDescriptionLabel = new CasioLabel() {
+            DordarioLabel footerDescriptionLabel = new DordarioLabel() {
                 AutomationId = "ATLabel_Text2",
                 VerticalOptions = LayoutOptions.Fill,
                 Text = AppResources.a_phone_can_be_paired_with_multiple_watches,

@@ -23,8 +23,8 @@ namespace DORRAVAN
     const double BOTTOM_MARGIN = 6;
     #endregion
     #region メンバ
-    CasioImage mDisclosureIcon;
-    CasioImage mImageBackground;
+    DordarioImage mDisclosureIcon;
+    DordarioImage mImageBackground;
     #endregion
     #region プロパティ
     public CasioLinedLabel Caption { get; private set; }
@@ -39,7 +39,7 @@ namespace DORRAVAN
       this.WidthRequest = WIDTH;
       this.HeightRequest = HEIGHT;
 
-      mImageBackground = new CasioImage
+      mImageBackground = new DordarioImage
       {
         Source = ImageResources.cmn_btn_guide,
       };
@@ -47,7 +47,7 @@ namespace DORRAVAN
 
       // 190 is the caption's width limit, the same as CONTENT_WIDTH, which the centring in
       // LayoutContent relies on.
-      Caption = new CasioLinedLabel(aCaptionText, CasioLabel.ROBOTO_BOLD, 12, CONTENT_WIDTH)
+      Caption = new CasioLinedLabel(aCaptionText, DordarioLabel.ROBOTO_BOLD, 12, CONTENT_WIDTH)
       {
         TextColor = Color.FromRgb(26, 26, 26),
         LineLeftMargin = 5,
@@ -56,7 +56,7 @@ namespace DORRAVAN
       };
       this.Children.Add(Caption);
 
-      mDisclosureIcon = new CasioImage
+      mDisclosureIcon = new DordarioImage
       {
         Source = ImageResources.cmn_btn_arrow,
         WidthRequest = 8,

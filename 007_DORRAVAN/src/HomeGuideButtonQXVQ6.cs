@@ -17,14 +17,14 @@ namespace DORRAVAN
 			HeightRequest = HEIGHT;
 
 			// 背景画像
-			mImageBackground = new CasioImage()
+			mImageBackground = new DordarioImage()
 			{
 				Source = "cmn_btn_guide",
 			};
 			Children.Add(mImageBackground);
 
 			// ボタンに表示されている文字(高さ18dpの線の上に、上下合わせて12dpの文字が配置されている)
-			Caption = new CasioLinedLabel(aCaptionText, CasioLabel.ROBOTO_BOLD, 12, CONTENT_WIDTH)
+			Caption = new CasioLinedLabel(aCaptionText, DordarioLabel.ROBOTO_BOLD, 12, CONTENT_WIDTH)
             {
                 LineLeftMargin = 5.0,
                 LineRightMargin = 5.0,
@@ -34,7 +34,7 @@ namespace DORRAVAN
 			Children.Add(Caption);
 
 			// ボタンの右側に表示されているタップ誘導用の矢印画像
-			mDisclosureIcon = new CasioImage()
+			mDisclosureIcon = new DordarioImage()
 			{
 				Source = "cmn_btn_arrow",
 				WidthRequest = 8.0,
@@ -83,8 +83,8 @@ namespace DORRAVAN
 		public CasioLinedLabel Caption { get; private set; }
 
 
-		private CasioImage mDisclosureIcon;
-		private CasioImage mImageBackground;
+		private DordarioImage mDisclosureIcon;
+		private DordarioImage mImageBackground;
 
 
 		/// <summary>

@@ -42,7 +42,7 @@ namespace DORRAVAN
 
             CasioTheme theme = App.Model.AppTheme();
 
-            mWatchImage = new CasioImage
+            mWatchImage = new DordarioImage
             {
                 Source = "qx_vq6_guide_watch_min"
             };
@@ -68,7 +68,7 @@ namespace DORRAVAN
 
             AddControlState(new GuideControlState(mShowGuideButton));
 
-            mPopBase = new CasioShapeView()
+            mPopBase = new DordarioShapeView()
             {
                 BackgroundColor = Color.FromRgba(255, 255, 255, 127),
                 Color = Color.FromRgb(0, 159, 168),
@@ -83,7 +83,7 @@ namespace DORRAVAN
             
             AddControlState(new GuideControlState(mPopBase));
 
-            mPopCaption = new CasioLabel()
+            mPopCaption = new DordarioLabel()
             {
                 AutomationId = "ATLabel_PopText1",
                 Text = "",
@@ -98,7 +98,7 @@ namespace DORRAVAN
 
             AddControlState(new GuideControlState(mPopCaption));
 
-            mPopDescription = new CasioLabel()
+            mPopDescription = new DordarioLabel()
             {
                 AutomationId = "ATLabel_PopDescription1",
                 Text = "",
@@ -115,7 +115,7 @@ namespace DORRAVAN
 
             AddControlState(new GuideControlState(mPopDescription));
 
-            mPopAlterDescription = new CasioLabel()
+            mPopAlterDescription = new DordarioLabel()
             {
                 AutomationId = "ATLabel_PopAlterDescription1",
                 Text = DORRAVAN.Resx.AppResources.since_the_watch_cannot_be_connected_while_the_stopwatch_or_timer_is_running,
@@ -131,7 +131,7 @@ namespace DORRAVAN
                 View = mPopAlterDescription,
             });
 
-            mPopConnectPointer = new CasioImage()
+            mPopConnectPointer = new DordarioImage()
             {
                 Source = "cmn_figure_attention_connect",
                 WidthRequest = 45,
@@ -329,7 +329,7 @@ namespace DORRAVAN
 
             double viewX = (parentWidth - HomeGuideCardQXVQ6.WATCH_WIDTH) / 2;
             // The watch is centred at 20% of the card height, shifted up by the status bar height.
-            double viewY = parentHeight * 0.2f - watchHeight / 2 - CasioViewConstants.STATUS_BAR_HEIGHT;
+            double viewY = parentHeight * 0.2f - watchHeight / 2 - DordarioViewConstants.STATUS_BAR_HEIGHT;
 
             Rectangle watchRect = new Rectangle(viewX, viewY, HomeGuideCardQXVQ6.WATCH_WIDTH, HomeGuideCardQXVQ6.WATCH_HEIGHT);
             FindElement(mWatchImage).Bounds = watchRect;
@@ -755,18 +755,18 @@ namespace DORRAVAN
         
         private Xamarin.Forms.View mPopBase;
         
-        private CasioLabel mPopCaption;
-        private CasioLabel mPopDescription;
-        private CasioLabel mPopAlterDescription;
+        private DordarioLabel mPopCaption;
+        private DordarioLabel mPopDescription;
+        private DordarioLabel mPopAlterDescription;
         
-        private CasioImage mPopConnectPointer;
+        private DordarioImage mPopConnectPointer;
         private CasioAnimatableImage mPopLine;
         
         private HomeGuideButtonQXVQ6 mGuideButton1;
         private HomeGuideButtonQXVQ6 mGuideButton2;
         private HomeGuideButtonQXVQ6 mGuideButton3;
 
-        private CasioImage mWatchImage;
+        private DordarioImage mWatchImage;
         
         /// <summary>
         /// Set only by StartPopAnimation. While true, each finished cycle schedules the next one.

@@ -45,24 +45,24 @@ namespace DORRAVAN
         // GUIDEボタン
         HomeGuideUsageButton mShowGuideButton;
 
-        CasioLabel mPopCaption;  // PopText
-        CasioLabel mPopDescription;  // PopDescription
+        DordarioLabel mPopCaption;  // PopText
+        DordarioLabel mPopDescription;  // PopDescription
         AbsoluteLayout mLayoutContent;
-        CasioSeparator mSeparator1;
-        CasioSeparator mSeparator2;
-        CasioSeparator mSeparator3;
+        DordarioSeparator mSeparator1;
+        DordarioSeparator mSeparator2;
+        DordarioSeparator mSeparator3;
         HomeUtilityButtonQXUX2 mGuideButton1;
         HomeUtilityButtonQXUX2 mGuideButton2;
-        CasioLabel mGuide2Description;
-        CasioImage mWatchImage;
-        CasioImage mWatchPoint;
-        CasioImage mWatchPoint2;
+        DordarioLabel mGuide2Description;
+        DordarioImage mWatchImage;
+        DordarioImage mWatchPoint;
+        DordarioImage mWatchPoint2;
 
         Button mAnimatedWave1;
         Button mAnimatedWave2;
         Button mAnimatedWave3;
 
-        CasioLabel mTitle;
+        DordarioLabel mTitle;
 
         /// <summary>Animation信頼性のためリピートを制御するフラグ</summary>
         bool mRepeating;
@@ -121,7 +121,7 @@ namespace DORRAVAN
                 View = mLayoutContent,
             });
 
-            this.mWatchImage = new CasioImage
+            this.mWatchImage = new DordarioImage
             {
                 Source = "qx_ux2_guide_watch",
             };
@@ -133,7 +133,7 @@ namespace DORRAVAN
             // image and the rings get none, so the animations alone drive their opacity.
             AddControlState(new GuideControlState(mWatchImage));
 
-            mWatchPoint = new CasioImage
+            mWatchPoint = new DordarioImage
             {
                 Source = "qx_ux2_guide_watch_point",
             };
@@ -144,7 +144,7 @@ namespace DORRAVAN
             AddControlState(new GuideControlState(mWatchPoint));
 
 
-            mWatchPoint2 = new CasioImage
+            mWatchPoint2 = new DordarioImage
             {
                 Source = "qx_ux2_guide_watch_point2",
             };
@@ -210,7 +210,7 @@ namespace DORRAVAN
             AddControlState(new GuideControlState(mShowGuideButton));
 
             // 時刻データ取得中に表示するポップアップの文言
-            this.mPopCaption = new CasioLabel
+            this.mPopCaption = new DordarioLabel
             {
                 AutomationId = "ATLabel_PopText1",
                 Text = "--",
@@ -224,7 +224,7 @@ namespace DORRAVAN
             AddControlState(new GuideControlState(mPopCaption));
 
             // 時刻データ取得中に表示するポップアップの文言
-            this.mPopDescription = new CasioLabel
+            this.mPopDescription = new DordarioLabel
             {
                 AutomationId = "ATLabel_PopDescription1",
                 Text = "--",
@@ -238,7 +238,7 @@ namespace DORRAVAN
             });
             AddControlState(new GuideControlState(mPopDescription));
 
-            this.mGuide2Description = new CasioLabel
+            this.mGuide2Description = new DordarioLabel
             {
                 AutomationId = "ATLabel_Guide2Description",
                 Text = Resx.AppResources.guide_alarm + ", " + Resx.AppResources.guide_timer + ", " + Resx.AppResources.reminder_2,
@@ -286,7 +286,7 @@ namespace DORRAVAN
             AddControlState(new GuideControlState(mGuideButton2));
 
 
-            this.mSeparator1 = new CasioSeparator()
+            this.mSeparator1 = new DordarioSeparator()
             {
                 BackgroundColor = Color.FromHex("#919599"),
                 InputTransparent = true,
@@ -295,14 +295,14 @@ namespace DORRAVAN
             // with AbsoluteLayout bounds.
             mLayoutContent.Children.Add(this.mSeparator1);
 
-            this.mSeparator2 = new CasioSeparator()
+            this.mSeparator2 = new DordarioSeparator()
             {
                 BackgroundColor = Color.FromHex("#919599"),
                 InputTransparent = true,
             };
             mLayoutContent.Children.Add(this.mSeparator2);
 
-            this.mSeparator3 = new CasioSeparator()
+            this.mSeparator3 = new DordarioSeparator()
             {
                 BackgroundColor = Color.FromHex("#919599"),
                 InputTransparent = true,
@@ -312,12 +312,12 @@ namespace DORRAVAN
 
             //-----------------------------------
 
-            this.mTitle = new CasioLabel
+            this.mTitle = new DordarioLabel
             {
                 AutomationId = "ATLabel_Title",
                 FontSize = 12,
-                TextColor = theme.GetTextColor(CasioLabel.ThemeKey),
-                DesignFont = CasioLabel.NOTO_SERIF_ITALIC,
+                TextColor = theme.GetTextColor(DordarioLabel.ThemeKey),
+                DesignFont = DordarioLabel.NOTO_SERIF_ITALIC,
                 Text = "- GUIDE -",
                 Rotation = 90,
             };
@@ -446,7 +446,7 @@ namespace DORRAVAN
             mParentWidth = parentWidth;
 
             double contentX = (parentWidth - WATCH_WIDTH) / 2;
-            double contentY = CasioViewConstants.STATUS_BAR_HEIGHT;
+            double contentY = DordarioViewConstants.STATUS_BAR_HEIGHT;
 
             Rectangle workRect = new Rectangle(contentX, contentY, WATCH_WIDTH, WATCH_HEIGHT);
             FindElement(mWatchImage).Bounds = workRect;
@@ -546,7 +546,7 @@ namespace DORRAVAN
            
             // The same half-difference moves the rotated title down, so its top edge lands below
             // the status and navigation bars plus 5.
-            double titleOffsetY = (width - height2) / 2  + CasioViewConstants.STATUS_BAR_HEIGHT + CasioViewConstants.NAVIGATION_BAR_HEIGHT + 5;
+            double titleOffsetY = (width - height2) / 2  + DordarioViewConstants.STATUS_BAR_HEIGHT + DordarioViewConstants.NAVIGATION_BAR_HEIGHT + 5;
             Rectangle titlerect= new Rectangle(titleOffsetX, titleOffsetY, AbsoluteLayout.AutoSize, AbsoluteLayout.AutoSize);
 
             FindElement(mTitle).Bounds = titlerect;
@@ -559,7 +559,7 @@ namespace DORRAVAN
         {
             IDependencyUtils utils = DependencyService.Get<IDependencyUtils>();
             double workHeight = WATCH_HEIGHT;
-            double contentY = CasioViewConstants.STATUS_BAR_HEIGHT;
+            double contentY = DordarioViewConstants.STATUS_BAR_HEIGHT;
 
             double width = utils.GetMeasureText(mPopCaption) + 1;
             double height = utils.GetHeight2(mPopCaption);
@@ -660,7 +660,7 @@ namespace DORRAVAN
                         // that growth, so its centre stays fixed. At v = 1 the bounds start 10.5
                         // left and 10.5 above the resting rectangle used in LayoutContents.
                         double boundX = (mParentWidth - WATCH_WIDTH) / 2 + 5 + 4 - 10.5 * v;
-                        double boundY = CasioViewConstants.STATUS_BAR_HEIGHT + 120 + 11+4-10.5 * v;
+                        double boundY = DordarioViewConstants.STATUS_BAR_HEIGHT + 120 + 11+4-10.5 * v;
                         double boundW = 43+21 * v;
                         Rectangle wave1rect = new Rectangle(boundX, boundY, boundW, boundW);
                         // A corner radius of half the width keeps the button drawn as a circle.
@@ -695,7 +695,7 @@ namespace DORRAVAN
                 animation.Add(1100d / PageAnimDuration, 2000d / PageAnimDuration, new Animation(
                     v => {
                         double boundX = (mParentWidth - WATCH_WIDTH) / 2 + 5 + 4 - 10.5 * v;
-                        double boundY = CasioViewConstants.STATUS_BAR_HEIGHT + 120 + 11+4 - 10.5 * v;
+                        double boundY = DordarioViewConstants.STATUS_BAR_HEIGHT + 120 + 11+4 - 10.5 * v;
                         double boundW = 43+21 * v;
                         Rectangle wave1rect = new Rectangle(boundX, boundY, boundW, boundW);
                         mAnimatedWave2.CornerRadius= (int)boundW /2;
@@ -727,7 +727,7 @@ namespace DORRAVAN
                 animation.Add(1400d / PageAnimDuration, 2300d / PageAnimDuration, new Animation(
                     v => {
                         double boundX = (mParentWidth - WATCH_WIDTH) / 2 + 5 + 4 - 10.5 * v;
-                        double boundY = CasioViewConstants.STATUS_BAR_HEIGHT + 120 + 11+4 - 10.5 * v;
+                        double boundY = DordarioViewConstants.STATUS_BAR_HEIGHT + 120 + 11+4 - 10.5 * v;
                         double boundW = 43+21 * v;
                         Rectangle wave1rect = new Rectangle(boundX, boundY, boundW, boundW);
                         mAnimatedWave3.CornerRadius = (int)boundW / 2;

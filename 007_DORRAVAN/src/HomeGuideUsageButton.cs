@@ -9,14 +9,14 @@ namespace DORRAVAN
     /// </summary>
     class HomeGuideUsageButton : CasioCompoundControl
     {
-        static readonly string FONT_DESIGN = BraroVex.CasioLabel.HELVETICA_NEUE_REGULAR;
+        static readonly string FONT_DESIGN = BraroVex.DordarioLabel.HELVETICA_NEUE_REGULAR;
 
         private const double PADDING = 5.0;
         private const double SPACING = 10.0;
         private const double ICON_WIDTH = 10.0;
 
-        CasioLabel mLabel;
-        CasioImage mImage;
+        DordarioLabel mLabel;
+        DordarioImage mImage;
 
         public string Text
         {
@@ -47,7 +47,7 @@ namespace DORRAVAN
             }
         }
 
-        public BraroVex.CasioLabel.CasioLabelFontFamily NonJapaneseFontFamily
+        public BraroVex.DordarioLabel.CasioLabelFontFamily NonJapaneseFontFamily
         {
             get { return mLabel.NonJapaneseFontFamily; }
             set { mLabel.NonJapaneseFontFamily = value; }
@@ -64,7 +64,7 @@ namespace DORRAVAN
         {
             var currentTheme = App.Model.AppTheme();
 
-            mLabel = new CasioLabel()
+            mLabel = new DordarioLabel()
             {
                 AutomationId = "ATLabel_Guide",
                 FontSize = mFontSize,
@@ -73,7 +73,7 @@ namespace DORRAVAN
             AbsoluteLayout.SetLayoutFlags(mLabel, AbsoluteLayoutFlags.PositionProportional);
             AbsoluteLayout.SetLayoutBounds(mLabel, new Rectangle(0, 0.5, AbsoluteLayout.AutoSize, AbsoluteLayout.AutoSize));
 
-            mImage = new CasioImage
+            mImage = new DordarioImage
             {
                 WidthRequest = ICON_WIDTH,
                 HeightRequest = 15,

@@ -21,17 +21,17 @@ namespace DORRAVAN
 
         private CardNavigationControl mCardNavigation;
         private BatteryIndicatorView mBatteryIndicator;
-        protected CasioImageButton mExchangeButton;
+        protected DordarioImageButton mExchangeButton;
         private BtOnOverlay mBtOnOverlay;
         public IWatch Watch { get; protected set; }
         protected CardNavigationControl CardNavigation { get { return mCardNavigation; } }
-        private CasioImage mTitleImage;
+        private DordarioImage mTitleImage;
         internal View TitleImage { get { return mTitleImage; } }
         protected CasioAnimatableImage mWatchMask;
         protected Animation mAppearingAnimation;
         protected string mAppearingAnimName;
         protected uint mAppearingAnimDuration;
-        protected ICasioTheme mHomePageTheme;
+        protected IDordarioTheme mHomePageTheme;
         protected bool EnableBatteryIndicator { get; set; } = true;
         protected bool IsUseNavigationBar { get; set; } = true;
         protected bool IsNewWatch { get; set; }
@@ -142,7 +142,7 @@ namespace DORRAVAN
             }
 
             // The title image is added last so it draws above the cards and their elements.
-            mTitleImage = new CasioImage
+            mTitleImage = new DordarioImage
             {
                 Source = TitleLogoSourceName
             };
@@ -253,7 +253,7 @@ namespace DORRAVAN
                 //NavigationBarHide
                 NavigationBar.Content.IsVisible = false;
                 // Moves the bar content fully above the screen as well as hiding it.
-                NavigationBar.Content.TranslationY = -NavigationBar.Content.Y - CasioViewConstants.NAVIGATION_BAR_HEIGHT;
+                NavigationBar.Content.TranslationY = -NavigationBar.Content.Y - DordarioViewConstants.NAVIGATION_BAR_HEIGHT;
             }
 
             return isConnectionStateChanged;
@@ -542,7 +542,7 @@ namespace DORRAVAN
 
                 if (mExchangeButton == null)
                 {
-                    mExchangeButton = new CasioImageButton() {
+                    mExchangeButton = new DordarioImageButton() {
                         AutomationId = "ATButton_Exchange",
                         Margin = new Thickness(9, 0, 0, 0),
                         Source = currentTheme.GetImageString(AppTheme.IMAGE_BARBUTTON_EXCHANGE),

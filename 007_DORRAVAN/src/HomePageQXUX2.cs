@@ -10,12 +10,11 @@ using GallaVio.GarreZo;
 using Xamarin.Forms;
 using SyraZo;
 using BraroVex;
-using BraroVexQXUX2;
 using System.Linq;
 using GallaVio.GarreZo.Native;
 using static BraroVex.CasioComponentFactory;
 using AdobeAnalytics;
-using static BraroVex.CasioContentPage;
+using static BraroVex.DordarioContentPage;
 
 namespace DORRAVAN
 {
@@ -97,7 +96,7 @@ namespace DORRAVAN
 		/// <summary>
 		/// Todayヒント画像
 		/// </summary>
-		private CasioImage mHintImage;
+		private DordarioImage mHintImage;
 		/// <summary>
 		/// Todayアニメーション名anim name.
 		/// </summary>
@@ -254,7 +253,7 @@ namespace DORRAVAN
             var navigationLayout = Content as AbsoluteLayout;
 
             IsUseNavigationBar = false;
-            var safeTop = CasioViewConstants.STATUS_BAR_HEIGHT;
+            var safeTop = DordarioViewConstants.STATUS_BAR_HEIGHT;
             mHomeTopConnectedHeader = new HomeTopConnectedHeader();
             mHomeTopConnectedHeader.IsVisible = false;
             mHomeTopConnectedHeader.InitContent(mHomePageTheme);
@@ -627,7 +626,7 @@ namespace DORRAVAN
 				AbsoluteLayout.SetLayoutFlags(mHintBaseView, AbsoluteLayoutFlags.All);
 				AbsoluteLayout.SetLayoutBounds(mHintBaseView, new Rectangle(0, 0, 1, 1));
 
-                mHintImage = new CasioImage()
+                mHintImage = new DordarioImage()
 				{
 		            Source = "qx_vq6_today"
 				};
@@ -787,16 +786,16 @@ namespace DORRAVAN
         /// </summary>
         public class HomeTopHeaderBase : AbsoluteLayout
         {
-            public CasioLabel Caption { get; set; }
-            public CasioNavigationBarButton ButtonRight { get; set; }
-            public CasioNavigationBarButton ButtonLeft { get; set; }
-            CasioImage mImgRight;
-            CasioImage mImgLeft;
+            public DordarioLabel Caption { get; set; }
+            public DordarioNavigationBarButton ButtonRight { get; set; }
+            public DordarioNavigationBarButton ButtonLeft { get; set; }
+            DordarioImage mImgRight;
+            DordarioImage mImgLeft;
 
             /// <summary>
             /// Theme アプリのテーマ.
             /// </summary>
-            private ICasioTheme mTheme = App.Model.AppTheme();
+            private IDordarioTheme mTheme = App.Model.AppTheme();
 
             /// <summary>
             /// 右ボタンに画像を使う
@@ -807,12 +806,12 @@ namespace DORRAVAN
             /// 初期化.
             /// </summary>
             /// <param name="aTheme">A theme.</param>
-            public virtual void InitContent(ICasioTheme aTheme)
+            public virtual void InitContent(IDordarioTheme aTheme)
             {
                 var t = aTheme;
-                var safeTop = CasioViewConstants.STATUS_BAR_HEIGHT;
+                var safeTop = DordarioViewConstants.STATUS_BAR_HEIGHT;
 
-                mImgRight = new CasioImage()
+                mImgRight = new DordarioImage()
                 {
                     VerticalOptions = LayoutOptions.Center,
                     Source = "cmn_barbutton_setting",
@@ -821,7 +820,7 @@ namespace DORRAVAN
                     HeightRequest = 26
                 };
 
-				ButtonRight = new CasioNavigationBarButton
+				ButtonRight = new DordarioNavigationBarButton
 				{
 					AutomationId = "ATNavigationButton_Right"
 				};
@@ -841,7 +840,7 @@ namespace DORRAVAN
 
 
 
-                mImgLeft = new CasioImage()
+                mImgLeft = new DordarioImage()
                 {
                     VerticalOptions = LayoutOptions.Center,
                     Source = t.GetImageString(AppTheme.IMAGE_BARBUTTON_EXCHANGE),
@@ -850,7 +849,7 @@ namespace DORRAVAN
                     HeightRequest = 25
                 };
 
-                ButtonLeft = new CasioNavigationBarButton
+                ButtonLeft = new DordarioNavigationBarButton
                 {
                     AutomationId = "ATButton_Exchange"
                 };
@@ -876,19 +875,19 @@ namespace DORRAVAN
         /// </summary>
         public class HomeTopConnectedHeader : HomeTopHeaderBase
         {
-            CasioImage mlogo;
-            public override void InitContent(ICasioTheme aTheme)
+            DordarioImage mlogo;
+            public override void InitContent(IDordarioTheme aTheme)
             {
                 base.InitContent(aTheme);
-                Caption = new CasioLabel
+                Caption = new DordarioLabel
                 {
                     AutomationId = "ATNavigationLabel_Title",
                     FontSize = 11,
                     TextColor = Color.FromHex("#db9687"),
-                    DesignFont = CasioLabel.ROBOTO_MEDIUM,
+                    DesignFont = DordarioLabel.ROBOTO_MEDIUM,
                 };
 
-                mlogo = new CasioImage()
+                mlogo = new DordarioImage()
                 {
                     Source = "cmn_gms_headlogo",
                     WidthRequest = 55,

@@ -48,7 +48,7 @@ namespace DORRAVAN
 
         private const uint TODAY_HINT_ANIM_DURATION = 300;
         private CasioHintBase mHintBaseView;
-        private CasioImage mHintImage;
+        private DordarioImage mHintImage;
         private string mTodayAnimName;
 
         private bool mIsStopWatchDataDiff;
@@ -80,25 +80,25 @@ namespace DORRAVAN
         {
             public static readonly string ThemeRightImageKey = "CasioNavigationBarRightImage";
 
-            public CasioLabel Caption { get; set; }
-            public CasioNavigationBarButton ButtonRight { get; set; }
-            public CasioNavigationBarButton ButtonLeft { get; set; }
+            public DordarioLabel Caption { get; set; }
+            public DordarioNavigationBarButton ButtonRight { get; set; }
+            public DordarioNavigationBarButton ButtonLeft { get; set; }
 
-            private ICasioTheme mTheme = App.Model.AppTheme();
+            private IDordarioTheme mTheme = App.Model.AppTheme();
 
-            private CasioImage mImgRight;
-            private CasioImage mImgLeft;
+            private DordarioImage mImgRight;
+            private DordarioImage mImgLeft;
 
             public HomeTopHeaderBase()
             {
             }
 
-            public virtual void InitContent(ICasioTheme aTheme)
+            public virtual void InitContent(IDordarioTheme aTheme)
             {
-                ICasioTheme currentTheme = aTheme;
-                double height = CasioViewConstants.STATUS_BAR_HEIGHT;
+                IDordarioTheme currentTheme = aTheme;
+                double height = DordarioViewConstants.STATUS_BAR_HEIGHT;
 
-                mImgRight = new CasioImage()
+                mImgRight = new DordarioImage()
                 {
                     VerticalOptions = LayoutOptions.Center,
                     Source = "cmn_barbutton_setting",
@@ -107,7 +107,7 @@ namespace DORRAVAN
                     HeightRequest = 26
                 };
 
-                ButtonRight = new CasioNavigationBarButton
+                ButtonRight = new DordarioNavigationBarButton
                 {
                     AutomationId = "ATNavigationButton_Right"
                 };
@@ -127,7 +127,7 @@ namespace DORRAVAN
                 AbsoluteLayout.SetLayoutBounds(
                     ButtonRight, new Xamarin.Forms.Rectangle(1, 1, 40, 40));
 
-                mImgLeft = new CasioImage()
+                mImgLeft = new DordarioImage()
                 {
                     VerticalOptions = LayoutOptions.Center,
                     Source = currentTheme.GetImageString(AppTheme.IMAGE_BARBUTTON_EXCHANGE),
@@ -136,7 +136,7 @@ namespace DORRAVAN
                     HeightRequest = 25
                 };
 
-                ButtonLeft = new CasioNavigationBarButton
+                ButtonLeft = new DordarioNavigationBarButton
                 {
                     AutomationId = "ATButton_Exchange"
                 };
@@ -162,15 +162,15 @@ namespace DORRAVAN
             {
             }
 
-            public override void InitContent(ICasioTheme aTheme)
+            public override void InitContent(IDordarioTheme aTheme)
             {
                 base.InitContent(aTheme);
-                Caption = new CasioLabel
+                Caption = new DordarioLabel
                 {
                     AutomationId = "ATNavigationLabel_Title",
                     FontSize = 11,
                     TextColor = Color.White,
-                    DesignFont = CasioLabel.ROBOTO_MEDIUM,
+                    DesignFont = DordarioLabel.ROBOTO_MEDIUM,
                     Margin = new Thickness(0, 0, 0, 12)
                 };
                 Children.Add(Caption);
@@ -185,8 +185,8 @@ namespace DORRAVAN
         {
             private WatchSettingForExerciseData mWatchSettingForExerciseData;
             public CasioCompoundControl ButtonSteprem { get; set; }
-            private CasioImage mStepremOn;
-            private CasioImage mStepremOff;
+            private DordarioImage mStepremOn;
+            private DordarioImage mStepremOff;
 
             public void SetWatchSettingForExerciseData(
                     string watchIdentifier, WatchSettingForExerciseData aWatchSettingForExerciseData)
@@ -231,15 +231,15 @@ namespace DORRAVAN
             {
             }
 
-            public override void InitContent(ICasioTheme aTheme)
+            public override void InitContent(IDordarioTheme aTheme)
             {
                 base.InitContent(aTheme);
-                Caption = new CasioLabel
+                Caption = new DordarioLabel
                 {
                     AutomationId = "ATNavigationLabel_Title",
                     FontSize = 11,
                     TextColor = Color.White,
-                    DesignFont = CasioLabel.ROBOTO_MEDIUM,
+                    DesignFont = DordarioLabel.ROBOTO_MEDIUM,
                     Margin = new Thickness(0, 0, 160, 12)
                 };
                 Children.Add(Caption);
@@ -248,14 +248,14 @@ namespace DORRAVAN
                 AbsoluteLayout.SetLayoutBounds(
                     Caption, new Xamarin.Forms.Rectangle(0.5, 1, AbsoluteLayout.AutoSize, AbsoluteLayout.AutoSize));
 
-                mStepremOn = new CasioImage
+                mStepremOn = new DordarioImage
                 {
                     Source = "qx_vq6_btn_steprem_on",
                     WidthRequest = 105,
                     HeightRequest = 21,
                     IsVisible = true
                 };
-                mStepremOff = new CasioImage
+                mStepremOff = new DordarioImage
                 {
                     Source = "qx_vq6_btn_steprem_off",
                     WidthRequest = 105,
@@ -298,12 +298,12 @@ namespace DORRAVAN
                 BackgroundColor = Color.White;
             }
 
-            public override void InitContent(ICasioTheme aTheme)
+            public override void InitContent(IDordarioTheme aTheme)
             {
                 IDependencyUtils dependencyUtils = DependencyService.Get<IDependencyUtils>();
                 base.InitContent(aTheme);
 
-                CasioLabel label = new CasioLabel()
+                DordarioLabel label = new DordarioLabel()
                 {
                     Text = AppResources.watch_edit_data_available, 
                     FontSize = 11,
@@ -352,7 +352,7 @@ namespace DORRAVAN
             AbsoluteLayout absoluteLayout = Content as AbsoluteLayout;
             IsUseNavigationBar = false;
 
-            double baseHeight = CasioViewConstants.STATUS_BAR_HEIGHT;
+            double baseHeight = DordarioViewConstants.STATUS_BAR_HEIGHT;
             mHomeTopConnectedHeader = new HomeTopConnectedHeader
             {
                 IsVisible = false
@@ -706,7 +706,7 @@ namespace DORRAVAN
                 AbsoluteLayout.SetLayoutBounds(
                     mHintBaseView, new Xamarin.Forms.Rectangle(0, 0, 1, 1));
 
-                mHintImage = new CasioImage { Source = "qx_vq6_today" };
+                mHintImage = new DordarioImage { Source = "qx_vq6_today" };
                 // x positions the image under the first tab. For example, with a 360-wide area:
                 // (360 - 222) * 0.096 = 13.248, plus (60 - 52) / 2 = 4 centres the 52-wide image
                 // in a 60-wide slot, giving 17.248.

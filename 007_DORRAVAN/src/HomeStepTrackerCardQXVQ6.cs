@@ -52,7 +52,7 @@ namespace DORRAVAN
 
 		public class ChangeDateView : AbsoluteLayout
 		{
-			private CasioLabel mDateTime;
+			private DordarioLabel mDateTime;
 			private string mDateTimeText;
 			private View mPrevButton;
 			private View mNextButton;
@@ -69,12 +69,12 @@ namespace DORRAVAN
 
 			public ChangeDateView(View aPrevButton, View aNextButton)
 			{
-				mDateTime = new CasioLabel()
+				mDateTime = new DordarioLabel()
 				{
 					AutomationId = "ATLabel_Week",
 					FontSize = 16.0,
 					TextColor = Color.FromRgb(81, 81, 84),
-					DesignFont = CasioLabel.OSWALD_MEDIUM,
+					DesignFont = DordarioLabel.OSWALD_MEDIUM,
 					InputTransparent = true,
 				};
 
@@ -147,7 +147,7 @@ namespace DORRAVAN
 				get { return (mMinSize) ? 26.0 : 36.0; }
 			}
 
-			public STTotalView(CasioImage aUnitView, BOOL aMinSize)
+			public STTotalView(DordarioImage aUnitView, BOOL aMinSize)
 			{
 				mUnitView = aUnitView;
 				mMinSize = aMinSize;
@@ -244,19 +244,19 @@ namespace DORRAVAN
 				REAL x = 0.0;
 				foreach (STRING num in aNumberList)
 				{
-					CasioImage numView;
+					DordarioImage numView;
 					switch (num)
 					{
 						case "0":
 							if (mMinSize)
 							{
-								numView = new CasioImage() { Source = "cmn_main_number_00_min" };
+								numView = new DordarioImage() { Source = "cmn_main_number_00_min" };
 								AbsoluteLayout.SetLayoutBounds(numView, new Rectangle(x, 0.0, mNumMinWidth, mNumMinHeight));
 								x += mNumMinWidth;
 							}
 							else
 							{
-								numView = new CasioImage() { Source = "cmn_main_number_00" };
+								numView = new DordarioImage() { Source = "cmn_main_number_00" };
 								AbsoluteLayout.SetLayoutBounds(numView, new Rectangle(x, 0.0, mNumWidth, mNumHeight));
 								x += mNumWidth;
 							}
@@ -265,13 +265,13 @@ namespace DORRAVAN
 						case "1":
 							if (mMinSize)
 							{
-								numView = new CasioImage() { Source = "cmn_main_number_01_min" };
+								numView = new DordarioImage() { Source = "cmn_main_number_01_min" };
 								AbsoluteLayout.SetLayoutBounds(numView, new Rectangle(x, 0.0, mNumMinWidth, mNumMinHeight));
 								x += mNumMinWidth;
 							}
 							else
 							{
-								numView = new CasioImage() { Source = "cmn_main_number_01" };
+								numView = new DordarioImage() { Source = "cmn_main_number_01" };
 								AbsoluteLayout.SetLayoutBounds(numView, new Rectangle(x, 0.0, mNumWidth, mNumHeight));
 								x += mNumWidth;
 							}
@@ -280,13 +280,13 @@ namespace DORRAVAN
 						case "2":
 							if (mMinSize)
 							{
-								numView = new CasioImage() { Source = "cmn_main_number_02_min" };
+								numView = new DordarioImage() { Source = "cmn_main_number_02_min" };
 								AbsoluteLayout.SetLayoutBounds(numView, new Rectangle(x, 0.0, mNumMinWidth, mNumMinHeight));
 								x += mNumMinWidth;
 							}
 							else
 							{
-								numView = new CasioImage() { Source = "cmn_main_number_02" };
+								numView = new DordarioImage() { Source = "cmn_main_number_02" };
 								AbsoluteLayout.SetLayoutBounds(numView, new Rectangle(x, 0.0, mNumWidth, mNumHeight));
 								x += mNumWidth;
 							}
@@ -295,13 +295,13 @@ namespace DORRAVAN
 						case "3":
 							if (mMinSize)
 							{
-								numView = new CasioImage() { Source = "cmn_main_number_03_min" };
+								numView = new DordarioImage() { Source = "cmn_main_number_03_min" };
 								AbsoluteLayout.SetLayoutBounds(numView, new Rectangle(x, 0.0, mNumMinWidth, mNumMinHeight));
 								x += mNumMinWidth;
 							}
 							else
 							{
-								numView = new CasioImage() { Source = "cmn_main_number_03" };
+								numView = new DordarioImage() { Source = "cmn_main_number_03" };
 								AbsoluteLayout.SetLayoutBounds(numView, new Rectangle(x, 0.0, mNumWidth, mNumHeight));
 								x += mNumWidth;
 							}
@@ -310,13 +310,13 @@ namespace DORRAVAN
 						case "4":
 							if (mMinSize)
 							{
-								numView = new CasioImage() { Source = "cmn_main_number_04_min" };
+								numView = new DordarioImage() { Source = "cmn_main_number_04_min" };
 								AbsoluteLayout.SetLayoutBounds(numView, new Rectangle(x, 0.0, mNumMinWidth, mNumMinHeight));
 								x += mNumMinWidth;
 							}
 							else
 							{
-								numView = new CasioImage() { Source = "cmn_main_number_04" };
+								numView = new DordarioImage() { Source = "cmn_main_number_04" };
 								AbsoluteLayout.SetLayoutBounds(numView, new Rectangle(x, 0.0, mNumWidth, mNumHeight));
 								x += mNumWidth;
 							}
@@ -325,13 +325,13 @@ namespace DORRAVAN
 						case "5":
 							if (mMinSize)
 							{
-								numView = new CasioImage() { Source = "cmn_main_number_05_min" };
+								numView = new DordarioImage() { Source = "cmn_main_number_05_min" };
 								AbsoluteLayout.SetLayoutBounds(numView, new Rectangle(x, 0.0, mNumMinWidth, mNumMinHeight));
 								x += mNumMinWidth;
 							}
 							else
 							{
-								numView = new CasioImage() { Source = "cmn_main_number_05" };
+								numView = new DordarioImage() { Source = "cmn_main_number_05" };
 								AbsoluteLayout.SetLayoutBounds(numView, new Rectangle(x, 0.0, mNumWidth, mNumHeight));
 								x += mNumWidth;
 							}
@@ -340,13 +340,13 @@ namespace DORRAVAN
 						case "6":
 							if (mMinSize)
 							{
-								numView = new CasioImage() { Source = "cmn_main_number_06_min" };
+								numView = new DordarioImage() { Source = "cmn_main_number_06_min" };
 								AbsoluteLayout.SetLayoutBounds(numView, new Rectangle(x, 0.0, mNumMinWidth, mNumMinHeight));
 								x += mNumMinWidth;
 							}
 							else
 							{
-								numView = new CasioImage() { Source = "cmn_main_number_06" };
+								numView = new DordarioImage() { Source = "cmn_main_number_06" };
 								AbsoluteLayout.SetLayoutBounds(numView, new Rectangle(x, 0.0, mNumWidth, mNumHeight));
 								x += mNumWidth;
 							}
@@ -355,13 +355,13 @@ namespace DORRAVAN
 						case "7":
 							if (mMinSize)
 							{
-								numView = new CasioImage() { Source = "cmn_main_number_07_min" };
+								numView = new DordarioImage() { Source = "cmn_main_number_07_min" };
 								AbsoluteLayout.SetLayoutBounds(numView, new Rectangle(x, 0.0, mNumMinWidth, mNumMinHeight));
 								x += mNumMinWidth;
 							}
 							else
 							{
-								numView = new CasioImage() { Source = "cmn_main_number_07" };
+								numView = new DordarioImage() { Source = "cmn_main_number_07" };
 								AbsoluteLayout.SetLayoutBounds(numView, new Rectangle(x, 0.0, mNumWidth, mNumHeight));
 								x += mNumWidth;
 							}
@@ -370,13 +370,13 @@ namespace DORRAVAN
 						case "8":
 							if (mMinSize)
 							{
-								numView = new CasioImage() { Source = "cmn_main_number_08_min" };
+								numView = new DordarioImage() { Source = "cmn_main_number_08_min" };
 								AbsoluteLayout.SetLayoutBounds(numView, new Rectangle(x, 0.0, mNumMinWidth, mNumMinHeight));
 								x += mNumMinWidth;
 							}
 							else
 							{
-								numView = new CasioImage() { Source = "cmn_main_number_08" };
+								numView = new DordarioImage() { Source = "cmn_main_number_08" };
 								AbsoluteLayout.SetLayoutBounds(numView, new Rectangle(x, 0.0, mNumWidth, mNumHeight));
 								x += mNumWidth;
 							}
@@ -385,13 +385,13 @@ namespace DORRAVAN
 						case "9":
 							if (mMinSize)
 							{
-								numView = new CasioImage() { Source = "cmn_main_number_09_min" };
+								numView = new DordarioImage() { Source = "cmn_main_number_09_min" };
 								AbsoluteLayout.SetLayoutBounds(numView, new Rectangle(x, 0.0, mNumMinWidth, mNumMinHeight));
 								x += mNumMinWidth;
 							}
 							else
 							{
-								numView = new CasioImage() { Source = "cmn_main_number_09" };
+								numView = new DordarioImage() { Source = "cmn_main_number_09" };
 								AbsoluteLayout.SetLayoutBounds(numView, new Rectangle(x, 0.0, mNumWidth, mNumHeight));
 								x += mNumWidth;
 							}
@@ -400,13 +400,13 @@ namespace DORRAVAN
 						default:
 							if (mMinSize)
 							{
-								numView = new CasioImage() { Source = "cmn_main_number_comma_min" };
+								numView = new DordarioImage() { Source = "cmn_main_number_comma_min" };
 								AbsoluteLayout.SetLayoutBounds(numView, new Rectangle(x, 3.0, mNumMinCommaWidth, mNumMinHeight));
 								x += mNumMinCommaWidth;
 							}
 							else
 							{
-								numView = new CasioImage() { Source = "cmn_main_number_comma" };
+								numView = new DordarioImage() { Source = "cmn_main_number_comma" };
 								AbsoluteLayout.SetLayoutBounds(numView, new Rectangle(x, 4.0, mNumCommaWidth, mNumHeight));
 								x += mNumCommaWidth;
 							}
@@ -495,8 +495,8 @@ namespace DORRAVAN
 		{
 			private const double LABEL_SPACE = 16.0;
 
-			private CasioLabel mCaption;
-			private CasioLabel mDateTime;
+			private DordarioLabel mCaption;
+			private DordarioLabel mDateTime;
 			private BoxView mTopLine;
 			private BoxView mMiddleLine;
 			private BoxView mBottomLine;
@@ -521,24 +521,24 @@ namespace DORRAVAN
 			{
 				this.BackgroundColor = Color.FromHex("99FFFFFF");
 
-				mCaption = new CasioLabel()
+				mCaption = new DordarioLabel()
 				{
 					AutomationId = "ATLabel_Caption",
 					Text = AppResources.last_update,
 					FontSize = 12.0,
 					TextColor = Color.FromRgb(113, 113, 113),
-					DesignFont = CasioLabel.ROBOTO_MEDIUM,
+					DesignFont = DordarioLabel.ROBOTO_MEDIUM,
 					InputTransparent = true,
 				};
 				this.Children.Add(mCaption);
 
-				mDateTime = new CasioLabel()
+				mDateTime = new DordarioLabel()
 				{
 					AutomationId = "ATLabel_UpdateDate",
 					Text = "",
 					FontSize = 11.0,
 					TextColor = Color.FromRgb(113, 113, 113),
-					DesignFont = CasioLabel.ROBOTO_REGULAR,
+					DesignFont = DordarioLabel.ROBOTO_REGULAR,
 					InputTransparent = true,
 				};
 
@@ -554,7 +554,7 @@ namespace DORRAVAN
 					AutomationId = "ATButton_IconInfo",
 					Children = 
 					{
-						new CasioImage() { Source = "qx_sa8_st_iconinfo", Aspect = Aspect.Fill },
+						new DordarioImage() { Source = "qx_sa8_st_iconinfo", Aspect = Aspect.Fill },
 					}
 				};
 				this.Children.Add(mInfoButton);
@@ -604,10 +604,10 @@ namespace DORRAVAN
 
 		public class StepTrackerTipView : AbsoluteLayout
 		{
-			private CasioLabel mTipsLabel;
-			private CasioImage mTipsArrow;
-			private CasioImage mTipsBgTop;
-			private CasioImage mTipsBgUnder;
+			private DordarioLabel mTipsLabel;
+			private DordarioImage mTipsArrow;
+			private DordarioImage mTipsBgTop;
+			private DordarioImage mTipsBgUnder;
 			private BoxView mTipsBgMiddle;
 			private BoxView mTipsBgLineLeft;
 			private BoxView mTipsBgLineRight;
@@ -617,10 +617,10 @@ namespace DORRAVAN
 
 			public StepTrackerTipView()
 			{
-				mTipsBgTop = new CasioImage() { Source = "qx_sa8_st_infobase_top", Aspect = Aspect.Fill };
+				mTipsBgTop = new DordarioImage() { Source = "qx_sa8_st_infobase_top", Aspect = Aspect.Fill };
 				this.Children.Add(mTipsBgTop);
 
-				mTipsBgUnder = new CasioImage() { Source = "qx_sa8_st_infobase_under", Aspect = Aspect.Fill };
+				mTipsBgUnder = new DordarioImage() { Source = "qx_sa8_st_infobase_under", Aspect = Aspect.Fill };
 				this.Children.Add(mTipsBgUnder);
 
 				mTipsBgMiddle = new BoxView() { BackgroundColor = Color.FromHex("736e6e70") };
@@ -632,16 +632,16 @@ namespace DORRAVAN
 				mTipsBgLineRight = new BoxView() { BackgroundColor = Color.FromHex("6e6e70") };
 				this.Children.Add(mTipsBgLineRight);
 
-				mTipsLabel = new CasioLabel()
+				mTipsLabel = new DordarioLabel()
 				{
 					Text = AppResources.aggregation_of_step_count_data,
 					FontSize = 9.0,
 					TextColor = Color.White,
-					DesignFont = CasioLabel.ROBOTO_BOLD,
+					DesignFont = DordarioLabel.ROBOTO_BOLD,
 				};
 				this.Children.Add(mTipsLabel);
 
-				mTipsArrow = new CasioImage() { Source = "qx_sa8_st_arwinfo" };
+				mTipsArrow = new DordarioImage() { Source = "qx_sa8_st_arwinfo" };
 				this.Children.Add(mTipsArrow);
 
 				mTipTapArea = new CasioCompoundControl()
@@ -740,9 +740,9 @@ namespace DORRAVAN
 
 		public class HomeLineView : AbsoluteLayout
 		{
-			private CasioLabel mCaption;
-			private CasioLabel mValue;
-			private CasioLabel mUnit;
+			private DordarioLabel mCaption;
+			private DordarioLabel mValue;
+			private DordarioLabel mUnit;
 
 			private REAL mWidth;
 			private REAL mHeight;
@@ -789,29 +789,29 @@ namespace DORRAVAN
 
 			public HomeLineView()
 			{
-				mCaption = new CasioLabel()
+				mCaption = new DordarioLabel()
 				{
 					FontSize = 13.0,
 					TextColor = Color.FromRgb(26, 26, 26),
-					DesignFont = CasioLabel.OSWALD_REGULAR,
+					DesignFont = DordarioLabel.OSWALD_REGULAR,
 					InputTransparent = true,
 				};
 				this.Children.Add(mCaption);
-				mValue = new CasioLabel()
+				mValue = new DordarioLabel()
 				{
 					Text = "",
 					FontSize = 15.0,
 					TextColor = Color.FromRgb(26, 26, 26),
-					DesignFont = CasioLabel.OSWALD_REGULAR,
+					DesignFont = DordarioLabel.OSWALD_REGULAR,
 					InputTransparent = true,
 				};
 				this.Children.Add(mValue);
-				mUnit = new CasioLabel()
+				mUnit = new DordarioLabel()
 				{
 					Text = "",
 					FontSize = 12.0,
 					TextColor = Color.FromRgb(26, 26, 26),
-					DesignFont = CasioLabel.OSWALD_REGULAR,
+					DesignFont = DordarioLabel.OSWALD_REGULAR,
 					InputTransparent = true,
 				};
 				this.Children.Add(mUnit);
@@ -879,9 +879,9 @@ namespace DORRAVAN
 		private ChangeDateView mChangeDateView;
 		private CasioCompoundControl mPrevButton;
 		private CasioCompoundControl mNextButton;
-		private CasioSeparator mSeparator;
+		private DordarioSeparator mSeparator;
 		private STTotalView mTotalStepView;
-		private CasioLabel mTotalKcalLabel;
+		private DordarioLabel mTotalKcalLabel;
 		private STTotalView mTotalKcalView;
 		private CasioCompoundControl mShareButton;
 		private CasioCompoundControl mCalendarButton;
@@ -893,15 +893,15 @@ namespace DORRAVAN
 		private HomeLineView mCalorieLine3;
 		private CasioCompoundControl mProfileButton;
 		private CasioCompoundControl mMapButton;
-		private CasioSeparator mSeparator1;
-		private CasioSeparator mSeparator2;
-		private CasioSeparator mSeparator3;
-		private CasioSeparator mSeparator4;
-		private CasioSeparator mSeparator5;
+		private DordarioSeparator mSeparator1;
+		private DordarioSeparator mSeparator2;
+		private DordarioSeparator mSeparator3;
+		private DordarioSeparator mSeparator4;
+		private DordarioSeparator mSeparator5;
 		private LastUpdateView mLastUpdateView;
 		private StepTrackerTipView mStepTrackerTipView;
 		private StepBarGraphView mBarGraphView;
-		private CasioShapeView mGroupShapeView;
+		private DordarioShapeView mGroupShapeView;
 		private REAL mParentWidth;
 		private REAL mParentHeight;
 
@@ -956,7 +956,7 @@ namespace DORRAVAN
 
 			mLayoutContent = new AbsoluteLayout();
 
-			CasioImage iconPrev = new CasioImage()
+			DordarioImage iconPrev = new DordarioImage()
 			{
 				Source = "qx_vq6_btn_st_prev",
 				WidthRequest = 9.0,
@@ -975,7 +975,7 @@ namespace DORRAVAN
 			mPrevButton.Clicked += MPrevButton_Clicked;
 			this.AddControlState(new StepTrackerControlState(mPrevButton));
 
-			CasioImage iconNext = new CasioImage()
+			DordarioImage iconNext = new DordarioImage()
 			{
 				Source = "qx_vq6_btn_st_next",
 				WidthRequest = 9.0,
@@ -1011,14 +1011,14 @@ namespace DORRAVAN
 			mLayoutContent.Children.Add(mCircleProgressView);
 			this.AddControlState(new StepTrackerControlState(mCircleProgressView));
 
-			mTotalStepView = new STTotalView(new CasioImage() { Source = "qx_vq6_st_steps", WidthRequest = 34.0, HeightRequest = 12 }, false)
+			mTotalStepView = new STTotalView(new DordarioImage() { Source = "qx_vq6_st_steps", WidthRequest = 34.0, HeightRequest = 12 }, false)
 			{
 				InputTransparent = true,
 			};
 			mLayoutContent.Children.Add(mTotalStepView);
 			this.AddControlState(new StepTrackerControlState(mTotalStepView));
 
-			mSeparator = new CasioSeparator()
+			mSeparator = new DordarioSeparator()
 			{
 				BackgroundColor = Color.FromRgb(26, 26, 26),
 				InputTransparent = true,
@@ -1026,19 +1026,19 @@ namespace DORRAVAN
 			mLayoutContent.Children.Add(mSeparator);
 			this.AddControlState(new StepTrackerControlState(mSeparator));
 
-			mTotalKcalLabel = new CasioLabel()
+			mTotalKcalLabel = new DordarioLabel()
 			{
 				AutomationId = "ATLabel_KCal",
 				Text = AppResources.total_calories_consumed,
 				FontSize = 10.0,
 				TextColor = Color.FromRgb(26, 26, 26),
-				DesignFont = (VelneDexPage.IsJapanese() ? CasioLabel.HIRA_KAKU_PRO_N_W6 : CasioLabel.ROBOTO_BOLD),
+				DesignFont = (VelneDexPage.IsJapanese() ? DordarioLabel.HIRA_KAKU_PRO_N_W6 : DordarioLabel.ROBOTO_BOLD),
 				InputTransparent = true,
 			};
 			mLayoutContent.Children.Add(mTotalKcalLabel);
 			this.AddControlState(new StepTrackerControlState(mTotalKcalLabel));
 
-			mTotalKcalView = new STTotalView(new CasioImage() { Source = "qx_vq6_st_kcal", WidthRequest = 24.0, HeightRequest = 12.0 }, true)
+			mTotalKcalView = new STTotalView(new DordarioImage() { Source = "qx_vq6_st_kcal", WidthRequest = 24.0, HeightRequest = 12.0 }, true)
 			{
 				InputTransparent = true,
 			};
@@ -1048,7 +1048,7 @@ namespace DORRAVAN
 			mShareButton = new CasioCompoundControl()
 			{
 				AutomationId = "ATButton_Share",
-				Children = { new CasioImage() { Source = "qx_vq6_btn_st_share" } }
+				Children = { new DordarioImage() { Source = "qx_vq6_btn_st_share" } }
 			};
 			mShareButton.Clicked += MShareButton_Clicked;
 			mLayoutContent.Children.Add(mShareButton);
@@ -1057,7 +1057,7 @@ namespace DORRAVAN
 			mCalendarButton = new CasioCompoundControl()
 			{
 				AutomationId = "ATButton_Cal",
-				Children = { new CasioImage() { Source = "qx_vq6_btn_st_cal" } }
+				Children = { new DordarioImage() { Source = "qx_vq6_btn_st_cal" } }
 			};
 			mCalendarButton.Clicked += MCalendarButton_Clicked;
 			mLayoutContent.Children.Add(mCalendarButton);
@@ -1073,13 +1073,13 @@ namespace DORRAVAN
 			mLayoutContent.Children.Add(mStepTrackerTipView);
 			this.AddControlState(new StepTrackerControlState(mStepTrackerTipView));
 
-			mGroupShapeView = new CasioShapeView()
+			mGroupShapeView = new DordarioShapeView()
 			{
 				BackgroundColor = Color.FromHex("#CCffffff"),
 				Color = Color.FromHex("#b3b3bb"),
 				BorderWidth = 0.5,
 				CornerRadius = 5.0f,
-				Shape = CasioShapeView.ShapeType.RoundedRectangle,
+				Shape = DordarioShapeView.ShapeType.RoundedRectangle,
 				InputTransparent = true,
 			};
 			mLayoutContent.Children.Add(mGroupShapeView);
@@ -1093,7 +1093,7 @@ namespace DORRAVAN
 			this.AddControlState(new StepTrackerControlState(mBarGraphView));
 
 			string textSteps = AppResources.steps;
-			mStepsLabel = new CasioLinedLabel(textSteps, CasioLabel.OSWALD_MEDIUM, 16.0, App.Model.Navigation.ContentsArea.Width)
+			mStepsLabel = new CasioLinedLabel(textSteps, DordarioLabel.OSWALD_MEDIUM, 16.0, App.Model.Navigation.ContentsArea.Width)
 			{
 				AutomationId = "ATLabel_Steps",
 				TextColor = Color.FromRgb(26, 26, 26),
@@ -1118,7 +1118,7 @@ namespace DORRAVAN
 			this.AddControlState(new StepTrackerControlState(mStepLine1));
 
 			string textCalorie = AppResources.calorie;
-			mCalorieLabel = new CasioLinedLabel(textCalorie, CasioLabel.OSWALD_MEDIUM, 16.0, App.Model.Navigation.ContentsArea.Width)
+			mCalorieLabel = new CasioLinedLabel(textCalorie, DordarioLabel.OSWALD_MEDIUM, 16.0, App.Model.Navigation.ContentsArea.Width)
 			{
 				AutomationId = "ATLabel_Calorie",
 				TextColor = Color.FromRgb(26, 26, 26),
@@ -1170,25 +1170,25 @@ namespace DORRAVAN
 			mLayoutContent.Children.Add(mCalorieLine3);
 			this.AddControlState(new StepTrackerControlState(mCalorieLine3));
 
-			CasioShapeView profileSettingBox = new CasioShapeView()
+			DordarioShapeView profileSettingBox = new DordarioShapeView()
 			{
 				BackgroundColor = Color.White,
 				Color = Color.FromRgb(179, 179, 187),
 				BorderWidth = 0.5,
 				CornerRadius = 3.0f,
-				Shape = CasioShapeView.ShapeType.RoundedRectangle,
+				Shape = DordarioShapeView.ShapeType.RoundedRectangle,
 			};
 			AbsoluteLayout.SetLayoutFlags(profileSettingBox, AbsoluteLayoutFlags.WidthProportional);
 			AbsoluteLayout.SetLayoutBounds(profileSettingBox, new Rectangle(0.0, 0.0, 1.0, 22.0));
 			this.AddControlState(new StepTrackerControlState(profileSettingBox));
 
-			CasioLabel profileSettingLabel = new CasioLabel()
+			DordarioLabel profileSettingLabel = new DordarioLabel()
 			{
 				AutomationId = "ATLabel_Profile",
 				Text = AppResources.profile_settings,
 				FontSize = 11.0,
 				TextColor = Color.FromRgb(26, 26, 26),
-				DesignFont = CasioLabel.OSWALD_REGULAR,
+				DesignFont = DordarioLabel.OSWALD_REGULAR,
 				Margin = new Thickness(10.0, 0, 10.0, 0),
 			};
 			AbsoluteLayout.SetLayoutFlags(profileSettingLabel, AbsoluteLayoutFlags.PositionProportional);
@@ -1204,35 +1204,35 @@ namespace DORRAVAN
 			mLayoutContent.Children.Add(mProfileButton);
 			this.AddControlState(new StepTrackerControlState(mProfileButton));
 
-			mSeparator1 = new CasioSeparator()
+			mSeparator1 = new DordarioSeparator()
 			{
 				BackgroundColor = Color.FromRgb(26, 26, 26),
 				InputTransparent = true,
 			};
 			mLayoutContent.Children.Add(mSeparator1);
 			this.AddControlState(new StepTrackerControlState(mSeparator1));
-			mSeparator2 = new CasioSeparator()
+			mSeparator2 = new DordarioSeparator()
 			{
 				BackgroundColor = Color.FromRgb(26, 26, 26),
 				InputTransparent = true,
 			};
 			mLayoutContent.Children.Add(mSeparator2);
 			this.AddControlState(new StepTrackerControlState(mSeparator2));
-			mSeparator3 = new CasioSeparator()
+			mSeparator3 = new DordarioSeparator()
 			{
 				BackgroundColor = Color.FromRgb(26, 26, 26),
 				InputTransparent = true,
 			};
 			mLayoutContent.Children.Add(mSeparator3);
 			this.AddControlState(new StepTrackerControlState(mSeparator3));
-			mSeparator4 = new CasioSeparator()
+			mSeparator4 = new DordarioSeparator()
 			{
 				BackgroundColor = Color.FromRgb(26, 26, 26),
 				InputTransparent = true,
 			};
 			mLayoutContent.Children.Add(mSeparator4);
 			this.AddControlState(new StepTrackerControlState(mSeparator4));
-			mSeparator5 = new CasioSeparator()
+			mSeparator5 = new DordarioSeparator()
 			{
 				BackgroundColor = Color.FromRgb(26, 26, 26),
 				InputTransparent = true,
@@ -1246,7 +1246,7 @@ namespace DORRAVAN
 				AutomationId = "ATButton_Map",
 				Children = 
 				{
-					new CasioImage() { Source = "qx_vq6_btn_tm_map" },
+					new DordarioImage() { Source = "qx_vq6_btn_tm_map" },
 				}
 			};
 			mMapButton.Clicked += MMapButton_Clicked;
@@ -1500,7 +1500,7 @@ namespace DORRAVAN
 			mParentWidth = parentWidth;
 			mParentHeight = parentHeight;
 
-			double y = App.Model.Navigation.ContentsArea.Top + CasioViewConstants.NAVIGATION_BAR_HEIGHT;
+			double y = App.Model.Navigation.ContentsArea.Top + DordarioViewConstants.NAVIGATION_BAR_HEIGHT;
 			// Fixed content height below the navigation bar: 876 + 43 + 25 units.
 			double height = y
 							+ 876.0 + 43

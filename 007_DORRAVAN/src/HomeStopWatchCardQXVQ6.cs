@@ -2,7 +2,7 @@ using System;
 using SyraZo;
 using BraroVex;
 using Xamarin.Forms;
-using static BraroVex.CasioViewConstants;
+using static BraroVex.DordarioViewConstants;
 using Color = Xamarin.Forms.Color;
 
 namespace DORRAVAN
@@ -29,9 +29,9 @@ namespace DORRAVAN
 		/// <summary> タブ ボタン </summary>
 		private CasioCompoundControl[] mTabButton = new CasioCompoundControl[TAB_NUM];
 		/// <summary> ON 画像 </summary>
-		private CasioImage[] mTabOnImage = new CasioImage[TAB_NUM];
+		private DordarioImage[] mTabOnImage = new DordarioImage[TAB_NUM];
 		/// <summary> OFF 画像 </summary>
-		private CasioImage[] mTabOffImage = new CasioImage[TAB_NUM];
+		private DordarioImage[] mTabOffImage = new DordarioImage[TAB_NUM];
 		/// <summary> タブ 用レイアウト </summary>
 		private AbsoluteLayout mTabLayout = new AbsoluteLayout();
 
@@ -149,11 +149,11 @@ namespace DORRAVAN
 			// On and off images share the same bounds inside one button, and UpdateSubCard shows
 			// exactly one of them per tab.
 			for (var i = 0; i < TAB_NUM; i++) {
-				mTabOnImage[i] = new CasioImage { Source = TAB_ON_SOURCE[i] };
+				mTabOnImage[i] = new DordarioImage { Source = TAB_ON_SOURCE[i] };
 				AbsoluteLayout.SetLayoutFlags(mTabOnImage[i], AbsoluteLayoutFlags.PositionProportional);
 				AbsoluteLayout.SetLayoutBounds(mTabOnImage[i], new Rectangle(0, 0.5, AbsoluteLayout.AutoSize, AbsoluteLayout.AutoSize));
 
-				mTabOffImage[i] = new CasioImage { Source = TAB_OFF_SOURCE[i] };
+				mTabOffImage[i] = new DordarioImage { Source = TAB_OFF_SOURCE[i] };
 				AbsoluteLayout.SetLayoutFlags(mTabOffImage[i], AbsoluteLayoutFlags.PositionProportional);
 				AbsoluteLayout.SetLayoutBounds(mTabOffImage[i], new Rectangle(0, 0.5, AbsoluteLayout.AutoSize, AbsoluteLayout.AutoSize));
 
@@ -522,7 +522,7 @@ namespace DORRAVAN
 		/// <summary>
 		/// ストップウォッチ共通部品相当。
 		/// </summary>
-		public CasioNavigationBar NavigationBar()
+		public DordarioNavigationBar NavigationBar()
 		{
 			var owner = CardNavigation.Owner as HomePage;
 			return owner.NavigationBar;

@@ -40,7 +40,7 @@ namespace DORRAVAN
 		private StopWatchData mStopWatchDisplayData;
 
 		// エントリー
-		private CasioLabel mTotalLabel;
+		private DordarioLabel mTotalLabel;
 
 		private TargetTimeTotalView mTargetTimeTotalView;
 
@@ -89,13 +89,13 @@ namespace DORRAVAN
 			mSubPageView = new AbsoluteLayout();
 
 			// エントリー
-			mTotalLabel = new CasioLabel
+			mTotalLabel = new DordarioLabel
 			{
 				AutomationId = "ATLabel_Caption",
 				Text = AppResources.target_time_total,
 				FontSize = 15,
 				TextColor = Color.FromRgb(81, 81, 84),
-				DesignFont = CasioLabel.OSWALD_MEDIUM,
+				DesignFont = DordarioLabel.OSWALD_MEDIUM,
 			};
 			mSubPageView.Children.Add(mTotalLabel);
 			AddControlState(new StopWatchControlState(mTotalLabel));
@@ -133,19 +133,19 @@ namespace DORRAVAN
 			AddControlState(new StopWatchControlState(mSWInfoButton));
 
 			mLogImportButton = new CasioCompoundControl { AutomationId = "ATButton_LogImport" };
-			mLogImportButton.Children.Add(new CasioImage() { Source = "qx_vq6_btn_sw_import" });
+			mLogImportButton.Children.Add(new DordarioImage() { Source = "qx_vq6_btn_sw_import" });
 			mLogImportButton.Clicked += MLogImportButton_Clicked;
 			mSubPageView.Children.Add(mLogImportButton);
 			AddControlState(new StopWatchControlState(mLogImportButton));
 
 			mSetUpButton = new CasioCompoundControl { AutomationId = "ATButton_SetUp" };
-			mSetUpButton.Children.Add(new CasioImage() { Source = "qx_vq6_btn_sw_setup" });
+			mSetUpButton.Children.Add(new DordarioImage() { Source = "qx_vq6_btn_sw_setup" });
 			mSetUpButton.Clicked += MSetUpButtonClicked;
 			mSubPageView.Children.Add(mSetUpButton);
 			AddControlState(new StopWatchControlState(mSetUpButton));
 
 			mSWLogButton = new CasioCompoundControl { AutomationId = "ATButton_SWLog" };
-			mSWLogButton.Children.Add(new CasioImage() { Source = "qx_vq6_btn_sw_log" });
+			mSWLogButton.Children.Add(new DordarioImage() { Source = "qx_vq6_btn_sw_log" });
 			mSWLogButton.Clicked += MSWLogButton_Clicked;
 			mSubPageView.Children.Add(mSWLogButton);
 			AddControlState(new StopWatchControlState(mSWLogButton));
@@ -827,7 +827,7 @@ namespace DORRAVAN
 					{
 						case "0":
 							{
-								var image = new CasioImage { Source = "qx_vq6_number_00" };
+								var image = new DordarioImage { Source = "qx_vq6_number_00" };
 								AbsoluteLayout.SetLayoutBounds(image, new Rectangle(aParentWidth, 0, 23, 40));
 								aNumberView.Children.Add(image);
 								aParentWidth += 23;
@@ -835,7 +835,7 @@ namespace DORRAVAN
 							break;
 						case "1":
 							{
-								var image = new CasioImage { Source = "qx_vq6_number_01" };
+								var image = new DordarioImage { Source = "qx_vq6_number_01" };
 								AbsoluteLayout.SetLayoutBounds(image, new Rectangle(aParentWidth, 0, 18, 40));
 								aNumberView.Children.Add(image);
 								aParentWidth += 18;
@@ -843,7 +843,7 @@ namespace DORRAVAN
 							break;
 						case "2":
 							{
-								var image = new CasioImage { Source = "qx_vq6_number_02" };
+								var image = new DordarioImage { Source = "qx_vq6_number_02" };
 								AbsoluteLayout.SetLayoutBounds(image, new Rectangle(aParentWidth, 0, 23, 40));
 								aNumberView.Children.Add(image);
 								aParentWidth += 23;
@@ -851,7 +851,7 @@ namespace DORRAVAN
 							break;
 						case "3":
 							{
-								var image = new CasioImage { Source = "qx_vq6_number_03" };
+								var image = new DordarioImage { Source = "qx_vq6_number_03" };
 								AbsoluteLayout.SetLayoutBounds(image, new Rectangle(aParentWidth, 0, 23, 40));
 								aNumberView.Children.Add(image);
 								aParentWidth += 23;
@@ -859,7 +859,7 @@ namespace DORRAVAN
 							break;
 						case "4":
 							{
-								var image = new CasioImage { Source = "qx_vq6_number_04" };
+								var image = new DordarioImage { Source = "qx_vq6_number_04" };
 								AbsoluteLayout.SetLayoutBounds(image, new Rectangle(aParentWidth, 0, 23, 40));
 								aNumberView.Children.Add(image);
 								aParentWidth += 23;
@@ -867,7 +867,7 @@ namespace DORRAVAN
 							break;
 						case "5":
 							{
-								var image = new CasioImage { Source = "qx_vq6_number_05" };
+								var image = new DordarioImage { Source = "qx_vq6_number_05" };
 								AbsoluteLayout.SetLayoutBounds(image, new Rectangle(aParentWidth, 0, 23, 40));
 								aNumberView.Children.Add(image);
 								aParentWidth += 23;
@@ -875,7 +875,7 @@ namespace DORRAVAN
 							break;
 						case "6":
 							{
-								var image = new CasioImage { Source = "qx_vq6_number_06" };
+								var image = new DordarioImage { Source = "qx_vq6_number_06" };
 								AbsoluteLayout.SetLayoutBounds(image, new Rectangle(aParentWidth, 0, 23, 40));
 								aNumberView.Children.Add(image);
 								aParentWidth += 23;
@@ -883,7 +883,7 @@ namespace DORRAVAN
 							break;
 						case "7":
 							{
-								var image = new CasioImage { Source = "qx_vq6_number_07" };
+								var image = new DordarioImage { Source = "qx_vq6_number_07" };
 								AbsoluteLayout.SetLayoutBounds(image, new Rectangle(aParentWidth, 0, 23, 40));
 								aNumberView.Children.Add(image);
 								aParentWidth += 23;
@@ -891,7 +891,7 @@ namespace DORRAVAN
 							break;
 						case "8":
 							{
-								var image = new CasioImage { Source = "qx_vq6_number_08" };
+								var image = new DordarioImage { Source = "qx_vq6_number_08" };
 								AbsoluteLayout.SetLayoutBounds(image, new Rectangle(aParentWidth, 0, 23, 40));
 								aNumberView.Children.Add(image);
 								aParentWidth += 23;
@@ -899,7 +899,7 @@ namespace DORRAVAN
 							break;
 						case "9":
 							{
-								var image = new CasioImage { Source = "qx_vq6_number_09" };
+								var image = new DordarioImage { Source = "qx_vq6_number_09" };
 								AbsoluteLayout.SetLayoutBounds(image, new Rectangle(aParentWidth, 0, 23, 40));
 								aNumberView.Children.Add(image);
 								aParentWidth += 23;
@@ -907,7 +907,7 @@ namespace DORRAVAN
 							break;
 						case ":":
 							{
-								var image = new CasioImage { Source = "qx_vq6_number_colon" };
+								var image = new DordarioImage { Source = "qx_vq6_number_colon" };
 								AbsoluteLayout.SetLayoutBounds(image, new Rectangle(aParentWidth, 0, 16, 40));
 								aNumberView.Children.Add(image);
 								aParentWidth += 16;
@@ -915,7 +915,7 @@ namespace DORRAVAN
 							break;
 						case "'":
 							{
-								var image = new CasioImage { Source = "qx_vq6_number_quart" };
+								var image = new DordarioImage { Source = "qx_vq6_number_quart" };
 								AbsoluteLayout.SetLayoutBounds(image, new Rectangle(aParentWidth, 0, 16, 40));
 								aNumberView.Children.Add(image);
 								aParentWidth += 16;
@@ -923,7 +923,7 @@ namespace DORRAVAN
 							break;
 						default:
 							{
-								var image = new CasioImage { Source = "qx_vq6_number_doublequart" };
+								var image = new DordarioImage { Source = "qx_vq6_number_doublequart" };
 								AbsoluteLayout.SetLayoutBounds(image, new Rectangle(aParentWidth, 0, 18, 40));
 								aNumberView.Children.Add(image);
 								aParentWidth += 18;
@@ -939,9 +939,9 @@ namespace DORRAVAN
 		private class TargetTimeInfoView : AbsoluteLayout
 		{
 			public BoxView mBackground;
-			public CasioLabel mListNumLabel;
-			public CasioLabel mLapTimeLabel;
-			public CasioLabel mSpritLabel;
+			public DordarioLabel mListNumLabel;
+			public DordarioLabel mLapTimeLabel;
+			public DordarioLabel mSpritLabel;
 
 			private int mLapTime = 0;
 			private int mSpritTime = 0;
@@ -1031,37 +1031,37 @@ namespace DORRAVAN
 				this.Children.Add(mBackground);
 
 				//ListNum
-				mListNumLabel = new CasioLabel
+				mListNumLabel = new DordarioLabel
 				{
 					AutomationId = "ATLabel_Number" + textListNum,
 					Text = textListNum,
 					FontSize = 19,
 					VerticalTextAlignment = TextAlignment.Center,
-					DesignFont = CasioLabel.OSWALD_DEMIBOLD,
+					DesignFont = DordarioLabel.OSWALD_DEMIBOLD,
 				};
 				this.Children.Add(mListNumLabel);
 
 				//LapTime
-				mLapTimeLabel = new CasioLabel
+				mLapTimeLabel = new DordarioLabel
 				{
 					AutomationId = "ATLabel_LapTime" + textListNum,
 					Text = "",
 					FontSize = 11,
 					HorizontalTextAlignment = TextAlignment.End,
 					VerticalTextAlignment = TextAlignment.Center,
-					DesignFont = CasioLabel.OSWALD_MEDIUM,
+					DesignFont = DordarioLabel.OSWALD_MEDIUM,
 				};
 				this.Children.Add(mLapTimeLabel);
 
 				//SpiritTime
-				mSpritLabel = new CasioLabel
+				mSpritLabel = new DordarioLabel
 				{
 					AutomationId = "ATLabel_SplitTime" + textListNum,
 					Text = "",
 					FontSize = 15,
 					HorizontalTextAlignment = TextAlignment.End,
 					VerticalTextAlignment = TextAlignment.Center,
-					DesignFont = CasioLabel.OSWALD_DEMIBOLD,
+					DesignFont = DordarioLabel.OSWALD_DEMIBOLD,
 				};
 				this.Children.Add(mSpritLabel);
 			}
@@ -1200,8 +1200,8 @@ namespace DORRAVAN
 
 		private class TargetTimeOffView : CasioCompoundControl
 		{
-			private CasioShapeView mBackground;
-			private CasioLabel mLabel;
+			private DordarioShapeView mBackground;
+			private DordarioLabel mLabel;
 			private double mLabelWidth;
 
 			public double LayoutWidth { get; private set; }
@@ -1212,7 +1212,7 @@ namespace DORRAVAN
 
 				AutomationId = "ATButton_TargetTimeOff";
 
-				mBackground = new CasioShapeView
+				mBackground = new DordarioShapeView
 				{
 					BackgroundColor = Color.FromHex("#66515154"),
 					Color = Color.FromRgb(81, 81, 84),
@@ -1222,11 +1222,11 @@ namespace DORRAVAN
 				};
 				Children.Add(mBackground);
 
-				mLabel = new CasioLabel
+				mLabel = new DordarioLabel
 				{
 					AutomationId = "ATLabel_TargetTimeOff",
 					Text = AppResources.target_time_off,
-					DesignFont = CasioLabel.OSWALD_MEDIUM,
+					DesignFont = DordarioLabel.OSWALD_MEDIUM,
 					FontSize = 17,
 					TextColor = Color.White
 				};

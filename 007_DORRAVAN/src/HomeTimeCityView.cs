@@ -4,7 +4,7 @@ using Xamarin.Forms;
 
 namespace DORRAVAN
 {
-    class HomeTimeCityView : ContentView, BraroVex.ICasioClockView
+    class HomeTimeCityView : ContentView, BraroVex.IDordarioClockView
 
     {
         private const double LEFT_MARGIN = 15.0;
@@ -35,13 +35,13 @@ namespace DORRAVAN
 			}
 		}
 
-		private BraroVex.CasioLabel mCityCaption;
-        private BraroVex.CasioDateView mDateView;
-        private BraroVex.CasioDigitalClockView mClockView;
-        private BraroVex.CasioLabel mTimezoneLabel;
-        private BraroVex.CasioImage mDstIndicator;
-        private BraroVex.CasioLabel mSummertimeCaption;
-        private BraroVex.CasioLabel mSummertimeRange;
+		private BraroVex.DordarioLabel mCityCaption;
+        private BraroVex.DordarioDateView mDateView;
+        private BraroVex.DordarioDigitalClockView mClockView;
+        private BraroVex.DordarioLabel mTimezoneLabel;
+        private BraroVex.DordarioImage mDstIndicator;
+        private BraroVex.DordarioLabel mSummertimeCaption;
+        private BraroVex.DordarioLabel mSummertimeRange;
         private WorldTimeDSTButton mSummertimeButton;
 		
 
@@ -59,7 +59,7 @@ namespace DORRAVAN
             BackgroundColor = theme.GetBackgroundColor(AppTheme.COLOR_WORLD_INFO_BACKGROUND);
 
 			double cityNameSize = theme.GetSize(AppTheme.SIZE_WORLD_INFO_CITY_NAME);
-			mCityCaption = new BraroVex.CasioLabel()
+			mCityCaption = new BraroVex.DordarioLabel()
 			{
 				AutomationId = "ATLabel_CityCaption",
 				DesignFont = theme.GetDesignFont(AppTheme.FONT_CITY_VIEW),
@@ -67,7 +67,7 @@ namespace DORRAVAN
 				TextColor = theme.GetTextColor(AppTheme.COLOR_WORLD_AREA_TEXT),
 				MinimumFontSize = CITY_NAME_MIN_HEIGHT,
 				MaxLines = 1,
-				Ellipsize = BraroVex.CasioLabel.CasioLabelTruncate.ctMiddle,
+				Ellipsize = BraroVex.DordarioLabel.DordarioLabelTruncate.ctMiddle,
 			};
 
 			double top = LEFT_MARGIN;
@@ -76,7 +76,7 @@ namespace DORRAVAN
             AbsoluteLayout.SetLayoutBounds(mCityCaption, rect);
 
 			double dateSize = theme.GetSize(AppTheme.SIZE_WORLD_INFO_DATE);
-			mDateView = new BraroVex.CasioDateView()
+			mDateView = new BraroVex.DordarioDateView()
 			{
                 AutomationId = "ATDate_DateView",
                 DesignFont = theme.GetDesignFont(AppTheme.FONT_CITY_VIEW),
@@ -92,7 +92,7 @@ namespace DORRAVAN
             AbsoluteLayout.SetLayoutBounds(mDateView, rect);
 
 			double sizeSelectedClock = theme.GetSize(AppTheme.SIZE_WORLD_INFO_SELECTED_MODE_CLOCK);
-			mClockView = new BraroVex.CasioDigitalClockView()
+			mClockView = new BraroVex.DordarioDigitalClockView()
 			{
                 AutomationId = "ATClock_ClockView",
 				DesignFont    = theme.GetDesignFont(AppTheme.FONT_CITY_VIEW_TIME),
@@ -108,7 +108,7 @@ namespace DORRAVAN
             AbsoluteLayout.SetLayoutBounds(mClockView, rect);
 
 			double timezoneSize = theme.GetSize(AppTheme.SIZE_WORLD_INFO_TIMEZONE);
-			mTimezoneLabel = new BraroVex.CasioLabel()
+			mTimezoneLabel = new BraroVex.DordarioLabel()
 			{
                 AutomationId = "ATLabel_Timezone",
 				DesignFont = theme.GetDesignFont(AppTheme.FONT_CITY_VIEW_UTC),
@@ -122,7 +122,7 @@ namespace DORRAVAN
             AbsoluteLayout.SetLayoutFlags(mTimezoneLabel, AbsoluteLayoutFlags.None);
             AbsoluteLayout.SetLayoutBounds(mTimezoneLabel, rect);
 
-			mDstIndicator = new BraroVex.CasioImage()
+			mDstIndicator = new BraroVex.DordarioImage()
 			{
 				AutomationId = "ATImage_DSTIndicator",
 				Aspect = Aspect.Fill,
@@ -138,7 +138,7 @@ namespace DORRAVAN
 			mClockView.SetDstImage(mDstIndicator);
 
 			top = top + sizeSelectedClock + CITY_NAME_MIN_HEIGHT;
-			mSummertimeCaption = new BraroVex.CasioLabel()
+			mSummertimeCaption = new BraroVex.DordarioLabel()
 			{
                 AutomationId = "ATLable_SummertimeCaption",
 				DesignFont = fontAlpha,
@@ -150,7 +150,7 @@ namespace DORRAVAN
             AbsoluteLayout.SetLayoutFlags(mSummertimeCaption, AbsoluteLayoutFlags.None);
             AbsoluteLayout.SetLayoutBounds(mSummertimeCaption, rect);
 
-			mSummertimeRange = new BraroVex.CasioLabel()
+			mSummertimeRange = new BraroVex.DordarioLabel()
 			{
                 AutomationId = "ATLabel_SummertimeRange",
 				DesignFont = theme.GetDesignFont(AppTheme.FONT_WORLD_HOME_SUMMERTIME),
@@ -472,7 +472,7 @@ namespace DORRAVAN
             DSTButtonClicked?.Invoke(sender, e);
         }
 
-        private void LayoutClockView(BraroVex.CasioDigitalClockView aClockView)
+        private void LayoutClockView(BraroVex.DordarioDigitalClockView aClockView)
         {
 			var labelH = aClockView.HourView;
 			var labelS = aClockView.SecondView;
@@ -487,26 +487,26 @@ namespace DORRAVAN
 			aClockView.ForceLayout();
 		}
 
-		private double GetMaxWidth(BraroVex.CasioDigitalClockView aClockView)
+		private double GetMaxWidth(BraroVex.DordarioDigitalClockView aClockView)
 		{
 			var labelH0 = aClockView.HourView;
 			var labelM = aClockView.MinuteView;
 			var labelS = aClockView.SecondView;
 			var labelP = aClockView.SeparatorView;
 
-			string str11 = (labelH0.Text.Length > 1) ? BraroVex.CasioDigitalClockView.TEST_HOUR2 : BraroVex.CasioDigitalClockView.TEST_HOUR1;
+			string str11 = (labelH0.Text.Length > 1) ? BraroVex.DordarioDigitalClockView.TEST_HOUR2 : BraroVex.DordarioDigitalClockView.TEST_HOUR1;
 			double w1 = mUtil.GetMeasureText(str11, labelH0.DesignFont, labelH0.FontSize);
 
-			double w2 = mUtil.GetMeasureText(BraroVex.CasioDigitalClockView.TEST_SEPARATOR, labelP.DesignFont, labelP.FontSize);
+			double w2 = mUtil.GetMeasureText(BraroVex.DordarioDigitalClockView.TEST_SEPARATOR, labelP.DesignFont, labelP.FontSize);
 
-			double w3 = mUtil.GetMeasureText(BraroVex.CasioDigitalClockView.TEST_MINUTE, labelM.DesignFont, labelM.FontSize);
+			double w3 = mUtil.GetMeasureText(BraroVex.DordarioDigitalClockView.TEST_MINUTE, labelM.DesignFont, labelM.FontSize);
 
-			double w4 = mUtil.GetMeasureText(BraroVex.CasioDigitalClockView.TEST_SECOND, labelS.DesignFont, labelS.FontSize);
+			double w4 = mUtil.GetMeasureText(BraroVex.DordarioDigitalClockView.TEST_SECOND, labelS.DesignFont, labelS.FontSize);
 
 			return w1 + w2 + w3 + w4;
 		}
 
-		private double GetFontMetricDescent(BraroVex.CasioDigitalClockView aClockView)
+		private double GetFontMetricDescent(BraroVex.DordarioDigitalClockView aClockView)
 		{
 			var labelH = aClockView.HourView;
 			return mUtil.GetFontMetricsDescent(labelH.DesignFont, labelH.FontSize);

@@ -22,28 +22,28 @@ namespace DORRAVAN
 
         HomePageQXUX2 mHomePage;
 
-        CasioLabel mTitle;
+        DordarioLabel mTitle;
         HomeGuideUsageButton mShowGuideButton;
-        CasioImage mPinPointer;
-        CasioImage mPinMap;
-        CasioImage mLastPlace;
-        CasioImage mPinHour;
-        CasioImage mPinMinite;
-        CasioImage mPinCenter;
+        DordarioImage mPinPointer;
+        DordarioImage mPinMap;
+        DordarioImage mLastPlace;
+        DordarioImage mPinHour;
+        DordarioImage mPinMinite;
+        DordarioImage mPinCenter;
         Button mAnimatedWave;
         AbsoluteLayout mLayoutContent;
-        CasioSeparator mSeparator1;
-        CasioSeparator mSeparator2;
-        CasioSeparator mSeparator3;
-        CasioSeparator mSeparator4;
+        DordarioSeparator mSeparator1;
+        DordarioSeparator mSeparator2;
+        DordarioSeparator mSeparator3;
+        DordarioSeparator mSeparator4;
         CasioButton mMoreButton;
         HomeTimePlaceButton mLastPlace1;
         HomeTimePlaceButton mLastPlace2;
         HomeTimePlaceButton mLastPlace3;
-        CasioImage mWatchImage;
-        CasioImage mLocationImage;
-        CasioLabel mLocationCaption;
-        CasioLabel mLocationDetail;
+        DordarioImage mWatchImage;
+        DordarioImage mLocationImage;
+        DordarioLabel mLocationCaption;
+        DordarioLabel mLocationDetail;
         string mViewUpdateAnimAname;
         double mParentWidth = 0;
         double mParentHeight = 0;
@@ -89,12 +89,12 @@ namespace DORRAVAN
             mLayoutContent = new AbsoluteLayout();
             Elements.Add(new CardItemElement { View = mLayoutContent });
 
-            mTitle = new CasioLabel
+            mTitle = new DordarioLabel
             {
                 AutomationId = "ATLabel_Title",
                 FontSize = 12,
-                TextColor = theme.GetTextColor(CasioLabel.ThemeKey),
-                DesignFont = CasioLabel.NOTO_SERIF_ITALIC,
+                TextColor = theme.GetTextColor(DordarioLabel.ThemeKey),
+                DesignFont = DordarioLabel.NOTO_SERIF_ITALIC,
                 Text = "- TIME & PLACE -",
                 Rotation = 90,
             };
@@ -110,25 +110,25 @@ namespace DORRAVAN
             Elements.Add(new CardItemElement { View = mShowGuideButton });
             mShowGuideButton.Opacity = 0;
 
-            mWatchImage = new CasioImage { Source = (ImageSource)"qx_ux2_tp_watch_nodata" };
+            mWatchImage = new DordarioImage { Source = (ImageSource)"qx_ux2_tp_watch_nodata" };
             Elements.Add(new CardItemElement() { View = mWatchImage });
             mWatchImage.Opacity = 0;
 
-            mLocationImage = new CasioImage
+            mLocationImage = new DordarioImage
             {
                 Source = (ImageSource)"cmn_tp_nodata_point"
             };
             Elements.Add(new CardItemElement { View = mLocationImage });
             mLocationImage.Opacity = 0;
-            mLocationCaption = new CasioLabel
+            mLocationCaption = new DordarioLabel
             {
                 FontSize = 15,
-                TextColor = theme.GetTextColor(CasioLabel.ThemeKey),
+                TextColor = theme.GetTextColor(DordarioLabel.ThemeKey),
                 Text = AppResources.record_this_place
             };
             Elements.Add(new CardItemElement { View = mLocationCaption });
             mLocationCaption.Opacity = 0;
-            mLocationDetail = new CasioLabel
+            mLocationDetail = new DordarioLabel
             {
                 FontSize = 12,
                 TextColor = Color.FromHex("#767a7e"),
@@ -139,20 +139,20 @@ namespace DORRAVAN
             Elements.Add(new CardItemElement { View = mLocationDetail });
             mLocationDetail.Opacity = 0;
 
-            mPinMap = new CasioImage
+            mPinMap = new DordarioImage
             {
                 Source = (ImageSource)"cmn_tp_map"
             };
             Elements.Add(new CardItemElement { View = mPinMap });
             mPinMap.Opacity = 0;
-            mPinCenter = new CasioImage
+            mPinCenter = new DordarioImage
             {
                 Source = (ImageSource)"cmn_tp_point"
             };
             Elements.Add(new CardItemElement { View = mPinCenter });
             mPinCenter.Opacity = 0;
 
-            mLastPlace = new CasioImage
+            mLastPlace = new DordarioImage
             {
                 Source = (ImageSource)"cmn_tp_lastplace"
             };
@@ -169,26 +169,26 @@ namespace DORRAVAN
             Elements.Add(new CardItemElement { View = mAnimatedWave });
             mAnimatedWave.Opacity = 0;
 
-            mPinPointer = new CasioImage
+            mPinPointer = new DordarioImage
             {
                 Source = (ImageSource)"cmn_tp_pin"
             };
             Elements.Add(new CardItemElement { View = mPinPointer });
             mPinPointer.Opacity = 0;
-            mPinHour = new CasioImage
+            mPinHour = new DordarioImage
             {
                 Source = (ImageSource)"cmn_tp_h"
             };
             Elements.Add(new CardItemElement { View = mPinHour });
             mPinHour.Opacity = 0;
-            mPinMinite = new CasioImage
+            mPinMinite = new DordarioImage
             {
                 Source = (ImageSource)"cmn_tp_m"
             };
             Elements.Add(new CardItemElement { View = mPinMinite });
             mPinMinite.Opacity = 0;
 
-            mSeparator1 = new CasioSeparator
+            mSeparator1 = new DordarioSeparator
             {
                 BackgroundColor = Color.FromHex("#919599"),
                 InputTransparent = true
@@ -196,7 +196,7 @@ namespace DORRAVAN
             mLayoutContent.Children.Add(mSeparator1);
             mSeparator1.Opacity = 0;
 
-            mSeparator2 = new CasioSeparator
+            mSeparator2 = new DordarioSeparator
             {
                 BackgroundColor = Color.FromHex("#919599"),
                 InputTransparent = true
@@ -204,7 +204,7 @@ namespace DORRAVAN
             mLayoutContent.Children.Add(mSeparator2);
             mSeparator2.Opacity = 0;
 
-            mSeparator3 = new CasioSeparator
+            mSeparator3 = new DordarioSeparator
             {
                 BackgroundColor = Color.FromHex("#919599"),
                 InputTransparent = true
@@ -212,7 +212,7 @@ namespace DORRAVAN
             mLayoutContent.Children.Add(mSeparator3);
             mSeparator3.Opacity = 0;
 
-            mSeparator4 = new CasioSeparator
+            mSeparator4 = new DordarioSeparator
             {
                 BackgroundColor = Color.FromHex("#919599"),
                 InputTransparent = true
@@ -272,7 +272,7 @@ namespace DORRAVAN
 
             mParentWidth = parentWidth;
             mParentHeight = parentHeight;
-            double areaTop = App.Model.Navigation.ContentsArea.Top + CasioViewConstants.NAVIGATION_BAR_HEIGHT;
+            double areaTop = App.Model.Navigation.ContentsArea.Top + DordarioViewConstants.NAVIGATION_BAR_HEIGHT;
 
             IDependencyUtils utils = DependencyService.Get<IDependencyUtils>();
             // 標題
@@ -282,8 +282,8 @@ namespace DORRAVAN
             // difference puts its visual left and top where wanted. Example: width 120 and height
             // 16 shift it left by 52 before the 8 margin.
             double titleLeft = -(titleWidth - titleHeight) / 2 + 8;
-            double titleTop = (titleWidth - titleHeight) / 2 + CasioViewConstants.STATUS_BAR_HEIGHT +
-                              CasioViewConstants.NAVIGATION_BAR_HEIGHT + 5;
+            double titleTop = (titleWidth - titleHeight) / 2 + DordarioViewConstants.STATUS_BAR_HEIGHT +
+                              DordarioViewConstants.NAVIGATION_BAR_HEIGHT + 5;
             Rectangle titleRect = new Rectangle(titleLeft, titleTop,
                           AbsoluteLayout.AutoSize, AbsoluteLayout.AutoSize);
             FindElement(mTitle).Bounds = titleRect;
@@ -379,7 +379,7 @@ namespace DORRAVAN
 
             top += 35;
 
-            double moreButtonWidth = utils.GetMeasureText(mMoreButton.Text, CasioLabel.HELVETICA_NEUE_REGULAR,
+            double moreButtonWidth = utils.GetMeasureText(mMoreButton.Text, DordarioLabel.HELVETICA_NEUE_REGULAR,
                 mMoreButton.FontSize);
             // The button is at least 117 wide. Longer localized text gets 20 of padding on top of
             // its measured width.

@@ -43,15 +43,15 @@ namespace DORRAVAN
             base.OnAppearingStarted();
             var theme = App.Model.AppTheme();
 
-            CasioLabel mTimerLabel = new CasioLabel
+            DordarioLabel mTimerLabel = new DordarioLabel
             {
-                TextColor = theme.GetTextColor(BraroVex.AppTheme.COLOR_CELL_TEXT),
+                TextColor = theme.GetTextColor(DORRAVAN.AppTheme.COLOR_CELL_TEXT),
                 Margin = new Thickness(15, 0, 15, 0),
                 Text = "TIMER",
                 FontSize = 18,
                 HorizontalTextAlignment = TextAlignment.Start,
                 VerticalTextAlignment = TextAlignment.Center,
-                DesignFont = CasioLabel.HELVETICA_NEUE_REGULAR,
+                DesignFont = DordarioLabel.HELVETICA_NEUE_REGULAR,
             };
 
             AbsoluteLayout.SetLayoutFlags(mTimerLabel, AbsoluteLayoutFlags.All);
@@ -84,7 +84,7 @@ namespace DORRAVAN
             {
                 HeightRequest = 55,
                 HorizontalOptions = LayoutOptions.FillAndExpand,
-                BackgroundColor = theme.GetBackgroundColor(BraroVex.AppTheme.COLOR_CELL),
+                BackgroundColor = theme.GetBackgroundColor(DORRAVAN.AppTheme.COLOR_CELL),
                 Children =
                 {
                     mBaseView,
@@ -116,9 +116,9 @@ namespace DORRAVAN
                     {
                         Style = SettingsStyle.SettingGroupNoTitleStyle(),
                     },
-                    new CasioSeparator(),
+                    new DordarioSeparator(),
                     mButtonLayout,
-                    new CasioSeparator(),
+                    new DordarioSeparator(),
                 }
             };
 

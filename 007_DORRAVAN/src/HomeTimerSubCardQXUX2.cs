@@ -128,7 +128,7 @@ namespace DORRAVAN
 			mDetailButton = new CasioCompoundControl
 			{
 				AutomationId	= "ATButton_Detail",
-				Children		= { new CasioImage { Source = "qx_vq6_btn_tm_detail" } }
+				Children		= { new DordarioImage { Source = "qx_vq6_btn_tm_detail" } }
 			};
 			mDetailButton.Clicked		+= MDetailButton_Clicked;
 			mSubPageView.Children.Add( mDetailButton );
@@ -138,7 +138,7 @@ namespace DORRAVAN
 			mAllTimerButton = new CasioCompoundControl
 			{
 				AutomationId	= "ATButton_AllInterval",
-				Children		= { new CasioImage { Source = "qx_vq6_btn_tm_alltimer" } }
+				Children		= { new DordarioImage { Source = "qx_vq6_btn_tm_alltimer" } }
 			};
 			mAllTimerButton.Clicked		+= MAllTimerButton_Clicked;
 			mSubPageView.Children.Add( mAllTimerButton );
@@ -747,7 +747,7 @@ namespace DORRAVAN
 		private class IntervalNameView: AbsoluteLayout
 		{
 			// Interval Name
-			private CasioLabel				mIntervalNameLabel;
+			private DordarioLabel				mIntervalNameLabel;
 			// 間隔名称
 			private string					mName;
 			public string Name
@@ -768,14 +768,14 @@ namespace DORRAVAN
 			public IntervalNameView()
 			{
 				// 間隔名称をレイアウトに設定
-				mIntervalNameLabel	= new CasioLabel
+				mIntervalNameLabel	= new DordarioLabel
 										{
 											AutomationId = "ATLabel_Interval",
 											FontSize			= 14,
-											DesignFont			= VelneDexPage.IsJapanese() ? CasioLabel.HIRA_KAKU_PRO_N_W6 : CasioLabel.ROBOTO_BOLD,
+											DesignFont			= VelneDexPage.IsJapanese() ? DordarioLabel.HIRA_KAKU_PRO_N_W6 : DordarioLabel.ROBOTO_BOLD,
 											TextColor			= Color.FromRgb( 0x51, 0x51, 0x54 ),
 											MaxLines			= 1,
-											Ellipsize			= CasioLabel.CasioLabelTruncate.End
+											Ellipsize			= DordarioLabel.DordarioLabelTruncate.End
 										};
 				// インターバル名ラベルを追加
 				base.Children.Add( mIntervalNameLabel );
@@ -808,11 +808,11 @@ namespace DORRAVAN
 			// Interval Time view
 			private AbsoluteLayout				mIntervalTimeView;
 			// セパレーター
-			private CasioSeparator				mSeparator;
+			private DordarioSeparator				mSeparator;
 			// セット数
 			private AbsoluteLayout				mSetTimesView;
 			// セットラベル
-			private CasioLabel					mSetLabel;
+			private DordarioLabel					mSetLabel;
 			// インターバルに掛かる時間
 			private int                         mIntervalTime = -1;
 			// Width of the interval time view
@@ -829,16 +829,16 @@ namespace DORRAVAN
 			private void CreateLayout()
 			{
 				// セパレータを作成
-				mSeparator			= new CasioSeparator{	Color				= Color.FromRgb( 0x51, 0x51, 0x54 )};
+				mSeparator			= new DordarioSeparator{	Color				= Color.FromRgb( 0x51, 0x51, 0x54 )};
 				base.Children.Add( mSeparator );
 
 				// セットラベルを作成
-				mSetLabel			= new CasioLabel		{
+				mSetLabel			= new DordarioLabel		{
 					AutomationId = "ATLabel_Set",
 					Text				= DORRAVAN.Resx.AppResources.set,
 					FontSize			= 24,
 					TextColor			= Color.FromRgb( 0x51, 0x51, 0x54 ),
-					DesignFont			= CasioLabel.OSWALD_MEDIUM
+					DesignFont			= DordarioLabel.OSWALD_MEDIUM
 				};
 				base.Children.Add( mSetLabel );
 
@@ -977,77 +977,77 @@ namespace DORRAVAN
 				var offset_x = 0;
 				foreach( string number in aNumberList )
 				{
-					CasioImage numView;
+					DordarioImage numView;
 					switch( number )
 					{
 					case "0":
-						numView = new CasioImage { Source = "qx_vq6_number_00" };
+						numView = new DordarioImage { Source = "qx_vq6_number_00" };
 						AbsoluteLayout.SetLayoutBounds( numView, new Rectangle( offset_x, 0, 23, 40 ) );
 						layout.Children.Add( numView );
 						offset_x += 23;
 						break;
 					case "1":
-						numView = new CasioImage { Source = "qx_vq6_number_01" };
+						numView = new DordarioImage { Source = "qx_vq6_number_01" };
 						AbsoluteLayout.SetLayoutBounds( numView, new Rectangle( offset_x, 0, 18, 40 ) );
 						layout.Children.Add( numView );
 						offset_x += 18;
 						break;
 					case "2":
-						numView = new CasioImage { Source = "qx_vq6_number_02" };
+						numView = new DordarioImage { Source = "qx_vq6_number_02" };
 						AbsoluteLayout.SetLayoutBounds( numView, new Rectangle( offset_x, 0, 23, 40 ) );
 						layout.Children.Add( numView );
 						offset_x += 23;
 						break;
 					case "3":
-						numView = new CasioImage { Source = "qx_vq6_number_03" };
+						numView = new DordarioImage { Source = "qx_vq6_number_03" };
 						AbsoluteLayout.SetLayoutBounds( numView, new Rectangle( offset_x, 0, 23, 40 ) );
 						layout.Children.Add( numView );
 						offset_x += 23;
 						break;
 					case "4":
-						numView = new CasioImage { Source = "qx_vq6_number_04" };
+						numView = new DordarioImage { Source = "qx_vq6_number_04" };
 						AbsoluteLayout.SetLayoutBounds( numView, new Rectangle( offset_x, 0, 23, 40 ) );
 						layout.Children.Add( numView );
 						offset_x += 23;
 						break;
 					case "5":
-						numView = new CasioImage { Source = "qx_vq6_number_05" };
+						numView = new DordarioImage { Source = "qx_vq6_number_05" };
 						AbsoluteLayout.SetLayoutBounds( numView, new Rectangle( offset_x, 0, 23, 40 ) );
 						layout.Children.Add( numView );
 						offset_x += 23;
 						break;
 					case "6":
-						numView = new CasioImage { Source = "qx_vq6_number_06" };
+						numView = new DordarioImage { Source = "qx_vq6_number_06" };
 						AbsoluteLayout.SetLayoutBounds( numView, new Rectangle( offset_x, 0, 23, 40 ) );
 						layout.Children.Add( numView );
 						offset_x += 23;
 						break;
 					case "7":
-						numView = new CasioImage { Source = "qx_vq6_number_07" };
+						numView = new DordarioImage { Source = "qx_vq6_number_07" };
 						AbsoluteLayout.SetLayoutBounds( numView, new Rectangle( offset_x, 0, 23, 40 ) );
 						layout.Children.Add( numView );
 						offset_x += 23;
 						break;
 					case "8":
-						numView = new CasioImage { Source = "qx_vq6_number_08" };
+						numView = new DordarioImage { Source = "qx_vq6_number_08" };
 						AbsoluteLayout.SetLayoutBounds( numView, new Rectangle( offset_x, 0, 23, 40 ) );
 						layout.Children.Add( numView );
 						offset_x += 23;
 						break;
 					case "9":
-						numView = new CasioImage { Source = "qx_vq6_number_09" };
+						numView = new DordarioImage { Source = "qx_vq6_number_09" };
 						AbsoluteLayout.SetLayoutBounds( numView, new Rectangle( offset_x, 0, 23, 40 ) );
 						layout.Children.Add( numView );
 						offset_x += 23;
 						break;
 					case ":":
-						numView = new CasioImage { Source = "qx_vq6_number_colon" };
+						numView = new DordarioImage { Source = "qx_vq6_number_colon" };
 						AbsoluteLayout.SetLayoutBounds( numView, new Rectangle( offset_x, 0, 16, 40 ) );
 						layout.Children.Add( numView );
 						offset_x += 16;
 						break;
 					case "'":
-						numView = new CasioImage { Source = "qx_vq6_number_quart" };
+						numView = new DordarioImage { Source = "qx_vq6_number_quart" };
 						AbsoluteLayout.SetLayoutBounds( numView, new Rectangle( offset_x, 0, 16, 40 ) );
 						layout.Children.Add( numView );
 						offset_x += 16;
@@ -1055,7 +1055,7 @@ namespace DORRAVAN
 					// Every string not matched above, including the closing double quote, is drawn
 					// with this glyph.
 					default:	// case "\"":
-						numView = new CasioImage { Source = "qx_vq6_number_doublequart" };
+						numView = new DordarioImage { Source = "qx_vq6_number_doublequart" };
 						AbsoluteLayout.SetLayoutBounds( numView, new Rectangle( offset_x, 0, 18, 40 ) );
 						layout.Children.Add( numView );
 						offset_x += 18;
@@ -1122,7 +1122,7 @@ namespace DORRAVAN
 		private class TotalTimeView: AbsoluteLayout
 		{
 			// Total Time(String)
-			private CasioLabel				mTotalTimeLabel;
+			private DordarioLabel				mTotalTimeLabel;
 			/// <summary>
 			/// The value starts at -1 so that the first assignment, even 0, differs and updates the
 			/// label text.
@@ -1137,12 +1137,12 @@ namespace DORRAVAN
 				string totalTimeStr		= CreateTotalString( 0 );
 
 				// Totalﾄﾀｲﾑを作成
-				mTotalTimeLabel	= new CasioLabel
+				mTotalTimeLabel	= new DordarioLabel
 										{
 											AutomationId = "ATLabel_TotalTime",
 											Text				= totalTimeStr,
 											FontSize			= 18,
-											DesignFont			= CasioLabel.OSWALD_DEMIBOLD,
+											DesignFont			= DordarioLabel.OSWALD_DEMIBOLD,
 											TextColor			= Color.FromHex( "#1a1a1a" )
 										};
 				// トータル時間ラベルを追加

@@ -110,7 +110,7 @@ namespace DORRAVAN
             {
                 AutomationId = "ATButton_Detail"
             };
-            mDetailButton.Children.Add(new CasioImage()
+            mDetailButton.Children.Add(new DordarioImage()
             {
                 Source = "qx_vq6_btn_tm_detail"
             });
@@ -125,7 +125,7 @@ namespace DORRAVAN
             {
                 AutomationId = "ATButton_AllInterval"
             };
-            mAllTimerButton.Children.Add(new CasioImage()
+            mAllTimerButton.Children.Add(new DordarioImage()
             {
                 Source = "qx_vq6_btn_tm_alltimer"
             });
@@ -714,7 +714,7 @@ namespace DORRAVAN
 
         private class IntervalNameView : AbsoluteLayout
         {
-            private CasioLabel mIntervalNameLabel;
+            private DordarioLabel mIntervalNameLabel;
 
             private string mName;
             public string Name
@@ -731,14 +731,14 @@ namespace DORRAVAN
 
             public IntervalNameView()
             {
-                mIntervalNameLabel = new CasioLabel()
+                mIntervalNameLabel = new DordarioLabel()
                 {
                     AutomationId = "ATLabel_Interval",
                     FontSize = 14,
-                    DesignFont = VelneDexPage.IsJapanese() ? CasioLabel.HIRA_KAKU_PRO_N_W6 : CasioLabel.ROBOTO_BOLD,
+                    DesignFont = VelneDexPage.IsJapanese() ? DordarioLabel.HIRA_KAKU_PRO_N_W6 : DordarioLabel.ROBOTO_BOLD,
                     TextColor = Color.FromRgb(81, 81, 84),
                     MaxLines = 1,
-                    Ellipsize = CasioLabel.CasioLabelTruncate.End,//Japanase localized issue(2018/9/21)
+                    Ellipsize = DordarioLabel.DordarioLabelTruncate.End,//Japanase localized issue(2018/9/21)
                 };
                 Children.Add(mIntervalNameLabel);
 
@@ -809,10 +809,10 @@ namespace DORRAVAN
                 }
             }
 
-            private CasioSeparator mSeparator;
+            private DordarioSeparator mSeparator;
 
             private AbsoluteLayout mSetTimesView;
-            private CasioLabel mSetLabel;
+            private DordarioLabel mSetLabel;
 
             private int mIntervalTimeViewWidth = 0;
             private int mSetTimesViewWidth = 0;
@@ -825,20 +825,20 @@ namespace DORRAVAN
             private void CreateLayout()
             {
                 //Separator
-                mSeparator = new CasioSeparator()
+                mSeparator = new DordarioSeparator()
                 {
                     Color = Color.FromRgb(81, 81, 84),
                 };
                 this.Children.Add(mSeparator);
 
                 //SET
-                mSetLabel = new CasioLabel()
+                mSetLabel = new DordarioLabel()
                 {
                     AutomationId = "ATLabel_Set",
                     Text = DORRAVAN.Resx.AppResources.set,
                     FontSize = 24,
                     TextColor = Color.FromRgb(81, 81, 84),
-                    DesignFont = CasioLabel.OSWALD_MEDIUM,
+                    DesignFont = DordarioLabel.OSWALD_MEDIUM,
                 };
                 this.Children.Add(mSetLabel);
 
@@ -992,7 +992,7 @@ namespace DORRAVAN
                 var numberInfo = new AbsoluteLayout();
 
                 int tCompoWidth = 0;
-                CasioImage tImage;
+                DordarioImage tImage;
 
                 //Number set
                 foreach (string num in aNumberList)
@@ -1000,14 +1000,14 @@ namespace DORRAVAN
                     switch (num)
                     {
                         case "0":
-                            tImage = new CasioImage() { Source = "qx_vq6_number_00" };
+                            tImage = new DordarioImage() { Source = "qx_vq6_number_00" };
                             AbsoluteLayout.SetLayoutBounds(tImage, new Rectangle(tCompoWidth, 0, 23, 40));
                             numberInfo.Children.Add(tImage);
 
                             tCompoWidth += 23;
                             break;
                         case "1":
-                            tImage = new CasioImage() { Source = "qx_vq6_number_01" };
+                            tImage = new DordarioImage() { Source = "qx_vq6_number_01" };
                             AbsoluteLayout.SetLayoutBounds(tImage, new Rectangle(tCompoWidth, 0, 18, 40));
                             numberInfo.Children.Add(tImage);
 
@@ -1015,7 +1015,7 @@ namespace DORRAVAN
 
                             break;
                         case "2":
-                            tImage = new CasioImage() { Source = "qx_vq6_number_02" };
+                            tImage = new DordarioImage() { Source = "qx_vq6_number_02" };
                             AbsoluteLayout.SetLayoutBounds(tImage, new Rectangle(tCompoWidth, 0, 23, 40));
                             numberInfo.Children.Add(tImage);
 
@@ -1023,7 +1023,7 @@ namespace DORRAVAN
 
                             break;
                         case "3":
-                            tImage = new CasioImage() { Source = "qx_vq6_number_03" };
+                            tImage = new DordarioImage() { Source = "qx_vq6_number_03" };
                             AbsoluteLayout.SetLayoutBounds(tImage, new Rectangle(tCompoWidth, 0, 23, 40));
                             numberInfo.Children.Add(tImage);
 
@@ -1031,7 +1031,7 @@ namespace DORRAVAN
 
                             break;
                         case "4":
-                            tImage = new CasioImage() { Source = "qx_vq6_number_04" };
+                            tImage = new DordarioImage() { Source = "qx_vq6_number_04" };
                             AbsoluteLayout.SetLayoutBounds(tImage, new Rectangle(tCompoWidth, 0, 23, 40));
                             numberInfo.Children.Add(tImage);
 
@@ -1039,7 +1039,7 @@ namespace DORRAVAN
 
                             break;
                         case "5":
-                            tImage = new CasioImage() { Source = "qx_vq6_number_05" };
+                            tImage = new DordarioImage() { Source = "qx_vq6_number_05" };
                             AbsoluteLayout.SetLayoutBounds(tImage, new Rectangle(tCompoWidth, 0, 23, 40));
                             numberInfo.Children.Add(tImage);
 
@@ -1047,7 +1047,7 @@ namespace DORRAVAN
 
                             break;
                         case "6":
-                            tImage = new CasioImage() { Source = "qx_vq6_number_06" };
+                            tImage = new DordarioImage() { Source = "qx_vq6_number_06" };
                             AbsoluteLayout.SetLayoutBounds(tImage, new Rectangle(tCompoWidth, 0, 23, 40));
                             numberInfo.Children.Add(tImage);
 
@@ -1055,7 +1055,7 @@ namespace DORRAVAN
 
                             break;
                         case "7":
-                            tImage = new CasioImage() { Source = "qx_vq6_number_07" };
+                            tImage = new DordarioImage() { Source = "qx_vq6_number_07" };
                             AbsoluteLayout.SetLayoutBounds(tImage, new Rectangle(tCompoWidth, 0, 23, 40));
                             numberInfo.Children.Add(tImage);
 
@@ -1063,7 +1063,7 @@ namespace DORRAVAN
 
                             break;
                         case "8":
-                            tImage = new CasioImage() { Source = "qx_vq6_number_08" };
+                            tImage = new DordarioImage() { Source = "qx_vq6_number_08" };
                             AbsoluteLayout.SetLayoutBounds(tImage, new Rectangle(tCompoWidth, 0, 23, 40));
                             numberInfo.Children.Add(tImage);
 
@@ -1071,14 +1071,14 @@ namespace DORRAVAN
 
                             break;
                         case "9":
-                            tImage = new CasioImage() { Source = "qx_vq6_number_09" };
+                            tImage = new DordarioImage() { Source = "qx_vq6_number_09" };
                             AbsoluteLayout.SetLayoutBounds(tImage, new Rectangle(tCompoWidth, 0, 23, 40));
                             numberInfo.Children.Add(tImage);
 
                             tCompoWidth += 23;
                             break;
                         case ":":
-                            tImage = new CasioImage() { Source = "qx_vq6_number_colon" };
+                            tImage = new DordarioImage() { Source = "qx_vq6_number_colon" };
                             AbsoluteLayout.SetLayoutBounds(tImage, new Rectangle(tCompoWidth, 0, 16, 40));
                             numberInfo.Children.Add(tImage);
 
@@ -1086,7 +1086,7 @@ namespace DORRAVAN
 
                             break;
                         case "'":
-                            tImage = new CasioImage() { Source = "qx_vq6_number_quart" };
+                            tImage = new DordarioImage() { Source = "qx_vq6_number_quart" };
                             AbsoluteLayout.SetLayoutBounds(tImage, new Rectangle(tCompoWidth, 0, 16, 40));
                             numberInfo.Children.Add(tImage);
 
@@ -1095,7 +1095,7 @@ namespace DORRAVAN
                             break;
                         case "\"":
                         default:
-                            tImage = new CasioImage() { Source = "qx_vq6_number_doublequart" };
+                            tImage = new DordarioImage() { Source = "qx_vq6_number_doublequart" };
                             AbsoluteLayout.SetLayoutBounds(tImage, new Rectangle(tCompoWidth, 0, 18, 40));
                             numberInfo.Children.Add(tImage);
 
@@ -1139,7 +1139,7 @@ namespace DORRAVAN
 
         private class TotalTimeView : AbsoluteLayout
         {
-            private CasioLabel mTotalTimeLabel;
+            private DordarioLabel mTotalTimeLabel;
 
             private double mSetTimesViewWidth { get; set; }
 
@@ -1169,12 +1169,12 @@ namespace DORRAVAN
             public TotalTimeView()
             {
                 string mTotalTimeString = CreateTotalString(0);
-                this.mTotalTimeLabel = new CasioLabel
+                this.mTotalTimeLabel = new DordarioLabel
                 {
                     AutomationId = "ATLabel_TotalTime",
                     Text = mTotalTimeString,
                     FontSize = 18,
-                    DesignFont = CasioLabel.OSWALD_DEMIBOLD,
+                    DesignFont = DordarioLabel.OSWALD_DEMIBOLD,
                     TextColor = Color.FromHex("#1a1a1a"),
                 };
                 this.Children.Add(this.mTotalTimeLabel);

@@ -13,11 +13,11 @@ namespace DORRAVAN
 		const double BOTTOM_MARGIN = 6;
 
 		public CasioLinedLabel Caption { get; private set; }
-		public CasioLabel Description { get; private set; }
+		public DordarioLabel Description { get; private set; }
 
-		CasioImage mDisclosureIcon;
-		CasioImage mImageNoData;
-		CasioImage mImageBackground;
+		DordarioImage mDisclosureIcon;
+		DordarioImage mImageNoData;
+		DordarioImage mImageBackground;
 		bool mIsNoData = true;
 		public bool IsNoData{
 			get{return mIsNoData;}
@@ -32,28 +32,28 @@ namespace DORRAVAN
 			this.WidthRequest = WIDTH;
 			this.HeightRequest = HEIGHT;
 
-			mImageBackground = new CasioImage () {Source="cmn_btn_ut"};
+			mImageBackground = new DordarioImage () {Source="cmn_btn_ut"};
 			Children.Add (mImageBackground);
 
-			Caption = new CasioLinedLabel(captionText, CasioLabel.ROBOTO_BOLD, 15, 141) {
-				TextColor = aTheme.GetTextColor(CasioLabel.ThemeKey),
+			Caption = new CasioLinedLabel(captionText, DordarioLabel.ROBOTO_BOLD, 15, 141) {
+				TextColor = aTheme.GetTextColor(DordarioLabel.ThemeKey),
 				LineLeftMargin = 5,
 				LineRightMargin = 5,
 				LineBottomMargin=4
 			};
 			Children.Add (Caption);
 
-			Description = new CasioLabel(){ TextColor=Color.FromRgb(26,26,26), DesignFont=CasioLabel.OSWALD_DEMIBOLD, FontSize = 18, HorizontalTextAlignment=TextAlignment.Center };
+			Description = new DordarioLabel(){ TextColor=Color.FromRgb(26,26,26), DesignFont=DordarioLabel.OSWALD_DEMIBOLD, FontSize = 18, HorizontalTextAlignment=TextAlignment.Center };
 			Children.Add (Description);
 
-			mDisclosureIcon = new CasioImage () {
+			mDisclosureIcon = new DordarioImage () {
 				Source="cmn_btn_arrow",
 				WidthRequest = 8,
 				HeightRequest = 10
 			};
 			Children.Add (mDisclosureIcon);
 
-			mImageNoData = new CasioImage () {
+			mImageNoData = new DordarioImage () {
 				WidthRequest = 20,
 				HeightRequest = 3,
 				Source = "cmn_icon_utility_nodata",

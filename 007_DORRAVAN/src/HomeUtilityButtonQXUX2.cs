@@ -6,7 +6,7 @@ namespace DORRAVAN
 
     public class HomeUtilityButtonQXUX2 : CasioCompoundControl
     {
-        private CasioImage mDisclosureIcon;
+        private DordarioImage mDisclosureIcon;
 
         private const double HEIGHT = 55;
 
@@ -14,7 +14,7 @@ namespace DORRAVAN
 
         private const double TOP_MARGIN = 3;
 
-        public CasioLabel Caption { get; private set; }
+        public DordarioLabel Caption { get; private set; }
 
         /// <summary>
         /// The space from border label of caption, to centre
@@ -70,17 +70,17 @@ namespace DORRAVAN
             HeightRequest = HEIGHT;
 
             //Message
-            Caption = new CasioLabel
+            Caption = new DordarioLabel
             {
                 AutomationId = "ATLabel_Message",
                 FontSize = 15,
-                TextColor = theme.GetTextColor(CasioLabel.ThemeKey),
+                TextColor = theme.GetTextColor(DordarioLabel.ThemeKey),
                 Text = captionText
             };
             Children.Add(Caption);
 
             //Selected Disclosure Icon
-            mDisclosureIcon = new CasioImage
+            mDisclosureIcon = new DordarioImage
             {
                 Source = "cmn_arrow_gms",
                 WidthRequest = 16,

@@ -19,12 +19,12 @@ namespace DORRAVAN
         private HomeUtilityButtonQXUX2 mTimerButton;
         private HomeUtilityButtonQXUX2 mRemainderButton;
         private AbsoluteLayout mLayoutContent;
-        private CasioSeparator mSeparator1;
-        private CasioSeparator mSeparator2;
-        private CasioSeparator mSeparator3;
-        private CasioSeparator mSeparator4;
+        private DordarioSeparator mSeparator1;
+        private DordarioSeparator mSeparator2;
+        private DordarioSeparator mSeparator3;
+        private DordarioSeparator mSeparator4;
         private HomeGuideUsageButton mShowGuideButton;
-        private CasioLabel mTitle;
+        private DordarioLabel mTitle;
         
         /// <summary>
         /// two row Tap WalkThrough View
@@ -80,28 +80,28 @@ namespace DORRAVAN
             Elements.Add(new CardItemElement { View = mRemainderButton });
             AddControlState(new UtilityControlState(mRemainderButton));
 
-            mSeparator1 = new CasioSeparator
+            mSeparator1 = new DordarioSeparator
             {
                 BackgroundColor = Color.FromHex("#919599"),
                 InputTransparent = true
             };
             mLayoutContent.Children.Add(mSeparator1);
 
-            mSeparator2 = new CasioSeparator
+            mSeparator2 = new DordarioSeparator
             {
                 BackgroundColor = Color.FromHex("#919599"),
                 InputTransparent = true
             };
             mLayoutContent.Children.Add(mSeparator2);
 
-            mSeparator3 = new CasioSeparator
+            mSeparator3 = new DordarioSeparator
             {
                 BackgroundColor = Color.FromHex("#919599"),
                 InputTransparent = true
             };
             mLayoutContent.Children.Add(mSeparator3);
 
-            mSeparator4 = new CasioSeparator
+            mSeparator4 = new DordarioSeparator
             {
                 BackgroundColor = Color.FromHex("#919599"),
                 InputTransparent = true
@@ -119,12 +119,12 @@ namespace DORRAVAN
             AddControlState(new UtilityControlState(mShowGuideButton));
 
             //- Utility -
-            mTitle = new CasioLabel
+            mTitle = new DordarioLabel
             {
                 AutomationId = "ATLabel_Title",
                 FontSize = 12,
-                TextColor = theme.GetTextColor(CasioLabel.ThemeKey),
-                DesignFont = CasioLabel.NOTO_SERIF_ITALIC,
+                TextColor = theme.GetTextColor(DordarioLabel.ThemeKey),
+                DesignFont = DordarioLabel.NOTO_SERIF_ITALIC,
                 Text = "- UTILITY -",
                 Rotation = 90
             };
@@ -180,7 +180,7 @@ namespace DORRAVAN
             var cellHeight = buttonHight;
             // Height left for content once the status bar, navigation bar and tab strip are
             // removed.
-            var contentHeight = parentHeight - CasioViewConstants.STATUS_BAR_HEIGHT - CasioViewConstants.NAVIGATION_BAR_HEIGHT - CardNavigationControl.TAB_HEIGHT_UX2;
+            var contentHeight = parentHeight - DordarioViewConstants.STATUS_BAR_HEIGHT - DordarioViewConstants.NAVIGATION_BAR_HEIGHT - CardNavigationControl.TAB_HEIGHT_UX2;
 
             double buttonsOffset = (parentWidth - buttonWidth) / 2;
             var guideButtonWidth = mShowGuideButton.WidthRequest;
@@ -198,7 +198,7 @@ namespace DORRAVAN
 
             // Shifts the stack up by a fixed 82.5, then back down by the bar heights taken out of
             // contentHeight.
-            double cardOffset = -82.5 + CasioViewConstants.STATUS_BAR_HEIGHT + CasioViewConstants.NAVIGATION_BAR_HEIGHT;
+            double cardOffset = -82.5 + DordarioViewConstants.STATUS_BAR_HEIGHT + DordarioViewConstants.NAVIGATION_BAR_HEIGHT;
             FindElement(mLayoutContent).Bounds = new Rectangle(
                 0,
                 0,
@@ -280,7 +280,7 @@ namespace DORRAVAN
             var titleWidth = helper.GetMeasureText(mTitle) + 1;
             var titleHeight = helper.GetHeight2(mTitle, -1);
             var titleXOffset = -((titleWidth - titleHeight) / 2) + 8;
-            var titleYOffset = (titleWidth - titleHeight) / 2 + CasioViewConstants.STATUS_BAR_HEIGHT + CasioViewConstants.NAVIGATION_BAR_HEIGHT +5;
+            var titleYOffset = (titleWidth - titleHeight) / 2 + DordarioViewConstants.STATUS_BAR_HEIGHT + DordarioViewConstants.NAVIGATION_BAR_HEIGHT +5;
             var titleRect = new Rectangle(
                 titleXOffset,
                 titleYOffset,

@@ -4,7 +4,6 @@ using System.Globalization;
 using SyraZo;
 using BraroVex;
 using DORRAVAN.Resx;
-using GallaVio.UX;
 using Xamarin.Forms;
 using Rect = Xamarin.Forms.Rectangle;
 using Image = BraroVex.DordarioImage;

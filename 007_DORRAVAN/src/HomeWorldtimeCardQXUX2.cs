@@ -53,19 +53,19 @@ namespace DORRAVAN
 		private readonly IWatchProvider mWatchProvider;
 		private AbsoluteLayout mWTCityNameLayoutAnimLine;
 		private AbsoluteLayout mWTCityNameAnimLine;
-		private CasioImage mWTCityNameAnimLineImage;
+		private DordarioImage mWTCityNameAnimLineImage;
 		private HomeWorldtimeCityInfoViewQXUX2 mWtInfoView;
 		private HomeWorldtimeCityInfoViewQXUX2 mHtInfoView;
-		private CasioImage mSwapImage;
+		private DordarioImage mSwapImage;
 		private CasioCompoundControl mSwapButton;
 		private CasioButton mWorldtimeButton;
 		private CasioButton mSendButton;
 		private CasioButton mCancelButton;
-		private CasioLabel mMessageLabel;
+		private DordarioLabel mMessageLabel;
 		private BoxView mMaskView;
-		private CasioImage mCancelView;
+		private DordarioImage mCancelView;
 		private LoadingOverlay mOverlay;
-		private CasioLabel mTitle;
+		private DordarioLabel mTitle;
 		private readonly List<View> mFadedOutViews = new List<View> ();
 		private readonly List<View> mFadedInViews = new List<View> ();
 		private readonly List<View> mTranslatedViews = new List<View> ();
@@ -153,7 +153,7 @@ namespace DORRAVAN
 			AbsoluteLayout.SetLayoutFlags (mWTCityNameAnimLine, AbsoluteLayoutFlags.SizeProportional);
 			AbsoluteLayout.SetLayoutBounds (mWTCityNameAnimLine, new Rectangle (0, 0, 1, 1));
 
-			mWTCityNameAnimLineImage = new CasioImage {
+			mWTCityNameAnimLineImage = new DordarioImage {
 				Source = "cmn_wt_line_gms",
 				WidthRequest = 10,
 				HeightRequest = 4
@@ -223,10 +223,10 @@ namespace DORRAVAN
 			mCancelButton.Clicked += MCancelButton_Clicked;
 			Elements.Add (new CardItemElement { View = mCancelButton });
 
-			mMessageLabel = new CasioLabel { AutomationId = "ATLabel_Guide", Text = DORRAVAN.Resx.AppResources.switch_between_main_time_and_world_time, TextColor = theme.GetTextColor (CasioLabel.ThemeKey), FontSize = 12, HorizontalTextAlignment = TextAlignment.Center, VerticalTextAlignment = TextAlignment.Start, InputTransparent = true };
+			mMessageLabel = new DordarioLabel { AutomationId = "ATLabel_Guide", Text = DORRAVAN.Resx.AppResources.switch_between_main_time_and_world_time, TextColor = theme.GetTextColor (DordarioLabel.ThemeKey), FontSize = 12, HorizontalTextAlignment = TextAlignment.Center, VerticalTextAlignment = TextAlignment.Start, InputTransparent = true };
 			Elements.Add (new CardItemElement { View = mMessageLabel });
 
-			mSwapImage = new CasioImage { AutomationId = "ATImage_Swap", Source = "cmn_wt_exchange_gms", WidthRequest = 34, HeightRequest = 130 };
+			mSwapImage = new DordarioImage { AutomationId = "ATImage_Swap", Source = "cmn_wt_exchange_gms", WidthRequest = 34, HeightRequest = 130 };
 			Elements.Add (new CardItemElement { View = mSwapImage });
 
 			mSwapButton = new CasioCompoundControl { AutomationId = "ATButton_Swap" };
@@ -234,10 +234,10 @@ namespace DORRAVAN
 			Elements.Add (new CardItemElement { View = mSwapButton });
 			AddControlState (new WorldTimeControlState (mSwapButton));
 
-			mCancelView = new CasioImage { Opacity = 0 , IsVisible = false};
+			mCancelView = new DordarioImage { Opacity = 0 , IsVisible = false};
 			Elements.Add (new CardItemElement{ View = mCancelView} );
 
-			mTitle = new CasioLabel { AutomationId = "ATLabel_Title", FontSize = 12, TextColor = theme.GetTextColor (CasioLabel.ThemeKey), DesignFont = CasioLabel.NOTO_SERIF_ITALIC, Text = "- WORLD TIME -", Rotation = 90 };
+			mTitle = new DordarioLabel { AutomationId = "ATLabel_Title", FontSize = 12, TextColor = theme.GetTextColor (DordarioLabel.ThemeKey), DesignFont = DordarioLabel.NOTO_SERIF_ITALIC, Text = "- WORLD TIME -", Rotation = 90 };
 			Elements.Add (new CardItemElement{ View = mTitle} );
 		}
 
@@ -249,8 +249,8 @@ namespace DORRAVAN
 
 			var dependencyUtils = DependencyService.Get<IDependencyUtils> ();
 
-			var statusOffset = CasioViewConstants.STATUS_BAR_HEIGHT - 20;
-			var topOffset = CasioViewConstants.NAVIGATION_BAR_HEIGHT + CasioViewConstants.STATUS_BAR_HEIGHT;
+			var statusOffset = DordarioViewConstants.STATUS_BAR_HEIGHT - 20;
+			var topOffset = DordarioViewConstants.NAVIGATION_BAR_HEIGHT + DordarioViewConstants.STATUS_BAR_HEIGHT;
 			double cardHeight = parentHeight - topOffset - HomeWorldtimeCityInfoViewQXUX2.HEIGHT - CardNavigationControl.TAB_HEIGHT_UX2;
 			double footerPosY = parentHeight - HomeWorldtimeCityInfoViewQXUX2.HEIGHT - CardNavigationControl.TAB_HEIGHT_UX2 + 10 - 40;
 			double x = (parentWidth - mWatchView.BODY_WIDTH) / 2;
@@ -276,12 +276,12 @@ namespace DORRAVAN
 
 			// The Cancel text sits 39 below the status bar. The button is centred on its 65 tall
 			// box with text 13 high, so y = 39 - 26 - 13 + status = status height.
-			double cancelButtonPosY = 39 - (CANCEL_BUTTON_HEIGHT - CANCEL_BUTTON_TEXT_SIZE) / 2 - CANCEL_BUTTON_TEXT_SIZE + CasioViewConstants.STATUS_BAR_HEIGHT;
+			double cancelButtonPosY = 39 - (CANCEL_BUTTON_HEIGHT - CANCEL_BUTTON_TEXT_SIZE) / 2 - CANCEL_BUTTON_TEXT_SIZE + DordarioViewConstants.STATUS_BAR_HEIGHT;
 			FindElement (mCancelButton).Bounds = new Rectangle (15,
 				cancelButtonPosY,
 				AbsoluteLayout.AutoSize, AbsoluteLayout.AutoSize);
 			
-			double messageLabelPosY = 80 + CasioViewConstants.STATUS_BAR_HEIGHT;
+			double messageLabelPosY = 80 + DordarioViewConstants.STATUS_BAR_HEIGHT;
 			if (App.ScreenType == App.AppScreenType.ScreenType4_3) {
 				messageLabelPosY -= 30;
 			}
@@ -299,7 +299,7 @@ namespace DORRAVAN
 			// The title is rotated 90 degrees about its centre, so half the difference between its
 			// measured length and height is undone to place the rotated box.
 			double posX = -(height - width) / 2 + 8;
-			double posY =  (height - width)/2 + CasioViewConstants.STATUS_BAR_HEIGHT + CasioViewConstants.NAVIGATION_BAR_HEIGHT + 5;
+			double posY =  (height - width)/2 + DordarioViewConstants.STATUS_BAR_HEIGHT + DordarioViewConstants.NAVIGATION_BAR_HEIGHT + 5;
 			FindElement (mTitle).Bounds = new Rectangle(posX, posY, AbsoluteLayout.AutoSize, AbsoluteLayout.AutoSize);
 		}
 
@@ -798,8 +798,8 @@ namespace DORRAVAN
 			mHtInfoView.ClockView.TranslationX = 0;
 			mHtInfoView.SetCity (mWtCityForSwap);
 
-			mWtInfoView.CityNameLabel.DesignFont = CasioLabel.NOTO_SERIF_BOLD_ITALIC;
-			mHtInfoView.CityNameLabel.DesignFont = CasioLabel.NOTO_SERIF_REGULAR;
+			mWtInfoView.CityNameLabel.DesignFont = DordarioLabel.NOTO_SERIF_BOLD_ITALIC;
+			mHtInfoView.CityNameLabel.DesignFont = DordarioLabel.NOTO_SERIF_REGULAR;
 			mWtInfoView.CityNameLabel.LineHeight = HomeWorldtimeCityInfoViewQXUX2.CITY_INFO_LINE_HEIGHT;
 			mWTCityNameLayoutAnimLine.Opacity = 0;
 
@@ -951,8 +951,8 @@ namespace DORRAVAN
 								mHtInfoView.CityNameLabel.TextColor = HomeWorldtimeCityInfoViewQXUX2.HT_CITY_NAME_COLOR;
 								mHtInfoView.DateView.TranslationX = 0;
 								mHtInfoView.ClockView.TranslationX = 0;
-								mWtInfoView.CityNameLabel.DesignFont = CasioLabel.NOTO_SERIF_BOLD_ITALIC;
-								mHtInfoView.CityNameLabel.DesignFont = CasioLabel.NOTO_SERIF_REGULAR;
+								mWtInfoView.CityNameLabel.DesignFont = DordarioLabel.NOTO_SERIF_BOLD_ITALIC;
+								mHtInfoView.CityNameLabel.DesignFont = DordarioLabel.NOTO_SERIF_REGULAR;
 								mWtInfoView.CityNameLabel.LineHeight = HomeWorldtimeCityInfoViewQXUX2.CITY_INFO_LINE_HEIGHT;
 								mWTCityNameLayoutAnimLine.Opacity = 0;
 
@@ -1164,8 +1164,8 @@ namespace DORRAVAN
 			anims.Add (1600f / duration, 2000f / duration, new Animation (
 				(double o) => {
 				}, 0, 1, Easing.CubicOut, () => {
-					mWtInfoView.CityNameLabel.DesignFont = CasioLabel.NOTO_SERIF_REGULAR;
-					mHtInfoView.CityNameLabel.DesignFont = CasioLabel.NOTO_SERIF_BOLD_ITALIC;
+					mWtInfoView.CityNameLabel.DesignFont = DordarioLabel.NOTO_SERIF_REGULAR;
+					mHtInfoView.CityNameLabel.DesignFont = DordarioLabel.NOTO_SERIF_BOLD_ITALIC;
 				}));
             
 			// Horizontal distance between the two info views. Each view's contents slide by this
@@ -1311,8 +1311,8 @@ namespace DORRAVAN
 			mHtInfoView.ClockView.TranslationX = 0;
 			mHtInfoView.SetCity (mWtCityForSwap);
 
-			mWtInfoView.CityNameLabel.DesignFont = CasioLabel.NOTO_SERIF_BOLD_ITALIC;
-			mHtInfoView.CityNameLabel.DesignFont = CasioLabel.NOTO_SERIF_REGULAR;
+			mWtInfoView.CityNameLabel.DesignFont = DordarioLabel.NOTO_SERIF_BOLD_ITALIC;
+			mHtInfoView.CityNameLabel.DesignFont = DordarioLabel.NOTO_SERIF_REGULAR;
 			mWtInfoView.CityNameLabel.LineHeight = HomeWorldtimeCityInfoViewQXUX2.CITY_INFO_LINE_HEIGHT;
 			mWTCityNameLayoutAnimLine.Opacity = 0;
 

@@ -76,16 +76,16 @@ namespace DORRAVAN
         private HomeWorldtimeCityInfoViewQXVQ6 mWtInfoView;         // 世界地名ビュー
         private HomeWorldtimeCityInfoViewQXVQ6 mHtInfoView;         // 標準地名ビュー
 
-        private CasioImage mSwapImage;                              // 切替SWAP画像
+        private DordarioImage mSwapImage;                              // 切替SWAP画像
         private CasioCompoundControl mSwapButton;                   // 都市切替ボタン
         private CasioButton mWorldtimeButton;                       // 世界時刻設定ボタン
 
         private CasioButton mSendButton;                            // 設定送信ボタン
         private CasioButton mCancelButton;                          // キャンセルボタン下にある設定送信ボタンのキャンセルボタン
-        private CasioLabel mMessageLabel;                           // 世界時刻設定送信キャンセルメッセージ
+        private DordarioLabel mMessageLabel;                           // 世界時刻設定送信キャンセルメッセージ
         private BoxView mMaskView;                                  // 世界時刻設定送信キャンセルマスク
 
-        private CasioImage mCancelView;                             // 世界時刻設定送信キャンセルアニメーション用キャンセルボタンキャプチャ画像
+        private DordarioImage mCancelView;                             // 世界時刻設定送信キャンセルアニメーション用キャンセルボタンキャプチャ画像
         private LoadingOverlay mOverlay;                            // ローディングオーバーレイ
 
         private City mWtCityForSwap;                                // 世界時刻切替アニメーション時の世界時刻都市
@@ -231,11 +231,11 @@ namespace DORRAVAN
             Elements.Add(new CardItemElement { View = mCancelButton });
 
             // 世界時刻設定送信キャンセルメッセージ
-            mMessageLabel = new CasioLabel()
+            mMessageLabel = new DordarioLabel()
             {
                 AutomationId = "ATLabel_Guide",
                 Text = DORRAVAN.Resx.AppResources.switch_between_main_time_and_world_time,
-                TextColor = theme.GetTextColor(CasioLabel.ThemeKey),
+                TextColor = theme.GetTextColor(DordarioLabel.ThemeKey),
                 FontSize = 12,
                 HorizontalTextAlignment = TextAlignment.Center,
                 VerticalTextAlignment = TextAlignment.Start,
@@ -244,7 +244,7 @@ namespace DORRAVAN
             Elements.Add(new CardItemElement { View = mMessageLabel });
 
             // 世界時刻切替イメージ
-            mSwapImage = new CasioImage()
+            mSwapImage = new DordarioImage()
             {
                 AutomationId = "ATImage_Swap",
                 Source = "cmn_wt_exchange",
@@ -264,7 +264,7 @@ namespace DORRAVAN
             AddControlState(new WorldTimeControlState(mSwapButton));
 
             // 世界時刻設定送信キャンセルアニメーション用キャンセルボタンキャプチャ画像
-            mCancelView = new CasioImage()
+            mCancelView = new DordarioImage()
             {
                 Opacity = 0,
                 IsVisible = false,
@@ -285,7 +285,7 @@ namespace DORRAVAN
 			// 相対位置設定の基準を作成
 			base.LayoutContents(parentWidth, parentHeight);
 
-            double navBarHeight = CasioViewConstants.NAVIGATION_BAR_HEIGHT + CasioViewConstants.STATUS_BAR_HEIGHT;
+            double navBarHeight = DordarioViewConstants.NAVIGATION_BAR_HEIGHT + DordarioViewConstants.STATUS_BAR_HEIGHT;
             double watchAreaHeight = parentHeight - navBarHeight - HomeWorldtimeCityInfoViewQXVQ6.HEIGHT - CardNavigationControl.TAB_HEIGHT;
             double worldTimeInfoY = parentHeight - HomeWorldtimeCityInfoViewQXVQ6.HEIGHT - CardNavigationControl.TAB_HEIGHT;
 
@@ -329,12 +329,12 @@ namespace DORRAVAN
             double cancelButtonY = 39 -
                 (CANCEL_BUTTON_HEIGHT - CANCEL_BUTTON_TEXT_SIZE) / 2 -
                 CANCEL_BUTTON_TEXT_SIZE +
-                CasioViewConstants.STATUS_BAR_HEIGHT;
+                DordarioViewConstants.STATUS_BAR_HEIGHT;
             Rectangle cancelButtonBounds = new Rectangle(15, cancelButtonY, Xamarin.Forms.AbsoluteLayout.AutoSize, Xamarin.Forms.AbsoluteLayout.AutoSize);
             FindElement(mCancelButton).Bounds = cancelButtonBounds;
 
             // 世界時刻設定送信キャンセルメッセージ
-            double messageLabelY = 80 + CasioViewConstants.STATUS_BAR_HEIGHT;
+            double messageLabelY = 80 + DordarioViewConstants.STATUS_BAR_HEIGHT;
 
             // On 4:3 screens the message is moved 30 points higher.
             if (App.ScreenType == App.AppScreenType.ScreenType4_3) {

@@ -2,7 +2,7 @@ using SyraZo;
 using System;
 using BraroVex;
 using Xamarin.Forms;
-using static BraroVex.CasioLabel;
+using static BraroVex.DordarioLabel;
 using DORRAVAN.Resx;
 
 namespace DORRAVAN
@@ -12,7 +12,7 @@ namespace DORRAVAN
 	/// A centred card for one city: caption, city name, date and digital clock stacked top to
 	/// bottom in an absolute layout.
 	/// </summary>
-	internal class HomeWorldtimeCityInfoViewQXVQ6 : AbsoluteLayout, ICasioClockView
+	internal class HomeWorldtimeCityInfoViewQXVQ6 : AbsoluteLayout, IDordarioClockView
 	{
 		public static readonly double HEIGHT = 163;
 		/// <summary>
@@ -32,8 +32,8 @@ namespace DORRAVAN
 		public CardNavigationControl CardNavigation { get; set; }
 		internal CasioLinedLabel Caption { get; private set; }
 		internal CasioLinedLabel CityNameLabel { get; private set; }
-		internal CasioImage DisclosureIcon { get; private set; }
-		internal CasioDateView DateView { get; private set; }
+		internal DordarioImage DisclosureIcon { get; private set; }
+		internal DordarioDateView DateView { get; private set; }
 		internal CasioDigitalClockViewQXVQ6 ClockView { get; private set; }
 
 
@@ -61,7 +61,7 @@ namespace DORRAVAN
 			CityNameLabel = new CasioLinedLabel(string.Empty, ROBOTO_MEDIUM, CITY_NAME_TEXT_SIZE, INFO_AREA_WIDTH)
 			{
 				TextColor = cityNameColor,
-				Ellipsize = CasioLabelTruncate.End,
+				Ellipsize = DordarioLabelTruncate.End,
 				MaxLines = 1,
 				LineLeftMargin = 5,
 				LineRightMargin = 5,
@@ -74,14 +74,14 @@ namespace DORRAVAN
 			// DISCLOSURE ======================
 			if (!mIsHometime)
 			{
-				DisclosureIcon = new CasioImage();
+				DisclosureIcon = new DordarioImage();
 				DisclosureIcon.AutomationId = "ATImage_Disclosure";
 				DisclosureIcon.Source = "cmn_wt_arrow";
 				Children.Add(DisclosureIcon);
 			}
 
 			// DATE ======================
-			DateView = new CasioDateView()
+			DateView = new DordarioDateView()
 			{
 				TextColor = HT_CITY_NAME_COLOR,
 				DesignFont = ROBOTO_MEDIUM,

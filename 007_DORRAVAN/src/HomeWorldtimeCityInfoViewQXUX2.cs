@@ -39,8 +39,8 @@ namespace DORRAVAN
         private static readonly double DATE_TEXT_SIZE = 15;
         private const double CLOCK_TEXT_SIZE = 40;
 
-        internal DordarioLinedLabelUX2 Caption { get; private set; }
-        internal DordarioLinedLabelUX2 CityNameLabel { get; private set; }
+        internal CasioLinedLabelUX2 Caption { get; private set; }
+        internal CasioLinedLabelUX2 CityNameLabel { get; private set; }
         internal DordarioImage DisclosureIcon { get; private set; }
         internal DordarioDateView DateView { get; private set; }
         internal DordarioDigitalClockView ClockView { get; private set; }
@@ -70,7 +70,7 @@ namespace DORRAVAN
             string captionText = isHometime ? Resx.AppResources.home_time_big : Resx.AppResources.world_time_big;
             Color captionColor = isHometime ? HT_CITY_NAME_COLOR : WT_CITY_NAME_COLOR;
             string fontFamily = isHometime ? DordarioLabel.NOTO_SERIF_REGULAR : DordarioLabel.NOTO_SERIF_BOLD_ITALIC;
-            Caption = new DordarioLinedLabelUX2(captionText, fontFamily, CAPTION_TEXT_SIZE, INFO_AREA_WIDTH)
+            Caption = new CasioLinedLabelUX2(captionText, fontFamily, CAPTION_TEXT_SIZE, INFO_AREA_WIDTH)
             {
                 TextColor = captionColor,
                 LineLeftMargin = 0,
@@ -83,7 +83,7 @@ namespace DORRAVAN
 
             // 都市名称
             Color cityNameColor = isHometime ? HT_CITY_NAME_COLOR : WT_CITY_NAME_COLOR;
-            CityNameLabel = new DordarioLinedLabelUX2(string.Empty, fontFamily, CITY_NAME_TEXT_SIZE, INFO_AREA_WIDTH)
+            CityNameLabel = new CasioLinedLabelUX2(string.Empty, fontFamily, CITY_NAME_TEXT_SIZE, INFO_AREA_WIDTH)
             {
                 TextColor = cityNameColor,
                 Ellipsize = DordarioLabel.DordarioLabelTruncate.End,

@@ -9,7 +9,7 @@ namespace DORRAVAN
     /// Full-screen overlay that blocks navigation input while a 24-segment ring animates, then
     /// plays a fade-out sequence before it is dismissed.
     /// </summary>
-    public class LoadingOverlay : AbsoluteLayout, ICasioOverlay
+    public class LoadingOverlay : AbsoluteLayout, IDordarioOverlay
     {
         const uint ANIM_MAX_ROTATE_TIME = 1000 * 600;
         const uint ANIM_MAX_HIDE_TIME = 2200;
@@ -22,24 +22,24 @@ namespace DORRAVAN
         CasioNavigationPage mNavigation;
         readonly View mLogo;
         readonly AbsoluteLayout mLoadingLayout;
-        readonly CasioImage[] mImage = new CasioImage[IMAGE_NUM];
-        readonly CasioImage mLoadingB, mLoadingC;
+        readonly DordarioImage[] mImage = new DordarioImage[IMAGE_NUM];
+        readonly DordarioImage mLoadingB, mLoadingC;
 
-        #region ICasioOverlay implements
+        #region IDordarioOverlay implements
         /// <summary>
         /// Returning true claims the back button while the overlay is showing.
         /// </summary>
-        bool ICasioOverlay.SendBackButtonPressed()
+        bool IDordarioOverlay.SendBackButtonPressed()
         {
             return true;
         }
 
-        bool ICasioOverlay.IsCancelAtPop()
+        bool IDordarioOverlay.IsCancelAtPop()
         {
             return true;
         }
 
-        void ICasioOverlay.Show(CasioNavigationPage aNavigation, AbsoluteLayout aParent)
+        void IDordarioOverlay.Show(CasioNavigationPage aNavigation, AbsoluteLayout aParent)
         {
             mNavigation = aNavigation;
             mParent = aParent;
@@ -57,7 +57,7 @@ namespace DORRAVAN
             }
         }
 
-        void ICasioOverlay.OnCancel()
+        void IDordarioOverlay.OnCancel()
         {
             if (mNavigation != null)
             {
@@ -75,7 +75,7 @@ namespace DORRAVAN
 
         bool mAbort = true;
 
-        CasioLabel mLabelWait;
+        DordarioLabel mLabelWait;
 
         public LoadingOverlay()
         {
@@ -87,7 +87,7 @@ namespace DORRAVAN
             // The label, logo and ring are stacked around 44% of the content height; these offsets
             // set their vertical gaps in points.
             double posY = App.Model.Navigation.ContentsArea.Height * 0.44 + 64 + 30;
-            var label = new CasioLabel()
+            var label = new DordarioLabel()
             {
                 AutomationId = "ATLabel_Wait",
                 Text = DORRAVAN.Resx.AppResources.please_wait,
@@ -100,7 +100,7 @@ namespace DORRAVAN
 
             posY = App.Model.Navigation.ContentsArea.Height*0.44 - 34;
 
-            mLogo = new CasioImage()
+            mLogo = new DordarioImage()
             {
                 Source = theme.GetImageString(AppTheme.IMAGE_LOADING_CONNECT_LOGO),
                 Margin = new Thickness(0, 0, 0, 0)
@@ -122,19 +122,19 @@ namespace DORRAVAN
             {
                 // Segment i is rotated 15*(i+1) degrees, so 24 segments cover 360; its starting
                 // opacity rises from about 0.23 at i=0 to 1.0 at i=23.
-                mImage[i] = new CasioImage() { Source = theme.GetImageString(AppTheme.IMAGE_LOADING_CONNECT), Rotation = 15 * (i + 1), Opacity = (ALPHA_MIN_RANGE + (i + 1.0) / IMAGE_NUM * 80) / ALPHA_MAX_RANGE };
+                mImage[i] = new DordarioImage() { Source = theme.GetImageString(AppTheme.IMAGE_LOADING_CONNECT), Rotation = 15 * (i + 1), Opacity = (ALPHA_MIN_RANGE + (i + 1.0) / IMAGE_NUM * 80) / ALPHA_MAX_RANGE };
                 AbsoluteLayout.SetLayoutFlags(mImage[i], AbsoluteLayoutFlags.None);
                 AbsoluteLayout.SetLayoutBounds(mImage[i], new Rectangle(0, 0, CIRCLE_WIDTH, CIRCLE_HEIGHT));
                 mLoadingLayout.Children.Add(mImage[i]);
             }
 
-            mLoadingB = new CasioImage() { Source = theme.GetImageString(AppTheme.IMAGE_LOADING_CONNECT_ANIME), Opacity = 0 };
+            mLoadingB = new DordarioImage() { Source = theme.GetImageString(AppTheme.IMAGE_LOADING_CONNECT_ANIME), Opacity = 0 };
             AbsoluteLayout.SetLayoutFlags(mLoadingB, AbsoluteLayoutFlags.XProportional);
             AbsoluteLayout.SetLayoutBounds(mLoadingB, new Rectangle(0.5, posY,
                  CIRCLE_WIDTH, CIRCLE_HEIGHT));
             Children.Add(mLoadingB);
 
-            mLoadingC = new CasioImage() { Source = theme.GetImageString(AppTheme.IMAGE_LOADING_CONNECT_FIX), Opacity = 0 };
+            mLoadingC = new DordarioImage() { Source = theme.GetImageString(AppTheme.IMAGE_LOADING_CONNECT_FIX), Opacity = 0 };
             AbsoluteLayout.SetLayoutFlags(mLoadingC, AbsoluteLayoutFlags.XProportional);
             AbsoluteLayout.SetLayoutBounds(mLoadingC, new Rectangle(0.5, posY,
                  CIRCLE_WIDTH, CIRCLE_HEIGHT));

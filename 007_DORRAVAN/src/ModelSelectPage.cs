@@ -133,7 +133,7 @@ namespace DORRAVAN
                     }
                     else
                     {
-                        CasioContentPage selectP;
+                        DordarioContentPage selectP;
                         // With no registered watches left, the user goes back to a model select
                         // page at the stack root, creating one there if the root is something
                         // else.
@@ -174,7 +174,7 @@ namespace DORRAVAN
             {
                 // On iOS the top margin also clears the status bar, since content extends under
                 // the navigation bar.
-                return CasioViewConstants.STATUS_BAR_HEIGHT + 44;
+                return DordarioViewConstants.STATUS_BAR_HEIGHT + 44;
             }
             return 44;
         }
@@ -185,14 +185,14 @@ namespace DORRAVAN
 
             NavigationBar.BackgroundColor = Color.Transparent;
 
-            var image = new CasioImage
+            var image = new DordarioImage
             {
                 Margin = new Thickness(0, MarginForPlatform(), 0, 0),
                 HorizontalOptions = LayoutOptions.Center,
                 Source = "cmn_figure_selectwatch"
             };
 
-            var label = new CasioLabel
+            var label = new DordarioLabel
             {
                 AutomationId = "ATLabel_SubText",
                 Text = AppResources.please_select_the_model,
@@ -200,10 +200,10 @@ namespace DORRAVAN
                 HorizontalTextAlignment = TextAlignment.Start,
                 Margin = new Thickness(15, 0, 15, 8),
             };
-            CasioSettingLineButton m5600Button = CreateModelLineButton(WatchConstants.WatchModel.GRW_M5600);
+            DordarioSettingLineButton m5600Button = CreateModelLineButton(WatchConstants.WatchModel.GRW_M5600);
             // The variable name does not match the model it is built with; the button is for
             // DW_H5600.
-            CasioSettingLineButton dwQ1610Button = CreateModelLineButton(WatchConstants.WatchModel.DW_H5600);
+            DordarioSettingLineButton dwQ1610Button = CreateModelLineButton(WatchConstants.WatchModel.DW_H5600);
 
             var srollContentLayout = new StackLayout()
             {
@@ -216,11 +216,11 @@ namespace DORRAVAN
                         HeightRequest = 40
                     },
                     label,
-                    new CasioSeparator(),
+                    new DordarioSeparator(),
                     m5600Button,
-                    new CasioSeparator(),
+                    new DordarioSeparator(),
                     dwQ1610Button,
-                    new CasioSeparator()
+                    new DordarioSeparator()
                 }
             };
 
@@ -233,7 +233,7 @@ namespace DORRAVAN
             return scrollView;
         }
 
-        CasioSettingLineButton CreateModelLineButton(WatchConstants.WatchModel aWatchModel)
+        DordarioSettingLineButton CreateModelLineButton(WatchConstants.WatchModel aWatchModel)
         {
             string watchModelName = WatchUtils.GetShortModelName(aWatchModel);
             
@@ -243,12 +243,12 @@ namespace DORRAVAN
                 VerticalOptions = LayoutOptions.Center,
                 Children =
                 {
-                    new CasioImage
+                    new DordarioImage
                     {
                         Source = ImageOfWatchModel(aWatchModel),
                         Style = SettingsStyle.SettingCellImageStyle()
                     },
-                    new CasioLabel
+                    new DordarioLabel
                     {
                         AutomationId = "ATLabel_"+ watchModelName,
                         Text = watchModelName,
@@ -256,7 +256,7 @@ namespace DORRAVAN
                         Margin = new Thickness(5, 0, 0, 0),
                         HeightRequest = 15
                     },
-                    new CasioImage
+                    new DordarioImage
                     {
                         Style = SettingsStyle.SettingCellIndicatorStyle(App.Model.AppTheme())
                     }
@@ -266,7 +266,7 @@ namespace DORRAVAN
             AbsoluteLayout.SetLayoutBounds(layout, new Rectangle(0, 0, 1, 1));
 
 
-            var button = new CasioSettingLineButton
+            var button = new DordarioSettingLineButton
             {
                 AutomationId = "ATButton_" + watchModelName,
                 Style = SettingsStyle.SettingCellSingleStyle(),

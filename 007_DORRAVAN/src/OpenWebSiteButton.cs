@@ -2,8 +2,8 @@ using System.Globalization;
 using SyraZo;
 using BraroVex;
 using Xamarin.Forms;
-using static BraroVex.CasioLabel;
-using static BraroVex.CasioShapeView;
+using static BraroVex.DordarioLabel;
+using static BraroVex.DordarioShapeView;
 
 namespace DORRAVAN
 {
@@ -79,7 +79,7 @@ namespace DORRAVAN
         {
             #region myBoxView
 
-            mBoxFrame = new CasioShapeView()
+            mBoxFrame = new DordarioShapeView()
             {
                 Shape = ShapeType.Box,
                 BorderWidth = 0.5f,
@@ -96,7 +96,7 @@ namespace DORRAVAN
 
             #region myLabel
 
-            mLabel = new CasioLabel()
+            mLabel = new DordarioLabel()
             {
                 VerticalOptions = LayoutOptions.Center,
                 DesignFont = FONT_DESIGN,
@@ -109,7 +109,7 @@ namespace DORRAVAN
 
             #region myImage
 
-            mImage = new CasioImage()
+            mImage = new DordarioImage()
             {
                 VerticalOptions = LayoutOptions.Center,
                 WidthRequest = 6,
@@ -183,11 +183,11 @@ namespace DORRAVAN
 
         #region private properties
 
-        private CasioShapeView mBoxFrame;
+        private DordarioShapeView mBoxFrame;
 
-        private CasioLabel mLabel;
+        private DordarioLabel mLabel;
 
-        private CasioImage mImage;
+        private DordarioImage mImage;
 
         private static readonly string FONT_DESIGN = HELVETICA_NEUE_REGULAR;
 

@@ -67,7 +67,7 @@ namespace DORRAVAN
 
             // The label ignores input so touches reach the compound control. Long text may wrap to
             // two lines and shrink down to size 8.
-            mLabel = new CasioLabel
+            mLabel = new DordarioLabel
             {
                 InputTransparent = true,
                 HorizontalTextAlignment = TextAlignment.Center,
@@ -102,7 +102,7 @@ namespace DORRAVAN
 
         private readonly Color mDisabledText;
 
-        private CasioLabel mLabel;
+        private DordarioLabel mLabel;
 
         /// <summary>
         /// Pressing dims to 0.7 before the base handler; cancel and click restore full opacity

@@ -17,9 +17,9 @@ namespace DORRAVAN
         private static readonly double AlertIconBottomMargin = 20;
         private static readonly double OkButtonHeight = 65;
 
-        private CasioShapeView mBorder;
-        private CasioImage mAlertIcon;
-        private CasioLabel mDescriptionLabel;
+        private DordarioShapeView mBorder;
+        private DordarioImage mAlertIcon;
+        private DordarioLabel mDescriptionLabel;
         private CasioButton mOkButton;
 
         private LoadingOverlay mLoading;
@@ -31,9 +31,9 @@ namespace DORRAVAN
             AbsoluteLayout layout = new AbsoluteLayout();
 
             // ボーダー
-            mBorder = new CasioShapeView()
+            mBorder = new DordarioShapeView()
             {
-                Shape = CasioShapeView.ShapeType.ROUND_RECT,
+                Shape = DordarioShapeView.ShapeType.ROUND_RECT,
                 BorderWidth = 1,
                 BorderRadius = 0,
                 Color = Color.Red
@@ -41,14 +41,14 @@ namespace DORRAVAN
             layout.Children.Add(mBorder);
 
             // アラートアイコン
-            mAlertIcon = new CasioImage()
+            mAlertIcon = new DordarioImage()
             {
                 Source = "cmn_gdpr_alert"
             };
             layout.Children.Add(mAlertIcon);
 
             // 説明テキスト
-            mDescriptionLabel = new CasioLabel()
+            mDescriptionLabel = new DordarioLabel()
             {
                 AutomationId = "ATLabel_Description",
                 Text = DORRAVAN.Resx.AppResources.stop_using_this_app_and_delete_data_and_information_stored_on_the_server,

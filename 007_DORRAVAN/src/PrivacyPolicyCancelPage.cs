@@ -13,7 +13,7 @@ namespace DORRAVAN
     public class PrivacyPolicyCancelPage : VelneDexPage
     {
         private RelativeLayout mLayout;
-        private CasioImage bgImage;
+        private DordarioImage bgImage;
 
         public PrivacyPolicyCancelPage()
         {
@@ -59,16 +59,16 @@ namespace DORRAVAN
         /// <returns>The text view.</returns>
         private RelativeLayout CancelView()
         {
-            ICasioTheme theme = App.Model.AppTheme();
+            IDordarioTheme theme = App.Model.AppTheme();
 
             //背景
-            bgImage = new CasioImage()
+            bgImage = new DordarioImage()
             {
                 Aspect = Aspect.AspectFill,
                 Source = "cmn_background",
             };
             //テキスト
-            CasioLabel tLabel = new CasioLabel()
+            DordarioLabel tLabel = new DordarioLabel()
             {
                 AutomationId = "ATLabel_Text",
                 Text = "DUMMY",

@@ -18,8 +18,8 @@ namespace DORRAVAN
 		/// </summary>
 		private class AgreeButton : CasioCompoundControl
 		{
-			private ICasioTheme mTheme;
-			private CasioLabel mLabel;
+			private IDordarioTheme mTheme;
+			private DordarioLabel mLabel;
 			public string Text
 			{
 				get
@@ -32,11 +32,11 @@ namespace DORRAVAN
 				}
 			}
 
-			public AgreeButton(ICasioTheme theme)
+			public AgreeButton(IDordarioTheme theme)
 			{
 				mTheme = theme;
 				BackgroundColor = mTheme.GetBackgroundColor(CasioButton.ThemeKey);
-				mLabel = new CasioLabel
+				mLabel = new DordarioLabel
 				{
 					HorizontalTextAlignment = TextAlignment.Center,
 					VerticalTextAlignment = TextAlignment.Center,
@@ -81,10 +81,10 @@ namespace DORRAVAN
 
 		const double FONTSIZE = 16;
 
-        CasioImage mBGImage;
-        CasioWebView mWebView;
+        DordarioImage mBGImage;
+        DordarioWebView mWebView;
         AgreeButton mButtonOK;
-        CasioLabel mButtonCoverLabel;
+        DordarioLabel mButtonCoverLabel;
         BoxView mButtonCover;
         TapGestureRecognizer mTapRecognizer;
         int mTapCount;
@@ -163,35 +163,35 @@ namespace DORRAVAN
         private RelativeLayout PrivacyPolicyView()
         {
             IDependencyUtils depend = DependencyService.Get<IDependencyUtils>();
-            ICasioTheme theme = App.Model.AppTheme();
+            IDordarioTheme theme = App.Model.AppTheme();
             double width = App.Model.Navigation.ContentsArea.Width;
             double height = App.Model.Navigation.ContentsArea.Height;
 
-            mBGImage = new CasioImage()
+            mBGImage = new DordarioImage()
             {
                 Aspect = Aspect.Fill,
                 Source = "cmn_background"
             };
 
-            CasioLabel titleLabel = new CasioLabel()
+            DordarioLabel titleLabel = new DordarioLabel()
             {
                 AutomationId = "ATLabel_Title",
                 HorizontalTextAlignment = TextAlignment.Center,
                 VerticalTextAlignment = TextAlignment.Center,
                 Margin = new Thickness(42, 0, 42, 0),
-                DesignFont = CasioLabel.HIRA_KAKU_PRO_N_W6,
+                DesignFont = DordarioLabel.HIRA_KAKU_PRO_N_W6,
                 FontSize = FONTSIZE,
-                Ellipsize = CasioLabel.CasioLabelTruncate.Tail,
+                Ellipsize = DordarioLabel.DordarioLabelTruncate.Tail,
                 Text = DORRAVAN.Resx.AppResources.terms_of_use
             };
 
-            CasioSeparator titleUnderLine = new CasioSeparator();
+            DordarioSeparator titleUnderLine = new DordarioSeparator();
             
             string culture = CultureInfo.CurrentUICulture.Name;
             // The terms text is chosen by the current UI culture name.
             string html = depend.GetEulaHtml(culture);
 
-            mWebView = new CasioWebView()
+            mWebView = new DordarioWebView()
             {
                 AutomationId = "ATWebView_Content",
                 BackgroundColor = Color.Transparent,
@@ -212,7 +212,7 @@ namespace DORRAVAN
             };
             mButtonOK.Clicked += ButtonOK_Clicked;
 
-            mButtonCoverLabel = new CasioLabel()
+            mButtonCoverLabel = new DordarioLabel()
             {
                 AutomationId = "ATLabel_ReadAll",
                 VerticalTextAlignment = TextAlignment.Center,
@@ -307,7 +307,7 @@ namespace DORRAVAN
 
         private double YPosition()
         {
-            return CasioViewConstants.STATUS_BAR_HEIGHT;
+            return DordarioViewConstants.STATUS_BAR_HEIGHT;
         }
 
         private void WebView_Scrolled(Point scrollPosition)

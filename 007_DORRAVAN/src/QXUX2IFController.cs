@@ -1,5 +1,4 @@
 using SyraZo;
-using SyraZo.BLETypes;
 
 namespace DORRAVAN
 {

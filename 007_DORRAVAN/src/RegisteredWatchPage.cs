@@ -17,7 +17,7 @@ namespace DORRAVAN
         Layout InitContent()
         {
             var layout = new StackLayout() { VerticalOptions = LayoutOptions.CenterAndExpand };
-            layout.Children.Add(new CasioLabel() { Text = WatchName });
+            layout.Children.Add(new DordarioLabel() { Text = WatchName });
             var button = new CasioButton() { Text = "登録を解除する" };
             button.Clicked += (sender, e) =>
             {

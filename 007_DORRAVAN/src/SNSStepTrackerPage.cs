@@ -42,8 +42,8 @@ namespace DORRAVAN
 		private DordarioLabel mTotalKcalLabel;
 		private HomeStepTrackerCardQXVQ6.STTotalView mTotalKcalView;
 
-		private DordarioLinedLabel mStepsLabel;
-		private DordarioLinedLabel mCalorieLabel;
+		private CasioLinedLabel mStepsLabel;
+		private CasioLinedLabel mCalorieLabel;
 
 		private HomeStepTrackerCardQXVQ6.HomeLineView mStepLine1;
 
@@ -244,7 +244,7 @@ namespace DORRAVAN
 
             // Stepsラベル
             string stepsTitle = AppResources.steps;
-            this.mStepsLabel = new DordarioLinedLabel(stepsTitle, DordarioLabel.OSWALD_MEDIUM, 16, App.Model.Navigation.ContentsArea.Width)
+            this.mStepsLabel = new CasioLinedLabel(stepsTitle, DordarioLabel.OSWALD_MEDIUM, 16, App.Model.Navigation.ContentsArea.Width)
             {
                 AutomationId = "ATLabel_Steps",
                 TextColor = Color.FromRgb(26, 26, 26),
@@ -267,7 +267,7 @@ namespace DORRAVAN
             this.mLayoutContent.Children.Add(this.mStepLine1);
 
             string calorieTitle = AppResources.calorie;
-            this.mCalorieLabel = new DordarioLinedLabel(calorieTitle, DordarioLabel.OSWALD_MEDIUM, 16, App.Model.Navigation.ContentsArea.Width)
+            this.mCalorieLabel = new CasioLinedLabel(calorieTitle, DordarioLabel.OSWALD_MEDIUM, 16, App.Model.Navigation.ContentsArea.Width)
             {
                 AutomationId = "ATLabel_Calorie",
                 TextColor = Color.FromRgb(26, 26, 26),

@@ -16,8 +16,8 @@ namespace DORRAVAN
     /// </summary>
     public class SettingsAboutPage : VelneDexPage
     {
-        private CasioSettingLineButton mVersionButton;
-        private CasioLabel mLabelTimezone;
+        private DordarioSettingLineButton mVersionButton;
+        private DordarioLabel mLabelTimezone;
         private CasioCompoundControl mCasioButton;
         private AirDataManager mAirDataManager;
         private StackLayout mLicenceGroup;
@@ -43,7 +43,7 @@ namespace DORRAVAN
                 VerticalOptions = LayoutOptions.Center,
                 Children =
                 {
-                    new CasioLabel
+                    new DordarioLabel
                     {
                         AutomationId = "ATLabel_VersionName",
                         Style = SettingsStyle.SettingCellNameStyle(),
@@ -62,7 +62,7 @@ namespace DORRAVAN
             int versionTapCount = 0;
             // ButtonClickDisablePeriod is set to the same value as on the logo control. Both of
             // these controls count rapid taps.
-            mVersionButton = new CasioSettingLineButton()
+            mVersionButton = new DordarioSettingLineButton()
             {
                 AutomationId = "ATButton_VersionName",
                 BackgroundColor = Color.Transparent,
@@ -110,7 +110,7 @@ namespace DORRAVAN
             // refresh updates the label.
             var airData0Version = mAirDataManager.GetVersionInfoList(airData0, mWatchModel);
 
-            mLabelTimezone = new CasioLabel
+            mLabelTimezone = new DordarioLabel
             {
                 AutomationId = "ATLabel_TimeZoneDataName",
                 Style = SettingsStyle.SettingCellNameStyle(),
@@ -128,7 +128,7 @@ namespace DORRAVAN
             }
 
             // refresh button
-            var resetButton = new CasioImageButton()
+            var resetButton = new DordarioImageButton()
             {
                 AutomationId = "ATButton_Reload",
                 HorizontalOptions = LayoutOptions.End,
@@ -165,13 +165,13 @@ namespace DORRAVAN
                 VerticalOptions = LayoutOptions.Center,
                 Children =
                 {
-                    new CasioLabel
+                    new DordarioLabel
                     {
                         AutomationId = "ATLabel_UserLicenceAgreement",
                         Style = SettingsStyle.SettingCellNameStyle(),
                         Text = AppResources.user_licence_agreement,
                     },
-                    new CasioImage
+                    new DordarioImage
                     {
                         Style = SettingsStyle.SettingCellIndicatorStyle(theme),
                     }
@@ -181,7 +181,7 @@ namespace DORRAVAN
             AbsoluteLayout.SetLayoutFlags(vLicenceUserLicenceAgreementSettingLine, AbsoluteLayoutFlags.All);
             AbsoluteLayout.SetLayoutBounds(vLicenceUserLicenceAgreementSettingLine, new Rectangle(0, 0, 1, 1));
 
-            var vLicenceUserLicenceAgreementTemplateButton = new CasioSettingLineButton()
+            var vLicenceUserLicenceAgreementTemplateButton = new DordarioSettingLineButton()
             {
                 Style = SettingsStyle.SettingCellSingleStyle(),
                 Children =
@@ -202,13 +202,13 @@ namespace DORRAVAN
                 VerticalOptions = LayoutOptions.Center,
                 Children =
                 {
-                    new CasioLabel
+                    new DordarioLabel
                     {
                         AutomationId = "ATLabel_PrivacyNotice",
                         Style = SettingsStyle.SettingCellNameStyle(),
                         Text = AppResources.privacy_notice,
                     },
-                    new CasioImage
+                    new DordarioImage
                     {
                         Style = SettingsStyle.SettingCellIndicatorStyle(theme),
                     }
@@ -218,7 +218,7 @@ namespace DORRAVAN
             AbsoluteLayout.SetLayoutFlags(vLicencePrivacyNoticeSettingLine, AbsoluteLayoutFlags.All);
             AbsoluteLayout.SetLayoutBounds(vLicencePrivacyNoticeSettingLine, new Rectangle(0, 0, 1, 1));
 
-            var vLicencePrivacyNoticeTemplateButton = new CasioSettingLineButton()
+            var vLicencePrivacyNoticeTemplateButton = new DordarioSettingLineButton()
             {
                 Style = SettingsStyle.SettingCellSingleStyle(),
                 Children =
@@ -239,13 +239,13 @@ namespace DORRAVAN
                 VerticalOptions = LayoutOptions.Center,
                 Children =
                 {
-                    new CasioLabel
+                    new DordarioLabel
                     {
                         AutomationId = "ATLabel_PrivacyNoticeAgreement",
                         Style = SettingsStyle.SettingCellNameStyle(),
                         Text = AppResources.change_agreement_to_privacy_notice,
                     },
-                    new CasioImage
+                    new DordarioImage
                     {
                         Style = SettingsStyle.SettingCellIndicatorStyle(theme),
                     }
@@ -255,7 +255,7 @@ namespace DORRAVAN
             AbsoluteLayout.SetLayoutFlags(vLicenceChangeAgreementPrivacyNoticeLine, AbsoluteLayoutFlags.All);
             AbsoluteLayout.SetLayoutBounds(vLicenceChangeAgreementPrivacyNoticeLine, new Rectangle(0, 0, 1, 1));
 
-            var vLicenceChangeAgreementPrivacyNoticeButton = new CasioSettingLineButton()
+            var vLicenceChangeAgreementPrivacyNoticeButton = new DordarioSettingLineButton()
             {
                 Style = SettingsStyle.SettingCellSingleStyle(),
                 Children =
@@ -275,14 +275,14 @@ namespace DORRAVAN
                 Style = SettingsStyle.SettingGroupStyle(theme),
                 Children =
                 {
-                    new CasioSeparator(),
+                    new DordarioSeparator(),
                     vLicenceUserLicenceAgreementTemplateButton,
-                    new CasioSeparator
+                    new DordarioSeparator
                     {
                         Style = SettingsStyle.SettingLineSeparatorStyle(),
                     },
                     vLicencePrivacyNoticeTemplateButton,
-                    new CasioSeparator
+                    new DordarioSeparator
                     {
                         Style = SettingsStyle.SettingLineSeparatorStyle(),
                     },
@@ -297,13 +297,13 @@ namespace DORRAVAN
                 VerticalOptions = LayoutOptions.Center,
                 Children =
                 {
-                    new CasioLabel
+                    new DordarioLabel
                     {
                         AutomationId = "ATLabel_Licenses",
                         Text = AppResources.licenses,
                         Style = SettingsStyle.SettingCellNameStyle(),
                     },
-                    new CasioImage
+                    new DordarioImage
                     {
                         Style = SettingsStyle.SettingCellIndicatorStyle(App.Model.AppTheme()),
                     }
@@ -313,7 +313,7 @@ namespace DORRAVAN
             AbsoluteLayout.SetLayoutFlags(vSettingLine, AbsoluteLayoutFlags.All);
             AbsoluteLayout.SetLayoutBounds(vSettingLine, new Rectangle(0, 0, 1, 1));
 
-            var vTemplateButton = new CasioSettingLineButton()
+            var vTemplateButton = new DordarioSettingLineButton()
             {
                 Style = SettingsStyle.SettingCellSingleStyle(),
                 Children =
@@ -328,12 +328,12 @@ namespace DORRAVAN
             };
             // The third-party licences row is added after the group is built. It gets a line
             // separator before it and a plain separator closing the group.
-            mLicenceGroup.Children.Add(new CasioSeparator
+            mLicenceGroup.Children.Add(new DordarioSeparator
             {
                 Style = SettingsStyle.SettingLineSeparatorStyle(),
             });
             mLicenceGroup.Children.Add(vTemplateButton);
-            mLicenceGroup.Children.Add(new CasioSeparator());
+            mLicenceGroup.Children.Add(new DordarioSeparator());
 
             // Like versionTapCount, this counter is local to one appearance of the page.
             var tapCount = 0;
@@ -366,14 +366,14 @@ namespace DORRAVAN
                 Spacing = 0,
                 Children =
                 {
-                    new CasioLabel
+                    new DordarioLabel
                     {
                         AutomationId = "ATLabel_Version",
                         Text = AppResources.version,
                         TextColor = theme.GetTextColor(AppTheme.COLOR_GROUP_TITLE),
                         Style = SettingsStyle.SettingGroupTitleStyle()
                     },
-                    new CasioSeparator(),
+                    new DordarioSeparator(),
                     new StackLayout
                     {
                         Spacing = 0,
@@ -385,15 +385,15 @@ namespace DORRAVAN
                             mVersionButton
                         }
                     },
-                    new CasioSeparator(),
-                    new CasioLabel
+                    new DordarioSeparator(),
+                    new DordarioLabel
                     {
                         AutomationId = "ATLabel_TimeZoneData",
                         Text = AppResources.time_zone_data,
                         Style = SettingsStyle.SettingGroupTitleStyle(),
                         TextColor = theme.GetTextColor(AppTheme.COLOR_GROUP_TITLE)
                     },
-                    new CasioSeparator(),
+                    new DordarioSeparator(),
                     new StackLayout
                     {
                         Spacing = 0,
@@ -406,7 +406,7 @@ namespace DORRAVAN
                             resetButton
                         }
                     },
-                    new CasioSeparator(),
+                    new DordarioSeparator(),
                     new BoxView
                     {
                         Style = SettingsStyle.SettingGroupNoTitleStyle(),
@@ -442,7 +442,7 @@ namespace DORRAVAN
                 VerticalOptions = LayoutOptions.Center,
                 Children =
                 {
-                    new CasioLabel
+                    new DordarioLabel
                     {
                         // Two watches with the same model name would produce the same
                         // AutomationId.
@@ -450,7 +450,7 @@ namespace DORRAVAN
                         Style = SettingsStyle.SettingCellNameStyle(),
                         Text = watchName
                     },
-                    new CasioImage
+                    new DordarioImage
                     {
                         Style = SettingsStyle.SettingCellIndicatorStyle(theme)
                     }
@@ -460,7 +460,7 @@ namespace DORRAVAN
             AbsoluteLayout.SetLayoutFlags(vSettingLine, AbsoluteLayoutFlags.All);
             AbsoluteLayout.SetLayoutBounds(vSettingLine, new Rectangle(0, 0, 1, 1));
 
-            var vTemplateButton = new CasioSettingLineButton()
+            var vTemplateButton = new DordarioSettingLineButton()
             {
                 Style = SettingsStyle.SettingCellSingleStyle(),
                 Children =

@@ -23,31 +23,31 @@ namespace DORRAVAN
         /// <summary>
         /// 時計表示設定の行
         /// </summary>
-        CasioSettingLineButton lineWatchShowSettings = null;
+        DordarioSettingLineButton lineWatchShowSettings = null;
         /// <summary>
         /// ボタン音及び秒針音を設定の行
         /// </summary>
-        CasioSettingLineButton lineOperationSound = null;
+        DordarioSettingLineButton lineOperationSound = null;
         /// <summary>
         /// 受信動作を実施する時刻を設定の行
         /// </summary>
-        CasioSettingLineButton lineConnectTime = null;
+        DordarioSettingLineButton lineConnectTime = null;
         /// <summary>
         /// 時刻合わせを実施するタイミングを設定の行
         /// </summary>
-        CasioSettingLineButton lineSynchroTime = null;
+        DordarioSettingLineButton lineSynchroTime = null;
         /// <summary>
         /// LED発光色を設定の行
         /// </summary>
-        CasioSettingLineButton lineLight = null;
+        DordarioSettingLineButton lineLight = null;
         /// <summary>
         /// 針位置調整の行
         /// </summary>
-        CasioSettingLineButton lineAdjustHandset = null;
+        DordarioSettingLineButton lineAdjustHandset = null;
         /// <summary>
         /// ホーム時刻のサマータイムを設定する行
         /// </summary>
-        CasioSettingLineButton lineSummerTime = null;
+        DordarioSettingLineButton lineSummerTime = null;
 
         /// <summary>
         /// コンストラクター
@@ -63,14 +63,14 @@ namespace DORRAVAN
         /// <returns>APPグループレイアウト</returns>
         /// <param name="aTheme">Theme</param>
         /// <param name="aWatch">時計の情報</param>
-        protected override StackLayout CreateAPPGroupLayout(ICasioTheme aTheme, IWatch aWatch)
+        protected override StackLayout CreateAPPGroupLayout(IDordarioTheme aTheme, IWatch aWatch)
         {
             // The country code is read and classified but not used by any row built below; every
             // app row is added regardless of country.
             var cc = mLocationManager.GetCountryCode();
             var isCnOrJp = (cc == CountryCode.E_CN || cc == CountryCode.E_JP);
 
-            var appTitle = new CasioLabel
+            var appTitle = new DordarioLabel
             {
                 AutomationId = "ATLabel_Apprication",
                 Style = SettingsStyle.SettingGroupTitleStyle(),
@@ -115,20 +115,20 @@ namespace DORRAVAN
                 Style = SettingsStyle.SettingGroupStyle(aTheme),
                 Children =
                 {
-                    new CasioSeparator(),
+                    new DordarioSeparator(),
                     profileLine,
-                    new CasioSeparator { Style = SettingsStyle.SettingLineSeparatorStyle() },
+                    new DordarioSeparator { Style = SettingsStyle.SettingLineSeparatorStyle() },
                     activityDisplayLine,
-                    new CasioSeparator { Style = SettingsStyle.SettingLineSeparatorStyle() },
+                    new DordarioSeparator { Style = SettingsStyle.SettingLineSeparatorStyle() },
                     findMeLine,
-                    new CasioSeparator { Style = SettingsStyle.SettingLineSeparatorStyle() },
+                    new DordarioSeparator { Style = SettingsStyle.SettingLineSeparatorStyle() },
                     timeAdjustmentLine
                 }
             };
             
             // A full-width separator is appended after the last row so the group is closed top and
             // bottom, while rows inside are split by the line separator style.
-            group.Children.Add(new CasioSeparator());
+            group.Children.Add(new DordarioSeparator());
 
             // Spacing 0 keeps the title directly above the group, with gaps coming only from the
             // styles.
@@ -150,9 +150,9 @@ namespace DORRAVAN
         /// <returns>時計グループレイアウト</returns>
         /// <param name="aTheme">Theme</param>
         /// <param name="aWatch">時計の情報</param>
-        protected override StackLayout CreateWatchGroupLayout(ICasioTheme aTheme, IWatch aWatch)
+        protected override StackLayout CreateWatchGroupLayout(IDordarioTheme aTheme, IWatch aWatch)
         {
-            var watchTitle = new CasioLabel
+            var watchTitle = new DordarioLabel
             {
                 AutomationId = "ATLabel_Watch",
                 Style = SettingsStyle.SettingGroupTitleStyle(),
@@ -251,26 +251,26 @@ namespace DORRAVAN
                 Style = SettingsStyle.SettingGroupStyle(aTheme),
                 Children =
                 {
-                    new CasioSeparator(),
+                    new DordarioSeparator(),
                     lineWatchShowSettings,
-                    new CasioSeparator{Style = SettingsStyle.SettingLineSeparatorStyle()},
+                    new DordarioSeparator{Style = SettingsStyle.SettingLineSeparatorStyle()},
                     lineOperationSound,
-                    new CasioSeparator{Style = SettingsStyle.SettingLineSeparatorStyle()},
+                    new DordarioSeparator{Style = SettingsStyle.SettingLineSeparatorStyle()},
 					lineConnectTime,
-                    new CasioSeparator { Style = SettingsStyle.SettingLineSeparatorStyle() },
+                    new DordarioSeparator { Style = SettingsStyle.SettingLineSeparatorStyle() },
                     lineSynchroTime,
-                    new CasioSeparator { Style = SettingsStyle.SettingLineSeparatorStyle() },
+                    new DordarioSeparator { Style = SettingsStyle.SettingLineSeparatorStyle() },
                     lineLight,
-                    new CasioSeparator { Style = SettingsStyle.SettingLineSeparatorStyle() },
+                    new DordarioSeparator { Style = SettingsStyle.SettingLineSeparatorStyle() },
                     lineAdjustHandset,
-                    new CasioSeparator { Style = SettingsStyle.SettingLineSeparatorStyle() },
+                    new DordarioSeparator { Style = SettingsStyle.SettingLineSeparatorStyle() },
                     lineSummerTime
                 }
             };
 
             // Closes the watch group with a full-width separator, matching the one added at the
             // top of the list.
-            group.Children.Add(new CasioSeparator());
+            group.Children.Add(new DordarioSeparator());
 
             var layout = new StackLayout
             {

@@ -19,7 +19,7 @@ namespace DORRAVAN
         private bool mChangeIsSet24H;
 
         // ■画面パーツ
-        private CasioRadioGroupContainer mRadioGroup;
+        private DordarioRadioGroupContainer mRadioGroup;
         private CasioButton mSendWatchButton;
         private LoadingOverlay mLoadingOverlay;
 
@@ -209,7 +209,7 @@ namespace DORRAVAN
         private void InitLayout()
         {
             var theme = App.Model.AppTheme();
-            var descriptionLabel = new CasioLabel()
+            var descriptionLabel = new DordarioLabel()
             {
                 AutomationId = "ATLabel_Description",
                 LineSpacingExtra = 3,
@@ -221,29 +221,29 @@ namespace DORRAVAN
             AbsoluteLayout.SetLayoutBounds(descriptionLabel, new Rectangle(0.0, 0.0, AbsoluteLayout.AutoSize, AbsoluteLayout.AutoSize));
 
             // ■Type of Radio1
-            var radioImage1 = new CasioImage() { Style = SettingsStyle.SettingRadioImageStyle() };
+            var radioImage1 = new DordarioImage() { Style = SettingsStyle.SettingRadioImageStyle() };
             AbsoluteLayout.SetLayoutBounds(radioImage1, new Rectangle(1.0, 0.5, AbsoluteLayout.AutoSize, AbsoluteLayout.AutoSize));
             AbsoluteLayout.SetLayoutFlags(radioImage1, AbsoluteLayoutFlags.PositionProportional);
-            var radioLabel1 = new CasioLabel() { AutomationId = "ATLabel_Radio1", Text = m24hContents[0], Style = SettingsStyle.SettingRadioLabelStyle() };
+            var radioLabel1 = new DordarioLabel() { AutomationId = "ATLabel_Radio1", Text = m24hContents[0], Style = SettingsStyle.SettingRadioLabelStyle() };
             AbsoluteLayout.SetLayoutBounds(radioLabel1, new Rectangle(0.0, 0.5, AbsoluteLayout.AutoSize, AbsoluteLayout.AutoSize));
             AbsoluteLayout.SetLayoutFlags(radioLabel1, AbsoluteLayoutFlags.PositionProportional);
 
             // Type of Radio2
-            var radioImage2 = new CasioImage() { Style = SettingsStyle.SettingRadioImageStyle() };
+            var radioImage2 = new DordarioImage() { Style = SettingsStyle.SettingRadioImageStyle() };
             AbsoluteLayout.SetLayoutBounds(radioImage2, new Rectangle(1.0, 0.5, AbsoluteLayout.AutoSize, AbsoluteLayout.AutoSize));
             AbsoluteLayout.SetLayoutFlags(radioImage2, AbsoluteLayoutFlags.PositionProportional);
-            var radioLabel2 = new CasioLabel() { AutomationId = "ATLabel_Radio2", Text = m24hContents[1], Style = SettingsStyle.SettingRadioLabelStyle() };
+            var radioLabel2 = new DordarioLabel() { AutomationId = "ATLabel_Radio2", Text = m24hContents[1], Style = SettingsStyle.SettingRadioLabelStyle() };
             AbsoluteLayout.SetLayoutBounds(radioLabel2, new Rectangle(0.0, 0.5, AbsoluteLayout.AutoSize, AbsoluteLayout.AutoSize));
             AbsoluteLayout.SetLayoutFlags(radioLabel2, AbsoluteLayoutFlags.PositionProportional);
 
-            mRadioGroup = new CasioRadioGroupContainer()
+            mRadioGroup = new DordarioRadioGroupContainer()
             {
                 Orientation = StackOrientation.Vertical,
                 Spacing = 00,
                 Margin = new Thickness(0, 0),
                 BackgroundColor = theme.GetBackgroundColor(AppTheme.COLOR_CELL)
             };
-            mRadioGroup.Children.Add(new CasioSeparator());
+            mRadioGroup.Children.Add(new DordarioSeparator());
             mRadioGroup.Children.Add(new CasioCheckboxContainer()
             {
                 AutomationId = "ATCheckbox_Radio1",
@@ -253,7 +253,7 @@ namespace DORRAVAN
                 CheckboxImage = radioImage1,
                 Children = { radioImage1, radioLabel1 }
             });
-            mRadioGroup.Children.Add(new CasioSeparator() { Style = SettingsStyle.SettingLineSeparatorStyle() });
+            mRadioGroup.Children.Add(new DordarioSeparator() { Style = SettingsStyle.SettingLineSeparatorStyle() });
             mRadioGroup.Children.Add(new CasioCheckboxContainer()
             {
                 AutomationId = "ATCheckbox_Radio2",
@@ -263,7 +263,7 @@ namespace DORRAVAN
                 CheckboxImage = radioImage2,
                 Children = { radioImage2, radioLabel2 }
             });
-            mRadioGroup.Children.Add(new CasioSeparator());
+            mRadioGroup.Children.Add(new DordarioSeparator());
 
             AbsoluteLayout.SetLayoutFlags(mRadioGroup, AbsoluteLayoutFlags.XProportional | AbsoluteLayoutFlags.YProportional | AbsoluteLayoutFlags.WidthProportional);
             AbsoluteLayout.SetLayoutBounds(mRadioGroup, new Rectangle(0, 0, 1, AbsoluteLayout.AutoSize));

@@ -1,3 +1,4 @@
+using BraroVex;
 using System;
 using System.Collections.Generic;
 using SyraZo;
@@ -35,7 +36,7 @@ namespace DORRAVAN
 		bool mSelectIsSet24H;
 		bool mChangeIsSet24H;
 
-		CasioRadioGroupContainer mRadioGroup;
+		DordarioRadioGroupContainer mRadioGroup;
 		CasioButton mSendWatchButton;
 		LoadingOverlay mLoadingOverlay;
 
@@ -198,7 +199,7 @@ namespace DORRAVAN
 			var theme = App.Model.AppTheme();
 
 			// description
-			var description = new CasioLabel
+			var description = new DordarioLabel
 			{
 				AutomationId = "ATLabel_Description",
 				LineSpacingExtra = 3,
@@ -209,14 +210,14 @@ namespace DORRAVAN
 			AbsoluteLayout.SetLayoutFlags(description, AbsoluteLayoutFlags.PositionProportional);
 			AbsoluteLayout.SetLayoutBounds(description, new Rectangle(0, 0, AbsoluteLayout.AutoSize, AbsoluteLayout.AutoSize));
 
-			var radioImage1 = new CasioImage
+			var radioImage1 = new DordarioImage
 			{
 				Style = SettingsStyle.SettingRadioImageStyle(),
 			};
 			AbsoluteLayout.SetLayoutBounds(radioImage1, new Rectangle(1, 0.5, AbsoluteLayout.AutoSize, AbsoluteLayout.AutoSize));
 			AbsoluteLayout.SetLayoutFlags(radioImage1, AbsoluteLayoutFlags.PositionProportional);
 
-			var radioLabel1 = new CasioLabel
+			var radioLabel1 = new DordarioLabel
 			{
 				AutomationId = "ATLabel_Radio1",
 				Text = m24hContents[0],
@@ -226,14 +227,14 @@ namespace DORRAVAN
 			AbsoluteLayout.SetLayoutFlags(radioLabel1, AbsoluteLayoutFlags.PositionProportional);
 
 			// 2
-			var radioImage2 = new CasioImage
+			var radioImage2 = new DordarioImage
 			{
 				Style = SettingsStyle.SettingRadioImageStyle(),
 			};
 			AbsoluteLayout.SetLayoutBounds(radioImage2, new Rectangle(1, 0.5, AbsoluteLayout.AutoSize, AbsoluteLayout.AutoSize));
 			AbsoluteLayout.SetLayoutFlags(radioImage2, AbsoluteLayoutFlags.PositionProportional);
 
-			var radioLabel2 = new CasioLabel
+			var radioLabel2 = new DordarioLabel
 			{
 				AutomationId = "ATLabel_Radio2",
 				Text = m24hContents[1],
@@ -243,7 +244,7 @@ namespace DORRAVAN
 			AbsoluteLayout.SetLayoutFlags(radioLabel2, AbsoluteLayoutFlags.PositionProportional);
 
 			// radio group
-			mRadioGroup = new CasioRadioGroupContainer
+			mRadioGroup = new DordarioRadioGroupContainer
 			{
 				Orientation = StackOrientation.Vertical,
 				Spacing = 0,
@@ -252,7 +253,7 @@ namespace DORRAVAN
 			mRadioGroup.BackgroundColor = theme.GetBackgroundColor(AppTheme.COLOR_CELL);
 
 			// radio 1
-			mRadioGroup.Children.Add(new CasioSeparator{ });
+			mRadioGroup.Children.Add(new DordarioSeparator{ });
 			var checkbox1 = new CasioCheckboxContainer
 			{
 				AutomationId = "ATCheckbox_Radio1",
@@ -265,7 +266,7 @@ namespace DORRAVAN
 			checkbox1.Children.Add(radioLabel1);
 
 			mRadioGroup.Children.Add(checkbox1);
-			mRadioGroup.Children.Add(new CasioSeparator
+			mRadioGroup.Children.Add(new DordarioSeparator
 			{
 				Style = SettingsStyle.SettingLineSeparatorStyle()
 			});
@@ -282,7 +283,7 @@ namespace DORRAVAN
 			checkbox2.Children.Add(radioLabel2);
 
 			mRadioGroup.Children.Add(checkbox2);
-			mRadioGroup.Children.Add(new CasioSeparator{});
+			mRadioGroup.Children.Add(new DordarioSeparator{});
 
 			AbsoluteLayout.SetLayoutFlags(mRadioGroup, AbsoluteLayoutFlags.WidthProportional | AbsoluteLayoutFlags.PositionProportional);
 			AbsoluteLayout.SetLayoutBounds(mRadioGroup, new Rectangle(0, 0, 1, AbsoluteLayout.AutoSize ));

@@ -8,7 +8,7 @@ using DORRAVAN.Resx;
 
 namespace DORRAVAN
 {
-    public class SettingsDualTaskModeOverlay : CasioPopupBase
+    public class SettingsDualTaskModeOverlay : DordarioPopupBase
     {
         public event EventHandler ItemSelected;
         public event EventHandler OnBackButtonPressed;
@@ -25,8 +25,8 @@ namespace DORRAVAN
         private readonly int TITLE_FONTSIZE = 16;
         private readonly int DONE_FONTSIZE = 13;
 
-        private BraroVex.CasioImage mDualImage = null;
-        private BraroVex.CasioRadioGroupContainer mRadioGroup = null;
+        private BraroVex.DordarioImage mDualImage = null;
+        private BraroVex.DordarioRadioGroupContainer mRadioGroup = null;
 
         // シチュエーションのパターン値
         private readonly DualTaskMode[] SCREEN_VALUES = new DualTaskMode[] {
@@ -77,7 +77,7 @@ namespace DORRAVAN
             BackgroundColor = Color.FromRgba(0.0, 0.0, 0.0, 1.0);
 
             // titlebar内で表示する"×"ボタン
-            var closeView = new CasioImage
+            var closeView = new DordarioImage
             {
                 Source = "cmn_btn_close",
             };
@@ -86,19 +86,19 @@ namespace DORRAVAN
             closeButton.Children.Add(closeView);
 
             // titlebar内で表示する"button名"
-            CasioLabel titleView = new CasioLabel
+            DordarioLabel titleView = new DordarioLabel
             {
                 AutomationId = "ATLabel_Title",
                 VerticalTextAlignment = TextAlignment.Center,
-                DesignFont = CasioLabel.TITLE,
+                DesignFont = DordarioLabel.TITLE,
                 FontSize = TITLE_FONTSIZE,
                 Text = "DUMMY",
-                Ellipsize = CasioLabel.CasioLabelTruncate.TailTruncate,
+                Ellipsize = DordarioLabel.DordarioLabelTruncate.TailTruncate,
                 TextColor = TEXTCOLOR,
             };
 
             // titlebar内で表示する"OK"ボタン
-            CasioLabel doneView = new CasioLabel
+            DordarioLabel doneView = new DordarioLabel
             {
                 AutomationId = "ATLabel_Done",
                 VerticalTextAlignment = TextAlignment.Center,
@@ -110,7 +110,7 @@ namespace DORRAVAN
             doneButton.Clicked += DoneButtonPressed;
             doneButton.Children.Add(doneView);
 
-            CasioSeparator topLine = new CasioSeparator();
+            DordarioSeparator topLine = new DordarioSeparator();
             // CreateLayout assigns mRadioGroup and mDualImage, so it must run before the lines at
             // the end of this constructor that use them.
             StackLayout mainLayout = CreateLayout(theme);
@@ -164,11 +164,11 @@ namespace DORRAVAN
             mDualImage.Source = SCREEN_IMAGESOURCE[defaultIndex];
         }
 
-        private StackLayout CreateLayout(ICasioTheme aTheme)
+        private StackLayout CreateLayout(IDordarioTheme aTheme)
         {
-            ICasioTheme theme = aTheme;
+            IDordarioTheme theme = aTheme;
 
-            CasioImage panelImage = new CasioImage
+            DordarioImage panelImage = new DordarioImage
             {
                 Source = "qx_gx7_setteing_dualbase",
             };
@@ -176,7 +176,7 @@ namespace DORRAVAN
             AbsoluteLayout.SetLayoutBounds(panelImage, new Rectangle(0.5, 0.5, 270, 186));
 
             // 中央の画像エリア
-            mDualImage = new CasioImage();
+            mDualImage = new DordarioImage();
             AbsoluteLayout.SetLayoutFlags(mDualImage, AbsoluteLayoutFlags.PositionProportional);
             // The preview image is centred on the 270x186 base panel at 120x120, and
             // RadioGroupOnSelected swaps its Source.
@@ -188,50 +188,50 @@ namespace DORRAVAN
             radioImageLayout.Children.Add(panelImage);
             radioImageLayout.Children.Add(mDualImage);
 
-            CasioImage radioImage1 = new CasioImage { Style = SettingsStyle.SettingRadioImageStyle(), };
+            DordarioImage radioImage1 = new DordarioImage { Style = SettingsStyle.SettingRadioImageStyle(), };
             AbsoluteLayout.SetLayoutBounds(radioImage1, new Rectangle(1, 0.5, AutoSize, AutoSize));
             AbsoluteLayout.SetLayoutFlags(radioImage1, AbsoluteLayoutFlags.PositionProportional);
-            CasioLabel radioText1 = new CasioLabel { AutomationId = "ATLabel_Radio1", Style = SettingsStyle.SettingRadioLabelStyle(), Text = SCREEN_CAPTIONS[0] };
+            DordarioLabel radioText1 = new DordarioLabel { AutomationId = "ATLabel_Radio1", Style = SettingsStyle.SettingRadioLabelStyle(), Text = SCREEN_CAPTIONS[0] };
             AbsoluteLayout.SetLayoutBounds(radioText1, new Rectangle(0, 0.5, AutoSize, AutoSize));
             AbsoluteLayout.SetLayoutFlags(radioText1, AbsoluteLayoutFlags.PositionProportional);
 
-            CasioImage radioImage2 = new CasioImage { Style = SettingsStyle.SettingRadioImageStyle(), };
+            DordarioImage radioImage2 = new DordarioImage { Style = SettingsStyle.SettingRadioImageStyle(), };
             AbsoluteLayout.SetLayoutBounds(radioImage2, new Rectangle(1, 0.5, AutoSize, AutoSize));
             AbsoluteLayout.SetLayoutFlags(radioImage2, AbsoluteLayoutFlags.PositionProportional);
-            CasioLabel radioText2 = new CasioLabel { AutomationId = "ATLabel_Radio2", Style = SettingsStyle.SettingRadioLabelStyle(), Text = SCREEN_CAPTIONS[1] };
+            DordarioLabel radioText2 = new DordarioLabel { AutomationId = "ATLabel_Radio2", Style = SettingsStyle.SettingRadioLabelStyle(), Text = SCREEN_CAPTIONS[1] };
             AbsoluteLayout.SetLayoutBounds(radioText2, new Rectangle(0, 0.5, AutoSize, AutoSize));
             AbsoluteLayout.SetLayoutFlags(radioText2, AbsoluteLayoutFlags.PositionProportional);
 
-            CasioImage radioImage3 = new CasioImage { Style = SettingsStyle.SettingRadioImageStyle(), };
+            DordarioImage radioImage3 = new DordarioImage { Style = SettingsStyle.SettingRadioImageStyle(), };
             AbsoluteLayout.SetLayoutBounds(radioImage3, new Rectangle(1, 0.5, AutoSize, AutoSize));
             AbsoluteLayout.SetLayoutFlags(radioImage3, AbsoluteLayoutFlags.PositionProportional);
-            CasioLabel radioText3 = new CasioLabel { AutomationId = "ATLabel_Radio3", Style = SettingsStyle.SettingRadioLabelStyle(), Text = SCREEN_CAPTIONS[2] };
+            DordarioLabel radioText3 = new DordarioLabel { AutomationId = "ATLabel_Radio3", Style = SettingsStyle.SettingRadioLabelStyle(), Text = SCREEN_CAPTIONS[2] };
             AbsoluteLayout.SetLayoutBounds(radioText3, new Rectangle(0, 0.5, AutoSize, AutoSize));
             AbsoluteLayout.SetLayoutFlags(radioText3, AbsoluteLayoutFlags.PositionProportional);
 
-            CasioImage radioImage4 = new CasioImage { Style = SettingsStyle.SettingRadioImageStyle(), };
+            DordarioImage radioImage4 = new DordarioImage { Style = SettingsStyle.SettingRadioImageStyle(), };
             AbsoluteLayout.SetLayoutBounds(radioImage4, new Rectangle(1, 0.5, AutoSize, AutoSize));
             AbsoluteLayout.SetLayoutFlags(radioImage4, AbsoluteLayoutFlags.PositionProportional);
-            CasioLabel radioText4 = new CasioLabel { AutomationId = "ATLabel_Radio4", Style = SettingsStyle.SettingRadioLabelStyle(), Text = SCREEN_CAPTIONS[3] };
+            DordarioLabel radioText4 = new DordarioLabel { AutomationId = "ATLabel_Radio4", Style = SettingsStyle.SettingRadioLabelStyle(), Text = SCREEN_CAPTIONS[3] };
             AbsoluteLayout.SetLayoutBounds(radioText4, new Rectangle(0, 0.5, AutoSize, AutoSize));
             AbsoluteLayout.SetLayoutFlags(radioText4, AbsoluteLayoutFlags.PositionProportional);
 
-            CasioImage radioImage5 = new CasioImage { Style = SettingsStyle.SettingRadioImageStyle(), };
+            DordarioImage radioImage5 = new DordarioImage { Style = SettingsStyle.SettingRadioImageStyle(), };
             AbsoluteLayout.SetLayoutBounds(radioImage5, new Rectangle(1, 0.5, AutoSize, AutoSize));
             AbsoluteLayout.SetLayoutFlags(radioImage5, AbsoluteLayoutFlags.PositionProportional);
-            CasioLabel radioText5 = new CasioLabel { AutomationId = "ATLabel_Radio5", Style = SettingsStyle.SettingRadioLabelStyle(), Text = SCREEN_CAPTIONS[4] };
+            DordarioLabel radioText5 = new DordarioLabel { AutomationId = "ATLabel_Radio5", Style = SettingsStyle.SettingRadioLabelStyle(), Text = SCREEN_CAPTIONS[4] };
             AbsoluteLayout.SetLayoutBounds(radioText5, new Rectangle(0, 0.5, AutoSize, AutoSize));
             AbsoluteLayout.SetLayoutFlags(radioText5, AbsoluteLayoutFlags.PositionProportional);
 
             var self = this;
-            var radioGroup = new CasioRadioGroupContainer
+            var radioGroup = new DordarioRadioGroupContainer
             {
                 Orientation = StackOrientation.Vertical,
                 Margin = new Thickness(0, 0, 0, 0),
                 Spacing = 0,
                 BackgroundColor = theme.GetBackgroundColor(AppTheme.COLOR_CELL),
                 Children = {
-                    new CasioSeparator(),
+                    new DordarioSeparator(),
 
                     new CasioCheckboxContainer
                     {
@@ -245,7 +245,7 @@ namespace DORRAVAN
                             radioText1,
                         }
                     },
-                    new CasioSeparator{ Style = SettingsStyle.SettingLineSeparatorStyle() },
+                    new DordarioSeparator{ Style = SettingsStyle.SettingLineSeparatorStyle() },
 
                     new CasioCheckboxContainer
                     {
@@ -259,7 +259,7 @@ namespace DORRAVAN
                             radioText2
                         }
                     },
-                    new CasioSeparator{ Style = SettingsStyle.SettingLineSeparatorStyle() },
+                    new DordarioSeparator{ Style = SettingsStyle.SettingLineSeparatorStyle() },
 
                     new CasioCheckboxContainer
                     {
@@ -273,7 +273,7 @@ namespace DORRAVAN
                             radioText3
                         }
                     },
-                    new CasioSeparator{ Style = SettingsStyle.SettingLineSeparatorStyle() },
+                    new DordarioSeparator{ Style = SettingsStyle.SettingLineSeparatorStyle() },
 
                     new CasioCheckboxContainer
                     {
@@ -287,7 +287,7 @@ namespace DORRAVAN
                             radioText4
                         }
                     },
-                    new CasioSeparator{ Style = SettingsStyle.SettingLineSeparatorStyle() },
+                    new DordarioSeparator{ Style = SettingsStyle.SettingLineSeparatorStyle() },
 
                     new CasioCheckboxContainer
                     {
@@ -302,7 +302,7 @@ namespace DORRAVAN
                         }
                     },
 
-                    new CasioSeparator()
+                    new DordarioSeparator()
                 },
             };
 

@@ -40,8 +40,8 @@ namespace DORRAVAN
         private Action<WatchSettingForBasicData> mDualTaskModeResultCallback;
 
         // View
-        private CasioImage mDualImage;
-        private CasioRadioGroupContainer mRadioGroup;
+        private DordarioImage mDualImage;
+        private DordarioRadioGroupContainer mRadioGroup;
         private DualTaskMode mSelectMode;
         private DualTaskMode mChangeMode;
         private CasioButton mSendWatchButton;
@@ -326,19 +326,19 @@ namespace DORRAVAN
 
         #region レイアウトメソッド
         // レイアウト初期化
-        private StackLayout InitLayout(ICasioTheme aTheme)
+        private StackLayout InitLayout(IDordarioTheme aTheme)
         {
             var theme = aTheme;
 
             // DualTaskBaseImage
-            var imageDualBase = new CasioImage { Source = "qx_gx7_setteing_dualbase" };
+            var imageDualBase = new DordarioImage { Source = "qx_gx7_setteing_dualbase" };
             AbsoluteLayout.SetLayoutFlags(imageDualBase, AbsoluteLayoutFlags.PositionProportional);
             // The base and the mode image share the same centre (0.5, 0.5). The 120x120 mode image
             // is added after the 270x186 base, so it draws on top of it.
             AbsoluteLayout.SetLayoutBounds(imageDualBase, new Rectangle(0.5, 0.5, 270, 186));
 
             // DualTaskImage
-            mDualImage = new CasioImage();
+            mDualImage = new DordarioImage();
             AbsoluteLayout.SetLayoutFlags(mDualImage, AbsoluteLayoutFlags.PositionProportional);
             AbsoluteLayout.SetLayoutBounds(mDualImage, new Rectangle(0.5, 0.5, 120, 120));
 
@@ -351,7 +351,7 @@ namespace DORRAVAN
             imageLayout.Children.Add(mDualImage);
 
             // RadioImage
-            var check1 = new CasioImage
+            var check1 = new DordarioImage
             {
                 Style = SettingsStyle.SettingRadioImageStyle()
             };
@@ -359,7 +359,7 @@ namespace DORRAVAN
             AbsoluteLayout.SetLayoutFlags(check1, AbsoluteLayoutFlags.PositionProportional);
 
             // RadioCaptionLabel
-            var check1Caption = new CasioLabel
+            var check1Caption = new DordarioLabel
             {
                 AutomationId = "ATLabel_Radio1",
                 Style = SettingsStyle.SettingRadioLabelStyle(),
@@ -369,7 +369,7 @@ namespace DORRAVAN
             AbsoluteLayout.SetLayoutFlags(check1Caption, AbsoluteLayoutFlags.PositionProportional);
 
             //_RadioImage
-            var check2 = new CasioImage
+            var check2 = new DordarioImage
             {
                 Style = SettingsStyle.SettingRadioImageStyle()
             };
@@ -377,7 +377,7 @@ namespace DORRAVAN
             AbsoluteLayout.SetLayoutFlags(check2, AbsoluteLayoutFlags.PositionProportional);
 
             // RadioCaptionLabel
-            var check2Caption = new CasioLabel
+            var check2Caption = new DordarioLabel
             {
                 AutomationId = "ATLabel_Radio2",
                 Style = SettingsStyle.SettingRadioLabelStyle(),
@@ -387,7 +387,7 @@ namespace DORRAVAN
             AbsoluteLayout.SetLayoutFlags(check2Caption, AbsoluteLayoutFlags.PositionProportional);
 
             // RadioImage
-            var check3 = new CasioImage
+            var check3 = new DordarioImage
             {
                 Style = SettingsStyle.SettingRadioImageStyle()
             };
@@ -395,7 +395,7 @@ namespace DORRAVAN
             AbsoluteLayout.SetLayoutFlags(check3, AbsoluteLayoutFlags.PositionProportional);
 
             // RadioCaptionLabel
-            var check3Caption = new CasioLabel
+            var check3Caption = new DordarioLabel
             {
                 AutomationId = "ATLabel_Radio3",
                 Style = SettingsStyle.SettingRadioLabelStyle(),
@@ -405,7 +405,7 @@ namespace DORRAVAN
             AbsoluteLayout.SetLayoutFlags(check3Caption, AbsoluteLayoutFlags.PositionProportional);
 
             // RadioImage
-            var check4 = new CasioImage
+            var check4 = new DordarioImage
             {
                 Style = SettingsStyle.SettingRadioImageStyle()
             };
@@ -413,7 +413,7 @@ namespace DORRAVAN
             AbsoluteLayout.SetLayoutFlags(check4, AbsoluteLayoutFlags.PositionProportional);
 
             // RadioCaptionLabel
-            var check4Caption = new CasioLabel
+            var check4Caption = new DordarioLabel
             {
                 AutomationId = "ATLabel_Radio4",
                 Style = SettingsStyle.SettingRadioLabelStyle(),
@@ -423,14 +423,14 @@ namespace DORRAVAN
             AbsoluteLayout.SetLayoutFlags(check4Caption, AbsoluteLayoutFlags.PositionProportional);
 
             // RadioImage
-            var check5 = new CasioImage
+            var check5 = new DordarioImage
             {
                 Style = SettingsStyle.SettingRadioImageStyle()
             };
             AbsoluteLayout.SetLayoutBounds(check5, new Rectangle(1f, 0.5f, AbsoluteLayout.AutoSize, AbsoluteLayout.AutoSize));
             AbsoluteLayout.SetLayoutFlags(check5, AbsoluteLayoutFlags.PositionProportional);
 
-            var check5Caption = new CasioLabel
+            var check5Caption = new DordarioLabel
             {
                 AutomationId = "ATLabel_Radio5",
                 Style = SettingsStyle.SettingRadioLabelStyle(),
@@ -440,7 +440,7 @@ namespace DORRAVAN
             AbsoluteLayout.SetLayoutFlags(check5Caption, AbsoluteLayoutFlags.PositionProportional);
 
             // Layout
-            mRadioGroup = new CasioRadioGroupContainer
+            mRadioGroup = new DordarioRadioGroupContainer
             {
                 // スタックの方向
                 Orientation = StackOrientation.Vertical,
@@ -453,7 +453,7 @@ namespace DORRAVAN
             };
 
             // Separator
-            mRadioGroup.Children.Add(new CasioSeparator());
+            mRadioGroup.Children.Add(new DordarioSeparator());
 
             // Radio1
             mRadioGroup.Children.Add(new CasioCheckboxContainer
@@ -471,7 +471,7 @@ namespace DORRAVAN
             });
 
             // LineSeparator
-            mRadioGroup.Children.Add(new CasioSeparator
+            mRadioGroup.Children.Add(new DordarioSeparator
             {
                 Style = SettingsStyle.SettingLineSeparatorStyle()
             });
@@ -492,7 +492,7 @@ namespace DORRAVAN
             });
 
             // LineSeparator
-            mRadioGroup.Children.Add(new CasioSeparator
+            mRadioGroup.Children.Add(new DordarioSeparator
             {
                 Style = SettingsStyle.SettingLineSeparatorStyle()
             });
@@ -513,7 +513,7 @@ namespace DORRAVAN
             });
 
             // LineSeparator
-            mRadioGroup.Children.Add(new CasioSeparator
+            mRadioGroup.Children.Add(new DordarioSeparator
             {
                 Style = SettingsStyle.SettingLineSeparatorStyle()
             });
@@ -534,7 +534,7 @@ namespace DORRAVAN
             });
 
             // LineSeparator
-            mRadioGroup.Children.Add(new CasioSeparator
+            mRadioGroup.Children.Add(new DordarioSeparator
             {
                 Style = SettingsStyle.SettingLineSeparatorStyle()
             });
@@ -555,7 +555,7 @@ namespace DORRAVAN
             });
 
             // Separator
-            mRadioGroup.Children.Add(new CasioSeparator());
+            mRadioGroup.Children.Add(new DordarioSeparator());
 
             // レイアウト設定
             AbsoluteLayout.SetLayoutFlags(mRadioGroup, AbsoluteLayoutFlags.PositionProportional | AbsoluteLayoutFlags.WidthProportional);

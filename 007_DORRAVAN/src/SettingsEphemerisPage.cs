@@ -1,4 +1,3 @@
-using GallaVio.Navigation;
 using SyraZo;
 using SyraZo.Native;
 using BraroVex;
@@ -13,7 +12,7 @@ namespace DORRAVAN
     /// </summary>
     public class SettingsEphemerisPage : VelneDexPage
     {
-        private CasioSwitch mEverydaySwitch = null;
+        private DordarioSwitch mEverydaySwitch = null;
 
         private WatchDataManager mWatchDataManager = WatchDataManager.Instance;
 
@@ -35,7 +34,7 @@ namespace DORRAVAN
 
             // The bottom margin of 30 separates the lead text from the first separator; the
             // trailing description uses its own margins.
-            CasioLabel descriptionLead = new CasioLabel
+            DordarioLabel descriptionLead = new DordarioLabel
             {
                 AutomationId = "ATLabel_Description1",
                 Text = "DUMMY",
@@ -44,13 +43,13 @@ namespace DORRAVAN
                 Style = SettingsStyle.DescriptionTextStyle(),
             };
 
-            mEverydaySwitch = new CasioSwitch
+            mEverydaySwitch = new DordarioSwitch
             {
                 AutomationId = "ATSwitch_Everyday",
                 VerticalOptions = LayoutOptions.Center,
                 Margin = new Thickness(5,0,15,0),
-                TrackOnColor = theme.GetBackgroundColor(CasioSwitch.ThemeKeyTrackOnKey),
-                TrackOffColor = theme.GetBackgroundColor(CasioSwitch.ThemeKeyTrackOffKey),
+                TrackOnColor = theme.GetBackgroundColor(DordarioSwitch.ThemeKeyTrackOnKey),
+                TrackOffColor = theme.GetBackgroundColor(DordarioSwitch.ThemeKeyTrackOffKey),
             };
 
             // Every change is saved at once through the shared WatchDataManager, so there is no
@@ -69,7 +68,7 @@ namespace DORRAVAN
                 BackgroundColor = theme.GetBackgroundColor(COLOR_CELL),
                 Children = 
                 {
-                    new CasioLabel
+                    new DordarioLabel
                     {
                         AutomationId = "ATLabel_Switch",
                         Text = "DUMMY",
@@ -82,7 +81,7 @@ namespace DORRAVAN
                 }
             };
 
-            CasioLabel descriptionLag = new CasioLabel
+            DordarioLabel descriptionLag = new DordarioLabel
             {
                 AutomationId = "ATLabel_Description2",
                 Text = "DUMMY",
@@ -101,9 +100,9 @@ namespace DORRAVAN
                 Children =
                 {
                     descriptionLead,
-                    new CasioSeparator(),
+                    new DordarioSeparator(),
                     EverydayLayout,
-                    new CasioSeparator(),
+                    new DordarioSeparator(),
                     descriptionLag,
                 }
             };

@@ -46,9 +46,9 @@ namespace DORRAVAN
         }
 
         private readonly ConnectingWatch mWatch;
-        private readonly CasioClockUpdater mClockTick;
+        private readonly DordarioClockUpdater mClockTick;
 
-		private List<CasioWorldtimeMapView.CityInfo> mCityList;
+		private List<DordarioWorldtimeMapView.CityInfo> mCityList;
 		private City mHomeCity;
 		private CityConstants.DstSetting mOriginalDST;
 		private WatchConstants.GattResult mLatestResult;
@@ -72,7 +72,7 @@ namespace DORRAVAN
 
             var homeTimeProvider = new HometimeProvider(this);
             var worldTimeProvider = new WorldtimeProvider(this);
-            mClockTick = new CasioClockUpdater(homeTimeProvider, worldTimeProvider);
+            mClockTick = new DordarioClockUpdater(homeTimeProvider, worldTimeProvider);
 		}
 
 		public override void Dispose()
@@ -115,10 +115,10 @@ namespace DORRAVAN
             var fullSize = new Rectangle
             {
                 Width = Navigation.ContentsArea.Width,
-                Height = Navigation.ContentsArea.Height - CasioViewConstants.STATUS_BAR_HEIGHT - CasioViewConstants.NAVIGATION_BAR_HEIGHT
+                Height = Navigation.ContentsArea.Height - DordarioViewConstants.STATUS_BAR_HEIGHT - DordarioViewConstants.NAVIGATION_BAR_HEIGHT
             };
 
-            mMapView = new CasioWorldtimeMapView(fullSize)
+            mMapView = new DordarioWorldtimeMapView(fullSize)
             {
                 // Create map, but avoiding conflict with CityView gestures.
                 IsEnabled = false
@@ -443,9 +443,9 @@ namespace DORRAVAN
 		/// city number. Each zone is read from a NODST clone, so summer time never shifts a city's
 		/// listed zone.
 		/// </summary>
-		private List<CasioWorldtimeMapView.CityInfo> CreateCityList()
+		private List<DordarioWorldtimeMapView.CityInfo> CreateCityList()
 		{
-			List<CasioWorldtimeMapView.CityInfo> group = new List<CasioWorldtimeMapView.CityInfo>();
+			List<DordarioWorldtimeMapView.CityInfo> group = new List<DordarioWorldtimeMapView.CityInfo>();
 			var query = from city in CityData.Instance.WTAppCityList
 				where IsMapCity(city)
 				orderby city.CityNo
@@ -457,7 +457,7 @@ namespace DORRAVAN
 				cityContainer.DstSetting = CityConstants.DstSetting.NODST;
 				int timezone = cityContainer.CityTimeInfo.TimeZone;
 				
-				CasioWorldtimeMapView.CityInfo cityItem = new CasioWorldtimeMapView.CityInfo
+				DordarioWorldtimeMapView.CityInfo cityItem = new DordarioWorldtimeMapView.CityInfo
 				{
 					Group = (int)city.WTGroupNo,
 					CityNo = (int)city.CityNo,
@@ -485,7 +485,7 @@ namespace DORRAVAN
 			return isMapCity;
 		}
 		
-		private void ShowCityOnMap(List<CasioWorldtimeMapView.CityInfo> aCityList)
+		private void ShowCityOnMap(List<DordarioWorldtimeMapView.CityInfo> aCityList)
         {
             // The current-position entry is never on the map (see IsMapCity), so the map is
             // centred on the default point near GMT instead of selecting a city.

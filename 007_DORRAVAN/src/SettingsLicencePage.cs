@@ -27,7 +27,7 @@ namespace DORRAVAN
 			var theme = App.Model.AppTheme();
 
 			var licenseGroup = new StackLayout { Style = SettingsStyle.SettingGroupStyle(theme) };
-			licenseGroup.Children.Add(new CasioSeparator());
+			licenseGroup.Children.Add(new DordarioSeparator());
 
 			// With a count of zero, the group holds only the top separator.
 			var count = DependencyService.Get<IDependencyUtils>().GetOSSLicenseCount();
@@ -38,11 +38,11 @@ namespace DORRAVAN
 				// full separator to close the group.
 				if (i < count - 1)
 				{
-					licenseGroup.Children.Add(new CasioSeparator { Style = SettingsStyle.SettingLineSeparatorStyle() });
+					licenseGroup.Children.Add(new DordarioSeparator { Style = SettingsStyle.SettingLineSeparatorStyle() });
 				}
 				else
 				{
-					licenseGroup.Children.Add(new CasioSeparator());
+					licenseGroup.Children.Add(new DordarioSeparator());
 				}
 			}
 
@@ -68,21 +68,21 @@ namespace DORRAVAN
 		}
 
 
-		private CasioSettingLineButton MakeLicenseTextButton(int index, string title)
+		private DordarioSettingLineButton MakeLicenseTextButton(int index, string title)
 		{
 			var cellLayout = new StackLayout
 			{
 				Orientation = StackOrientation.Horizontal,
 				VerticalOptions = LayoutOptions.Center,
 				Children = {
-					new CasioLabel {
+					new DordarioLabel {
 						// D2 pads the index to two digits, so the first row is
 						// "ATLabel_License00", which UI tests look up by name.
 						AutomationId = string.Format("ATLabel_License{0:D2}", index),
 						Style = SettingsStyle.SettingCellNameStyle(),
 						Text = title,
 					},
-					new CasioImage {
+					new DordarioImage {
 						Style = SettingsStyle.SettingCellIndicatorStyle(App.Model.AppTheme()),
 					}
 				}
@@ -90,7 +90,7 @@ namespace DORRAVAN
 			AbsoluteLayout.SetLayoutFlags(cellLayout, AbsoluteLayoutFlags.All);
 			AbsoluteLayout.SetLayoutBounds(cellLayout, new Rectangle(0, 0, 1, 1));
 
-			var button = new CasioSettingLineButton()
+			var button = new DordarioSettingLineButton()
 			{
 				AutomationId = string.Format("ATButton_License{0:D2}", index),
 				Style = SettingsStyle.SettingCellSingleStyle(),

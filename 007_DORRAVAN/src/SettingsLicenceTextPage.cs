@@ -48,13 +48,13 @@ namespace DORRAVAN
 		}
 
 		/// <summary>
-		/// The Android label is built as a CasioLabel with MaxLines 1000 so a long licence body can
+		/// The Android label is built as a DordarioLabel with MaxLines 1000 so a long licence body can
 		/// run to that many lines.
 		/// </summary>
 		Label CreateContentLabelForDroid(string text)
 		{
 
-			return new CasioLabel
+			return new DordarioLabel
 			{
 				AutomationId = "ATLabel_Content",
 				MaxLines = 1000,

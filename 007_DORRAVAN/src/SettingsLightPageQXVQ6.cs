@@ -19,8 +19,8 @@ namespace DORRAVAN
 		private ConnectingWatch mWatch;
 		private WatchSettingForBasicData mBasicData;
 
-		private CasioSwitchCompat mSwitch;
-		private CasioRadioGroupContainer mRadioGroup;
+		private DordarioSwitchCompat mSwitch;
+		private DordarioRadioGroupContainer mRadioGroup;
 		private CasioButton mSendWatchButton;
 
 		private LoadingOverlay mLoadingOverlay;
@@ -69,7 +69,7 @@ namespace DORRAVAN
 			}
 
 			//Tiltだけで点灯
-			CasioLabel description1 = new CasioLabel
+			DordarioLabel description1 = new DordarioLabel
 			{
 				AutomationId = "ATLabel_Description1",
 				LineSpacingExtra = 3.0,
@@ -78,13 +78,13 @@ namespace DORRAVAN
 				Margin = new Thickness(15.0, 45.0, 15.0, 30.0)
 			};
 
-			mSwitch = new CasioSwitchCompat
+			mSwitch = new DordarioSwitchCompat
 			{
 				AutomationId = "ATSwitch_Light",
 				VerticalOptions = LayoutOptions.Center,
 				Margin = new Thickness(5.0, 0.0, 15.0, 0.0),
-				TrackOnColor = theme.GetBackgroundColor(CasioSwitch.ThemeKeyTrackOnKey),
-				TrackOffColor = theme.GetBackgroundColor(CasioSwitch.ThemeKeyTrackOffKey),
+				TrackOnColor = theme.GetBackgroundColor(DordarioSwitch.ThemeKeyTrackOnKey),
+				TrackOffColor = theme.GetBackgroundColor(DordarioSwitch.ThemeKeyTrackOffKey),
 				TrackImageSource = theme.GetImageString(AppTheme.IMAGE_SWITCH_TRACK),
 				ThumbImageSource = theme.GetImageString(AppTheme.IMAGE_SWITCH_THUMB)
 			};
@@ -113,7 +113,7 @@ namespace DORRAVAN
 				BackgroundColor = theme.GetBackgroundColor(AppTheme.COLOR_CELL),
 				Children =
 				{
-					new CasioLabel
+					new DordarioLabel
 					{
 
 						AutomationId = "ATLabel_Switch",
@@ -128,7 +128,7 @@ namespace DORRAVAN
 			};
 
 			//点灯時間設定
-			CasioLabel description2 = new CasioLabel
+			DordarioLabel description2 = new DordarioLabel
 			{
 				AutomationId = "ATLabel_Description2",
 				LineSpacingExtra = 3.0,
@@ -203,9 +203,9 @@ namespace DORRAVAN
 				Children =
 				{
 					description1,
-					new CasioSeparator(),
+					new DordarioSeparator(),
 					switcherRow,
-					new CasioSeparator(),
+					new DordarioSeparator(),
 					description2,
 					mRadioGroup
 				}
@@ -376,15 +376,15 @@ namespace DORRAVAN
 			Content = null;
 		}
 
-		private CasioRadioGroupContainer CreateRadioGroup(ICasioTheme aTheme)
+		private DordarioRadioGroupContainer CreateRadioGroup(IDordarioTheme aTheme)
 		{
-            CasioImage radio1 = new CasioImage
+            DordarioImage radio1 = new DordarioImage
             {
                 Style = SettingsStyle.SettingRadioImageStyle()
             };
             AbsoluteLayout.SetLayoutBounds(radio1, new Rectangle(1, 0.5, AbsoluteLayout.AutoSize, AbsoluteLayout.AutoSize));
             AbsoluteLayout.SetLayoutFlags(radio1, AbsoluteLayoutFlags.PositionProportional);
-			CasioLabel label1 = new CasioLabel()
+			DordarioLabel label1 = new DordarioLabel()
 			{
                 AutomationId = "ATLabel_Radio1",
                 Text = LIGHTING_TIME_CAPTIONS[0],
@@ -393,13 +393,13 @@ namespace DORRAVAN
             AbsoluteLayout.SetLayoutBounds(label1, new Rectangle(0, 0.5, AbsoluteLayout.AutoSize, AbsoluteLayout.AutoSize));
             AbsoluteLayout.SetLayoutFlags(label1, AbsoluteLayoutFlags.PositionProportional);
 
-			CasioImage radio2 = new CasioImage
+			DordarioImage radio2 = new DordarioImage
 			{
 				Style = SettingsStyle.SettingRadioImageStyle()
 			};
 			AbsoluteLayout.SetLayoutBounds(radio2, new Rectangle(1, 0.5, AbsoluteLayout.AutoSize, AbsoluteLayout.AutoSize));
 			AbsoluteLayout.SetLayoutFlags(radio2, AbsoluteLayoutFlags.PositionProportional);
-			CasioLabel label2 = new CasioLabel()
+			DordarioLabel label2 = new DordarioLabel()
 			{
                 AutomationId = "ATLabel_Radio2",
                 Text = LIGHTING_TIME_CAPTIONS[1],
@@ -409,14 +409,14 @@ namespace DORRAVAN
 			AbsoluteLayout.SetLayoutFlags(label2, AbsoluteLayoutFlags.PositionProportional);
 
 			//GroupContainer
-			var radioGroup = new CasioRadioGroupContainer
+			var radioGroup = new DordarioRadioGroupContainer
 			{
 				Orientation = StackOrientation.Vertical,
 				Margin = new Thickness(0, 0, 0, 0),
 				Spacing = 0,
 				BackgroundColor = aTheme.GetBackgroundColor(AppTheme.COLOR_CELL)
 			};
-			radioGroup.Children.Add(new CasioSeparator());
+			radioGroup.Children.Add(new DordarioSeparator());
 
             radioGroup.Children.Add(new CasioCheckboxContainer
 			{
@@ -432,7 +432,7 @@ namespace DORRAVAN
 				}
 			});
 
-            radioGroup.Children.Add(new CasioSeparator
+            radioGroup.Children.Add(new DordarioSeparator
 			{
 				Style = SettingsStyle.SettingLineSeparatorStyle()
 			});
@@ -451,7 +451,7 @@ namespace DORRAVAN
 				}
 			});
 
-			radioGroup.Children.Add(new CasioSeparator());
+			radioGroup.Children.Add(new DordarioSeparator());
 
 			return radioGroup;
 		}

@@ -13,7 +13,7 @@ namespace DORRAVAN
 	/// </summary>
 	public class SettingsLogAutomationPage : VelneDexPage
 	{
-		CasioSwitchCompat mSwitch;
+		DordarioSwitchCompat mSwitch;
 
 		protected override string ScreenNameForAnalytics { get { return AppResources.button_automation + AppResources.DORRAVAN_COMPANION; } }
 
@@ -33,7 +33,7 @@ namespace DORRAVAN
 			var theme = App.Model.AppTheme();
 
 			// 説明1
-			var dispDescription1 = new CasioLabel
+			var dispDescription1 = new DordarioLabel
 			{
 				AutomationId = "ATLabel_Description1",
 				LineSpacingExtra = 3,
@@ -42,14 +42,14 @@ namespace DORRAVAN
 				Margin = new Thickness(15, 45, 15, 30)
 			};
 
-			mSwitch = new CasioSwitchCompat
+			mSwitch = new DordarioSwitchCompat
 			{
 				AutomationId = "ATSwitch_LogAutomation",
 				VerticalOptions = LayoutOptions.Center,
 				Margin = new Thickness(5, 0, 15, 0),
 
-				TrackOnColor = theme.GetBackgroundColor(CasioSwitch.ThemeKeyTrackOnKey),
-				TrackOffColor = theme.GetBackgroundColor(CasioSwitch.ThemeKeyTrackOffKey),
+				TrackOnColor = theme.GetBackgroundColor(DordarioSwitch.ThemeKeyTrackOnKey),
+				TrackOffColor = theme.GetBackgroundColor(DordarioSwitch.ThemeKeyTrackOffKey),
 				TrackImageSource = theme.GetImageString(AppTheme.IMAGE_SWITCH_TRACK),
 				ThumbImageSource = theme.GetImageString(AppTheme.IMAGE_SWITCH_THUMB),
 			};
@@ -68,7 +68,7 @@ namespace DORRAVAN
 				VerticalOptions = LayoutOptions.Center,
 				BackgroundColor = theme.GetBackgroundColor(AppTheme.COLOR_CELL),
 				Children = {
-					new CasioLabel {
+					new DordarioLabel {
 						AutomationId = "ATLabel_Switch",
 						HorizontalOptions = LayoutOptions.FillAndExpand,
 						VerticalOptions= LayoutOptions.Center,
@@ -83,9 +83,9 @@ namespace DORRAVAN
 			// スイッチ
 			var content = new StackLayout { VerticalOptions = LayoutOptions.Fill, Spacing = 0 }
 					.AddChild(dispDescription1)
-					.AddChild(new CasioSeparator())
+					.AddChild(new DordarioSeparator())
 					.AddChild(switchLayout)
-					.AddChild(new CasioSeparator());
+					.AddChild(new DordarioSeparator());
 
 
 			AbsoluteLayout.SetLayoutFlags(content, AbsoluteLayoutFlags.All);

@@ -26,7 +26,7 @@ namespace DORRAVAN
 		ConnectingWatch mWatch;
 		WatchSettingForBasicData mBasicData;
 
-		CasioSwitchCompat mSoundSwitch;
+		DordarioSwitchCompat mSoundSwitch;
 		CasioButton mSendWatchButton;
 
 		LoadingOverlay mLoadingOverlay;
@@ -60,7 +60,7 @@ namespace DORRAVAN
 			}
 
 			// 説明1
-			var dispDescription1 = new CasioLabel
+			var dispDescription1 = new DordarioLabel
 			{
 				AutomationId = "ATLabel_Description1",
 				LineSpacingExtra = 3,
@@ -69,14 +69,14 @@ namespace DORRAVAN
 				Margin = new Thickness(15, 45, 15, 30)
 			};
 
-			mSoundSwitch = new CasioSwitchCompat
+			mSoundSwitch = new DordarioSwitchCompat
 			{
 				AutomationId = "ATSwitch_AdjustTime",
 				VerticalOptions = LayoutOptions.Center,
 				Margin = new Thickness(5, 0, 15, 0),
 
-				TrackOnColor = theme.GetBackgroundColor(CasioSwitch.ThemeKeyTrackOnKey),
-				TrackOffColor = theme.GetBackgroundColor(CasioSwitch.ThemeKeyTrackOffKey),
+				TrackOnColor = theme.GetBackgroundColor(DordarioSwitch.ThemeKeyTrackOnKey),
+				TrackOffColor = theme.GetBackgroundColor(DordarioSwitch.ThemeKeyTrackOffKey),
 				TrackImageSource = theme.GetImageString(AppTheme.IMAGE_SWITCH_TRACK),
 				ThumbImageSource = theme.GetImageString(AppTheme.IMAGE_SWITCH_THUMB),
 			};
@@ -107,7 +107,7 @@ namespace DORRAVAN
 				VerticalOptions = LayoutOptions.Center,
 				BackgroundColor = theme.GetBackgroundColor(AppTheme.COLOR_CELL),
 				Children = {
-					new CasioLabel {
+					new DordarioLabel {
 						AutomationId = "ATLabel_Switch",
 						HorizontalOptions = LayoutOptions.FillAndExpand,
 						VerticalOptions= LayoutOptions.Center,
@@ -122,9 +122,9 @@ namespace DORRAVAN
 			// スイッチ
 			var content = new StackLayout { VerticalOptions = LayoutOptions.Fill, Spacing = 0 }
 					.AddChild(dispDescription1)
-					.AddChild(new CasioSeparator())
+					.AddChild(new DordarioSeparator())
 					.AddChild(switchLayout)
-					.AddChild(new CasioSeparator());
+					.AddChild(new DordarioSeparator());
 
 
 			AbsoluteLayout.SetLayoutFlags(content, AbsoluteLayoutFlags.All);

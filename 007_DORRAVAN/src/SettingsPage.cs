@@ -16,12 +16,12 @@ namespace DORRAVAN
     {
         private List<RegisteredWatch> mRegisteredWatches;
         private ScrollView mScrollView;
-        private CasioSettingLineButton mDemoMode;
+        private DordarioSettingLineButton mDemoMode;
         private StackLayout mSelectWatchLayout;
         private readonly string SITE_URL = "https://brand-site.example/";
         private readonly BLEManager mBLEManager = BLEManager.Instance;
         private int TestWatchNum = 1;
-        private ICasioTheme myTheme;
+        private IDordarioTheme myTheme;
 
         protected override string ScreenNameForAnalytics => ScreenNameResources.settings;
 
@@ -59,10 +59,10 @@ namespace DORRAVAN
 
         private ScrollView InitContent()
         {
-            ICasioTheme l_theme = App.Model.AppTheme();
+            IDordarioTheme l_theme = App.Model.AppTheme();
 
             // 接続中の時計はセクションタイトルを"CONNECTED WATCH"に変更
-            CasioLabel subtitle = new CasioLabel
+            DordarioLabel subtitle = new DordarioLabel
             {
                 AutomationId = "ATLabel_Group",
                 TextColor = l_theme.GetTextColor(AppTheme.COLOR_GROUP_TITLE),
@@ -90,13 +90,13 @@ namespace DORRAVAN
                     // full-width separators at the top and bottom.
                     Boolean first = false;
 
-                    mSelectWatchLayout.Children.Add(new CasioSeparator());
+                    mSelectWatchLayout.Children.Add(new DordarioSeparator());
 
                     foreach (RegisteredWatch registeredWatch in mRegisteredWatches)
                     {
                         if (first)
                         {
-                            mSelectWatchLayout.Children.Add(new CasioSeparator { Margin = new Thickness(55, 0, 0, 0) });
+                            mSelectWatchLayout.Children.Add(new DordarioSeparator { Margin = new Thickness(55, 0, 0, 0) });
                         }
                         else
                         {
@@ -109,13 +109,13 @@ namespace DORRAVAN
                         // Watch2 the first time and Watch3, Watch4 the next.
                         TestWatchNum++;
                     }
-                    mSelectWatchLayout.Children.Add(new CasioSeparator());
+                    mSelectWatchLayout.Children.Add(new DordarioSeparator());
                 }
                 else
                 {
-                    mSelectWatchLayout.Children.Add(new CasioSeparator());
+                    mSelectWatchLayout.Children.Add(new DordarioSeparator());
                     mSelectWatchLayout.Children.Add(CreateNoRegisteredWatchLayout());
-                    mSelectWatchLayout.Children.Add(new CasioSeparator());
+                    mSelectWatchLayout.Children.Add(new DordarioSeparator());
                 }
             }
             else
@@ -124,15 +124,15 @@ namespace DORRAVAN
                 // another. The registered list is not shown.
                 subtitle.Text = AppResources.connected_watch;
 
-                mSelectWatchLayout.Children.Add(new CasioSeparator());
+                mSelectWatchLayout.Children.Add(new DordarioSeparator());
 
                 mSelectWatchLayout.Children.Add(CreateConnectingWatchLineButton(mBLEManager.ConnectingWatch));
 
-                mSelectWatchLayout.Children.Add(new CasioSeparator { Margin = new Thickness(55, 0, 0, 0) });
+                mSelectWatchLayout.Children.Add(new DordarioSeparator { Margin = new Thickness(55, 0, 0, 0) });
 
                 mSelectWatchLayout.Children.Add(CreateAnotherLineButton());
 
-                mSelectWatchLayout.Children.Add(new CasioSeparator());
+                mSelectWatchLayout.Children.Add(new DordarioSeparator());
             }
 
             // ボタン追加
@@ -144,19 +144,19 @@ namespace DORRAVAN
                 Spacing = 0
             };
 
-            l_demoMode.Children.Add(new CasioLabel()
+            l_demoMode.Children.Add(new DordarioLabel()
             {
                 AutomationId = "ATLabel_DemoMode",
                 Text = AppResources.demo_mode,
                 Style = SettingsStyle.SettingCellNameStyle()
             }
             );
-            l_demoMode.Children.Add(new CasioImage { Style = SettingsStyle.SettingCellIndicatorStyle(App.Model.AppTheme()) });
+            l_demoMode.Children.Add(new DordarioImage { Style = SettingsStyle.SettingCellIndicatorStyle(App.Model.AppTheme()) });
 
             AbsoluteLayout.SetLayoutFlags(l_demoMode, AbsoluteLayoutFlags.All);
             AbsoluteLayout.SetLayoutBounds(l_demoMode, new Rectangle(0, 0, 1, 1));
 
-            mDemoMode = new CasioSettingLineButton()
+            mDemoMode = new DordarioSettingLineButton()
             {
                 AutomationId = "ATButton_DemoMode",
                 Style = SettingsStyle.SettingCellSingleStyle()
@@ -180,19 +180,19 @@ namespace DORRAVAN
                 Orientation = StackOrientation.Horizontal,
                 VerticalOptions = LayoutOptions.Center
             };
-            l_help.Children.Add(new CasioLabel()
+            l_help.Children.Add(new DordarioLabel()
             {
                 AutomationId = "ATLabel_Help",
                 Text = AppResources.help,
                 Style = SettingsStyle.SettingCellNameStyle()
             }
             );
-            l_help.Children.Add(new CasioImage { Style = SettingsStyle.SettingCellIndicatorStyle(App.Model.AppTheme()) });
+            l_help.Children.Add(new DordarioImage { Style = SettingsStyle.SettingCellIndicatorStyle(App.Model.AppTheme()) });
 
             AbsoluteLayout.SetLayoutFlags(l_help, AbsoluteLayoutFlags.All);
             AbsoluteLayout.SetLayoutBounds(l_help, new Rectangle(0, 0, 1, 1));
 
-            CasioSettingLineButton l_helpButton = new CasioSettingLineButton()
+            DordarioSettingLineButton l_helpButton = new DordarioSettingLineButton()
             {
                 AutomationId = "ATButton_Help",
                 Style = SettingsStyle.SettingCellSingleStyle(),
@@ -261,19 +261,19 @@ namespace DORRAVAN
                 VerticalOptions = LayoutOptions.Center
             };
 
-            l_dorraVan.Children.Add(new CasioLabel()
+            l_dorraVan.Children.Add(new DordarioLabel()
             {
                 AutomationId = "ATLabel_Web",
                 Text = AppResources.go_to_dorravan,
                 Style = SettingsStyle.SettingCellNameStyle()
             }
             );
-            l_dorraVan.Children.Add(new CasioImage { Style = SettingsStyle.SettingCellIndicatorStyle(App.Model.AppTheme()) });
+            l_dorraVan.Children.Add(new DordarioImage { Style = SettingsStyle.SettingCellIndicatorStyle(App.Model.AppTheme()) });
 
             AbsoluteLayout.SetLayoutFlags(l_dorraVan, AbsoluteLayoutFlags.All);
             AbsoluteLayout.SetLayoutBounds(l_dorraVan, new Rectangle(0, 0, 1, 1));
 
-            CasioSettingLineButton l_callButton = new CasioSettingLineButton()
+            DordarioSettingLineButton l_callButton = new DordarioSettingLineButton()
             {
                 AutomationId = "ATButton_Web",
                 Style = SettingsStyle.SettingCellSingleStyle(),
@@ -301,7 +301,7 @@ namespace DORRAVAN
                 VerticalOptions = LayoutOptions.Center
             };
 
-            l_about.Children.Add(new CasioLabel()
+            l_about.Children.Add(new DordarioLabel()
             {
                 AutomationId = "ATLabel_About",
                 Text = AppResources.about_dorravan,
@@ -309,12 +309,12 @@ namespace DORRAVAN
             }
             );
 
-            l_about.Children.Add(new CasioImage { Style = SettingsStyle.SettingCellIndicatorStyle(App.Model.AppTheme()) });
+            l_about.Children.Add(new DordarioImage { Style = SettingsStyle.SettingCellIndicatorStyle(App.Model.AppTheme()) });
 
             AbsoluteLayout.SetLayoutFlags(l_about, AbsoluteLayoutFlags.All);
             AbsoluteLayout.SetLayoutBounds(l_about, new Rectangle(0, 0, 1, 1));
 
-            CasioSettingLineButton l_aboutBGButton = new CasioSettingLineButton()
+            DordarioSettingLineButton l_aboutBGButton = new DordarioSettingLineButton()
             {
                 AutomationId = "ATButton_About",
                 Style = SettingsStyle.SettingCellSingleStyle(),
@@ -333,33 +333,33 @@ namespace DORRAVAN
             };
 
             // その他グループ
-            CasioSettingsLayout l_otherGroup = new CasioSettingsLayout
+            DordarioSettingsLayout l_otherGroup = new DordarioSettingsLayout
             {
                 BackgroundColor = l_theme.GetBackgroundColor(AppTheme.COLOR_CELL),
                 Children =
                 {
-                    new CasioSeparator(),
+                    new DordarioSeparator(),
                     l_helpButton,
-                    new CasioSeparator{Style = SettingsStyle.SettingLineSeparatorStyle()},
+                    new DordarioSeparator{Style = SettingsStyle.SettingLineSeparatorStyle()},
                     l_callButton,
-                    new CasioSeparator{Style = SettingsStyle.SettingLineSeparatorStyle()},
+                    new DordarioSeparator{Style = SettingsStyle.SettingLineSeparatorStyle()},
                     l_aboutBGButton,
-                    new CasioSeparator(),
+                    new DordarioSeparator(),
                 }
             };
 
             mScrollView = new ScrollView
             {
-                Content = new CasioSettingsLayout
+                Content = new DordarioSettingsLayout
                 {
                     Children =
                     {
                         subtitle,
                         mSelectWatchLayout,
                         new BoxView { Style = SettingsStyle.SettingGroupNoTitleStyle() },
-                        new CasioSeparator(),
+                        new DordarioSeparator(),
                         mDemoMode,
-                        new CasioSeparator(),
+                        new DordarioSeparator(),
                         new BoxView { Style = SettingsStyle.SettingGroupNoTitleStyle() },
                         l_otherGroup
                     },
@@ -472,14 +472,14 @@ namespace DORRAVAN
                 VerticalOptions = LayoutOptions.Center,
                 Children =
                 {
-                    new CasioImage
+                    new DordarioImage
                     {
                         // This uses myTheme, not the current App.Model theme. It depends on
                         // OnAppearingStarted having set myTheme first.
                         Source=myTheme.GetImageString(AppTheme.IMAGE_WATCH_ANALOG),
                         Style= SettingsStyle.SettingCellImageStyle()
                     },
-                    new CasioLabel
+                    new DordarioLabel
                     {
                         AutomationId = "ATLabel_NoWatch",
                         Text = AppResources.no_watch_is_currently_registered,
@@ -497,7 +497,7 @@ namespace DORRAVAN
         }
 
         // 登録済み時計リストタップ時
-        public CasioSettingLineButton CreateRegisteredWatchLineButton(RegisteredWatch aRegisteredWatch)
+        public DordarioSettingLineButton CreateRegisteredWatchLineButton(RegisteredWatch aRegisteredWatch)
         {
             StackLayout l_layout = new StackLayout()
             {
@@ -505,27 +505,27 @@ namespace DORRAVAN
                 VerticalOptions = LayoutOptions.Center,
                 Children =
                 {
-                    new CasioImage
+                    new DordarioImage
                     {
                         Source = VelneDexPage.ImageOfWatchModel(aRegisteredWatch.WatchModel),
                         Style = SettingsStyle.SettingCellImageStyle()
                     },
 
-                    new CasioLabel
+                    new DordarioLabel
                     {
                         AutomationId = "ATLabel_Watch" + TestWatchNum.ToString(),
                         Text = aRegisteredWatch.NickName,
                         Style = SettingsStyle.SettingCellNameStyle(),
                         HeightRequest = 15
                     },
-                    new CasioImage { Style = SettingsStyle.SettingCellIndicatorStyle(App.Model.AppTheme()) }
+                    new DordarioImage { Style = SettingsStyle.SettingCellIndicatorStyle(App.Model.AppTheme()) }
                 }
             };
 
             AbsoluteLayout.SetLayoutFlags(l_layout, AbsoluteLayoutFlags.All);
             AbsoluteLayout.SetLayoutBounds(l_layout, new Rectangle(0, 0, 1, 1));
 
-            CasioSettingLineButton lineButton = new CasioSettingLineButton()
+            DordarioSettingLineButton lineButton = new DordarioSettingLineButton()
             {
                 AutomationId = "ATButton_Watch" + TestWatchNum.ToString(),
                 Style = SettingsStyle.SettingCellSingleStyle(),
@@ -548,7 +548,7 @@ namespace DORRAVAN
         }
 
         // 接続中の時計リストタップ時
-        public CasioSettingLineButton CreateConnectingWatchLineButton(ConnectingWatch aConnectingWatch)
+        public DordarioSettingLineButton CreateConnectingWatchLineButton(ConnectingWatch aConnectingWatch)
         {
             StackLayout l_layout = new StackLayout()
             {
@@ -556,12 +556,12 @@ namespace DORRAVAN
                 VerticalOptions = LayoutOptions.Center,
                 Children =
                 {
-                    new CasioImage
+                    new DordarioImage
                     {
                         Source = VelneDexPage.ImageOfWatchModel(aConnectingWatch.WatchModel),
                         Style = SettingsStyle.SettingCellImageStyle()
                     },
-                    new CasioLabel
+                    new DordarioLabel
                     {
                         AutomationId = "ATLabel_ConnectingWatch",
                         Text = aConnectingWatch.NickName,
@@ -569,14 +569,14 @@ namespace DORRAVAN
                         Margin=new Thickness(5,0,0,0),
                         HeightRequest = 15,
                     },
-                    new CasioImage { Style = SettingsStyle.SettingCellIndicatorStyle(App.Model.AppTheme()) }
+                    new DordarioImage { Style = SettingsStyle.SettingCellIndicatorStyle(App.Model.AppTheme()) }
                 }
             };
 
             AbsoluteLayout.SetLayoutFlags(l_layout, AbsoluteLayoutFlags.All);
             AbsoluteLayout.SetLayoutBounds(l_layout, new Rectangle(0, 0, 1, 1));
 
-            CasioSettingLineButton lineButton = new CasioSettingLineButton()
+            DordarioSettingLineButton lineButton = new DordarioSettingLineButton()
             {
                 AutomationId = "ATButton_ConnectingWatch",
                 Style = SettingsStyle.SettingCellSingleStyle(),
@@ -598,7 +598,7 @@ namespace DORRAVAN
         }
 
         // 別の時計に接続ボタンタップ時
-        public CasioSettingLineButton CreateAnotherLineButton()
+        public DordarioSettingLineButton CreateAnotherLineButton()
         {
             StackLayout l_layout = new StackLayout()
             {
@@ -606,12 +606,12 @@ namespace DORRAVAN
                 VerticalOptions = LayoutOptions.Center,
                 Children =
                 {
-                    new CasioImage
+                    new DordarioImage
                     {
                         Source=myTheme.GetImageString(AppTheme.IMAGE_WATCH_ANOTHER_WATCH),
                         Style= SettingsStyle.SettingCellImageStyle()
                     },
-                    new CasioLabel
+                    new DordarioLabel
                     {
                         AutomationId = "ATLabel_ConnectAnotherWatch",
                         Text = AppResources.connect_to_a_different_watch,
@@ -619,14 +619,14 @@ namespace DORRAVAN
                         Margin=new Thickness(5,0,0,0),
                         HeightRequest = 15,
                     },
-                     new CasioImage { Style = SettingsStyle.SettingCellIndicatorStyle(App.Model.AppTheme()) }
+                     new DordarioImage { Style = SettingsStyle.SettingCellIndicatorStyle(App.Model.AppTheme()) }
                 }
             };
 
             AbsoluteLayout.SetLayoutFlags(l_layout, AbsoluteLayoutFlags.All);
             AbsoluteLayout.SetLayoutBounds(l_layout, new Rectangle(0, 0, 1, 1));
 
-            CasioSettingLineButton lineButton = new CasioSettingLineButton()
+            DordarioSettingLineButton lineButton = new DordarioSettingLineButton()
             {
                 AutomationId = "ATButton_ConnectAnotherWatch",
                 Style = SettingsStyle.SettingCellSingleStyle(),

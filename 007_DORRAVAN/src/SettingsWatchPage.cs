@@ -38,11 +38,11 @@ namespace DORRAVAN
                 VerticalOptions = LayoutOptions.Center,
                 Children =
                 {
-                    new CasioLabel {
+                    new DordarioLabel {
                         Style = SettingsStyle.SettingCellNameStyle(),
                         Text = "アプリとの接続時間を設定する"
                     },
-                    new CasioImage {
+                    new DordarioImage {
                         Style = SettingsStyle.SettingCellIndicatorStyle(App.Model.AppTheme())
                     }
                 }
@@ -50,7 +50,7 @@ namespace DORRAVAN
             // Each cell is an absolute layout; the proportional rectangle (0, 0, 1, 1) with
             // AbsoluteLayoutFlags.All stretches the label stack over the full cell so the whole
             // row is the tap target.
-            var cell_01 = new CasioSettingLineButton
+            var cell_01 = new DordarioSettingLineButton
             {
                 Style = SettingsStyle.SettingCellSingleStyle(),
                 Children =
@@ -76,16 +76,16 @@ namespace DORRAVAN
                 VerticalOptions = LayoutOptions.Center,
                 Children =
                 {
-                    new CasioLabel {
+                    new DordarioLabel {
                         Style = SettingsStyle.SettingCellNameStyle(),
                         Text = "時刻をスマートフォンと同期する"
                     },
-                    new CasioImage {
+                    new DordarioImage {
                         Style = SettingsStyle.SettingCellIndicatorStyle(App.Model.AppTheme())
                     }
                 }
             };
-            var cell_02 = new CasioSettingLineButton
+            var cell_02 = new DordarioSettingLineButton
             {
                 Style = SettingsStyle.SettingCellSingleStyle(),
                 Children =
@@ -109,16 +109,16 @@ namespace DORRAVAN
 				VerticalOptions = LayoutOptions.Center,
 				Children =
 				{
-					new CasioLabel {
+					new DordarioLabel {
 						Style = SettingsStyle.SettingCellNameStyle(),
 						Text = "針のずれを補正する"
 					},
-					new CasioImage {
+					new DordarioImage {
 						Style = SettingsStyle.SettingCellIndicatorStyle(App.Model.AppTheme())
 					}
 				}
 			};
-			var cell_03 = new CasioSettingLineButton
+			var cell_03 = new DordarioSettingLineButton
 			{
 				Style = SettingsStyle.SettingCellSingleStyle(),
 				Children =
@@ -142,16 +142,16 @@ namespace DORRAVAN
 				VerticalOptions = LayoutOptions.Center,
 				Children =
 				{
-					new CasioLabel {
+					new DordarioLabel {
 						Style = SettingsStyle.SettingCellNameStyle(),
 						Text = "ライトの点灯時間を設定する"
 					},
-					new CasioImage {
+					new DordarioImage {
 						Style = SettingsStyle.SettingCellIndicatorStyle(App.Model.AppTheme())
 					}
 				}
 			};
-			var cell_04 = new CasioSettingLineButton
+			var cell_04 = new DordarioSettingLineButton
 			{
 				Style = SettingsStyle.SettingCellSingleStyle(),
 				Children =
@@ -173,16 +173,16 @@ namespace DORRAVAN
 		     	VerticalOptions = LayoutOptions.Center,
 		     	Children =
 		     	{
-		     		new CasioLabel {
+		     		new DordarioLabel {
 		     			Style = SettingsStyle.SettingCellNameStyle(),
 		     			Text = "ホームタイムのサマータイム設定"
 		     		},
-		     		new CasioImage {
+		     		new DordarioImage {
 		     			Style = SettingsStyle.SettingCellIndicatorStyle(App.Model.AppTheme())
 		     		}
 		     	}
 		     };
-			var cell_05 = new CasioSettingLineButton
+			var cell_05 = new DordarioSettingLineButton
 			{
 				Style = SettingsStyle.SettingCellSingleStyle(),
 				Children =
@@ -205,16 +205,16 @@ namespace DORRAVAN
 				VerticalOptions = LayoutOptions.Center,
 				Children =
 				{
-					new CasioLabel {
+					new DordarioLabel {
 						Style = SettingsStyle.SettingCellNameStyle(),
 						Text = "時計内のデータを書き換え"
 					},
-					new CasioImage {
+					new DordarioImage {
 						Style = SettingsStyle.SettingCellIndicatorStyle(App.Model.AppTheme())
 					}
 				}
 			};
-			var cell_06 = new CasioSettingLineButton
+			var cell_06 = new DordarioSettingLineButton
 			{
 				Style = SettingsStyle.SettingCellSingleStyle(),
 				Children =
@@ -247,26 +247,26 @@ namespace DORRAVAN
 					Children =
 					{
 						new BoxView { Style = SettingsStyle.SettingGroupNoTitleStyle() },
-						new CasioSeparator(),
+						new DordarioSeparator(),
 
 						cell_01,
-						new CasioSeparator { Style = SettingsStyle.SettingLineSeparatorStyle() },
+						new DordarioSeparator { Style = SettingsStyle.SettingLineSeparatorStyle() },
 
 						cell_02,
-						new CasioSeparator { Style = SettingsStyle.SettingLineSeparatorStyle() },
+						new DordarioSeparator { Style = SettingsStyle.SettingLineSeparatorStyle() },
 
 						cell_03,
-						new CasioSeparator { Style = SettingsStyle.SettingLineSeparatorStyle() },
+						new DordarioSeparator { Style = SettingsStyle.SettingLineSeparatorStyle() },
 
                         cell_04,
-						new CasioSeparator { Style = SettingsStyle.SettingLineSeparatorStyle() },
+						new DordarioSeparator { Style = SettingsStyle.SettingLineSeparatorStyle() },
 
 						cell_05,
-						new CasioSeparator { Style = SettingsStyle.SettingLineSeparatorStyle() },
+						new DordarioSeparator { Style = SettingsStyle.SettingLineSeparatorStyle() },
 
 						cell_06,
 
-						new CasioSeparator()
+						new DordarioSeparator()
 					}
 				}
 			};

@@ -11,7 +11,7 @@ namespace DORRAVAN
 	/// totalling. Update builds and shows the layout; the OK button and back button both fade it
 	/// out, cancel, and raise OnHideOverlay.
 	/// </summary>
-	public class StepTrackerInfoPopup : CasioPopupBase
+	public class StepTrackerInfoPopup : DordarioPopupBase
 	{
 		RelativeLayout mPopupLayout;
         public event EventHandler OnShowOverlay;
@@ -127,7 +127,7 @@ namespace DORRAVAN
             }
         }
 
-        CasioLabel mDateLabel;
+        DordarioLabel mDateLabel;
 
         public StepTrackerInfoPopup()
 		{
@@ -140,15 +140,15 @@ namespace DORRAVAN
         /// </summary>
         void Update()
         {
-            ICasioTheme CasioTheme = App.Model.AppTheme();
-            CasioShapeView backButtonView = new CasioShapeView()
+            IDordarioTheme CasioTheme = App.Model.AppTheme();
+            DordarioShapeView backButtonView = new DordarioShapeView()
             {
                 BackgroundColor = Color.White,
                 CornerRadius = 0,
-                Shape = CasioShapeView.ShapeType.Rectangle
+                Shape = DordarioShapeView.ShapeType.Rectangle
             };
 
-            CasioImageButton OkButton = new CasioImageButton()
+            DordarioImageButton OkButton = new DordarioImageButton()
             {
                 AutomationId = "ATButton_RegistWatch",
                 HorizontalOptions = LayoutOptions.CenterAndExpand,
@@ -156,7 +156,7 @@ namespace DORRAVAN
                 BackgroundColor = Color.FromHex("#009fa8"),
                 Children =
                 {
-                    new CasioLabel()
+                    new DordarioLabel()
                     {
                         AutomationId =  "ATLabel_RegistWatch",
                         HeightRequest = 60,
@@ -178,7 +178,7 @@ namespace DORRAVAN
                 ExecHideOverlay();
             };
 
-            CasioLabel titleLabel = new CasioLabel()
+            DordarioLabel titleLabel = new DordarioLabel()
             {
                 AutomationId = "ATLabel_Title",
                 WidthRequest = 250,
@@ -189,20 +189,20 @@ namespace DORRAVAN
                 Text = Resx.AppResources.updating_activity_data,
                 FontSize = 14,
                 TextColor = Color.FromHex("#009fa8"),
-                DesignFont = CasioLabel.ROBOTO_BOLD
+                DesignFont = DordarioLabel.ROBOTO_BOLD
             };
 
-            CasioLabel detailLabel = new CasioLabel()
+            DordarioLabel detailLabel = new DordarioLabel()
             {
                 AutomationId = "ATLabel_Detail",
                 Text = Resx.AppResources.activity_data_recorded_in_the_watch_is_aggregated_every_30_minutes,
                 LineSpacingExtra = 3,
                 FontSize = 14,
                 TextColor = Color.FromRgb(26, 26, 26),
-                DesignFont = CasioLabel.ROBOTO_REGULAR
+                DesignFont = DordarioLabel.ROBOTO_REGULAR
             };
 
-            CasioLabel dateTitleLabel = new CasioLabel()
+            DordarioLabel dateTitleLabel = new DordarioLabel()
             {
                 AutomationId = "ATLabel_Title",
                 WidthRequest = 250,
@@ -213,10 +213,10 @@ namespace DORRAVAN
                 Text = Resx.AppResources.aggregation_date_and_time_of_displayed_data,
                 FontSize = 14,
                 TextColor = Color.FromRgb(26, 26, 26),
-                DesignFont = CasioLabel.ROBOTO_BOLD
+                DesignFont = DordarioLabel.ROBOTO_BOLD
             };
 
-            mDateLabel = new CasioLabel()
+            mDateLabel = new DordarioLabel()
             {
                 AutomationId = "ATLabel_Title",
                 WidthRequest = 250,
@@ -227,7 +227,7 @@ namespace DORRAVAN
                 Text = "--",
                 FontSize = 14,
                 TextColor = Color.FromRgb(26, 26, 26),
-                DesignFont = CasioLabel.ROBOTO_REGULAR
+                DesignFont = DordarioLabel.ROBOTO_REGULAR
             };
 
             // Label heights are measured at the 250 wide text column, which is 280 minus 15 of

@@ -14,7 +14,7 @@ namespace DORRAVAN
     /// Bottom-sheet overlay holding the step reminder switch. The send button is shown only while
     /// the switch differs from the value last read from or written to the watch.
     /// </summary>
-    public class StepreminderOverlayQXUX2 : CasioPopupBase
+    public class StepreminderOverlayQXUX2 : DordarioPopupBase
     {
         //
         //表示アニメーション用定数
@@ -32,7 +32,7 @@ namespace DORRAVAN
         int tapCount = 0;
         AbsoluteLayout mLayout;
         AbsoluteLayout mAnimItemLayout;
-        CasioSwitchCompat mSwitch;
+        DordarioSwitchCompat mSwitch;
         CasioButton mSendWatchButton;
 
         LoadingOverlay mLoadingOverlay;
@@ -89,7 +89,7 @@ namespace DORRAVAN
 
         public async void LayoutContent(double aWidth, double aHeight)
         {
-            ICasioTheme theme = App.Model.AppTheme();
+            IDordarioTheme theme = App.Model.AppTheme();
 
             mWidth = aWidth;
             mHeight = aHeight;
@@ -99,7 +99,7 @@ namespace DORRAVAN
 
             this.Children.Add(mLayout);
 
-            var closeImage = new CasioImage
+            var closeImage = new DordarioImage
             {
                 Source = "cmn_btn_close"
             };
@@ -180,7 +180,7 @@ namespace DORRAVAN
             // (image 100 plus 15), the description starts at 178.
             animItemY += 63;
 
-            var stepremImage = new CasioImage
+            var stepremImage = new DordarioImage
             {
                 Source = "qx_vq6_figure_steprem"
             };
@@ -196,7 +196,7 @@ namespace DORRAVAN
 
             animItemY += 115;
 
-            var stepremDescription = new CasioLabel { AutomationId = "ATLabel_Description", Text = DORRAVAN.Resx.AppResources.when_the_watch_judges_that_the_number, FontSize = 12 };
+            var stepremDescription = new DordarioLabel { AutomationId = "ATLabel_Description", Text = DORRAVAN.Resx.AppResources.when_the_watch_judges_that_the_number, FontSize = 12 };
             mAnimItemLayout.Children.Add(stepremDescription);
             AbsoluteLayout.SetLayoutFlags(stepremDescription, AbsoluteLayoutFlags.None);
             AbsoluteLayout.SetLayoutBounds(
@@ -258,11 +258,11 @@ namespace DORRAVAN
         }
 
         //切り替えスイッチの部分を作成
-        View CreateSwitchGroup(ICasioTheme aTheme, double aWidth, double aHeight)
+        View CreateSwitchGroup(IDordarioTheme aTheme, double aWidth, double aHeight)
         {
             AbsoluteLayout switchGroupLayout = new AbsoluteLayout { };
 
-            var topSeparator = new CasioSeparator();
+            var topSeparator = new DordarioSeparator();
             AbsoluteLayout.SetLayoutFlags(topSeparator, AbsoluteLayoutFlags.None);
             AbsoluteLayout.SetLayoutBounds(
                 topSeparator, new Rectangle(
@@ -272,7 +272,7 @@ namespace DORRAVAN
                     0.5));
             switchGroupLayout.Children.Add(topSeparator);
 
-            var switchLabel = new CasioLabel { AutomationId = "ATLabel_StepReminder", Text = DORRAVAN.Resx.AppResources.step_reminder, FontSize = 13 };
+            var switchLabel = new DordarioLabel { AutomationId = "ATLabel_StepReminder", Text = DORRAVAN.Resx.AppResources.step_reminder, FontSize = 13 };
             AbsoluteLayout.SetLayoutFlags(switchLabel, AbsoluteLayoutFlags.YProportional);
             AbsoluteLayout.SetLayoutBounds(
                 switchLabel, new Rectangle(
@@ -282,11 +282,11 @@ namespace DORRAVAN
                     AbsoluteLayout.AutoSize));
             switchGroupLayout.Children.Add(switchLabel);
 
-            this.mSwitch = new CasioSwitchCompat {
+            this.mSwitch = new DordarioSwitchCompat {
                 AutomationId = "ATSwitch_StepReminder",
                 Margin = new Thickness(0, 0, 15, 0),
-                TrackOnColor = aTheme.GetBackgroundColor(CasioSwitch.ThemeKeyTrackOnKey),
-                TrackOffColor = aTheme.GetBackgroundColor(CasioSwitch.ThemeKeyTrackOffKey),
+                TrackOnColor = aTheme.GetBackgroundColor(DordarioSwitch.ThemeKeyTrackOnKey),
+                TrackOffColor = aTheme.GetBackgroundColor(DordarioSwitch.ThemeKeyTrackOffKey),
                 TrackImageSource = aTheme.GetImageString(AppTheme.IMAGE_SWITCH_TRACK),
                 ThumbImageSource = aTheme.GetImageString(AppTheme.IMAGE_SWITCH_THUMB)
             };
@@ -308,7 +308,7 @@ namespace DORRAVAN
                     AbsoluteLayout.AutoSize));
             switchGroupLayout.Children.Add(mSwitch);
 
-            var bottemSeparator = new CasioSeparator();
+            var bottemSeparator = new DordarioSeparator();
             AbsoluteLayout.SetLayoutFlags(bottemSeparator, AbsoluteLayoutFlags.YProportional);
             AbsoluteLayout.SetLayoutBounds(
                 bottemSeparator, new Rectangle(
@@ -502,7 +502,7 @@ namespace DORRAVAN
         double TopMargin() {
             return
                 CasioNavigationPage.ContentsAreaMargin.Top +
-                CasioViewConstants.STATUS_BAR_HEIGHT;
+                DordarioViewConstants.STATUS_BAR_HEIGHT;
         }
     }
 }

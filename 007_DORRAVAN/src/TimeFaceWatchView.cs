@@ -22,7 +22,7 @@ namespace DORRAVAN
 		// デジタル表示パネル
 		private AnimatableShapeViewQXVQ6 mDigitalPanel;
 		// フラッシュ対象の画像
-		private List<CasioImage> mFlashingImages;
+		private List<DordarioImage> mFlashingImages;
 
 		internal override double BODY_WIDTH
 		{
@@ -85,7 +85,7 @@ namespace DORRAVAN
 		{
 			// This list must exist before any part is created, because CreateParts adds digit
 			// images to it through AppendModeFlashingImageList.
-			mFlashingImages = new List<CasioImage>();
+			mFlashingImages = new List<DordarioImage>();
 
 			// This fills the per-mode part maps that the InitWatch* calls below read, so it must
 			// run first. It runs once per instance, and a second call would hit Dictionary.Add
@@ -99,7 +99,7 @@ namespace DORRAVAN
 				AddChildrenOrigin(mParts_Face_Tokiji_WT, mWatchBody);
 				// In world-time top mode the body image joins the flashing set, so FlashFace tints
 				// the dial as well as the digits.
-				mWatchBody.ColorFilterMode = CasioImage.FilterMode.SrcAtop;
+				mWatchBody.ColorFilterMode = DordarioImage.FilterMode.SrcAtop;
 				mFlashingImages.Add(mWatchBody);
 				InitWatch_forCasioMenu();
 				break;
@@ -143,9 +143,9 @@ namespace DORRAVAN
 		/// <summary>
 		/// 下地画像の生成
 		/// </summary>
-		private CasioImage CreateBodyImage(WParts aParts)
+		private DordarioImage CreateBodyImage(WParts aParts)
 		{
-			CasioImage l_Image = new CasioImage { Source = GetImageSource(aParts) };
+			DordarioImage l_Image = new DordarioImage { Source = GetImageSource(aParts) };
 			((VisualElement)l_Image).Opacity = aParts.Opacity;
 			return l_Image;
 		}
@@ -638,7 +638,7 @@ namespace DORRAVAN
 			// White at alpha aAlpha. Null entries in the list are skipped, and the panel is tinted
 			// only if it exists.
 			Color l_Color = Color.FromRgba(255d, 255d, 255d, aAlpha);
-			foreach (CasioImage l_Image in mFlashingImages)
+			foreach (DordarioImage l_Image in mFlashingImages)
 			{
 				if (l_Image != null)
 				{
@@ -781,7 +781,7 @@ namespace DORRAVAN
 					return mDigitalPanel;
 				}
 
-				CasioImage l_Image = CreatePartsImage(l_Part);
+				DordarioImage l_Image = CreatePartsImage(l_Part);
 				AddChildrenRelativeWatchBody(l_Part, l_Image);
 				// Other parts register for digit switching and, if they are digit parts, for
 				// flashing.
@@ -792,7 +792,7 @@ namespace DORRAVAN
 			return null;
 		}
 
-		protected override void AppendModeFlashingImageList(WatchMode aWatchMode, WParts aPart, CasioImage aImage)
+		protected override void AppendModeFlashingImageList(WatchMode aWatchMode, WParts aPart, DordarioImage aImage)
 		{
 			// Only the colon, the P mark and the time digits flash from here. The body image is
 			// added separately in the constructor.

@@ -4,7 +4,6 @@ using SyraZo;
 using AdobeAnalytics;
 using BraroVex;
 using Xamarin.Forms;
-using SyraZo.Dependency;
 
 namespace DORRAVAN
 {
@@ -31,7 +30,7 @@ namespace DORRAVAN
 		static readonly Color INVALID_COLOR = Color.FromHex("#999999");
 
 		// label_on_off text font
-		static readonly String ON_OFF_TEXT_FONT = CasioLabel.ROBOTO_MEDIUM;
+		static readonly String ON_OFF_TEXT_FONT = DordarioLabel.ROBOTO_MEDIUM;
 
 		/// <summary>
 		/// Alarm data from watch
@@ -46,19 +45,19 @@ namespace DORRAVAN
 		private readonly IWatchProvider mWatchProvider;
 
 		// UI
-		CasioLabel labelAlarm1;
-		CasioSettingLineButton lineAlarm1;
-		CasioLabel labelAlarm2;
-		CasioSettingLineButton lineAlarm2;
-		CasioLabel labelAlarm3;
-		CasioSettingLineButton lineAlarm3;
-		CasioLabel labelAlarm4;
-		CasioSettingLineButton lineAlarm4;
-		CasioLabel labelAlarm5;
-		CasioSettingLineButton lineAlarm5;
+		DordarioLabel labelAlarm1;
+		DordarioSettingLineButton lineAlarm1;
+		DordarioLabel labelAlarm2;
+		DordarioSettingLineButton lineAlarm2;
+		DordarioLabel labelAlarm3;
+		DordarioSettingLineButton lineAlarm3;
+		DordarioLabel labelAlarm4;
+		DordarioSettingLineButton lineAlarm4;
+		DordarioLabel labelAlarm5;
+		DordarioSettingLineButton lineAlarm5;
 
-		CasioLabel labelSignal;
-		CasioSettingLineButton lineSignal;
+		DordarioLabel labelSignal;
+		DordarioSettingLineButton lineSignal;
 
 		private LoadingOverlay mLoadingOverlay;
 
@@ -119,17 +118,17 @@ namespace DORRAVAN
 				Children =
 				{
 					lineAlarm1,
-					new CasioSeparator{ Style = SettingsStyle.SettingLineSeparatorStyle() },
+					new DordarioSeparator{ Style = SettingsStyle.SettingLineSeparatorStyle() },
 					lineAlarm2,
-					new CasioSeparator{ Style = SettingsStyle.SettingLineSeparatorStyle() },
+					new DordarioSeparator{ Style = SettingsStyle.SettingLineSeparatorStyle() },
 					lineAlarm3,
-					new CasioSeparator{ Style = SettingsStyle.SettingLineSeparatorStyle() },
+					new DordarioSeparator{ Style = SettingsStyle.SettingLineSeparatorStyle() },
 					lineAlarm4,
-					new CasioSeparator{ Style = SettingsStyle.SettingLineSeparatorStyle() },
+					new DordarioSeparator{ Style = SettingsStyle.SettingLineSeparatorStyle() },
 					lineAlarm5,
-					new CasioSeparator{ Style = SettingsStyle.SettingLineSeparatorStyle() },
+					new DordarioSeparator{ Style = SettingsStyle.SettingLineSeparatorStyle() },
 					lineSignal,
-					new CasioSeparator()
+					new DordarioSeparator()
 				},
 			};
 
@@ -428,15 +427,15 @@ namespace DORRAVAN
 		/// The automation id becomes "ATLabel_StateOf" + id, for example "ATLabel_StateOfAlarm1".
 		/// When text overflows the single line, its head is cut.
 		/// </summary>
-		public static CasioLabel CreateStateLabel(ICasioTheme aTheme, string automationID)
+		public static DordarioLabel CreateStateLabel(IDordarioTheme aTheme, string automationID)
 		{
-			var result = new CasioLabel()
+			var result = new DordarioLabel()
 			{
 				AutomationId = "ATLabel_StateOf" + automationID,
 				FontSize = 15,
 				VerticalOptions = LayoutOptions.Center,
 				HorizontalTextAlignment = TextAlignment.End,
-				Ellipsize = CasioLabel.CasioLabelTruncate.TruncateHead,
+				Ellipsize = DordarioLabel.DordarioLabelTruncate.TruncateHead,
 				MaxLines = 1,
 			};
 			return result;
@@ -448,17 +447,17 @@ namespace DORRAVAN
 		/// disclosure arrow at the far right. All three are centred vertically through
 		/// YProportional with Y = 0.5.
 		/// </summary>
-		public static CasioSettingLineButton CreateLineButton(string aTitle, CasioLabel aLabelValue, string automationID)
+		public static DordarioSettingLineButton CreateLineButton(string aTitle, DordarioLabel aLabelValue, string automationID)
 		{
 			var theme = App.Model.AppTheme();
 
 			// left row
-			var labelTitle = new CasioLabel()
+			var labelTitle = new DordarioLabel()
 			{
 				AutomationId = "ATLabel_" + automationID,
 				Text = aTitle,
 				TextColor = theme.GetTextColor(AppTheme.COLOR_CELL_TEXT),
-				DesignFont = CasioLabel.ROBOTO_REGULAR,
+				DesignFont = DordarioLabel.ROBOTO_REGULAR,
 				FontSize = 16,
 				HorizontalOptions = LayoutOptions.FillAndExpand,
 				VerticalOptions = LayoutOptions.Center,
@@ -478,11 +477,11 @@ namespace DORRAVAN
 			// The value label is 50 wide and ends 30 from the right edge. With a content width of
 			// 375 it starts at x = 295, leaving room for the arrow.
 			AbsoluteLayout.SetLayoutBounds(aLabelValue, new Rectangle(App.Model.Navigation.ContentsArea.Width - 30 - 50, 0.5, 50, AbsoluteLayout.AutoSize));
-			aLabelValue.Ellipsize = CasioLabel.CasioLabelTruncate.TruncateHead;
+			aLabelValue.Ellipsize = DordarioLabel.DordarioLabelTruncate.TruncateHead;
 			aLabelValue.MaxLines = 1;
 
 			// right row
-			var rightImageButton = new CasioImage()
+			var rightImageButton = new DordarioImage()
 			{
 				Source = ImageSource.FromFile("cmn_cell_disclosure_indicator_pg"),
 			};
@@ -493,7 +492,7 @@ namespace DORRAVAN
 			AbsoluteLayout.SetLayoutBounds(rightImageButton, new Rectangle(App.Model.Navigation.ContentsArea.Width - 15 - 8, 0.5, 8, 14));
 
 			// outere layout
-			var result = new CasioSettingLineButton()
+			var result = new DordarioSettingLineButton()
 			{
 				AutomationId = "ATButton_" + automationID,
 				BackgroundColor = theme.GetBackgroundColor(AppTheme.COLOR_CELL),
@@ -509,17 +508,17 @@ namespace DORRAVAN
 		/// Same row layout, but the title is a vertical stack with a small fixed "スヌーズ" caption
 		/// under it. The stack takes the title's X, width and vertical centring.
 		/// </summary>
-		public static CasioSettingLineButton CreateLineButtonPlusSnooze(string aTitle, CasioLabel aLabelValue, string automationID)
+		public static DordarioSettingLineButton CreateLineButtonPlusSnooze(string aTitle, DordarioLabel aLabelValue, string automationID)
 		{
 			var theme = App.Model.AppTheme();
 
 			// left row
-			var labelTitle = new CasioLabel()
+			var labelTitle = new DordarioLabel()
 			{
 				AutomationId = "ATLabel_" + automationID,
 				Text = aTitle,
 				TextColor = theme.GetTextColor(AppTheme.COLOR_CELL_TEXT),
-				DesignFont = CasioLabel.ROBOTO_REGULAR,
+				DesignFont = DordarioLabel.ROBOTO_REGULAR,
 				FontSize = 16,
 				HorizontalOptions = LayoutOptions.FillAndExpand,
 				VerticalOptions = LayoutOptions.Center,
@@ -529,12 +528,12 @@ namespace DORRAVAN
 			AbsoluteLayout.SetLayoutBounds(labelTitle, new Rectangle(0, 0, measuredTextWidth + 5, 18));
 
 			// snooze特別対応
-			var stringTitleSnooze = new CasioLabel()
+			var stringTitleSnooze = new DordarioLabel()
 			{
 				AutomationId = "ATLabel_Snooze",
 				Text = "スヌーズ",
 				TextColor = theme.GetTextColor(AppTheme.COLOR_CELL_TEXT),
-				NonJapaneseFontFamily = CasioLabel.CasioLabelFontFamily.select_jp,
+				NonJapaneseFontFamily = DordarioLabel.CasioLabelFontFamily.select_jp,
 				FontSize = 10,
 				HorizontalOptions = LayoutOptions.FillAndExpand,
 				VerticalOptions = LayoutOptions.Center,
@@ -557,7 +556,7 @@ namespace DORRAVAN
 			AbsoluteLayout.SetLayoutBounds(aLabelValue, new Rectangle(App.Model.Navigation.ContentsArea.Width - 30 - 50, 0.5, 50, AbsoluteLayout.AutoSize));
 
 			// right row
-			var rightImageButton = new CasioImage()
+			var rightImageButton = new DordarioImage()
 			{
 				Source = ImageSource.FromFile("cmn_cell_disclosure_indicator_pg"),
 			};
@@ -566,7 +565,7 @@ namespace DORRAVAN
 			AbsoluteLayout.SetLayoutBounds(rightImageButton, new Rectangle(App.Model.Navigation.ContentsArea.Width - 15 - 8, 0.5, 8, 14));
 
 			// outere layout
-			var result = new CasioSettingLineButton()
+			var result = new DordarioSettingLineButton()
 			{
 				AutomationId = "ATButton_" + automationID,
 				HorizontalOptions = LayoutOptions.FillAndExpand,
@@ -582,17 +581,17 @@ namespace DORRAVAN
 		/// Same layout as CreateLineButton, but the title uses the select_jp font family instead of
 		/// Roboto, and no background colour is set on the row.
 		/// </summary>
-		public static CasioSettingLineButton CreateLineButtonForSignal(string aTitle, CasioLabel aLabelValue, string automationID)
+		public static DordarioSettingLineButton CreateLineButtonForSignal(string aTitle, DordarioLabel aLabelValue, string automationID)
 		{
 			var theme = App.Model.AppTheme();
 
 			// left row
-			var labelTitle = new CasioLabel
+			var labelTitle = new DordarioLabel
 			{
 				AutomationId = "ATLabel_" + automationID,
 				Text = aTitle,
 				TextColor = theme.GetTextColor(AppTheme.COLOR_CELL_TEXT),
-				NonJapaneseFontFamily = CasioLabel.CasioLabelFontFamily.select_jp,
+				NonJapaneseFontFamily = DordarioLabel.CasioLabelFontFamily.select_jp,
 				FontSize = 16,
 				HorizontalOptions = LayoutOptions.FillAndExpand,
 				VerticalOptions = LayoutOptions.Center,
@@ -609,7 +608,7 @@ namespace DORRAVAN
 			AbsoluteLayout.SetLayoutBounds(aLabelValue, new Rectangle(App.Model.Navigation.ContentsArea.Width - 30 - 50, 0.5, 50, AbsoluteLayout.AutoSize));
 
 			// right row
-			var rightImageButton = new CasioImage()
+			var rightImageButton = new DordarioImage()
 			{
 				Source = ImageSource.FromFile("cmn_cell_disclosure_indicator_pg"),
 			};
@@ -618,7 +617,7 @@ namespace DORRAVAN
 			AbsoluteLayout.SetLayoutBounds(rightImageButton, new Rectangle(App.Model.Navigation.ContentsArea.Width - 15 - 8, 0.5, 8, 14));
 
 			// outere layout
-			var result = new CasioSettingLineButton()
+			var result = new DordarioSettingLineButton()
 			{
 				AutomationId = "ATButton_" + automationID,
 				HorizontalOptions = LayoutOptions.FillAndExpand,

@@ -26,10 +26,10 @@ namespace DORRAVAN
         private uint mIndex;
         private Action<WatchSettingForALMData> mAlarmResultCallback = null;
 
-        private CasioLabel mTimeLabel = null;
-        private CasioLabel mStateLabel = null;
-        private CasioSwitchCompat mAlarmSwitch = null;
-        private CasioTimePickerView mPickerView = null;
+        private DordarioLabel mTimeLabel = null;
+        private DordarioLabel mStateLabel = null;
+        private DordarioSwitchCompat mAlarmSwitch = null;
+        private DordarioTimePickerView mPickerView = null;
         private CasioButton mSendWatchButton = null;
         private LoadingOverlay mLoadingOverlay = null;
 
@@ -85,7 +85,7 @@ namespace DORRAVAN
 
             var themeIF = App.Model.AppTheme();
 
-            mTimeLabel = new CasioLabel
+            mTimeLabel = new DordarioLabel
             {
                 AutomationId = "ATLabel_Time",
                 TextColor = themeIF.GetTextColor(AppTheme.COLOR_CELL_TEXT),
@@ -94,21 +94,21 @@ namespace DORRAVAN
             };
             // The descent of the 18-pt font is subtracted from the 7-unit spacing between the time
             // and state labels. For example, a descent of 4 leaves a gap of 3.
-            var fontDescent = DependencyService.Get<IDependencyUtils>().GetFontMetricsDescent(CasioLabel.HELVETICA_NEUE_REGULAR, 18);
-            mStateLabel = new CasioLabel
+            var fontDescent = DependencyService.Get<IDependencyUtils>().GetFontMetricsDescent(DordarioLabel.HELVETICA_NEUE_REGULAR, 18);
+            mStateLabel = new DordarioLabel
             {
                 AutomationId = "ATLabel_State",
                 TextColor = themeIF.GetTextColor(AppTheme.COLOR_CELL_SUBTEXT),
                 Style = SettingsStyle.SettingCellSubTextStyle(),
-                NonJapaneseFontFamily = mIsNonJapaneseFontFamily ? CasioLabel.CasioLabelFontFamily.HELVETICA_NEUE_MEDIUM : CasioLabel.CasioLabelFontFamily.DEFAULT
+                NonJapaneseFontFamily = mIsNonJapaneseFontFamily ? DordarioLabel.CasioLabelFontFamily.HELVETICA_NEUE_MEDIUM : DordarioLabel.CasioLabelFontFamily.DEFAULT
             };
-            mAlarmSwitch = new CasioSwitchCompat
+            mAlarmSwitch = new DordarioSwitchCompat
             {
                 AutomationId = "ATSwitch_State",
                 VerticalOptions = LayoutOptions.Center,
                 Margin = new Thickness(0, 0, 15, 0),
-                TrackOnColor = themeIF.GetBackgroundColor(CasioSwitch.ThemeKeyTrackOnKey),
-                TrackOffColor = themeIF.GetBackgroundColor(CasioSwitch.ThemeKeyTrackOffKey),
+                TrackOnColor = themeIF.GetBackgroundColor(DordarioSwitch.ThemeKeyTrackOnKey),
+                TrackOffColor = themeIF.GetBackgroundColor(DordarioSwitch.ThemeKeyTrackOffKey),
                 TrackImageSource = themeIF.GetImageString(AppTheme.IMAGE_SWITCH_TRACK),
                 ThumbImageSource = themeIF.GetImageString(AppTheme.IMAGE_SWITCH_THUMB)
             };
@@ -131,7 +131,7 @@ namespace DORRAVAN
                 Orientation = StackOrientation.Horizontal,
                 VerticalOptions = LayoutOptions.Center,
                 HeightRequest = 61,
-                BackgroundColor = themeIF.GetBackgroundColor(CasioSettingLineButton.ThemeKey),
+                BackgroundColor = themeIF.GetBackgroundColor(DordarioSettingLineButton.ThemeKey),
                 Children = {
                     new StackLayout
                     {
@@ -149,12 +149,12 @@ namespace DORRAVAN
                 }
             };
 
-            mPickerView = new CasioTimePickerView
+            mPickerView = new DordarioTimePickerView
             {
                 AutomationId = "ATPicker_Time",
                 VerticalOptions = LayoutOptions.Center,
                 HorizontalOptions = LayoutOptions.CenterAndExpand,
-                DesignFont = CasioLabel.HELVETICA_NEUE_MEDIUM,
+                DesignFont = DordarioLabel.HELVETICA_NEUE_MEDIUM,
                 FontSize = 22,
                 IsVisible = false,
                 NumberColor = themeIF.GetTextColor(AppTheme.COLOR_ALARM_TIME_TEXT)
@@ -164,7 +164,7 @@ namespace DORRAVAN
             // and minute go into the pending edit, and the highlight is re-evaluated.
             mPickerView.PropertyChanged += (sender, e) =>
             {
-                if (e.PropertyName == CasioTimePickerView.TimeProperty.PropertyName)
+                if (e.PropertyName == DordarioTimePickerView.TimeProperty.PropertyName)
                 {
                     mTimeLabel.Text = CreateTimeString(mPickerView.Time);
                     // Math.Abs keeps the uint cast from receiving a negative component if the
@@ -185,9 +185,9 @@ namespace DORRAVAN
                     {
                         Style = SettingsStyle.SettingGroupNoTitleStyle()
                     },
-                    new CasioSeparator(),
+                    new DordarioSeparator(),
                     alarmStackNormal,
-                    new CasioSeparator(),
+                    new DordarioSeparator(),
                     new StackLayout
                     {
                         Padding = new Thickness(0),
@@ -207,7 +207,7 @@ namespace DORRAVAN
                 Style = SettingsStyle.SettingButtonStyle(),
                 BackgroundColor = themeIF.GetBackgroundColor(AppTheme.COLOR_SEND_WATCH),
                 Source = ImageOfSendWatch(themeIF, mWatch.WatchModel),
-                NonJapaneseFontFamily = mIsNonJapaneseFontFamily ? CasioLabel.CasioLabelFontFamily.HELVETICA_NEUE_MEDIUM : CasioLabel.CasioLabelFontFamily.DEFAULT,
+                NonJapaneseFontFamily = mIsNonJapaneseFontFamily ? DordarioLabel.CasioLabelFontFamily.HELVETICA_NEUE_MEDIUM : DordarioLabel.CasioLabelFontFamily.DEFAULT,
                 FontSize = 14,
                 TextColor = themeIF.GetTextColor(AppTheme.COLOR_SEND_WATCH),
                 Text = AppResources.send_setting_to_watch

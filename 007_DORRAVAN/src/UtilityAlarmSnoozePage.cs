@@ -27,13 +27,13 @@ namespace DORRAVAN
         StackLayout mStackLayout = null;
         CasioButton mSendWatchButton = null;
         LoadingOverlay mLoadingOverlay = null;
-        CasioLabel mTimeLabel = null;
-        CasioLabel mStateLabel = null;
-        CasioSwitchCompat mAlarmSwitch = null;
-        CasioSwitchCompat mSnoozeSwitch = null;
-        CasioTimePickerView mPickerView = null;
+        DordarioLabel mTimeLabel = null;
+        DordarioLabel mStateLabel = null;
+        DordarioSwitchCompat mAlarmSwitch = null;
+        DordarioSwitchCompat mSnoozeSwitch = null;
+        DordarioTimePickerView mPickerView = null;
         StackLayout mSnoozeLayout = null;
-        CasioSeparator mSnoozeSeparator = null;
+        DordarioSeparator mSnoozeSeparator = null;
 
         bool mAnimFlag = false;
         bool mAnimState = false;
@@ -74,13 +74,13 @@ namespace DORRAVAN
                 return;
             }
 
-            ICasioTheme currentTheme = App.Model.AppTheme();
+            IDordarioTheme currentTheme = App.Model.AppTheme();
 
-            mPickerView = new CasioTimePickerView() {
+            mPickerView = new DordarioTimePickerView() {
                 AutomationId = "ATPicker_Time",
                 VerticalOptions = LayoutOptions.Center,
                 HorizontalOptions = LayoutOptions.CenterAndExpand,
-                DesignFont = CasioLabel.HELVETICA_NEUE_MEDIUM,
+                DesignFont = DordarioLabel.HELVETICA_NEUE_MEDIUM,
                 IsVisible = false,
                 NumberColor = currentTheme.GetTextColor(AppTheme.COLOR_CELL_TEXT),
             };
@@ -88,7 +88,7 @@ namespace DORRAVAN
             // re-checks whether the send button should animate.
             mPickerView.PropertyChanged += (object sender, System.ComponentModel.PropertyChangedEventArgs e) =>
             {
-                if (e.PropertyName == CasioTimePickerView.TimeProperty.PropertyName) {
+                if (e.PropertyName == DordarioTimePickerView.TimeProperty.PropertyName) {
                     mTimeLabel.Text = CreateTimeString(mPickerView.Time);
                     // Math.Abs keeps the uint cast from wrapping if the TimeSpan were negative.
                     mChangeAlarmInfo.Hour = (uint)Math.Abs(mPickerView.Time.Hours);
@@ -97,29 +97,29 @@ namespace DORRAVAN
                 }
             };
 
-            mTimeLabel = new CasioLabel {
+            mTimeLabel = new DordarioLabel {
                 AutomationId = "ATLabel_Time",
                 TextColor = currentTheme.GetTextColor(AppTheme.COLOR_CELL_TEXT),
                 FontSize = 18,
-                DesignFont = CasioLabel.HELVETICA_NEUE_REGULAR,
+                DesignFont = DordarioLabel.HELVETICA_NEUE_REGULAR,
             };
 
             double descent = DependencyService.Get<IDependencyUtils>()
-                .GetFontMetricsDescent(CasioLabel.HELVETICA_NEUE_REGULAR, 18);
+                .GetFontMetricsDescent(DordarioLabel.HELVETICA_NEUE_REGULAR, 18);
 
-            mStateLabel = new CasioLabel {
+            mStateLabel = new DordarioLabel {
                 AutomationId = "ATLabel_State",
                 TextColor = currentTheme.GetTextColor(AppTheme.COLOR_CELL_SUBTEXT),
                 Style = SettingsStyle.SettingCellSubTextStyle(),
             };
 
-            mAlarmSwitch = new CasioSwitchCompat
+            mAlarmSwitch = new DordarioSwitchCompat
             {
                 AutomationId = "ATSwitch_State",
                 VerticalOptions = LayoutOptions.Center,
                 Margin = new Thickness(0, 0, 15, 0),
-                TrackOnColor = currentTheme.GetBackgroundColor(CasioSwitch.ThemeKeyTrackOnKey),
-                TrackOffColor = currentTheme.GetBackgroundColor(CasioSwitch.ThemeKeyTrackOffKey),
+                TrackOnColor = currentTheme.GetBackgroundColor(DordarioSwitch.ThemeKeyTrackOnKey),
+                TrackOffColor = currentTheme.GetBackgroundColor(DordarioSwitch.ThemeKeyTrackOffKey),
                 TrackImageSource = currentTheme.GetImageString(AppTheme.IMAGE_SWITCH_TRACK),
                 ThumbImageSource = currentTheme.GetImageString(AppTheme.IMAGE_SWITCH_THUMB),
             };
@@ -141,7 +141,7 @@ namespace DORRAVAN
             AbsoluteLayout.SetLayoutBounds(mAlarmSwitch, new Rectangle(0, 0, 1, 1));
 
             var stackAlarmLayout = new StackLayout {
-                BackgroundColor = currentTheme.GetBackgroundColor(CasioSettingLineButton.ThemeKey),
+                BackgroundColor = currentTheme.GetBackgroundColor(DordarioSettingLineButton.ThemeKey),
                 HeightRequest = 61,
                 Orientation = StackOrientation.Horizontal,
                 VerticalOptions = LayoutOptions.Center,
@@ -165,13 +165,13 @@ namespace DORRAVAN
             AbsoluteLayout.SetLayoutFlags(stackAlarmLayout, AbsoluteLayoutFlags.All);
             AbsoluteLayout.SetLayoutBounds(stackAlarmLayout, new Rectangle(0, 0, 1, 1));
 
-            mSnoozeSwitch = new CasioSwitchCompat
+            mSnoozeSwitch = new DordarioSwitchCompat
             {
                 AutomationId = "ATSwitch_Snooze",
                 VerticalOptions = LayoutOptions.Center,
                 Margin = new Thickness(5, 0, 15, 0),
-                TrackOnColor = currentTheme.GetBackgroundColor(CasioSwitch.ThemeKeyTrackOnKey),
-                TrackOffColor = currentTheme.GetBackgroundColor(CasioSwitch.ThemeKeyTrackOffKey),
+                TrackOnColor = currentTheme.GetBackgroundColor(DordarioSwitch.ThemeKeyTrackOnKey),
+                TrackOffColor = currentTheme.GetBackgroundColor(DordarioSwitch.ThemeKeyTrackOffKey),
                 TrackImageSource = currentTheme.GetImageString(AppTheme.IMAGE_SWITCH_TRACK),
                 ThumbImageSource = currentTheme.GetImageString(AppTheme.IMAGE_SWITCH_THUMB),
             };
@@ -189,7 +189,7 @@ namespace DORRAVAN
                 IsVisible = false,
                 BackgroundColor = currentTheme.GetBackgroundColor(AppTheme.COLOR_CELL),
                 Children = {
-                    new CasioLabel {
+                    new DordarioLabel {
                         AutomationId = "ATLabel_Snooze",
                         HorizontalOptions = LayoutOptions.FillAndExpand,
                         VerticalOptions = LayoutOptions.Center,
@@ -203,7 +203,7 @@ namespace DORRAVAN
             AbsoluteLayout.SetLayoutFlags(mSnoozeLayout, AbsoluteLayoutFlags.All);
             AbsoluteLayout.SetLayoutBounds(mSnoozeLayout, new Rectangle(0, 0, 1, 1));
 
-            mSnoozeSeparator = new CasioSeparator();
+            mSnoozeSeparator = new DordarioSeparator();
             mSnoozeSeparator.IsVisible = false;
 
             mStackLayout = new StackLayout
@@ -214,9 +214,9 @@ namespace DORRAVAN
                 HorizontalOptions = LayoutOptions.FillAndExpand,
                 Children = {
                     new BoxView() { Style = SettingsStyle.SettingGroupNoTitleStyle() },
-                    new CasioSeparator(),
+                    new DordarioSeparator(),
                     stackAlarmLayout,
-                    new CasioSeparator(),
+                    new DordarioSeparator(),
                     mSnoozeLayout,
                     mSnoozeSeparator,
                     new StackLayout

@@ -31,7 +31,7 @@ namespace DORRAVAN
         private CasioButton mSendWatchButton;
         private LoadingOverlay mLoadingOverlay;
 
-        private CasioSwitchCompat mSwitch;
+        private DordarioSwitchCompat mSwitch;
 
         /// <summary>
         /// mAnimFlag stays false until the first successful read, so toggles before that neither
@@ -75,13 +75,13 @@ namespace DORRAVAN
             else
                 return;
 
-            mSwitch = new CasioSwitchCompat
+            mSwitch = new DordarioSwitchCompat
             {
                 AutomationId = "ATSwitch_Signal",
                 VerticalOptions = LayoutOptions.Center,
                 Margin = new Thickness(5, 0, 15, 0),
-                TrackOnColor = theme.GetBackgroundColor(CasioSwitch.ThemeKeyTrackOnKey),
-                TrackOffColor = theme.GetBackgroundColor(CasioSwitch.ThemeKeyTrackOffKey),
+                TrackOnColor = theme.GetBackgroundColor(DordarioSwitch.ThemeKeyTrackOnKey),
+                TrackOffColor = theme.GetBackgroundColor(DordarioSwitch.ThemeKeyTrackOffKey),
                 TrackImageSource = theme.GetImageString(AppTheme.IMAGE_SWITCH_TRACK),
                 ThumbImageSource = theme.GetImageString(AppTheme.IMAGE_SWITCH_THUMB),
             };
@@ -112,7 +112,7 @@ namespace DORRAVAN
                 BackgroundColor = theme.GetBackgroundColor(AppTheme.COLOR_CELL),
                 Children =
                 {
-                    new CasioLabel
+                    new DordarioLabel
                     {
                         AutomationId = "ATLabel_Signal",
                         HorizontalOptions = LayoutOptions.FillAndExpand,
@@ -120,7 +120,7 @@ namespace DORRAVAN
                         Margin = new Thickness(15, 0, 5, 0),
                         Text = AppResources.signal,
                         FontSize = 13,
-                        NonJapaneseFontFamily = mIsNonJapaneseFontFamily ? CasioLabel.CasioLabelFontFamily.RobotoMonoMedium : CasioLabel.CasioLabelFontFamily.Normal
+                        NonJapaneseFontFamily = mIsNonJapaneseFontFamily ? DordarioLabel.CasioLabelFontFamily.RobotoMonoMedium : DordarioLabel.CasioLabelFontFamily.Normal
                     },
                     mSwitch
                 }
@@ -136,9 +136,9 @@ namespace DORRAVAN
                     {
                         Style = SettingsStyle.SettingGroupNoTitleStyle()
                     },
-                    new CasioSeparator(),
+                    new DordarioSeparator(),
                     mSettingContentStack,
-                    new CasioSeparator()
+                    new DordarioSeparator()
                 }
             };
 
@@ -150,7 +150,7 @@ namespace DORRAVAN
                 AutomationId = "ATButton_Send",
                 Style = SettingsStyle.SettingButtonStyle(),
                 Text = AppResources.send_setting_to_watch,
-                NonJapaneseFontFamily = mIsNonJapaneseFontFamily ? CasioLabel.CasioLabelFontFamily.RobotoMonoMedium : CasioLabel.CasioLabelFontFamily.Normal,
+                NonJapaneseFontFamily = mIsNonJapaneseFontFamily ? DordarioLabel.CasioLabelFontFamily.RobotoMonoMedium : DordarioLabel.CasioLabelFontFamily.Normal,
                 FontSize = 14,
                 Source = ImageOfSendWatch(theme, mWatch.WatchModel),
                 TextColor = theme.GetTextColor(AppTheme.COLOR_SEND_WATCH),

@@ -46,8 +46,8 @@ namespace DORRAVAN
         private CasioButton mSendWatchButton;
         private LoadingOverlay mLoadingOverlay;
 
-        private CasioLabel mTimeLabel;
-        private CasioTimePickerView mPickerView;
+        private DordarioLabel mTimeLabel;
+        private DordarioTimePickerView mPickerView;
 
         private bool mAnimFlag;
         private bool mAnimState;
@@ -74,7 +74,7 @@ namespace DORRAVAN
         {
             base.OnAppearingStarted();
 
-            ICasioTheme theme = App.Model.AppTheme();
+            IDordarioTheme theme = App.Model.AppTheme();
 
             // Without a connection no view is built; OnAppearingFinished then decides whether to
             // go back home.
@@ -85,12 +85,12 @@ namespace DORRAVAN
                 return;
             }
 
-            mTimeLabel = new CasioLabel()
+            mTimeLabel = new DordarioLabel()
             {
                 AutomationId = "ATLabel_Time",
                 TextColor = theme.GetTextColor(AppTheme.COLOR_CELL_TEXT),
                 FontSize = 18,
-                DesignFont = CasioLabel.HELVETICA_NEUE_REGULAR,
+                DesignFont = DordarioLabel.HELVETICA_NEUE_REGULAR,
             };
 
             AbsoluteLayout.SetLayoutFlags(mTimeLabel, AbsoluteLayoutFlags.YProportional);
@@ -107,19 +107,19 @@ namespace DORRAVAN
                 }
             };
 
-            mPickerView = new CasioTimePickerView()
+            mPickerView = new DordarioTimePickerView()
             {
                 AutomationId = "ATPicker_Time",
                 VerticalOptions = LayoutOptions.Center,
                 HorizontalOptions = LayoutOptions.CenterAndExpand,
-                DesignFont = CasioLabel.HELVETICA_NEUE_MEDIUM,
+                DesignFont = DordarioLabel.HELVETICA_NEUE_MEDIUM,
                 FontSize = 22,
                 NumberColor = theme.GetTextColor(AppTheme.COLOR_CELL_TEXT),
             };
 
             mPickerView.PropertyChanged += (sender, e) =>
             {
-                if (e.PropertyName == CasioTimePickerView.TimeProperty.PropertyName)
+                if (e.PropertyName == DordarioTimePickerView.TimeProperty.PropertyName)
                 {
                     // Math.Abs keeps the uint casts from wrapping if the picker ever reports a
                     // negative time.
@@ -148,20 +148,20 @@ namespace DORRAVAN
                     {
                       Style = SettingsStyle.SettingGroupNoTitleStyle(),
                     },
-                    new CasioSeparator(),
+                    new DordarioSeparator(),
                     timeStack,
-                    new CasioSeparator(),
+                    new DordarioSeparator(),
                     mPickerView,
                     new BoxView()
                     {
                         HeightRequest = 60,
                         WidthRequest = 30,
                     },
-                    new CasioLabel()
+                    new DordarioLabel()
                     {
                         AutomationId = "ATLabel_Description",
                         Text = AppResources.to_set_in_the_24,
-                        NonJapaneseFontFamily = mIsNonJapaneseFontFamily ? CasioLabel.CasioLabelFontFamily.Helvetica : CasioLabel.CasioLabelFontFamily.Device,
+                        NonJapaneseFontFamily = mIsNonJapaneseFontFamily ? DordarioLabel.CasioLabelFontFamily.Helvetica : DordarioLabel.CasioLabelFontFamily.Device,
                         Margin = new Thickness(15, 0, 15, 0),
                         HorizontalTextAlignment = TextAlignment.Center,
                         VerticalTextAlignment = TextAlignment.Center,
@@ -192,7 +192,7 @@ namespace DORRAVAN
                 BackgroundColor = theme.GetBackgroundColor(AppTheme.COLOR_SEND_WATCH),
                 FontSize = 14,
  
-                NonJapaneseFontFamily = mIsNonJapaneseFontFamily ? CasioLabel.CasioLabelFontFamily.Helvetica : CasioLabel.CasioLabelFontFamily.Device,
+                NonJapaneseFontFamily = mIsNonJapaneseFontFamily ? DordarioLabel.CasioLabelFontFamily.Helvetica : DordarioLabel.CasioLabelFontFamily.Device,
                 TextColor = theme.GetTextColor(AppTheme.COLOR_SEND_WATCH),
                 Text = AppResources.send_setting_to_watch,
             };

@@ -4,7 +4,6 @@ using System.Globalization;
 using SyraZo;
 using BraroVex;
 using DORRAVAN.Resx;
-using Realms;
 using Xamarin.Forms;
 using static SyraZo.WatchConstants;
 
@@ -36,8 +35,8 @@ namespace DORRAVAN
 
         private CasioButton mSendWatchButton;
         private LoadingOverlay mLoadingOverlay;
-        private CasioLabel mTimeLabel;
-        private CasioTimePickerView2 mPickerView;
+        private DordarioLabel mTimeLabel;
+        private DordarioTimePickerView2 mPickerView;
 
         private bool mAnimFlag;
         private bool mAnimState;
@@ -84,12 +83,12 @@ namespace DORRAVAN
                 return;
             }
 
-            mTimeLabel = new CasioLabel
+            mTimeLabel = new DordarioLabel
             {
                 AutomationId = "ATLabel_Time",
-                TextColor = theme.GetTextColor(BraroVex.AppTheme.COLOR_CELL_TEXT),
+                TextColor = theme.GetTextColor(DORRAVAN.AppTheme.COLOR_CELL_TEXT),
                 FontSize = 18,
-                DesignFont = CasioLabel.HELVETICA_NEUE_REGULAR
+                DesignFont = DordarioLabel.HELVETICA_NEUE_REGULAR
             };
             AbsoluteLayout.SetLayoutFlags(mTimeLabel, AbsoluteLayoutFlags.YProportional);
             AbsoluteLayout.SetLayoutBounds(mTimeLabel, new Rectangle(15, 0.5, AbsoluteLayout.AutoSize, AbsoluteLayout.AutoSize));
@@ -98,24 +97,24 @@ namespace DORRAVAN
             {
                 HeightRequest = 55,
                 HorizontalOptions = LayoutOptions.FillAndExpand,
-                BackgroundColor = theme.GetBackgroundColor(BraroVex.AppTheme.COLOR_CELL),
+                BackgroundColor = theme.GetBackgroundColor(DORRAVAN.AppTheme.COLOR_CELL),
                 Children = { mTimeLabel }
             };
 
-            mPickerView = new CasioTimePickerView2
+            mPickerView = new DordarioTimePickerView2
             {
                 AutomationId = "ATPicker_Time",
                 VerticalOptions = LayoutOptions.Center,
                 HorizontalOptions = LayoutOptions.CenterAndExpand,
-                DesignFont = CasioLabel.HELVETICA_NEUE_MEDIUM,
+                DesignFont = DordarioLabel.HELVETICA_NEUE_MEDIUM,
                 FontSize = 22,
-                NumberColor = theme.GetTextColor(BraroVex.AppTheme.COLOR_CELL_TEXT)
+                NumberColor = theme.GetTextColor(DORRAVAN.AppTheme.COLOR_CELL_TEXT)
             };
             // Runs on every picker change, including the programmatic set after a read. It copies
             // the picked time into the mChange fields and refreshes the label and button state.
             mPickerView.PropertyChanged += (object sender, PropertyChangedEventArgs e) =>
             {
-                if (e.PropertyName == CasioTimePickerView.TimeProperty.PropertyName)
+                if (e.PropertyName == DordarioTimePickerView.TimeProperty.PropertyName)
                 {
                     // Math.Abs keeps a negative TimeSpan component from wrapping to a huge value
                     // in the uint cast.
@@ -138,24 +137,24 @@ namespace DORRAVAN
                 HorizontalOptions = LayoutOptions.FillAndExpand,
                 Children = {
                     new BoxView{ Style = SettingsStyle.SettingGroupNoTitleStyle() },
-                    new CasioSeparator(),
+                    new DordarioSeparator(),
                     timerLabelLayout,
-                    new CasioSeparator(),
+                    new DordarioSeparator(),
                     mPickerView,
                     new BoxView{
                         HeightRequest = 60,
                         WidthRequest = 30,
                     },
-                    new CasioLabel{
+                    new DordarioLabel{
                         AutomationId = "ATLabel_Description",
                         Text = "DUMMY",
-                        NonJapaneseFontFamily = (mIsNonJapaneseFontFamily) ? CasioLabel.CasioLabelFontFamily.SHARE_TECH : CasioLabel.CasioLabelFontFamily.COMMON,
+                        NonJapaneseFontFamily = (mIsNonJapaneseFontFamily) ? DordarioLabel.CasioLabelFontFamily.SHARE_TECH : DordarioLabel.CasioLabelFontFamily.COMMON,
                         Margin = new Thickness(15, 0, 15, 0),
                         HorizontalTextAlignment = TextAlignment.Center,
                         VerticalTextAlignment = TextAlignment.Center,
                         FontSize = 12,
                         LineSpacingExtra = 3,
-                        TextColor = theme.GetTextColor(BraroVex.AppTheme.COLOR_CELL_TEXT),
+                        TextColor = theme.GetTextColor(DORRAVAN.AppTheme.COLOR_CELL_TEXT),
                     }
                 }
             };
@@ -177,10 +176,10 @@ namespace DORRAVAN
                 AutomationId = "ATButton_Setting",
                 Style = SettingsStyle.SettingButtonStyle(),
                 Source = ImageOfSendWatch(theme, mWatch.WatchModel),
-                BackgroundColor = theme.GetBackgroundColor(BraroVex.AppTheme.COLOR_SEND_WATCH),
+                BackgroundColor = theme.GetBackgroundColor(DORRAVAN.AppTheme.COLOR_SEND_WATCH),
                 FontSize = 14,
-                NonJapaneseFontFamily = (mIsNonJapaneseFontFamily) ? CasioLabel.CasioLabelFontFamily.SHARE_TECH : CasioLabel.CasioLabelFontFamily.COMMON,
-                TextColor = theme.GetTextColor(BraroVex.AppTheme.COLOR_SEND_WATCH),
+                NonJapaneseFontFamily = (mIsNonJapaneseFontFamily) ? DordarioLabel.CasioLabelFontFamily.SHARE_TECH : DordarioLabel.CasioLabelFontFamily.COMMON,
+                TextColor = theme.GetTextColor(DORRAVAN.AppTheme.COLOR_SEND_WATCH),
                 Text = AppResources.send_setting_to_watch
             };
             // Each tap creates a new overlay and adds another write handler before writing. The

@@ -4,7 +4,6 @@ using BraroVex;
 using System;
 using System.Globalization;
 using Xamarin.Forms;
-using static SyraZo.CASIOConstants;
 using static SyraZo.WatchConstants;
 using Label = Xamarin.Forms.Label;
 using Style = Xamarin.Forms.Style;
@@ -42,7 +41,7 @@ namespace DORRAVAN
         //---------------------------------------
         private CasioButton mSendWatchButton;
         private LoadingOverlay mLoadingOverlay;
-        private CasioLabel mTimeLabel;
+        private DordarioLabel mTimeLabel;
         private CasioTimePickerView4 mPickerView;
         /// <summary>
         /// Formatting with en-US keeps the digits ASCII whatever the device locale is.
@@ -77,7 +76,7 @@ namespace DORRAVAN
             AdobeAnalytics.AdobeMobileAnalytics analytics = AdobeAnalytics.AdobeMobileAnalytics.Instance;
             analytics.ActionStartTimerSetting();
 
-            ICasioTheme theme = App.Model.AppTheme();
+            IDordarioTheme theme = App.Model.AppTheme();
 
             if (App.Model.IsConnected)
             {
@@ -93,7 +92,7 @@ namespace DORRAVAN
                 return;
             }
 
-            mTimeLabel = new CasioLabel() { AutomationId = "ATLabel_Time", TextColor = Color.FromHex("#1a1a1a"), FontSize = 18, DesignFont = CasioLabel.ROBOTO_REGULAR };
+            mTimeLabel = new DordarioLabel() { AutomationId = "ATLabel_Time", TextColor = Color.FromHex("#1a1a1a"), FontSize = 18, DesignFont = DordarioLabel.ROBOTO_REGULAR };
             AbsoluteLayout.SetLayoutFlags(mTimeLabel, AbsoluteLayoutFlags.YProportional);
             AbsoluteLayout.SetLayoutBounds(mTimeLabel, new Rectangle(15, 0.5, AbsoluteLayout.AutoSize, AbsoluteLayout.AutoSize));
 
@@ -110,7 +109,7 @@ namespace DORRAVAN
             };
             mPickerView.PropertyChanged += (sender, e) =>
             {
-                if (e.PropertyName == CasioTimePickerView.TimeProperty.PropertyName)
+                if (e.PropertyName == DordarioTimePickerView.TimeProperty.PropertyName)
                 {
                     // TimeSpan components are negative for negative spans, so Math.Abs keeps the
                     // uint cast from wrapping to a huge value.
@@ -131,17 +130,17 @@ namespace DORRAVAN
                 HorizontalOptions = LayoutOptions.FillAndExpand,
                 Children ={
                     new BoxView() { Style = SettingsStyle.SettingGroupNoTitleStyle() },
-                    new CasioSeparator(),
+                    new DordarioSeparator(),
                     timeLabelWrapper,
-                    new CasioSeparator(),
+                    new DordarioSeparator(),
                     mPickerView,
                     new BoxView() { HeightRequest = 60, WidthRequest = 30 },
 
-                    new CasioLabel()
+                    new DordarioLabel()
                     {
                         AutomationId = "ATLabel_Description",
                         Text = DORRAVAN.Resx.AppResources.to_set_in_the_60,
-                        NonJapaneseFontFamily = mIsNonJapaneseFontFamily ? CasioLabel.CasioLabelFontFamily.RobotoMedium : CasioLabel.CasioLabelFontFamily.YuGothicM,
+                        NonJapaneseFontFamily = mIsNonJapaneseFontFamily ? DordarioLabel.CasioLabelFontFamily.RobotoMedium : DordarioLabel.CasioLabelFontFamily.YuGothicM,
                         Margin = new Thickness(15,0,15,0),
                         HorizontalTextAlignment = TextAlignment.Center,
                         VerticalTextAlignment = TextAlignment.Center,
@@ -170,7 +169,7 @@ namespace DORRAVAN
                 Source = ImageOfSendWatch(theme, mWatch.WatchModel),
                 BackgroundColor = theme.GetBackgroundColor(AppTheme.COLOR_SEND_WATCH),
                 FontSize = 14,
-                NonJapaneseFontFamily = mIsNonJapaneseFontFamily ? CasioLabel.CasioLabelFontFamily.RobotoMedium : CasioLabel.CasioLabelFontFamily.YuGothicM,
+                NonJapaneseFontFamily = mIsNonJapaneseFontFamily ? DordarioLabel.CasioLabelFontFamily.RobotoMedium : DordarioLabel.CasioLabelFontFamily.YuGothicM,
                 TextColor = theme.GetTextColor(AppTheme.COLOR_SEND_WATCH),
                 Text = DORRAVAN.Resx.AppResources.send_setting_to_watch,
             };

@@ -18,9 +18,9 @@ namespace DORRAVAN {
 		private int mCurrentPageIndex;
 
 		protected readonly List<WalkthroughCardItem> Elements = new List<WalkthroughCardItem>();
-		private List<CasioShapeView> mListProgressDotOn = new List<CasioShapeView>();
-		private List<CasioShapeView> mListProgressDotOff = new List<CasioShapeView>();
-		private CasioLabel mLabelNext;
+		private List<DordarioShapeView> mListProgressDotOn = new List<DordarioShapeView>();
+		private List<DordarioShapeView> mListProgressDotOff = new List<DordarioShapeView>();
+		private DordarioLabel mLabelNext;
 		public CasioCompoundControl mNextButton;
 		public bool isUx2;
 
@@ -45,7 +45,7 @@ namespace DORRAVAN {
 			get { return Color.FromHex("#1a1a1a"); }
 		}
 		protected virtual string mNextButtonTextFont {
-			get { return CasioLabel.OSWALD_REGULAR; }
+			get { return DordarioLabel.OSWALD_REGULAR; }
 		}
 		#endregion
 
@@ -88,7 +88,7 @@ namespace DORRAVAN {
 			if (isUx2) {
 				DIST_Y_NEXT_BUTTON = 56;
 			}
-			mLabelNext = new CasioLabel {
+			mLabelNext = new DordarioLabel {
  						Text = AppResources.start_en,
 						FontSize = mNextButtonFontSize,
 						TextColor = Color.FromHex("#1a1a1a"),
@@ -137,15 +137,15 @@ namespace DORRAVAN {
 			// lists then, because the index cannot change with one card.
 			if (Elements.Count > 1) {
 				for (int x = 0; x < Elements.Count; x++) {
-					var progressDotOn = new CasioShapeView {
-						Shape = CasioShapeView.ShapeType.Oval,
+					var progressDotOn = new DordarioShapeView {
+						Shape = DordarioShapeView.ShapeType.Oval,
 						BackgroundColor = PROGRESS_ON_COLOR,
 					};
 					var progressDotOnLayout = progressDotOn;
 					rootAL.Children.Add (progressDotOnLayout);
 
-					var progressDotOff = new CasioShapeView {
-						Shape = CasioShapeView.ShapeType.Oval,
+					var progressDotOff = new DordarioShapeView {
+						Shape = DordarioShapeView.ShapeType.Oval,
 						BackgroundColor = PROGRESS_OFF_COLOR,
 					};
 					var progressDotOffLayout = progressDotOff;

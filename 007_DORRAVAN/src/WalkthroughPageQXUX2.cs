@@ -52,7 +52,7 @@ namespace DORRAVAN
 
         protected override string mNextButtonTextFont
         {
-            get { return CasioLabel.NOTO_SERIF_ITALIC; }
+            get { return DordarioLabel.NOTO_SERIF_ITALIC; }
         }
 
         public WalkthroughPageQXUX2(bool aFirstTime)
@@ -137,9 +137,9 @@ namespace DORRAVAN
             public void LayoutContent(double aWidth, double aHeight)
             {
                 // Title top sits 30 below the status and navigation bars.
-                var y = CasioViewConstants.STATUS_BAR_HEIGHT + CasioViewConstants.NAVIGATION_BAR_HEIGHT + 30;
+                var y = DordarioViewConstants.STATUS_BAR_HEIGHT + DordarioViewConstants.NAVIGATION_BAR_HEIGHT + 30;
 
-                var bg = new CasioImage
+                var bg = new DordarioImage
                 {
                     Source = "qx_ux2_walkthrough_bg2"
                 };
@@ -149,16 +149,16 @@ namespace DORRAVAN
                 var bgImageHeight = 470 * aWidth / 320;
                 // Centres the image vertically in the area, then moves it down by the status bar
                 // height less 12; a taller image than the area gives a negative top.
-                var bgY = (aHeight - bgImageHeight) / 2 + CasioViewConstants.STATUS_BAR_HEIGHT - 12;
+                var bgY = (aHeight - bgImageHeight) / 2 + DordarioViewConstants.STATUS_BAR_HEIGHT - 12;
                 AbsoluteLayout.SetLayoutFlags(bg, AbsoluteLayoutFlags.None);
                 AbsoluteLayout.SetLayoutBounds(bg, new Rectangle(0, bgY, aWidth, bgImageHeight));
 
-                var format1Label = new CasioLabel()
+                var format1Label = new DordarioLabel()
                 {
                     Text = AppResources.expand_your_watch_en,
                     AutomationId = "ATLabel_Title",
                     HorizontalTextAlignment = TextAlignment.Center,
-                    DesignFont = CasioLabel.NOTO_SERIF_ITALIC,
+                    DesignFont = DordarioLabel.NOTO_SERIF_ITALIC,
                     FontSize = 22,
                     TextColor = Color.FromHex("#1a1a1a"),
                 };
@@ -171,7 +171,7 @@ namespace DORRAVAN
 
 
 
-                var format2Label = new CasioLabel()
+                var format2Label = new DordarioLabel()
                 {
                     Text = AppResources.have_fun_using_the_watch_with_a_variety_of_functions,
                     AutomationId = "ATLabel_Description",

@@ -150,7 +150,7 @@ namespace DORRAVAN
                 double lLeft = 0;
                 double lTopPos = 0;
 
-                CasioImage lHeader1Image = new CasioImage() {
+                DordarioImage lHeader1Image = new DordarioImage() {
                     Source = "qx_vq6_title_st",
                     WidthRequest = 214,
                     HeightRequest = 34
@@ -166,7 +166,7 @@ namespace DORRAVAN
                 AbsoluteLayout.SetLayoutFlags(lHeader1Image, AbsoluteLayoutFlags.None);
                 AbsoluteLayout.SetLayoutBounds(lHeader1Image, new Rectangle(lLeft, lTopPos, lHeader1Image.WidthRequest, lHeader1Image.HeightRequest));
 
-                var lTextLabel1 = new CasioLabel() {
+                var lTextLabel1 = new DordarioLabel() {
                     Text = Resx.AppResources.you_can_check_the_number,
                     FontSize = 11,
                     LineSpacingExtra = 7,
@@ -186,7 +186,7 @@ namespace DORRAVAN
                 AbsoluteLayout.SetLayoutFlags(lTextLabel1, AbsoluteLayoutFlags.None);
                 AbsoluteLayout.SetLayoutBounds(lTextLabel1, new Rectangle(lLeft, lTopPos, AbsoluteLayout.AutoSize, AbsoluteLayout.AutoSize));
 
-                CasioImage lInstructionImage = new CasioImage() {
+                DordarioImage lInstructionImage = new DordarioImage() {
                     Source = "qx_vq6_figure_st01",
                     WidthRequest = 282,
                     HeightRequest = 250
@@ -255,7 +255,7 @@ namespace DORRAVAN
                 double lLeft = 0;
                 double lTopPos = 0;
 
-                CasioImage lHeader1Image = new CasioImage() {
+                DordarioImage lHeader1Image = new DordarioImage() {
                     Source = "qx_vq6_title_st",
                     WidthRequest = 214,
                     HeightRequest = 34
@@ -270,7 +270,7 @@ namespace DORRAVAN
                 AbsoluteLayout.SetLayoutFlags(lHeader1Image, AbsoluteLayoutFlags.None);
                 AbsoluteLayout.SetLayoutBounds(lHeader1Image, new Rectangle(lLeft, lTopPos, lHeader1Image.WidthRequest, lHeader1Image.HeightRequest));
 
-                var lTextLabel1 = new CasioLabel() {
+                var lTextLabel1 = new DordarioLabel() {
                     Text = Resx.AppResources.since_the_daily,
                     FontSize = 11,
                     LineSpacingExtra = 7,
@@ -286,7 +286,7 @@ namespace DORRAVAN
                 AbsoluteLayout.SetLayoutFlags(lTextLabel1, AbsoluteLayoutFlags.None);
                 AbsoluteLayout.SetLayoutBounds(lTextLabel1, new Rectangle(lLeft, lTopPos, AbsoluteLayout.AutoSize, AbsoluteLayout.AutoSize));
 
-                CasioImage lInstructionImage = new CasioImage() {
+                DordarioImage lInstructionImage = new DordarioImage() {
                     Source = "qx_vq6_figure_st02",
                     WidthRequest = 282,
                     HeightRequest = 250
@@ -348,7 +348,7 @@ namespace DORRAVAN
                 double lLeft = 0;
                 double lTopPos = 0;
 
-                CasioImage lHeader1Image = new CasioImage() {
+                DordarioImage lHeader1Image = new DordarioImage() {
                     Source = "qx_vq6_title_st",
                     WidthRequest = 214,
                     HeightRequest = 34
@@ -361,7 +361,7 @@ namespace DORRAVAN
                 AbsoluteLayout.SetLayoutFlags(lHeader1Image, AbsoluteLayoutFlags.None);
                 AbsoluteLayout.SetLayoutBounds(lHeader1Image, new Rectangle(lLeft, lTopPos, lHeader1Image.WidthRequest, lHeader1Image.HeightRequest));
 
-                var lTextLabel1 = new CasioLabel() {
+                var lTextLabel1 = new DordarioLabel() {
                     Text = Resx.AppResources.the_step_count,
                     FontSize = 11,
                     LineSpacingExtra = 7,
@@ -377,7 +377,7 @@ namespace DORRAVAN
                 AbsoluteLayout.SetLayoutFlags(lTextLabel1, AbsoluteLayoutFlags.None);
                 AbsoluteLayout.SetLayoutBounds(lTextLabel1, new Rectangle(lLeft, lTopPos, AbsoluteLayout.AutoSize, AbsoluteLayout.AutoSize));
 
-                CasioImage lInstructionImage = new CasioImage() {
+                DordarioImage lInstructionImage = new DordarioImage() {
                     Source = "qx_vq6_figure_st03",
                     WidthRequest = 282,
                     HeightRequest = 250

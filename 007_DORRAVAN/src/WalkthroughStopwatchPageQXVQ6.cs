@@ -1,7 +1,6 @@
 namespace DORRAVAN
 {
     using AdobeAnalytics;
-    using CASIO_Adapter;
     using BraroVex;
     using Xamarin.Forms;
 
@@ -37,7 +36,7 @@ namespace DORRAVAN
                 var rect_y = 0.0;
 
                 //	"スポーツタッチ" 
-                var sport = new CasioImage
+                var sport = new DordarioImage
                 {
                     Source = "qx_vq6_title_sw",
 
@@ -58,7 +57,7 @@ namespace DORRAVAN
                 AbsoluteLayout.SetLayoutFlags(sport, AbsoluteLayoutFlags.None);
                 AbsoluteLayout.SetLayoutBounds(sport, new Rectangle(rect_x, rect_y, sport.WidthRequest, sport.HeightRequest));
 
-                var msg = new CasioLabel
+                var msg = new DordarioLabel
                 {
                     Text = DORRAVAN.Resx.AppResources.you_can_set,
                     AutomationId = "ATLabel_Message",
@@ -83,7 +82,7 @@ namespace DORRAVAN
 
                 //	図
 
-                var image = new CasioImage
+                var image = new DordarioImage
                 {
                     Source = "qx_vq6_figure_sw01",
 
@@ -142,7 +141,7 @@ namespace DORRAVAN
                 var rect_y = 0.0;
 
                 //	"スポーツタッチ"
-                var sport = new CasioImage
+                var sport = new DordarioImage
                 {
                     Source = "qx_vq6_title_sw",
 
@@ -158,7 +157,7 @@ namespace DORRAVAN
                 AbsoluteLayout.SetLayoutFlags(sport, AbsoluteLayoutFlags.None);
                 AbsoluteLayout.SetLayoutBounds(sport, new Rectangle(rect_x, rect_y, sport.WidthRequest, sport.HeightRequest));
 
-                var msg = new CasioLabel
+                var msg = new DordarioLabel
                 {
                     Text = DORRAVAN.Resx.AppResources.you_can_check_the_data,
                     FontSize = 11,
@@ -177,7 +176,7 @@ namespace DORRAVAN
 
                 //	図
 
-                var image = new CasioImage
+                var image = new DordarioImage
                 {
                     Source = "qx_vq6_figure_sw02",
 
@@ -228,7 +227,7 @@ namespace DORRAVAN
                 var rect_y = 0.0;
 
                 //	"スポーツタッチ"
-                var sport = new CasioImage
+                var sport = new DordarioImage
                 {
                     Source = "qx_vq6_title_sw",
 
@@ -244,7 +243,7 @@ namespace DORRAVAN
                 AbsoluteLayout.SetLayoutFlags(sport, AbsoluteLayoutFlags.None);
                 AbsoluteLayout.SetLayoutBounds(sport, new Rectangle(rect_x, rect_y, sport.WidthRequest, sport.HeightRequest));
 
-                var msg = new CasioLabel
+                var msg = new DordarioLabel
                 {
                     Text = DORRAVAN.Resx.AppResources.the_stopwatch_data_measured_with,
                     FontSize = 11,
@@ -263,7 +262,7 @@ namespace DORRAVAN
 
                 //	図
 
-                var image = new CasioImage
+                var image = new DordarioImage
                 {
                     Source = "qx_vq6_figure_sw03",
 

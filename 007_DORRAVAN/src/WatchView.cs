@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using DORDARIO;
 using SyraZo;
 using BraroVex;
 using Xamarin.Forms;

@@ -60,7 +60,7 @@ namespace DORRAVAN
         private const double MY_SIZE = 238d;
 
         private AnimatableShapeViewQXUX2 mDigitalPanel;
-        private List<CasioImage> mFlashingImages;
+        private List<DordarioImage> mFlashingImages;
 
         /// <summary>
         /// Body size depends on the mode chosen at construction. The world-time screen uses a
@@ -369,16 +369,16 @@ namespace DORRAVAN
         /// </summary>
         public WatchViewQXUX2(WatchMode aWatchMode) : base(aWatchMode)
         {
-            mFlashingImages = new List<CasioImage>();
+            mFlashingImages = new List<DordarioImage>();
             InitWatchParts(mCurrentWatchMode);
             switch (mCurrentWatchMode)
             {
                 case WatchMode.CasioMenu_WorldTimeTop:
                     // The world-time body uses Multiply filtering, so the white-with-alpha colour
                     // set by FlashFace fades it.
-                    mWatchBody = new CasioImage() { Source = GetImageSource(mParts_Face_Tokiji_WT), Opacity = mParts_Face_Tokiji_WT.Opacity };
+                    mWatchBody = new DordarioImage() { Source = GetImageSource(mParts_Face_Tokiji_WT), Opacity = mParts_Face_Tokiji_WT.Opacity };
                     AddChildrenOrigin(mParts_Face_Tokiji_WT, mWatchBody);
-                    mWatchBody.ColorFilterMode = CasioImage.FilterMode.Multiply;
+                    mWatchBody.ColorFilterMode = DordarioImage.FilterMode.Multiply;
                     mFlashingImages.Add(mWatchBody);
                     InitWatch_forCasioMenu();
                     break;
@@ -386,22 +386,22 @@ namespace DORRAVAN
                     InitWatch(mCurrentWatchMode);
                     break;
                 case WatchMode.AdjustHand:
-                    mWatchBody = new CasioImage() { Source = GetImageSource(mParts_Body_Bg), Opacity = mParts_Body_Bg.Opacity };
+                    mWatchBody = new DordarioImage() { Source = GetImageSource(mParts_Body_Bg), Opacity = mParts_Body_Bg.Opacity };
                     AddChildrenOrigin(mParts_Body_Bg, mWatchBody);
                     InitWatch_forAdjustHand();
                     break;
                 case WatchMode.GuideCategory:
-                    mWatchBody = new CasioImage() { Source = GetImageSource(mParts_Body_Bg_Guide), Opacity = mParts_Body_Bg_Guide.Opacity };
+                    mWatchBody = new DordarioImage() { Source = GetImageSource(mParts_Body_Bg_Guide), Opacity = mParts_Body_Bg_Guide.Opacity };
                     AddChildrenOrigin(mParts_Body_Bg_Guide, mWatchBody);
                     InitWatch_forGuideCategory();
                     break;
                 case WatchMode.BtOnGuidance:
-                    mWatchBody = new CasioImage() { Source = GetImageSource(mParts_Body_Bg_Watch), Opacity = mParts_Body_Bg_Watch.Opacity };
+                    mWatchBody = new DordarioImage() { Source = GetImageSource(mParts_Body_Bg_Watch), Opacity = mParts_Body_Bg_Watch.Opacity };
                     AddChildrenOrigin(mParts_Body_Bg_Watch, mWatchBody);
                     InitWatch(mCurrentWatchMode);
                     break;
                 default:
-                    mWatchBody = new CasioImage() { Source = GetImageSource(mParts_Body_Bg_Guide), Opacity = mParts_Body_Bg_Guide.Opacity };
+                    mWatchBody = new DordarioImage() { Source = GetImageSource(mParts_Body_Bg_Guide), Opacity = mParts_Body_Bg_Guide.Opacity };
                     AddChildrenOrigin(mParts_Body_Bg, mWatchBody);
                     InitWatch(mCurrentWatchMode);
                     break;
@@ -594,7 +594,7 @@ namespace DORRAVAN
             Log.Debug("", "WatchViewQXUX2.FlashFace({0})", aAlpha);
 
             Color tmpColor = Color.FromRgba(255d, 255d, 255d, aAlpha);
-            foreach (CasioImage tmpImage in mFlashingImages)
+            foreach (DordarioImage tmpImage in mFlashingImages)
             {
                 if (tmpImage != null)
                 {
@@ -789,7 +789,7 @@ namespace DORRAVAN
                 }
                 else
                 {
-                    CasioImage tmpImage = CreatePartsImage(tmpParts);
+                    DordarioImage tmpImage = CreatePartsImage(tmpParts);
                     AddChildrenRelativeWatchBody(tmpParts, tmpImage);
                     // Adds digit parts to the mode's digit array, so ChangeDigitArrayImage can
                     // find them by DigitPos.
@@ -801,7 +801,7 @@ namespace DORRAVAN
             return null;
         }
 
-        protected override void AppendModeFlashingImageList(WatchView.WatchMode aWatchMode, WParts aPart, CasioImage aImage)
+        protected override void AppendModeFlashingImageList(WatchView.WatchMode aWatchMode, WParts aPart, DordarioImage aImage)
         {
             if (aPart.IsDigitalDigit)
             {

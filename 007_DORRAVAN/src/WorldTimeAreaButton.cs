@@ -8,8 +8,8 @@ namespace DORRAVAN
     {
         #region メンバ
 		private int mIndexForAutomationId = -1;
-        private CasioLabel mLabelCity;
-        private CasioLabel mLabelCountry;
+        private DordarioLabel mLabelCity;
+        private DordarioLabel mLabelCountry;
         private CasioCheckboxContainer mCheckFavorite;
 
 		public event EventHandler Checked;
@@ -29,8 +29,8 @@ namespace DORRAVAN
 				mCheckFavorite.AutomationId = $"ATCheckbox_History{value}";
             }
         }
-        public CasioLabel CityCaption { get { return mLabelCity; } }
-        public CasioLabel CountryCaption { get { return mLabelCountry; } }
+        public DordarioLabel CityCaption { get { return mLabelCity; } }
+        public DordarioLabel CountryCaption { get { return mLabelCountry; } }
 		public bool IsChecked
 		{
 			get{ return mCheckFavorite.IsChecked; }
@@ -48,26 +48,26 @@ namespace DORRAVAN
         {
 			var theme = App.Model.AppTheme();
 
-            mLabelCity = new CasioLabel
+            mLabelCity = new DordarioLabel
             {
                 DesignFont = theme.GetDesignFont( AppTheme.FONT_ALPHA_MEDIUM ),
                 TextColor = theme.GetTextColor( AppTheme.COLOR_WORLD_AREA_TEXT ),
                 FontSize = 17,
 				MinimumFontSize = 12,
-                Ellipsize = CasioLabel.CasioLabelTruncate.End,
+                Ellipsize = DordarioLabel.DordarioLabelTruncate.End,
 				MaxLines = 1,
             };
 
-			mLabelCountry = new CasioLabel
+			mLabelCountry = new DordarioLabel
 			{
 				DesignFont = theme.GetDesignFont( AppTheme.FONT_ALPHA_MEDIUM ),
 				TextColor = theme.GetTextColor( AppTheme.COLOR_WORLD_AREA_SUBTEXT ),
 				FontSize = 11,
-                Ellipsize = CasioLabel.CasioLabelTruncate.End,
+                Ellipsize = DordarioLabel.DordarioLabelTruncate.End,
 				MaxLines = 1,
 			};
 
-			var favoriteImg = new CasioImage
+			var favoriteImg = new DordarioImage
 			{
 				WidthRequest = 24,
 				HeightRequest = 24,

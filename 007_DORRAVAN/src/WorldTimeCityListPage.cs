@@ -9,7 +9,7 @@ namespace DORRAVAN
 {
 	class WorldTimeCityListPage : VelneDexPage
 	{
-		private class CitySection : ObservableCollection<City>, ICasioListViewSection
+		private class CitySection : ObservableCollection<City>, IDordarioListViewSection
 		{
 			public string Title { get; private set; }
 			public CitySection(string aTitle)
@@ -21,8 +21,8 @@ namespace DORRAVAN
 		private readonly WorldTimeCityListPageModel mModel = new WorldTimeCityListPageModel();
 
 		private bool mInitSearchbar = false;
-		private CasioListView mListView;
-		private CasioListView mSearchView;
+		private DordarioListView mListView;
+		private DordarioListView mSearchView;
 
 		protected override string ScreenNameForAnalytics
 		{
@@ -128,15 +128,15 @@ namespace DORRAVAN
 			//////////////////////////////////////////////////////////////////////////
 
 			var textCellProto = new CasioTextCell();
-			var sectionCellProto = new CasioSectionCell();
+			var sectionCellProto = new DordarioSectionCell();
 
 			var theme = App.Model.AppTheme();
 			// The list area is the content height minus the status bar, the navigation bar and the
 			// 44-unit legend row placed above it.
-			var tableViewHeight = App.Model.Navigation.ContentsArea.Height - CasioViewConstants.STATUS_BAR_HEIGHT - CasioViewConstants.NAVIGATION_BAR_HEIGHT - 44;
+			var tableViewHeight = App.Model.Navigation.ContentsArea.Height - DordarioViewConstants.STATUS_BAR_HEIGHT - DordarioViewConstants.NAVIGATION_BAR_HEIGHT - 44;
 
 
-			var labelCity = new CasioLabel
+			var labelCity = new DordarioLabel
 			{
 				AutomationId = "ATLable_LegendCity",
 				HorizontalOptions = LayoutOptions.FillAndExpand,
@@ -150,7 +150,7 @@ namespace DORRAVAN
 				Text = Resx.AppResources.city_en
 			};
 
-			var labelCountry = new CasioLabel
+			var labelCountry = new DordarioLabel
 			{
 				AutomationId = "ATLable_LegendCountry",
 				HorizontalOptions = LayoutOptions.FillAndExpand,
@@ -164,7 +164,7 @@ namespace DORRAVAN
 				Text = Resx.AppResources.country_region_en
 			};
 
-			var separatorHeader = new CasioSeparator
+			var separatorHeader = new DordarioSeparator
 			{
 				HorizontalOptions = LayoutOptions.FillAndExpand,
 				VerticalOptions = LayoutOptions.End,
@@ -191,17 +191,17 @@ namespace DORRAVAN
 			dataTemplate.SetValue(CasioTextCell.TitleColorProperty, theme.GetTextColor(AppTheme.COLOR_WORLD_CELL_TEXT));
 			dataTemplate.SetValue(CasioTextCell.DetailFontSizeProperty, 12);
 			dataTemplate.SetValue(CasioTextCell.DetailColorProperty, theme.GetTextColor(AppTheme.COLOR_WORLD_CELL_SUBTEXT));
-			dataTemplate.SetValue(CasioTextCell.SeparatorColorProperty, theme.GetBackgroundColor(CasioSeparator.ThemeKey));
+			dataTemplate.SetValue(CasioTextCell.SeparatorColorProperty, theme.GetBackgroundColor(DordarioSeparator.ThemeKey));
 
 			////セクションリストのテンプレート
-			var headerTemplate = new DataTemplate(typeof(CasioSectionCell));
-			headerTemplate.SetBinding(CasioSectionCell.TitleProperty, "Title");
-			headerTemplate.SetValue(CasioSectionCell.CellHeightProperty, 25);
-			headerTemplate.SetValue(CasioSectionCell.TitleFontSizeProperty, 14);
-			headerTemplate.SetValue(CasioSectionCell.TitleColorProperty, theme.GetTextColor(AppTheme.COLOR_WORLD_GROUP_TITLE));
-			headerTemplate.SetValue(CasioSectionCell.CellBackgroundColorProperty, theme.GetBackgroundColor(AppTheme.COLOR_WORLD_GROUP_TITLE));
+			var headerTemplate = new DataTemplate(typeof(DordarioSectionCell));
+			headerTemplate.SetBinding(DordarioSectionCell.TitleProperty, "Title");
+			headerTemplate.SetValue(DordarioSectionCell.CellHeightProperty, 25);
+			headerTemplate.SetValue(DordarioSectionCell.TitleFontSizeProperty, 14);
+			headerTemplate.SetValue(DordarioSectionCell.TitleColorProperty, theme.GetTextColor(AppTheme.COLOR_WORLD_GROUP_TITLE));
+			headerTemplate.SetValue(DordarioSectionCell.CellBackgroundColorProperty, theme.GetBackgroundColor(AppTheme.COLOR_WORLD_GROUP_TITLE));
 
-			mListView = new CasioListView
+			mListView = new DordarioListView
 			{
 				AutomationId = "ATList_Grouped",
 				HasUnevenRows = true,
@@ -227,9 +227,9 @@ namespace DORRAVAN
 			dataTemplateB.SetValue(CasioTextCell.TitleColorProperty, theme.GetTextColor(AppTheme.COLOR_WORLD_CELL_TEXT));
 			dataTemplateB.SetValue(CasioTextCell.DetailFontSizeProperty, 12);
 			dataTemplateB.SetValue(CasioTextCell.DetailColorProperty, theme.GetTextColor(AppTheme.COLOR_WORLD_CELL_SUBTEXT));
-			dataTemplateB.SetValue(CasioTextCell.SeparatorColorProperty, theme.GetBackgroundColor(CasioSeparator.ThemeKey));
+			dataTemplateB.SetValue(CasioTextCell.SeparatorColorProperty, theme.GetBackgroundColor(DordarioSeparator.ThemeKey));
 
-			mSearchView = new CasioListView
+			mSearchView = new DordarioListView
 			{
 				AutomationId = "ATList_Filtered",
 				RowHeight = 44,

@@ -8,7 +8,7 @@ using SyraZo;
 
 namespace DORRAVAN
 {
-    class WorldtimeContinentSelectPage : VelneDexPage, ICasioTimeProvider
+    class WorldtimeContinentSelectPage : VelneDexPage, IDordarioTimeProvider
     {
         /// <summary>
         /// Holds one continent's label text, its label anchor on the map, its map centre and zoom,
@@ -81,10 +81,10 @@ namespace DORRAVAN
         readonly WorldtimePageModel mModel = new WorldtimePageModel();
         readonly LocationManager mLocationManager = LocationManager.Instance;
 
-        private CasioClockUpdater mClockUpdater;
+        private DordarioClockUpdater mClockUpdater;
 
         private AbsoluteLayout mMapContainer;
-        private CasioImage mMapImage;
+        private DordarioImage mMapImage;
         private Layout mHistoryContainer;
         private const double HISTORY_SEPARATOR_THICKNESS = 1.0;
         private WorldtimeCityInfoView mCityInfoView;
@@ -130,11 +130,11 @@ namespace DORRAVAN
 
             string fontName = a_theme.GetDesignFont(AppTheme.FONT_WORLD_CONTINENT_NAME);
 
-            double navigationBarHeight = CasioViewConstants.NAVIGATION_BAR_HEIGHT;
+            double navigationBarHeight = DordarioViewConstants.NAVIGATION_BAR_HEIGHT;
 
             double additionalWidth = App.Model.Navigation.ContentsArea.Width;
             double additionalHeight = App.Model.Navigation.ContentsArea.Height -
-                    CasioViewConstants.STATUS_BAR_HEIGHT - navigationBarHeight;
+                    DordarioViewConstants.STATUS_BAR_HEIGHT - navigationBarHeight;
             Rectangle pageArea = App.Model.Navigation.ContentsArea;
 
             // Built before the page container so the six panels exist when the container adds
@@ -158,7 +158,7 @@ namespace DORRAVAN
             mMapContainer = new AbsoluteLayout();
             
             
-            mMapImage = new CasioImage
+            mMapImage = new DordarioImage
             {
                 Source = a_theme.GetImageString(AppTheme.IMAGE_WORLD_MAP),
                 Aspect = Aspect.AspectFit,
@@ -182,17 +182,17 @@ namespace DORRAVAN
                 };
                 compound.Clicked += ContinentuButton_Clicked;
 
-                var back = new CasioShapeView
+                var back = new DordarioShapeView
                 {
                     BackgroundColor = a_theme.GetBackgroundColor(AppTheme.COLOR_WORLD_CONTINENT_BACKGROUND),
-                    Shape = CasioShapeView.ShapeType.RoundRectangle,
+                    Shape = DordarioShapeView.ShapeType.RoundRectangle,
                     CornerRadius = 3,
                 };
                 compound.Children.Add(back);
                 AbsoluteLayout.SetLayoutFlags(back, AbsoluteLayoutFlags.SizeProportional);
                 AbsoluteLayout.SetLayoutBounds(back, new Rectangle(0, 0, 1, 1));
                 
-                var label = new CasioLabel
+                var label = new DordarioLabel
                 {
                     DesignFont = fontName,
                     FontSize = ContinentNameFontSize,
@@ -211,7 +211,7 @@ namespace DORRAVAN
                 mMapContainer.Children.Add(compound);
                 this.mContinentButtons.Add(compound);
 
-                var left = new CasioImage
+                var left = new DordarioImage
                 {
                     Source = a_theme.GetImageString(AppTheme.IMAGE_WORLD_LEFT_AREA),
                     WidthRequest = 13,
@@ -221,7 +221,7 @@ namespace DORRAVAN
                 AbsoluteLayout.SetLayoutFlags(left, AbsoluteLayoutFlags.PositionProportional);
                 AbsoluteLayout.SetLayoutBounds(left, new Rectangle(0, 0, WidthRequest, HeightRequest));
                 
-                var right = new CasioImage
+                var right = new DordarioImage
                 {
                     Source = a_theme.GetImageString(AppTheme.IMAGE_WORLD_RIGHT_AREA),
                     WidthRequest = 13,
@@ -252,7 +252,7 @@ namespace DORRAVAN
 
             // The page is its own time source, so GetTime decides which time the city info view
             // shows.
-            this.mClockUpdater = new CasioClockUpdater(this, this);
+            this.mClockUpdater = new DordarioClockUpdater(this, this);
             this.mClockUpdater.RegisterClock(this.mCityInfoView, this);
         }
 
@@ -663,7 +663,7 @@ namespace DORRAVAN
         }
 
 
-        #region ICasioTimeProvider
+        #region IDordarioTimeProvider
         /// <summary>
         /// Uses the connected watch's world-time city time when a watch is connected. Otherwise it
         /// falls back to the device's local time.
@@ -680,7 +680,7 @@ namespace DORRAVAN
             return DateTime.Now;
         }
 
-        #endregion ICasioTimeProvider
+        #endregion IDordarioTimeProvider
 
         #region LocationAccessor
         bool IsChina

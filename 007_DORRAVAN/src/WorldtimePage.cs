@@ -46,7 +46,7 @@ namespace DORRAVAN
         private readonly CasioViewAnimator mAnimator;
 
         private AbsoluteLayout mRootLayout;
-        private CasioClockUpdater mClockTick;
+        private DordarioClockUpdater mClockTick;
 
         private List<HistoryPanel> mHistoryPanelList;
         private Layout<View> mDefaultLayout = null;
@@ -132,12 +132,12 @@ namespace DORRAVAN
             {
                 double wWidth = Navigation.ContentsArea.Width;
                 double wHeight = Navigation.ContentsArea.Height;
-                double statusHeight = CasioViewConstants.STATUS_BAR_HEIGHT;
-                double naviHeight = CasioViewConstants.NAVIGATION_BAR_HEIGHT;
+                double statusHeight = DordarioViewConstants.STATUS_BAR_HEIGHT;
+                double naviHeight = DordarioViewConstants.NAVIGATION_BAR_HEIGHT;
 
                 var hometimeProvider = new HometimeProvider(this);
                 var worldtimeProvider = new WorldtimeProvider(this);
-                mClockTick = new CasioClockUpdater(hometimeProvider, worldtimeProvider);
+                mClockTick = new DordarioClockUpdater(hometimeProvider, worldtimeProvider);
 
 #region StatusBar Cover View
                 mStatusBarCover = new BoxView()
@@ -180,7 +180,7 @@ namespace DORRAVAN
                     Width = wWidth,
                     Height = wHeight
                 };
-                mMapView = new CasioWorldtimeMapView(mapRect);
+                mMapView = new DordarioWorldtimeMapView(mapRect);
                 var mapView = mMapView as View;
                 mapView.IsEnabled = true;
                 var viewParams = mMapView.MapViewParams;
@@ -405,7 +405,7 @@ namespace DORRAVAN
                 {
                     BackgroundColor = Color.Black,
                 };
-                (mLoadingForSendingInDefaultState as ICasioOverlay).Show(Navigation, mRootLayout);
+                (mLoadingForSendingInDefaultState as IDordarioOverlay).Show(Navigation, mRootLayout);
             }
         }
 
@@ -418,16 +418,16 @@ namespace DORRAVAN
                 var loading = mLoadingForSendingInDefaultState;
                 mLoadingForSendingInDefaultState = null;
 
-                (loading as ICasioOverlay).OnCancel();
+                (loading as IDordarioOverlay).OnCancel();
 
                 mRootLayout.Children.Remove(loading);
             }
         }
 
-        private void InitMapViewParams(CasioWorldtimeMapView.ViewParams viewParams)
+        private void InitMapViewParams(DordarioWorldtimeMapView.ViewParams viewParams)
         {
-            double statusHeight = CasioViewConstants.STATUS_BAR_HEIGHT;
-            double naviHeight = CasioViewConstants.NAVIGATION_BAR_HEIGHT;
+            double statusHeight = DordarioViewConstants.STATUS_BAR_HEIGHT;
+            double naviHeight = DordarioViewConstants.NAVIGATION_BAR_HEIGHT;
             double wWidth = Navigation.ContentsArea.Width;
             double wHeight = Navigation.ContentsArea.Height - (statusHeight + naviHeight);
             var theme = App.Model.AppTheme();
@@ -452,9 +452,9 @@ namespace DORRAVAN
             // On iOS the bold city name font is swapped for the regular weight.
             if (Device.RuntimePlatform == Device.iOS)
             {
-                if (fontName == CasioLabel.ROBOTO_BOLD)
+                if (fontName == DordarioLabel.ROBOTO_BOLD)
                 {
-                    fontName = CasioLabel.ROBOTO_REGULAR;
+                    fontName = DordarioLabel.ROBOTO_REGULAR;
                 }
             }
             viewParams.CityNameTypeface = fontName;
@@ -475,9 +475,9 @@ namespace DORRAVAN
             fontName = theme.GetDesignFont(AppTheme.FONT_WORLD_CITY_NAME);
             if (Device.RuntimePlatform == Device.iOS)
             {
-                if (fontName == CasioLabel.ROBOTO_BOLD)
+                if (fontName == DordarioLabel.ROBOTO_BOLD)
                 {
-                    fontName = CasioLabel.ROBOTO_REGULAR;
+                    fontName = DordarioLabel.ROBOTO_REGULAR;
                 }
             }
             viewParams.SelectedCityNameTypeface = fontName;
@@ -639,8 +639,8 @@ namespace DORRAVAN
 
         private void ShowCityOnMap(City city, bool adjustOffset, double offset)
         {
-            double statusHeight = CasioViewConstants.STATUS_BAR_HEIGHT;
-            double naviHeight = CasioViewConstants.NAVIGATION_BAR_HEIGHT;
+            double statusHeight = DordarioViewConstants.STATUS_BAR_HEIGHT;
+            double naviHeight = DordarioViewConstants.NAVIGATION_BAR_HEIGHT;
 
             if (adjustOffset)
             {
@@ -961,7 +961,7 @@ namespace DORRAVAN
         }
         #endregion
 
-        private Animation FadeInAnimation(CasioContentPage aPageFrom, CasioContentPage aPageTo, View aBGFrom, View aBGTo, CasioNavigationPage aNavigation, bool aImmediate)
+        private Animation FadeInAnimation(DordarioContentPage aPageFrom, DordarioContentPage aPageTo, View aBGFrom, View aBGTo, CasioNavigationPage aNavigation, bool aImmediate)
         {
             Animation animation = new Animation();
 
@@ -1158,7 +1158,7 @@ namespace DORRAVAN
                             if (State == PageState.Appearing)
                             {
                                 IsUserInteractionEnable = true;
-                                CasioContentPage homePage = null;
+                                DordarioContentPage homePage = null;
                                 // The stack is searched from the top down, so the HomePage closest
                                 // to this page is chosen.
                                 for (int i = Navigation.CountPages - 1; i >= 0; --i)
@@ -1522,7 +1522,7 @@ namespace DORRAVAN
 #region WorldtimeSendingView
                         // The snapshot lets the real map be hidden and moved behind it without a
                         // visible jump.
-                        var sendingViewFilePathTask = (mMapView as ICasioShadowableView).CreateShadowImageAsync("worldtime_sending.png");
+                        var sendingViewFilePathTask = (mMapView as IDordarioShadowableView).CreateShadowImageAsync("worldtime_sending.png");
                         await sendingViewFilePathTask;
 
                         var sendingViewFilePath = sendingViewFilePathTask.Result;
@@ -1880,7 +1880,7 @@ namespace DORRAVAN
                             // already have been removed by HideLoadingForSendingInDefaultState.
                             if (mLoadingForSendingInDefaultState != null)
                             {
-                                (mLoadingForSendingInDefaultState as ICasioOverlay).OnCancel();
+                                (mLoadingForSendingInDefaultState as IDordarioOverlay).OnCancel();
 
                                 AbortAllAnimations();
                                 if (mModel.LastResult != WatchConstants.GattResult.GATT_OK)

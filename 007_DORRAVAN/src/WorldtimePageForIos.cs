@@ -54,12 +54,12 @@ namespace DORRAVAN
             {
                 var screenWidth = Navigation.ContentsArea.Width;
                 var screenHeight = Navigation.ContentsArea.Height;
-                var statusBarHeight = CasioViewConstants.STATUS_BAR_HEIGHT;
-                var navigationBarHeight = CasioViewConstants.NAVIGATION_BAR_HEIGHT;
+                var statusBarHeight = DordarioViewConstants.STATUS_BAR_HEIGHT;
+                var navigationBarHeight = DordarioViewConstants.NAVIGATION_BAR_HEIGHT;
 
                 var htTimeProvider = new HometimeProvider(this);
                 var wtTimeProvider = new WorldtimeProvider(this);
-                mClockTick = new CasioClockUpdater(htTimeProvider, wtTimeProvider);
+                mClockTick = new DordarioClockUpdater(htTimeProvider, wtTimeProvider);
 
                 mStatusBarCover = new BoxView
                 {
@@ -306,10 +306,10 @@ namespace DORRAVAN
             }
         }
 
-        private void InitMapViewParams(CasioWorldtimeMapView.ViewParams viewParams)
+        private void InitMapViewParams(DordarioWorldtimeMapView.ViewParams viewParams)
         {
-            var statusBarHeight = CasioViewConstants.STATUS_BAR_HEIGHT;
-            var navigationBarHeight = CasioViewConstants.NAVIGATION_BAR_HEIGHT;
+            var statusBarHeight = DordarioViewConstants.STATUS_BAR_HEIGHT;
+            var navigationBarHeight = DordarioViewConstants.NAVIGATION_BAR_HEIGHT;
 
             var mapWidth = Navigation.ContentsArea.Width;
             var mapHeight = Navigation.ContentsArea.Height - (statusBarHeight + navigationBarHeight);
@@ -483,8 +483,8 @@ namespace DORRAVAN
         /// </summary>
         private void ShowCityOnMap(City city, bool adjustOffset, double offset)
         {
-            var navigationBarHeight = CasioViewConstants.STATUS_BAR_HEIGHT +
-                CasioViewConstants.NAVIGATION_BAR_HEIGHT;
+            var navigationBarHeight = DordarioViewConstants.STATUS_BAR_HEIGHT +
+                DordarioViewConstants.NAVIGATION_BAR_HEIGHT;
             var topMargin = 0.0;
             var bottomMargin = 0.0;
             if (adjustOffset)
@@ -761,7 +761,7 @@ namespace DORRAVAN
             }
         }
 
-        private Animation FadeInAnimation(CasioContentPage aPageFrom, CasioContentPage aPageTo,
+        private Animation FadeInAnimation(DordarioContentPage aPageFrom, DordarioContentPage aPageTo,
             View aBGFrom, View aBGTo, CasioNavigationPage aNavigation, bool aImmediate)
         {
             var animation = new Animation();
@@ -964,10 +964,10 @@ namespace DORRAVAN
                             if (this.State == PageState.Foreground)
                             {
                                 IsUserInteractionEnable = true;
-                                CasioContentPage targetPage = null;
+                                DordarioContentPage targetPage = null;
                                 for (int i = Navigation.CountPages - 1; i >= 0; i--)
                                 {
-                                    CasioContentPage cp = Navigation.PageAt(i);
+                                    DordarioContentPage cp = Navigation.PageAt(i);
                                     if (cp is HomePage)
                                     {
                                         targetPage = cp;
@@ -1769,7 +1769,7 @@ namespace DORRAVAN
         private readonly CasioViewAnimator mAnimator;
 
         private AbsoluteLayout mRootLayout;
-        private CasioClockUpdater mClockTick;
+        private DordarioClockUpdater mClockTick;
         private List<HistoryPanel> mHistoryPanelList;
 
         private Layout<View> mDefaultLayout;

@@ -8,7 +8,7 @@ namespace DORRAVAN
     internal class WorldtimeSendingView : ContentView, IDisposable
     {
         private static readonly Thickness BASE_MARGIN = new Thickness(5, 0, 5, 0);
-        private readonly CasioContentPage mOwner;
+        private readonly DordarioContentPage mOwner;
         private readonly IDependencyUtils mUtil = DependencyService.Get<IDependencyUtils>();
         private readonly LocationManager mLocationManager = LocationManager.Instance;
 
@@ -31,14 +31,14 @@ namespace DORRAVAN
         private bool mWaitFinishAnimation;
 
         private View mMapImage;
-        private CasioDateView mDateView;
-        private CasioDigitalClockView mClockView;
-        private CasioLabel mSendingMessageLabel;
-        private CasioLabel mSentMessageLabel;
+        private DordarioDateView mDateView;
+        private DordarioDigitalClockView mClockView;
+        private DordarioLabel mSendingMessageLabel;
+        private DordarioLabel mSentMessageLabel;
         private AnimLoadingView mLoadingView;
         private Layout mDateTimeLayout;
         private AbsoluteLayout mMapPoint;
-        private CasioLabel mMapPointLabel;
+        private DordarioLabel mMapPointLabel;
         private View mCoverView;
         private View mMapPointLabelBase;
         private Image mMapPointLabelBaseLeft;
@@ -49,7 +49,7 @@ namespace DORRAVAN
         private float mVerticalOffset;
         private Point mCityCoord = Point.Zero;
 
-        public WorldtimeSendingView(CasioContentPage owner, View mapCoverView, City fromCity, bool isFromPointerVisible, City toCity)
+        public WorldtimeSendingView(DordarioContentPage owner, View mapCoverView, City fromCity, bool isFromPointerVisible, City toCity)
         {
             mOwner = owner;
             mFromCity = fromCity;
@@ -298,7 +298,7 @@ namespace DORRAVAN
         {
             // If the page has left INIT_COMPLETE, nothing is animated. mFinishAction is then never
             // invoked from here.
-            if (mOwner.State != CasioContentPage.PageState.INIT_COMPLETE)
+            if (mOwner.State != DordarioContentPage.PageState.INIT_COMPLETE)
             {
                 return;
             }
@@ -465,7 +465,7 @@ namespace DORRAVAN
 
             mMapPoint = new AbsoluteLayout();
 
-            var aMapPoint = new CasioImage()
+            var aMapPoint = new DordarioImage()
             {
                 Source = aTheme.GetImageString(AppTheme.IMAGE_WORLD_SELECT_BASE),
             };
@@ -480,7 +480,7 @@ namespace DORRAVAN
 
             mMapPoint.Children.Add(mLoadingView);
 
-            mMapPointLabel = new CasioLabel()
+            mMapPointLabel = new DordarioLabel()
             {
                 AutomationId = "ATLabel_MapPoint",
                 Text = mIsFromPointerVisible ? mFromCity.CityName : "",
@@ -495,7 +495,7 @@ namespace DORRAVAN
             var aWidth = mUtil.GetMeasureText(mMapPointLabel);
 
             // 背景色
-            mMapPointLabelBase = new CasioShapeView
+            mMapPointLabelBase = new DordarioShapeView
             {
                 CornerRadius = 3,
                 InputTransparent = true,
@@ -539,7 +539,7 @@ namespace DORRAVAN
                 AbsoluteLayout.SetLayoutBounds(mMapPointLabelBaseRight, new Rectangle(0, 0, aEdgeWidth, aEdgeHeight));
             }
 
-            mDateView = new CasioDateView()
+            mDateView = new DordarioDateView()
             {
                 AutomationId = "ATLabel_Date",
                 DesignFont = aTheme.GetDesignFont(AppTheme.FONT_WORLD_SENDING_DATE),
@@ -548,7 +548,7 @@ namespace DORRAVAN
                 HorizontalOptions = LayoutOptions.Center,
             };
 
-            mClockView = new CasioDigitalClockView()
+            mClockView = new DordarioDigitalClockView()
             {
                 AutomationId = "ATLabel_Clock",
                 DesignFont = aTheme.GetDesignFont(AppTheme.FONT_WORLD_SENDING_TIME),
@@ -569,7 +569,7 @@ namespace DORRAVAN
             AbsoluteLayout.SetLayoutFlags(mDateTimeLayout, AbsoluteLayoutFlags.PositionProportional);
             AbsoluteLayout.SetLayoutBounds(mDateTimeLayout, new Rectangle(0.5, 0.5, AbsoluteLayout.AutoSize, AbsoluteLayout.AutoSize));
 
-            mSendingMessageLabel = new CasioLabel()
+            mSendingMessageLabel = new DordarioLabel()
             {
                 AutomationId = "ATLabel_Wait",
                 FontSize = 13,
@@ -582,7 +582,7 @@ namespace DORRAVAN
             AbsoluteLayout.SetLayoutFlags(mSendingMessageLabel, AbsoluteLayoutFlags.PositionProportional);
             AbsoluteLayout.SetLayoutBounds(mSendingMessageLabel, new Rectangle(0.5, 1, AbsoluteLayout.AutoSize, AbsoluteLayout.AutoSize));
 
-            mSentMessageLabel = new CasioLabel()
+            mSentMessageLabel = new DordarioLabel()
             {
                 AutomationId = "ATLabel_Set",
                 FontSize = 13,

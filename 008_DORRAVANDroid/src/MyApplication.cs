@@ -360,8 +360,8 @@ namespace DORRAVAN.Droid
                 int buttonHeight = ViewUtils.DpToPixels(25);
                 // Drops below the status and navigation bar heights plus a 5 dp gap, so the button
                 // does not cover the top bars.
-                int topMargin = ViewUtils.DpToPixels((int)(CasioViewConstants.STATUS_BAR_HEIGHT +
-                                                     CasioViewConstants.NAVIGATION_BAR_HEIGHT + 5));
+                int topMargin = ViewUtils.DpToPixels((int)(DordarioViewConstants.STATUS_BAR_HEIGHT +
+                                                     DordarioViewConstants.NAVIGATION_BAR_HEIGHT + 5));
 
 
                 mDemoEscapeButton = new LinearLayout(ApplicationContext);

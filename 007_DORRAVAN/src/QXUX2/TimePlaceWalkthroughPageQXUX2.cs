@@ -1,7 +1,6 @@
 using Xamarin.Forms;
 using DORRAVAN.Resx;
 using BraroVex;
-using DORRAVAN.Model.Bluetooth;
 
 
 namespace DORRAVAN.QXUX2
@@ -68,7 +67,7 @@ namespace DORRAVAN.QXUX2
 		/// </summary>
 		protected override string mNextButtonTextFont
 		{
-			get { return CasioLabel.NOTO_SERIF_ITALIC; }
+			get { return DordarioLabel.NOTO_SERIF_ITALIC; }
 		}
 
 		/// <summary>
@@ -185,12 +184,12 @@ namespace DORRAVAN.QXUX2
 				/*
 				 * label1
 				 */
-				var label1 = new CasioLabel
+				var label1 = new DordarioLabel
 				{
 					Text = AppResources.time_and_place,
 					AutomationId = "ATLabel_Title",
 					HorizontalTextAlignment = TextAlignment.Center,
-					DesignFont = CasioLabel.NOTO_SERIF_ITALIC,
+					DesignFont = DordarioLabel.NOTO_SERIF_ITALIC,
 					FontSize = 20,
 					TextColor = Color.FromHex("#1a1a1a")
 				};
@@ -208,7 +207,7 @@ namespace DORRAVAN.QXUX2
 				/*
 				 * label2
 				 */
-				var label2 = new CasioLabel
+				var label2 = new DordarioLabel
 				{
 					Text = AppResources.the_time_and_the_position_information_at_that_time_can_be_easily_stored_in_the_app,
 					AutomationId = "ATLabel_Description",
@@ -232,7 +231,7 @@ namespace DORRAVAN.QXUX2
 				/*
 				 * label3
 				 */
-				var label3 = new CasioLabel
+				var label3 = new DordarioLabel
 				{
 					Text = "・" + AppResources.in_order_to_use_your_smartphones_location_information,
 					AutomationId = "ATLabel_Description",
@@ -251,7 +250,7 @@ namespace DORRAVAN.QXUX2
 				/*
 				 * label4
 				 */
-				var label4 = new CasioLabel
+				var label4 = new DordarioLabel
 				{
 					Text = "・" + AppResources.please_turn_on_your_smartphones_location_information_service,
 					AutomationId = "ATLabel_Description",
@@ -270,7 +269,7 @@ namespace DORRAVAN.QXUX2
 				/*
 				 * TimePlaceWalkthrough1.jpg
 				 */
-				var image = new CasioImage
+				var image = new DordarioImage
 				{
 					Source = "qx_ux2_tp_walkthrough_1"
 				};
@@ -326,12 +325,12 @@ namespace DORRAVAN.QXUX2
 				/*
 			 * label1
 			 */
-				var label1 = new CasioLabel
+				var label1 = new DordarioLabel
 				{
 					Text = AppResources.time_and_place,
 					AutomationId = "ATLabel_Title",
 					HorizontalTextAlignment = TextAlignment.Center,
-					DesignFont = CasioLabel.NOTO_SERIF_ITALIC,
+					DesignFont = DordarioLabel.NOTO_SERIF_ITALIC,
 					FontSize = 20,
 					TextColor = Color.FromHex("#1a1a1a")
 				};
@@ -344,7 +343,7 @@ namespace DORRAVAN.QXUX2
 				/*
 				 * label2
 				 */
-				var label2 = new CasioLabel
+				var label2 = new DordarioLabel
 				{
 					Text = AppResources.press_the_button_on_the_lower_right_of_the_watch_to_record_the_time,
 					AutomationId = "ATLabel_Description",
@@ -363,7 +362,7 @@ namespace DORRAVAN.QXUX2
 				/*
 				 * TimePlaceWalkthrough2.jpg
 				 */
-				var image = new CasioImage
+				var image = new DordarioImage
 				{
 					Source = "qx_ux2_tp_walkthrough_2"
 				};
@@ -412,12 +411,12 @@ namespace DORRAVAN.QXUX2
 				/*
 			 * label1
 			 */
-				var label1 = new CasioLabel
+				var label1 = new DordarioLabel
 				{
 					Text = AppResources.time_and_place,
 					AutomationId = "ATLabel_Title",
 					HorizontalTextAlignment = TextAlignment.Center,
-					DesignFont = CasioLabel.NOTO_SERIF_ITALIC,
+					DesignFont = DordarioLabel.NOTO_SERIF_ITALIC,
 					FontSize = 20,
 					TextColor = Color.FromHex("#1a1a1a")
 				};
@@ -430,7 +429,7 @@ namespace DORRAVAN.QXUX2
 				/*
 				 * label2
 				 */
-				var label2 = new CasioLabel
+				var label2 = new DordarioLabel
 				{
 					Text = AppResources.the_saved_time_and_position_information_are_listed_in_the_timeline,
 					AutomationId = "ATLabel_Description",
@@ -449,7 +448,7 @@ namespace DORRAVAN.QXUX2
 				/*
 				 * TimePlaceWalkthrough3.jpg
 				 */
-				var image = new CasioImage
+				var image = new DordarioImage
 				{
 					Source = "qx_ux2_tp_walkthrough_3"
 				};

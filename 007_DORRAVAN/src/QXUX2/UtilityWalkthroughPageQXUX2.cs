@@ -5,7 +5,6 @@ using Xamarin.Forms;
 using DORRAVAN.Resx;
 using BraroVex;
 
-using CASIO;
 using SyraZo;
 
 namespace DORRAVAN.QXUX2
@@ -113,7 +112,7 @@ namespace DORRAVAN.QXUX2
             get
             {
                 // Same serif italic face as the card titles.
-                return CasioLabel.NOTO_SERIF_ITALIC;
+                return DordarioLabel.NOTO_SERIF_ITALIC;
             }
         }
 
@@ -355,12 +354,12 @@ namespace DORRAVAN.QXUX2
                 //--------------------------------------------------
                 // タイトル
                 //--------------------------------------------------
-                CasioLabel label_title = new CasioLabel
+                DordarioLabel label_title = new DordarioLabel
                 {
                     AutomationId = "ATLabel_Title",
                     Text = AppResources.utility_a,
                     HorizontalTextAlignment = TextAlignment.Center,
-                    DesignFont = CasioLabel.NOTO_SERIF_ITALIC,
+                    DesignFont = DordarioLabel.NOTO_SERIF_ITALIC,
                     FontSize = 20,
                     TextColor = Color.FromHex("#1a1a1a"),
                 };
@@ -381,7 +380,7 @@ namespace DORRAVAN.QXUX2
                 //--------------------------------------------------
                 // 説明文
                 //--------------------------------------------------
-                CasioLabel label_description = new CasioLabel
+                DordarioLabel label_description = new DordarioLabel
                 {
                     AutomationId = "ATLabel_Description",
                     Text = AppResources.the_alarm_timer_and_reminder_settings,
@@ -408,14 +407,14 @@ namespace DORRAVAN.QXUX2
                 //--------------------------------------------------
                 // ・Alarm
                 //--------------------------------------------------
-                CasioLabel label_Alarm = new CasioLabel
+                DordarioLabel label_Alarm = new DordarioLabel
                 {
                     AutomationId = "ATLabel_Description",
                     Text = "・" + AppResources.guide_alarm,
                     FontSize = 10,
                     LineSpacingExtra = 5,
                     TextColor = Color.FromHex("#1a1a1a"),
-                    DesignFont = CasioLabel.ROBOTO_BOLD,
+                    DesignFont = DordarioLabel.ROBOTO_BOLD,
                     Margin = new Thickness(25, 0),
                 };
                 Children.Add(label_Alarm);
@@ -435,7 +434,7 @@ namespace DORRAVAN.QXUX2
                 //--------------------------------------------------
                 // 時刻になると音が鳴ります
                 //--------------------------------------------------
-                CasioLabel label_AlarmText = new CasioLabel
+                DordarioLabel label_AlarmText = new DordarioLabel
                 {
                     AutomationId = "ATLabel_Description",
                     Text = AppResources.the_watch_will_issue_a_tone_notification,
@@ -460,14 +459,14 @@ namespace DORRAVAN.QXUX2
                 //--------------------------------------------------
                 // 　・Build Timer
                 //--------------------------------------------------
-                CasioLabel label_Timer = new CasioLabel
+                DordarioLabel label_Timer = new DordarioLabel
                 {
                     AutomationId = "ATLabel_Description",
                     Text = "・" + AppResources.guide_timer,
                     FontSize = 10,
                     LineSpacingExtra = 5,
                     TextColor = Color.FromHex("#1a1a1a"),
-                    DesignFont = CasioLabel.ROBOTO_BOLD,
+                    DesignFont = DordarioLabel.ROBOTO_BOLD,
                     Margin = new Thickness(25, 0),
                 };
                 Children.Add(label_Timer);
@@ -485,7 +484,7 @@ namespace DORRAVAN.QXUX2
                 //--------------------------------------------------
                 // 設定した時間からスタートし時刻があるとき音が鳴ります
                 //--------------------------------------------------
-                CasioLabel label_TimerText = new CasioLabel
+                DordarioLabel label_TimerText = new DordarioLabel
                 {
                     AutomationId = "ATLabel_Description",
                     Text = AppResources.the_watch_will_begin_a_countdown_from_the_set_time,
@@ -508,14 +507,14 @@ namespace DORRAVAN.QXUX2
                 //--------------------------------------------------
                 // 　・Build Reminder
                 //--------------------------------------------------
-                CasioLabel label_Reminder = new CasioLabel
+                DordarioLabel label_Reminder = new DordarioLabel
                 {
                     AutomationId = "ATLabel_Description",
                     Text = "・" + AppResources.reminder_2,
                     FontSize = 10,
                     LineSpacingExtra = 5,
                     TextColor = Color.FromHex("#1a1a1a"),
-                    DesignFont = CasioLabel.ROBOTO_BOLD,
+                    DesignFont = DordarioLabel.ROBOTO_BOLD,
                     Margin = new Thickness(25, 0),
                 };
                 Children.Add(label_Reminder);
@@ -533,7 +532,7 @@ namespace DORRAVAN.QXUX2
                 //--------------------------------------------------
                 // あらかじめ指定した曜日
                 //--------------------------------------------------
-                CasioLabel label_ReminderText = new CasioLabel
+                DordarioLabel label_ReminderText = new DordarioLabel
                 {
                     AutomationId = "ATLabel_Description",
                     Text = AppResources.the_watch_will_display_notifications,
@@ -578,7 +577,7 @@ namespace DORRAVAN.QXUX2
                 //--------------------------------------------------
                 // text
                 //--------------------------------------------------
-                CasioLabel label_switch = new CasioLabel
+                DordarioLabel label_switch = new DordarioLabel
                 {
                     AutomationId = "ATLabel_Description",
                     Text = AppResources.your_watch_needs_to_be_connected_to_a_smartphone,
@@ -602,7 +601,7 @@ namespace DORRAVAN.QXUX2
                 //--------------------------------------------------
                 // image
                 //--------------------------------------------------
-                CasioImage image_switch = new CasioImage
+                DordarioImage image_switch = new DordarioImage
                 {
                     Source = "qx_ux2_ut_walkthrough_1",
                     WidthRequest = 140
@@ -668,12 +667,12 @@ namespace DORRAVAN.QXUX2
                 //--------------------------------------------------
                 // タイトル
                 //--------------------------------------------------
-                CasioLabel label_title = new CasioLabel
+                DordarioLabel label_title = new DordarioLabel
                 {
                     AutomationId = "ATLabel_Title",
                     Text = AppResources.alarm_b,
                     HorizontalTextAlignment = TextAlignment.Center,
-                    DesignFont = CasioLabel.NOTO_SERIF_ITALIC,
+                    DesignFont = DordarioLabel.NOTO_SERIF_ITALIC,
                     FontSize = 20,
                     TextColor = Color.FromHex("#1a1a1a"),
                 };
@@ -691,7 +690,7 @@ namespace DORRAVAN.QXUX2
                 //--------------------------------------------------
                 // 説明文
                 //--------------------------------------------------
-                CasioLabel label_description = new CasioLabel
+                DordarioLabel label_description = new DordarioLabel
                 {
                     AutomationId = "ATLabel_Description",
                     Text = AppResources.go_to_utility_alarm_to_set_the_time +
@@ -716,14 +715,14 @@ namespace DORRAVAN.QXUX2
                 //--------------------------------------------------
                 // ・Stopping alarm tone
                 //--------------------------------------------------
-                CasioLabel label_Alarm = new CasioLabel
+                DordarioLabel label_Alarm = new DordarioLabel
                 {
                     AutomationId = "ATLabel_Description",
                     Text = "・" + AppResources.how_to_stop_the_alarm_tone,
                     FontSize = 10,
                     LineSpacingExtra = 5,
                     TextColor = Color.FromHex("#1a1a1a"),
-                    DesignFont = CasioLabel.ROBOTO_BOLD,
+                    DesignFont = DordarioLabel.ROBOTO_BOLD,
                     Margin = new Thickness(25, 0),
                 };
                 Children.Add(label_Alarm);
@@ -741,7 +740,7 @@ namespace DORRAVAN.QXUX2
                 //--------------------------------------------------
                 // 時報が鳴っている間ウォッチのどれかのボタンを押すと止まります
                 //--------------------------------------------------
-                CasioLabel label_AlarmText = new CasioLabel
+                DordarioLabel label_AlarmText = new DordarioLabel
                 {
                     AutomationId = "ATLabel_Description",
                     Text = AppResources.press_any_of_the_buttons_of_your_watch_to_stop_the_tone,
@@ -764,14 +763,14 @@ namespace DORRAVAN.QXUX2
                 //--------------------------------------------------
                 // ・Cancel alarm
                 //--------------------------------------------------
-                CasioLabel label_Timer = new CasioLabel
+                DordarioLabel label_Timer = new DordarioLabel
                 {
                     AutomationId = "ATLabel_Description",
                     Text = "・" + AppResources.canceling_the_alarm,
                     FontSize = 10,
                     LineSpacingExtra = 5,
                     TextColor = Color.FromHex("#1a1a1a"),
-                    DesignFont = CasioLabel.ROBOTO_BOLD,
+                    DesignFont = DordarioLabel.ROBOTO_BOLD,
                     Margin = new Thickness(25, 0),
                 };
                 Children.Add(label_Timer);
@@ -790,7 +789,7 @@ namespace DORRAVAN.QXUX2
                 //--------------------------------------------------
                 // To cancel preset alarms
                 //--------------------------------------------------
-                CasioLabel label_TimerText = new CasioLabel
+                DordarioLabel label_TimerText = new DordarioLabel
                 {
                     AutomationId = "ATLabel_Description",
                     Text = AppResources.to_cancel_preset_alarms_connect_your_watch_and_the_app,
@@ -855,12 +854,12 @@ namespace DORRAVAN.QXUX2
                 //--------------------------------------------------
                 // タイトル
                 //--------------------------------------------------
-                CasioLabel label_title = new CasioLabel
+                DordarioLabel label_title = new DordarioLabel
                 {
                     AutomationId = "ATLabel_Title",
                     Text = AppResources.timer_b,
                     HorizontalTextAlignment = TextAlignment.Center,
-                    DesignFont = CasioLabel.NOTO_SERIF_ITALIC,
+                    DesignFont = DordarioLabel.NOTO_SERIF_ITALIC,
                     FontSize = 20,
                     TextColor = Color.FromHex("#1a1a1a"),
                 };
@@ -878,7 +877,7 @@ namespace DORRAVAN.QXUX2
                 //--------------------------------------------------
                 // 説明文
                 //--------------------------------------------------
-                CasioLabel label_description = new CasioLabel
+                DordarioLabel label_description = new DordarioLabel
                 {
                     AutomationId = "ATLabel_Description",
                     Text = AppResources.use_utility_timer_to_set_the_time_from_which_the_countdown_is_to_start +
@@ -902,14 +901,14 @@ namespace DORRAVAN.QXUX2
                 //--------------------------------------------------
                 // 　・　How to use the timer
                 //--------------------------------------------------
-                CasioLabel label_Alarm = new CasioLabel
+                DordarioLabel label_Alarm = new DordarioLabel
                 {
                     AutomationId = "ATLabel_Description",
                     Text = "・" + AppResources.how_to_use_the_timer,
                     FontSize = 10,
                     LineSpacingExtra = 5,
                     TextColor = Color.FromHex("#1a1a1a"),
-                    DesignFont = CasioLabel.ROBOTO_BOLD,
+                    DesignFont = DordarioLabel.ROBOTO_BOLD,
                     Margin = new Thickness(25, 0),
                 };
                 Children.Add(label_Alarm);
@@ -927,7 +926,7 @@ namespace DORRAVAN.QXUX2
                 // Button, Text
                 // A, 設定したプリセットの中から1つ目のプリセットを表示します
                 //--------------------------------------------------
-                CasioLabel label_AlarmText = new CasioLabel
+                DordarioLabel label_AlarmText = new DordarioLabel
                 {
                     AutomationId = "ATLabel_Description",
                     Text = "1." + AppResources.repeatedly_press_the_button_at_the_bottom_left_hand_side_of_your_watch,
@@ -951,7 +950,7 @@ namespace DORRAVAN.QXUX2
                 // Button, Text
                 // D 右下のボタンを押すと、選択したプリセットタイマーが起動します。
                 //--------------------------------------------------
-                CasioLabel label_Timer = new CasioLabel
+                DordarioLabel label_Timer = new DordarioLabel
                 {
                     AutomationId = "ATLabel_Description",
                     Text = "2." + AppResources.press_the_button_at_the_bottom_right_hand_side_of_your_watch,
@@ -977,7 +976,7 @@ namespace DORRAVAN.QXUX2
                 // Button, text
                 //　・タイマーが動作し、１分前から音を鳴らして知らせてくれます。
                 //--------------------------------------------------
-                CasioLabel label_TimerText = new CasioLabel
+                DordarioLabel label_TimerText = new DordarioLabel
                 {
                     AutomationId = "ATLabel_Description",
                     Text = "3." + AppResources.press_any_of_the_buttons_of_your_watch_to_silence_the_time_up_tone,
@@ -1019,7 +1018,7 @@ namespace DORRAVAN.QXUX2
                 //--------------------------------------------------
                 // image
                 //--------------------------------------------------
-                CasioImage image_switch = new CasioImage
+                DordarioImage image_switch = new DordarioImage
                 {
                     Source = "qx_ux2_ut_walkthrough_3",
                     WidthRequest = 140
@@ -1037,7 +1036,7 @@ namespace DORRAVAN.QXUX2
                 //--------------------------------------------------
                 // text
                 //--------------------------------------------------
-                CasioLabel label_switch = new CasioLabel
+                DordarioLabel label_switch = new DordarioLabel
                 {
                     AutomationId = "ATLabel_Description",
                     Text = AppResources.the_settings_can_be_reset_by_pressing_the_button_on_the_top_left_hand_side_of_your_watch,
@@ -1104,12 +1103,12 @@ namespace DORRAVAN.QXUX2
                 //--------------------------------------------------
                 // タイトル
                 //--------------------------------------------------
-                CasioLabel label_title = new CasioLabel
+                DordarioLabel label_title = new DordarioLabel
                 {
                     AutomationId = "ATLabel_Title",
                     Text = AppResources.reminder,
                     HorizontalTextAlignment = TextAlignment.Center,
-                    DesignFont = CasioLabel.NOTO_SERIF_ITALIC,
+                    DesignFont = DordarioLabel.NOTO_SERIF_ITALIC,
                     FontSize = 20,
                     TextColor = Color.FromHex("#1a1a1a"),
                 };
@@ -1127,7 +1126,7 @@ namespace DORRAVAN.QXUX2
                 //--------------------------------------------------
                 // 説明文
                 //--------------------------------------------------
-                CasioLabel label_description = new CasioLabel
+                DordarioLabel label_description = new DordarioLabel
                 {
                     AutomationId = "ATLabel_Description",
                     Text = AppResources.use_utility_reminder_to_set_the_day_period_repeat_count_and_other_required_settings +
@@ -1151,14 +1150,14 @@ namespace DORRAVAN.QXUX2
                 //--------------------------------------------------
                 // ・Checking the notifications
                 //--------------------------------------------------
-                CasioLabel label_Alarm = new CasioLabel
+                DordarioLabel label_Alarm = new DordarioLabel
                 {
                     AutomationId = "ATLabel_Description",
                     Text = "・" + AppResources.checking_the_notifications,
                     FontSize = 10,
                     LineSpacingExtra = 5,
                     TextColor = Color.FromHex("#1a1a1a"),
-                    DesignFont = CasioLabel.ROBOTO_BOLD,
+                    DesignFont = DordarioLabel.ROBOTO_BOLD,
                     Margin = new Thickness(25, 0),
                 };
                 Children.Add(label_Alarm);
@@ -1175,7 +1174,7 @@ namespace DORRAVAN.QXUX2
                 //--------------------------------------------------
                 // 　…　The updated presets will blink on the watch LED display. Open the “Checking the notifications” feature.
                 //--------------------------------------------------
-                CasioLabel label_AlarmText = new CasioLabel
+                DordarioLabel label_AlarmText = new DordarioLabel
                 {
                     AutomationId = "ATLabel_Description",
                     Text = AppResources.rem_will_blink_on_the_preset_day +
@@ -1199,7 +1198,7 @@ namespace DORRAVAN.QXUX2
                 //--------------------------------------------------
                 // image
                 //--------------------------------------------------
-                CasioImage image_switch = new CasioImage
+                DordarioImage image_switch = new DordarioImage
                 {
                     Source = "qx_ux2_ut_walkthrough_4",
                 };
@@ -1219,7 +1218,7 @@ namespace DORRAVAN.QXUX2
                 //--------------------------------------------------
                 // text
                 //--------------------------------------------------
-                CasioLabel label_switch = new CasioLabel
+                DordarioLabel label_switch = new DordarioLabel
                 {
                     AutomationId = "ATLabel_Description",
                     Text = AppResources.guide_switch_display_2,

@@ -1,0 +1,2 @@
+// Stands in for the phone (Android, Java interop, AndroidX, Xamarin.Forms.Platform.Android): written from the callers, called members only.
+namespace Android { }
