@@ -38,7 +38,7 @@ namespace SyraZo
         /// Starts powered off and disconnected until a test pushes a state through
         /// AutoTest_Invoke_OnBLEManagerStateUpdated.
         /// </summary>
-        private BLEManagerState mBLEManagerState = BLEManagerState.PoweredOff;
+        private BLEManagerState mBLEManagerState = BLEManagerState.Disable;
         private ConnectionState mConnectionState = ConnectionState.Disconnected;
         private VirtualConnectingWatch mConnectingWatch = null;
 
@@ -260,7 +260,7 @@ namespace SyraZo
             {
                 Watch = watch,
                 Start = false,
-                Result = (watch != null) ? CurrentTimeStateUpdatedResult.Success : CurrentTimeStateUpdatedResult.Failure
+                Result = (watch != null) ? CurrentTimeStateUpdatedResult.Success : CurrentTimeStateUpdatedResult.Fail
             });
         }
 

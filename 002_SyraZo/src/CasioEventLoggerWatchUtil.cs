@@ -1,4 +1,4 @@
-using CasioEventLogger;
+using DordarioEventLogger;
 using SyraZo;
 using SyraZo.Internal;
 using SyraZo.Native;
@@ -10,7 +10,7 @@ namespace SyraZo
     /// </summary>
     public class CasioEventLoggerWatchUtil
     {
-        public class WatchInfo : CasioEventLogWatchInfo
+        public class WatchInfo : DordarioEventLogWatchInfo
         {
             /// <summary>
             /// A null watch leaves Identifier and Name unset and does not throw.
@@ -29,18 +29,18 @@ namespace SyraZo
             {
                 switch (connectionState)
                 {
-                    case ConnectionState.Disconnected:
-                        ConnectionState = CasioEventLogWatchConnectionState.Disconnected;
+                    case SyraZo.Native.ConnectionState.Disconnected:
+                        ConnectionState = DordarioEventLogWatchConnectionState.Disconnected;
                         break;
-                    case ConnectionState.Connected:
-                        ConnectionState = CasioEventLogWatchConnectionState.Connected;
+                    case SyraZo.Native.ConnectionState.Connected:
+                        ConnectionState = DordarioEventLogWatchConnectionState.Connected;
                         break;
-                    case ConnectionState.Connecting:
-                        ConnectionState = CasioEventLogWatchConnectionState.Connecting;
+                    case SyraZo.Native.ConnectionState.Connecting:
+                        ConnectionState = DordarioEventLogWatchConnectionState.Connecting;
                         break;
                     // Any state not listed here is logged as Unknown.
                     default:
-                        ConnectionState = CasioEventLogWatchConnectionState.Unknown;
+                        ConnectionState = DordarioEventLogWatchConnectionState.Unknown;
                         break;
                 }
             }
@@ -54,9 +54,9 @@ namespace SyraZo
         /// <summary>
         /// Same mapping as WatchInfo, but returns the base type without connection setters.
         /// </summary>
-        public static CasioEventLogWatchInfo WatchInfoFromNativeWatch(IWatch watch)
+        public static DordarioEventLogWatchInfo WatchInfoFromNativeWatch(IWatch watch)
         {
-            var casioEventLogWatchInfo = new CasioEventLogWatchInfo();
+            var casioEventLogWatchInfo = new DordarioEventLogWatchInfo();
 
             if (watch != null)
             {

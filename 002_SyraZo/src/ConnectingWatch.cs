@@ -245,7 +245,7 @@ namespace SyraZo
         {
             // Only plain city numbers go into the history; any other city type leaves it
             // untouched.
-            if (CityUtils.GetCityType(wtCityNo) != CityConstants.CityType.City)
+            if (CityUtils.GetCityType(wtCityNo) != CityConstants.CityType.WTApp)
             {
                 // 0000都市は市指定の履歴では無いので何もしない
                 return;
@@ -369,7 +369,7 @@ namespace SyraZo
         internal void NotifyBatteryChargeIfNeeded(KindOfConnection kindOfConnection)
         {
             // No reminder when there is no connection or the connection is FindMe.
-            if (kindOfConnection == KindOfConnection.None || kindOfConnection == KindOfConnection.FindMe)
+            if (kindOfConnection == KindOfConnection.Unknown || kindOfConnection == KindOfConnection.FindMe)
             {
                 // find me も考慮して、時計が充電通知を出す挙動ではないので何もしない
                 return;

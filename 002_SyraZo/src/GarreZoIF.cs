@@ -100,7 +100,7 @@ namespace SyraZo
         {
             if (e.Target == WatchConstants.GattTarget.ReminderName || e.Target == WatchConstants.GattTarget.ReminderSetting)
             {
-                if (e.Result == Result.Success)
+                if (e.Result == WatchConstants.GattResult.Success)
                 {
                     if (e.Target == WatchConstants.GattTarget.ReminderName)
                     {
@@ -153,7 +153,7 @@ namespace SyraZo
         {
             if (e.Target == WatchConstants.GattTarget.ReminderName || e.Target == WatchConstants.GattTarget.ReminderSetting)
             {
-                if (e.Result == Result.Success)
+                if (e.Result == WatchConstants.GattResult.Success)
                 {
                     if (e.Target == WatchConstants.GattTarget.ReminderName)
                     {

@@ -455,7 +455,7 @@ namespace SyraZo
 
             // Runs as a bulk transfer through WatchDataManager rather than a single characteristic
             // read, because the split log can span multiple records.
-            mWatchDataManager.StartWatchDataTransmit(deviceIdentifier, WatchData.Split, null);
+            mWatchDataManager.StartWatchDataTransmit(deviceIdentifier, WatchData.Split, (string)null);
         }
 
         /// <summary>

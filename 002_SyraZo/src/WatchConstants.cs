@@ -8,6 +8,15 @@ namespace SyraZo
     public static class WatchConstants
     {
         /// <summary>
+        /// Alarm numbers of WatchSettingForALMData.
+        /// </summary>
+        public const uint ALARM1 = 1;
+        public const uint ALARM2 = 2;
+        public const uint ALARM3 = 3;
+        public const uint ALARM4 = 4;
+        public const uint ALARM5 = 5;
+
+        /// <summary>
         /// RSSIレベルを示す。
         /// </summary>
         public enum RssiLevel
@@ -111,6 +120,17 @@ namespace SyraZo
             ECB_S100,
             MSG_B100,
             GBA_900,
+            QXVQ6,
+            QXUX2,
+            GMW_B5000TFC,
+            GMW_B5000TFC_TO,
+            GA_110,
+            GM_110,
+            DW_6900,
+            GW_M5610,
+            DUMMY,
+            DUMMY2,
+            DORRAVAN,
         }
 
         /// <summary>
@@ -172,6 +192,10 @@ namespace SyraZo
             /// <para>GBD-100 では発生しない</para>
             /// </summary>
             MovingHand,
+            /// <summary>
+            /// The watch refuses because an alarm is about to sound.
+            /// </summary>
+            NearAlarm,
         }
 
         /// <summary>
@@ -222,7 +246,8 @@ namespace SyraZo
             UserProfileSetting,
             MarkingNaviPointSetting,
             WatchCondition,
-            FishSetting
+            FishSetting,
+            TimePlace,
         }
 
         /// <summary>
@@ -247,6 +272,7 @@ namespace SyraZo
             GoogleAnalytics,
             AirDataVersionInformation,
             ModuleID,
+            None,
         }
     }
 }

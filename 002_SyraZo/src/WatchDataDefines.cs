@@ -354,6 +354,11 @@ namespace SyraZo
         public WatchConstants.GattTarget Target => WatchConstants.GattTarget.TimerSetting;
         public byte[] Value => mValue;
 
+        /// <summary>
+        /// Bytes of a timer setting, up to the previous-notice state at byte 13.
+        /// </summary>
+        public const int SIZE = 14;
+
         // Timer操作情報
         private const uint HourOffset = 0;       // 時
         private const uint MinuteOffset = 1;       // 分
@@ -1019,6 +1024,10 @@ namespace SyraZo
             /// アプリ
             /// </summary>
             APP,
+            /// <summary>
+            /// No user setting stored.
+            /// </summary>
+            NoUserSetting,
         }
 
         private const int DataNoOffset = 0;

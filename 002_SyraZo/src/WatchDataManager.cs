@@ -125,8 +125,8 @@ namespace SyraZo
             }
         }
         /// <summary>
-        /// Same test-mode short cut as the overload above; outside it, the group argument is not
-        /// passed on, because the native call here takes the pause flag instead.
+        /// Same test-mode short cut as the overload above; outside it, the pause flag and the group
+        /// are passed on.
         /// </summary>
         public void StartWatchDataTransmit(string identifier, WatchData watchData, bool pauseNotification, string group = null)
         {
@@ -152,8 +152,7 @@ namespace SyraZo
             }
             else
             {
-                // The group parameter is accepted but not forwarded on this path.
-                mWatchDataManager.StartWatchDataTransmit(identifier, watchData, pauseNotification);
+                mWatchDataManager.StartWatchDataTransmit(identifier, watchData, pauseNotification, group);
             }
         }
 

@@ -2,8 +2,9 @@ using Xamarin.Forms;
 
 namespace BraroVex
 {
-	public abstract class DordarioContentPage : ContentPage, IControlProperty
+	public abstract partial class DordarioContentPage : ContentPage, IControlProperty
 	{
+		public Color ColorFilter { get; set; }
 
 		/// <summary>
 		/// This only forwards the theme. Override OnSetTheme, whose base does nothing.

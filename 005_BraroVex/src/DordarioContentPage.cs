@@ -4,7 +4,7 @@ using System.Threading.Tasks;
 using System.Collections.Generic;
 
 namespace BraroVex
-{	public class DordarioContentPage : ContentPage, IDisposable
+{	public partial class DordarioContentPage : ContentPage, IDisposable
 	{
 		/// <summary>
 		/// Default duration in milliseconds used by the setting-button animation overloads that

@@ -93,7 +93,8 @@ namespace BraroVex
 			/// Numbering starts at 1, so SrcAtop is 2 and 0 is not a named member.
 			/// </summary>
 			SrcIn = 1,
-			SrcAtop
+			SrcAtop,
+			Multiply
 		}
 		public enum FitSizeFlags
 		{

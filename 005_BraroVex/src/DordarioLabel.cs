@@ -8,12 +8,14 @@ namespace BraroVex
 	public class DordarioLabel : Label, IControlProperty
 	{
 		/// <summary>
-		/// Only None = 0 and End = 3 are defined, so any code that converts numbers to or from this
-		/// enum depends on those two values.
+		/// None = 0, Start = 1, Middle = 2 and End = 3: code that converts numbers to or from this
+		/// enum depends on these values.
 		/// </summary>
 		public enum DordarioLabelTruncate
 		{
 			None,
+			Start = 1,
+			Middle = 2,
 			End = 3,
 		};
 		public enum DordarioLabelBackgroundRepresent
@@ -48,6 +50,9 @@ namespace BraroVex
 		public static readonly string HELVETICA_NEUE_REGULAR = "HelveticaNeue";
 
 		public static readonly string HIRA_KAKU_PRO_N_W6 = "HiraKakuProN-W6";
+		public static readonly string NOTO_SERIF_BOLD_ITALIC = "NotoSerif-BoldItalic";
+		public static readonly string NOTO_SERIF_ITALIC = "NotoSerif-Italic";
+		public static readonly string NOTO_SERIF_REGULAR = "NotoSerif-Regular";
 		public static readonly string OSWALD_BOLD = "Oswald-Bold";
 		public static readonly string OSWALD_DEMIBOLD = "Oswald-DemiBold";
 		public static readonly string OSWALD_LIGHT = "Oswald-Light";

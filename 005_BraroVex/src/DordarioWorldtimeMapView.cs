@@ -78,6 +78,10 @@ namespace BraroVex
 
 			public Color UnfocusedCityNameBaseColor { get; set; } = Color.Transparent;
 
+			public Color UnfocusedCityNameBaseBorderColor { get; set; } = Color.Transparent;
+
+			public CityNameBaseType CityNameBaseType { get; set; } = CityNameBaseType.ANDROID;
+
 		}
 
 		public class CityInfo
@@ -334,6 +338,23 @@ namespace BraroVex
         }
 
         public static readonly string ThemeKey = "DordarioWorldtimeView";
+
+		/// <summary>
+		/// Shape drawn under a city name: the iOS or Android style, or a plain rectangle.
+		/// </summary>
+		public enum CityNameBaseType
+		{
+			IOS,
+			ANDROID,
+			Rectangle,
+		}
+
+		public Color ColorFilter { get; set; }
+
+		public void SetTheme(IDordarioTheme aTheme)
+		{
+			BackgroundColor = aTheme.GetBackgroundColor(ThemeKey);
+		}
 
     }
 }

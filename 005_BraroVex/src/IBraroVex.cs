@@ -1,3 +1,6 @@
+// The Android renderers (BraroVex.Droid) use the controls' internal members.
+[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("BraroVex.Droid")]
+
 namespace BraroVex
 {
 	/// <summary>

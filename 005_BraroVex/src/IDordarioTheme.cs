@@ -44,5 +44,12 @@ namespace BraroVex
         /// Base color for a key; defaultColor leaves the choice to each operating system.
         /// </summary>
         BaseThemeColor GetBaseThemeColor(string aThemeKey);
+
+        /// <summary>
+        /// Size or offset for a key, and the city-name base shape of the world-time map.
+        /// </summary>
+        double GetSize(string aThemeKey);
+
+        DordarioWorldtimeMapView.CityNameBaseType GetBaseType(string aThemeKey);
     }
 }

@@ -7,7 +7,6 @@ namespace BraroVex
 	public delegate void OnMapStartedHandler();
 	public delegate void OnMapScaledHandler(GestureStatus status, float scale);
 	public delegate void OnMapDraggedHandler(GestureStatus status);
-	public delegate void OnStopwatchListScrolledHandler(bool scrollToUp);
 	public delegate void OnTransitionAnimChangeHandler(double position);
 	/// <summary>
 	/// Returns the Animation to run when navigation moves from pageFrom to pageTo, including both

@@ -175,6 +175,11 @@ namespace SyraZo.Internal
 				case WatchConstants.WatchModel.OCW_T4000:
 					mWatchface = new WatchfaceQW5652();
 					return;
+				case WatchConstants.WatchModel.QXVQ6:
+				case WatchConstants.WatchModel.QXUX2:
+					// The hand-set pages of these models set the home-time second and minute hands.
+					mWatchface = new Watchface();
+					return;
 				}
 				throw new NotSupportedException("HandSetControllerVer1 Unsupported. model=" + watch.WatchModel.ToString());
 			}
@@ -374,7 +379,7 @@ namespace SyraZo.Internal
 		public override bool IsEnableAutomaticHandSet(HandType handType)
 		{
 			Motor motorFromHand = GetMotorFromHand(handType);
-			return motorFromHand != null && motorFromHand.AutomaticHandSetType != AutomaticHandSetType.Unsupported;
+			return motorFromHand != null && motorFromHand.AutomaticHandSetType != AutomaticHandSetType.Unsupport;
 		}
 
 		public override void WritePrepareAutomaticHandSet(HandType handType)

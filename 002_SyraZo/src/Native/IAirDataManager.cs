@@ -17,6 +17,11 @@ namespace SyraZo.Native
 		DordarioFirm,
 		BLEFirm,
 		SOTBWatchSoft,
+		ButtonTone,
+		HourlySignal,
+		AutoLight,
+		PowerSaving,
+		LightDuration,
 	}
 
 	public enum AirDataWriteProgressState

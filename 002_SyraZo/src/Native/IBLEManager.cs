@@ -8,6 +8,7 @@ namespace SyraZo.Native
 		Enable,
 		Disable,
 		Reboot,
+		NotSupported,
 	}
 
 	public enum ConnectionState
@@ -15,6 +16,10 @@ namespace SyraZo.Native
 		Disconnected,
 		Connecting,
 		Connected,
+		/// <summary>
+		/// The watch waits for the phone to confirm the connection (OnConnectionWaited).
+		/// </summary>
+		Waiting,
 	}
 
 	public enum CurrentTimeStateUpdatedResult

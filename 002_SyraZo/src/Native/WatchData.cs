@@ -92,6 +92,7 @@ namespace SyraZo.Native
         /// <summary>
         /// QR code. (Marry 1st type)
         /// </summary>
-        QRCode = 17
+        QRCode = 17,
+        Ephemeris = 18
     }
 }

@@ -1,0 +1,9 @@
+namespace BraroVex
+{
+	/// <summary>
+	/// Picker of the minutes and seconds of Time.
+	/// </summary>
+	public class DordarioTimePickerView4 : DordarioTimePickerView
+	{
+	}
+}
