@@ -9,6 +9,9 @@ namespace SyraZo
         Japan,
         China,
         HongKong,
+        UnitedStates,
+        GreatBritain,
+        Korea,
         Other,
     }
 }

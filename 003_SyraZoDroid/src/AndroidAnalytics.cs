@@ -6,18 +6,33 @@ using SyraZo.Native;
 using Com.Dordario.Syrazo.Analytics;
 using Com.Dordario.Syrazo.Application;
 
+[assembly: Xamarin.Forms.Dependency(typeof(SyraZo.Droid.AndroidAnalytics))]
+
 namespace SyraZo.Droid
 {
     public class AndroidAnalytics : IAnalytics
     {
         public void SendScreenTracker(String screenName)
         {
-            SyraZo.Instance.Analytics.SendScreenTracker(screenName);
+            Com.Dordario.Syrazo.Application.SyraZo.Instance.Analytics.SendScreenTracker(screenName);
         }
 
         public void SendEventTracker(String category, String action, String label, long value)
         {
-            SyraZo.Instance.Analytics.SendEventTracker(category, action, label, value);
+            Com.Dordario.Syrazo.Application.SyraZo.Instance.Analytics.SendEventTracker(category, action, label, value);
+        }
+
+        /// <summary>
+        /// No Firebase client is in the app; the events go to the log.
+        /// </summary>
+        public void SendScreenTrackerToFirebase(String screenName, String screenClassOverride)
+        {
+            Android.Util.Log.Debug("Firebase", "screen=" + screenName + ", class=" + screenClassOverride);
+        }
+
+        public void SendLogEventToFirebase(String name)
+        {
+            Android.Util.Log.Debug("Firebase", "event=" + name);
         }
 
         /// <summary>
@@ -29,7 +44,7 @@ namespace SyraZo.Droid
             get
             {
                 List<Dictionary<String, String>> retList = new List<Dictionary<String, String>>();
-                foreach (WatchConnectionCollectLogInfo info in SyraZo.Instance.DBHelper.WatchConnectionCollectLogList)
+                foreach (WatchConnectionCollectLogInfo info in Com.Dordario.Syrazo.Application.SyraZo.Instance.DBHelper.WatchConnectionCollectLogList)
                 {
                     Dictionary<String, String> retMap = new Dictionary<String, String>();
                     // Dictionary.Add throws on a repeated key, so every code in this map must stay

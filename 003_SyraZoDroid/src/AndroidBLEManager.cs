@@ -16,8 +16,11 @@ using Xamarin.Forms;
 using Com.Dordario.Syrazo.Application;
 using Com.Dordario.Syrazo.Ble.Client;
 using Com.Dordario.Syrazo.Ble.Common;
+using Com.Dordario.Syrazo.Util;
 
 using SyraZo.Native;
+
+[assembly: Xamarin.Forms.Dependency(typeof(SyraZo.Droid.AndroidBLEManager))]
 
 namespace SyraZo.Droid
 {
@@ -47,13 +50,13 @@ namespace SyraZo.Droid
                 // else as Disabled.
                 if (SyraZoUtil.GetBluetoothAdapter(mServiceWrapper.Service).IsEnabled)
                 {
-                    return BLEManagerState.Enabled;
+                    return BLEManagerState.Enable;
                 }
                 else if (GattClientService.IsBluetoothEnabled(mServiceWrapper.Service)) {
                     return BLEManagerState.NotSupported;
                 }
                 else {
-                    return BLEManagerState.Disabled;
+                    return BLEManagerState.Disable;
                 }
             }
         }
@@ -148,6 +151,13 @@ namespace SyraZo.Droid
 
         /// <inheritdoc />
         public event EventHandler<OnMisssionLogUpdatedEventArgs> OnMissionLogUpdated = delegate { };
+
+        // The Android library reports none of these; they are declared for the interface.
+        public event EventHandler<OnAirDataUpdateCompletedAllEventArgs> OnAirDataUpdateCompletedAll = delegate { };
+        public event EventHandler<OnWatchTimeStateUpdatedEventArgs> OnWatchTimeStateUpdated = delegate { };
+        public event EventHandler<OnCurrentTimeStateUpdatedEventArgs> OnCurrentTimeStateUpdated = delegate { };
+        public event EventHandler<OnCheckAirDataUpdatedEventArgs> OnCheckAirDataUpdated = delegate { };
+        public event EventHandler<OnConnectionFailureOccurredEventArgs> OnConnectionFailureOccurred = delegate { };
         #endregion public events
         #region event handling methods
 
@@ -300,6 +310,74 @@ namespace SyraZo.Droid
             return rw;
         }
 
+        /// <inheritdoc />
+        public List<ConnectingWatch> ConnectingWatches
+        {
+            get { return mConnectingWatch == null ? new List<ConnectingWatch>() : new List<ConnectingWatch>() { mConnectingWatch }; }
+        }
+
+        /// <inheritdoc />
+        public bool RestrictMultiConnection { get; set; }
+
+        /// <summary>
+        /// Android grants Bluetooth through the activity's permissions; nothing to ask here.
+        /// </summary>
+        public void RequestAuthorization()
+        {
+        }
+
+        /// <inheritdoc />
+        public void RequestScanWatches()
+        {
+            mIsScanning = true;
+            OnChangedAdvertiseState(null);
+            mServiceWrapper.Service.StartScan();
+        }
+
+        /// <summary>
+        /// The library reconnects every registered watch; one watch cannot be picked.
+        /// </summary>
+        public void RequestReconnectRegisteredWatch(string identifier)
+        {
+            RequestReconnectRegisteredWatches();
+        }
+
+        /// <inheritdoc />
+        public void DisconnectWatch(string identifier)
+        {
+            if (mConnectingWatch != null && mConnectingWatch.Identifier.Equals(identifier))
+            {
+                DisconnectWatch();
+            }
+        }
+
+        // The Android library has no setting mode, forced time adjustment, BLE log or air-data check of its own:
+        // these interface members do nothing here.
+        public void SetWatchSettingMode(string identifier)
+        {
+        }
+
+        public void ClearWatchSettingMode()
+        {
+        }
+
+        public void ForcedTimeAdjust(string identifier)
+        {
+        }
+
+        public List<string> GetBLELogs(string identifier, HashSet<WatchConstants.GattTarget> gattTargets)
+        {
+            return null;
+        }
+
+        public void CheckAirDataUpdate(string identifier)
+        {
+        }
+
+        public void StartAirDataUpdate(string identifier)
+        {
+        }
+
         #endregion public methods
         #region private methods
 
@@ -320,7 +398,7 @@ namespace SyraZo.Droid
         /// </summary>
         private static bool IsEnableOnMissionStampUpdated(WatchConstants.WatchModel watchModel, int wfsBlefKindsOfConnection, bool isNewConnect)
         {
-            if (watchModel == WatchConstants.WatchModel.GBX100)
+            if (watchModel == WatchConstants.WatchModel.GBX_100)
             {//g-squad
                 return true;
             }
@@ -385,7 +463,7 @@ namespace SyraZo.Droid
 
             WatchDiscoveredEventArgs args = new WatchDiscoveredEventArgs();
 
-            List<SyraZo.Native.IWatch> watches = new List<SyraZo.Native.IWatch>();
+            List<IWatch> watches = new List<IWatch>();
             // Only unpaired advertising watches are listed, and the full current list is sent each
             // time rather than just the changed entry.
             foreach (WatchInfo watchInfo in mServiceWrapper.Service.AndUpdateWatchInfoList)
@@ -450,15 +528,16 @@ namespace SyraZo.Droid
                 args.Watch = new Watch(nativeArgs.MDevice);
                 args.ConnectionState = connectionState;
                 // Connection kind and message are only meaningful once connected; all other states
-                // report KindOfConnection.None.
+                // report KindOfConnection.Unknown.
                 if (args.ConnectionState == ConnectionState.Connected)
                 {
                     args.KindOfConnection = NativeConverter.GetKindOfConnection(nativeArgs.MWfsBlefKindsOfConnection, nativeArgs.MIsNewConnect);
+                    mConnectingWatch.KindOfConnectionOnConnected = args.KindOfConnection;
                     args.ConnectedMessage = nativeArgs.MConnectedMessage;
                 }
                 else
                 {
-                    args.KindOfConnection = KindOfConnection.None;
+                    args.KindOfConnection = KindOfConnection.Unknown;
                 }
                 args.IsDisconnectedForUpdateWatchSoft = nativeArgs.MIsDisconnectedForUpdateWatchSoft;
                 OnConnectionStateUpdated(this, args);
@@ -513,10 +592,10 @@ namespace SyraZo.Droid
                     args.ProgressState = AirDataWriteProgressState.Canceled;
                 }
                 else if (100 <= progress) {
-                    args.ProgressState = AirDataWriteProgressState.Complete;
+                    args.ProgressState = AirDataWriteProgressState.Completed;
                 }
                 else {
-                    args.ProgressState = AirDataWriteProgressState.Progress;
+                    args.ProgressState = AirDataWriteProgressState.Writing;
                 }
                 // A negative progress would wrap to a large unsigned value in this cast.
                 args.Progress = (uint)progress;

@@ -191,7 +191,7 @@ namespace SyraZo.Droid
                 };
             }
 
-            long[] timePeriod = SyraZo.Instance.AirData.DstInfo.DstRules.GetDstRule(cityInfo, null);
+            long[] timePeriod = Com.Dordario.Syrazo.Application.SyraZo.Instance.AirData.DstInfo.DstRules.GetDstRule(cityInfo, null);
             if (timePeriod == null)
             {
                 return new DstPeriod()

@@ -8,6 +8,8 @@ using Com.Dordario.Syrazo.Application;
 using Com.Dordario.Syrazo.Ble.Client;
 using Com.Dordario.Syrazo.Util;
 
+[assembly: Xamarin.Forms.Dependency(typeof(SyraZo.Droid.AndroidCityData))]
+
 namespace SyraZo.Droid
 {
     /// <summary>
@@ -18,7 +20,7 @@ namespace SyraZo.Droid
     {
         private readonly ServiceWrapper mServiceWrapper = ServiceWrapper.Instance;
 
-        private readonly SyraZo mSyraZo = SyraZo.Instance;
+        private readonly Com.Dordario.Syrazo.Application.SyraZo mSyraZo = Com.Dordario.Syrazo.Application.SyraZo.Instance;
 
         /// <summary>
         /// Test-location settings are read from and written to preferences directly, so changes

@@ -53,6 +53,12 @@ namespace SyraZo.Droid
         public override SyraZo.Native.ConnectionState ConnectionState => mConnectionState;
 
         /// <summary>
+        /// Why the watch connected, set by AndroidBLEManager when the connection completes.
+        /// </summary>
+        internal SyraZo.Native.KindOfConnection KindOfConnectionOnConnected { get; set; }
+        public override SyraZo.Native.KindOfConnection KindOfConnection => KindOfConnectionOnConnected;
+
+        /// <summary>
         /// Cached home-time city. It is filled on the first connected read and cleared after any
         /// write that can change it. It is not cleared on disconnect, so a cached city can still be
         /// returned while offline.
@@ -263,6 +269,10 @@ namespace SyraZo.Droid
             (sender, e) => { };
         public override event EventHandler<WriteResponseEventArgs> OnWriteCCCResponse =
             (sender, e) => { };
+        public override event EventHandler<OnGoogleAnalyticsTransmitStartedEventArgs> OnGoogleAnalyticsTransmitStarted =
+            (sender, e) => { };
+        public override event EventHandler<OnGoogleAnalyticsTransmitCompletedEventArgs> OnGoogleAnalyticsTransmitCompleted =
+            (sender, e) => { };
 
         public AndroidConnectingWatch(BluetoothDevice device)
         {
@@ -380,7 +390,7 @@ namespace SyraZo.Droid
             /// </summary>
             public void OnWrite(bool success)
             {
-                mCallback(success ? WatchConstants.GattResult.Success : WatchConstants.GattResult.Error);
+                mCallback(success ? WatchConstants.GattResult.Success : WatchConstants.GattResult.Failed);
             }
         }
 
@@ -611,7 +621,7 @@ namespace SyraZo.Droid
             {
                 Device.BeginInvokeOnMainThread(() =>
                 {
-                    var callback = GetAndRemove(mReadCallbackMap, WatchConstants.GattTarget.ProgramTimerSetting);
+                    var callback = GetAndRemove(mReadCallbackMap, WatchConstants.GattTarget.ProgramTMRSetting);
                     callback?.Invoke(NativeConverter.GetGattResult(status), value);
                 });
             }
@@ -619,7 +629,7 @@ namespace SyraZo.Droid
             {
                 Device.BeginInvokeOnMainThread(() =>
                 {
-                    var callback = GetAndRemove(mWriteCallbackMap, WatchConstants.GattTarget.ProgramTimerSetting);
+                    var callback = GetAndRemove(mWriteCallbackMap, WatchConstants.GattTarget.ProgramTMRSetting);
                     callback?.Invoke(NativeConverter.GetGattResult(status));
                 });
             }
@@ -681,7 +691,7 @@ namespace SyraZo.Droid
             {
                 Device.BeginInvokeOnMainThread(() =>
                 {
-                    var callback = GetAndRemove(mReadCallbackMap, WatchConstants.GattTarget.Sensor);
+                    var callback = GetAndRemove(mReadCallbackMap, WatchConstants.GattTarget.SensorSetting);
                     callback?.Invoke(NativeConverter.GetGattResult(status), value);
                 });
             }
@@ -689,7 +699,7 @@ namespace SyraZo.Droid
             {
                 Device.BeginInvokeOnMainThread(() =>
                 {
-                    var callback = GetAndRemove(mWriteCallbackMap, WatchConstants.GattTarget.Sensor);
+                    var callback = GetAndRemove(mWriteCallbackMap, WatchConstants.GattTarget.SensorSetting);
                     callback?.Invoke(NativeConverter.GetGattResult(status));
                 });
             }
@@ -799,7 +809,7 @@ namespace SyraZo.Droid
         {
             if (ConnectionState != SyraZo.Native.ConnectionState.Connected)
             {
-                NotifyOnUpdatedResponse(WatchConstants.GattResult.Error, target, null);
+                NotifyOnUpdatedResponse(WatchConstants.GattResult.Failed, target, null);
                 return;
             }
 
@@ -823,7 +833,7 @@ namespace SyraZo.Droid
             case WatchConstants.GattTarget.STWTargetTimeSetting:
                 RequestReadSTWTargetTimeSetting();
                 break;
-            case WatchConstants.GattTarget.ProgramTimerSetting:
+            case WatchConstants.GattTarget.ProgramTMRSetting:
                 RequestReadProgramTMRSetting();
                 break;
             case WatchConstants.GattTarget.STWControl:
@@ -835,7 +845,7 @@ namespace SyraZo.Droid
             case WatchConstants.GattTarget.TideData:
                 RequestReadTideData();
                 break;
-            case WatchConstants.GattTarget.Sensor:
+            case WatchConstants.GattTarget.SensorSetting:
                 RequestReadSensorSetting();
                 break;
             case WatchConstants.GattTarget.ReminderName:
@@ -867,7 +877,7 @@ namespace SyraZo.Droid
         {
             if (ConnectionState != SyraZo.Native.ConnectionState.Connected)
             {
-                NotifyOnWriteResponse(WatchConstants.GattResult.Error, target);
+                NotifyOnWriteResponse(WatchConstants.GattResult.Failed, target);
                 return;
             }
 
@@ -897,7 +907,7 @@ namespace SyraZo.Droid
             case WatchConstants.GattTarget.STWTargetTimeSetting:
                 RequestWriteSTWTargetTimeSetting(value);
                 break;
-            case WatchConstants.GattTarget.ProgramTimerSetting:
+            case WatchConstants.GattTarget.ProgramTMRSetting:
                 RequestWriteProgramTMRSetting(value);
                 break;
             case WatchConstants.GattTarget.ExerciseSetting:
@@ -906,7 +916,7 @@ namespace SyraZo.Droid
             case WatchConstants.GattTarget.TideData:
                 RequestWriteTideData(value);
                 break;
-            case WatchConstants.GattTarget.Sensor:
+            case WatchConstants.GattTarget.SensorSetting:
                 RequestWriteSensorSetting(value);
                 break;
             case WatchConstants.GattTarget.ReminderName:
@@ -937,7 +947,7 @@ namespace SyraZo.Droid
         {
             if (ConnectionState != SyraZo.Native.ConnectionState.Connected)
             {
-                NotifyOnWriteCCCResponse(WatchConstants.GattResult.Error, target);
+                NotifyOnWriteCCCResponse(WatchConstants.GattResult.Failed, target);
                 return;
             }
 
@@ -962,7 +972,7 @@ namespace SyraZo.Droid
         /// </summary>
         public override void WriteLinkCheck()
         {
-            WatchConstants.GattResult result = WatchConstants.GattResult.Error;
+            WatchConstants.GattResult result = WatchConstants.GattResult.Failed;
             var immediateAlertService = mServiceWrapper.Service.ImmediateAlertService;
             if (ConnectionState == SyraZo.Native.ConnectionState.Connected &&
                 immediateAlertService != null)
@@ -978,8 +988,8 @@ namespace SyraZo.Droid
         {
             if (ConnectionState != SyraZo.Native.ConnectionState.Connected)
             {
-                NotifyOnWriteResponse(WatchConstants.GattResult.Error,
-                    WatchConstants.GattTarget.HTCity);
+                NotifyOnWriteResponse(WatchConstants.GattResult.Failed,
+                    WatchConstants.GattTarget.HTCityDstSetting);
                 return;
             }
 
@@ -988,7 +998,7 @@ namespace SyraZo.Droid
             var callback = new WriteCityCallback((result) =>
             {
                 mHTCity = null;
-                NotifyOnWriteResponse(result, WatchConstants.GattTarget.HTCity);
+                NotifyOnWriteResponse(result, WatchConstants.GattTarget.HTCityDstSetting);
             });
             var deviceType = SyraZoUtil.DeviceType.GetDeviceType(ModelName);
             var dstSettingNative = NativeConverter.GetNativeDstSetting(dstSetting);
@@ -1002,7 +1012,7 @@ namespace SyraZo.Droid
             // The city number has to match an entry in the DST city list. An unknown number is
             // reported as an Error and nothing is written.
             CityInfo cityInfo = null;
-            foreach (CityInfo info in SyraZo.Instance.AirData.DstInfo.CityInfoList)
+            foreach (CityInfo info in Com.Dordario.Syrazo.Application.SyraZo.Instance.AirData.DstInfo.CityInfoList)
             {
                 if (info.CityNo == cityNo)
                 {
@@ -1014,7 +1024,7 @@ namespace SyraZo.Droid
             if (ConnectionState != SyraZo.Native.ConnectionState.Connected ||
                 cityInfo == null)
             {
-                NotifyOnWriteResponse(WatchConstants.GattResult.Error,
+                NotifyOnWriteResponse(WatchConstants.GattResult.Failed,
                     WatchConstants.GattTarget.WTCity);
                 return;
             }
@@ -1036,7 +1046,7 @@ namespace SyraZo.Droid
         {
             if (ConnectionState != SyraZo.Native.ConnectionState.Connected)
             {
-                NotifyOnWriteResponse(WatchConstants.GattResult.Error,
+                NotifyOnWriteResponse(WatchConstants.GattResult.Failed,
                     WatchConstants.GattTarget.WTCity);
                 return;
             }
@@ -1047,7 +1057,7 @@ namespace SyraZo.Droid
                 wt5CityInfo.WTCity5 == null)
             {
                 Log.Warn("SyraZo", "WriteWT5City() argument is null.");
-                NotifyOnWriteResponse(WatchConstants.GattResult.Error,
+                NotifyOnWriteResponse(WatchConstants.GattResult.Failed,
                     WatchConstants.GattTarget.WTCity);
                 return;
             }
@@ -1060,7 +1070,7 @@ namespace SyraZo.Droid
                 !(wt5CityInfo.WTCity5 is AndroidCity))
             {
                 Log.Warn("SyraZo", "WriteWT5City() WT City instance is unsupported class.");
-                NotifyOnWriteResponse(WatchConstants.GattResult.Error,
+                NotifyOnWriteResponse(WatchConstants.GattResult.Failed,
                     WatchConstants.GattTarget.WTCity);
                 return;
             }
@@ -1098,8 +1108,8 @@ namespace SyraZo.Droid
         {
             if (ConnectionState != SyraZo.Native.ConnectionState.Connected)
             {
-                NotifyOnWriteResponse(WatchConstants.GattResult.Error,
-                    WatchConstants.GattTarget.HTWTSwap);
+                NotifyOnWriteResponse(WatchConstants.GattResult.Failed,
+                    WatchConstants.GattTarget.SwapHTWTCity);
                 return;
             }
 
@@ -1108,7 +1118,7 @@ namespace SyraZo.Droid
             {
                 mHTCity = null;
                 mWTCity = null;
-                NotifyOnWriteResponse(result, WatchConstants.GattTarget.HTWTSwap);
+                NotifyOnWriteResponse(result, WatchConstants.GattTarget.SwapHTWTCity);
             });
             var deviceType = SyraZoUtil.DeviceType.GetDeviceType(ModelName);
 
@@ -1119,8 +1129,8 @@ namespace SyraZo.Droid
         {
             if (ConnectionState != SyraZo.Native.ConnectionState.Connected)
             {
-                NotifyOnWriteResponse(WatchConstants.GattResult.Error,
-                    WatchConstants.GattTarget.HTWTSwap);
+                NotifyOnWriteResponse(WatchConstants.GattResult.Failed,
+                    WatchConstants.GattTarget.SwapHTWTCity);
                 return;
             }
 
@@ -1129,12 +1139,36 @@ namespace SyraZo.Droid
             {
                 mHTCity = null;
                 mWTCity = null;
-                NotifyOnWriteResponse(result, WatchConstants.GattTarget.HTWTSwap);
+                NotifyOnWriteResponse(result, WatchConstants.GattTarget.SwapHTWTCity);
             });
             var deviceType = SyraZoUtil.DeviceType.GetDeviceType(ModelName);
 
             CityReaderWriter.WriteReplaceHTWT(mServiceWrapper.Service, callback,
                 deviceType, wtCityNo);
+        }
+
+        /// <summary>
+        /// Drops the cached world-time city so that it is read again from the watch, and reports
+        /// whether the watch holds one.
+        /// </summary>
+        public override void ReadWTCity()
+        {
+            mWTCity = null;
+            var result = WTCity == null ? WatchConstants.GattResult.Failed : WatchConstants.GattResult.Success;
+            NotifyOnUpdatedResponse(result, WatchConstants.GattTarget.WTCity, null);
+        }
+
+        /// <summary>
+        /// The library fetches the watch's analytics data on every connection, so the transmit
+        /// succeeds whenever the watch is connected and has sent some.
+        /// </summary>
+        public override void StartGoogleAnalyticsTransmit()
+        {
+            OnGoogleAnalyticsTransmitStarted.Invoke(this, new OnGoogleAnalyticsTransmitStartedEventArgs());
+            OnGoogleAnalyticsTransmitCompleted.Invoke(this, new OnGoogleAnalyticsTransmitCompletedEventArgs
+            {
+                Success = ConnectionState == SyraZo.Native.ConnectionState.Connected && WatchInfo.GetTransGoogleAnalyticsData() != null
+            });
         }
 
         /// <summary>
@@ -1154,7 +1188,7 @@ namespace SyraZo.Droid
             var gattTarget = WatchConstants.GattTarget.BLESetting;
             if (mWatchFeatureService == null)
             {
-                NotifyOnUpdatedResponse(WatchConstants.GattResult.Error,
+                NotifyOnUpdatedResponse(WatchConstants.GattResult.Failed,
                     gattTarget, null);
                 return;
             }
@@ -1180,7 +1214,7 @@ namespace SyraZo.Droid
             var gattTarget = WatchConstants.GattTarget.BLESetting;
             if (mWatchFeatureService == null)
             {
-                NotifyOnWriteResponse(WatchConstants.GattResult.Error,
+                NotifyOnWriteResponse(WatchConstants.GattResult.Failed,
                     gattTarget);
                 return;
             }
@@ -1198,7 +1232,7 @@ namespace SyraZo.Droid
             var gattTarget = WatchConstants.GattTarget.BasicSetting;
             if (mWatchFeatureService == null)
             {
-                NotifyOnUpdatedResponse(WatchConstants.GattResult.Error,
+                NotifyOnUpdatedResponse(WatchConstants.GattResult.Failed,
                     gattTarget, null);
                 return;
             }
@@ -1222,7 +1256,7 @@ namespace SyraZo.Droid
             var gattTarget = WatchConstants.GattTarget.BasicSetting;
             if (mWatchFeatureService == null)
             {
-                NotifyOnWriteResponse(WatchConstants.GattResult.Error,
+                NotifyOnWriteResponse(WatchConstants.GattResult.Failed,
                     gattTarget);
                 return;
             }
@@ -1239,7 +1273,7 @@ namespace SyraZo.Droid
             var gattTarget = WatchConstants.GattTarget.AlarmSetting;
             if (mWatchFeatureService == null)
             {
-                NotifyOnUpdatedResponse(WatchConstants.GattResult.Error,
+                NotifyOnUpdatedResponse(WatchConstants.GattResult.Failed,
                     gattTarget, null);
                 return;
             }
@@ -1263,7 +1297,7 @@ namespace SyraZo.Droid
             var gattTarget = WatchConstants.GattTarget.AlarmSetting;
             if (mWatchFeatureService == null)
             {
-                NotifyOnWriteResponse(WatchConstants.GattResult.Error,
+                NotifyOnWriteResponse(WatchConstants.GattResult.Failed,
                     gattTarget);
                 return;
             }
@@ -1280,7 +1314,7 @@ namespace SyraZo.Droid
             var gattTarget = WatchConstants.GattTarget.TimerSetting;
             if (mWatchFeatureService == null)
             {
-                NotifyOnUpdatedResponse(WatchConstants.GattResult.Error,
+                NotifyOnUpdatedResponse(WatchConstants.GattResult.Failed,
                     gattTarget, null);
                 return;
             }
@@ -1304,7 +1338,7 @@ namespace SyraZo.Droid
             var gattTarget = WatchConstants.GattTarget.TimerSetting;
             if (mWatchFeatureService == null)
             {
-                NotifyOnWriteResponse(WatchConstants.GattResult.Error,
+                NotifyOnWriteResponse(WatchConstants.GattResult.Failed,
                     gattTarget);
                 return;
             }
@@ -1321,7 +1355,7 @@ namespace SyraZo.Droid
             var gattTarget = WatchConstants.GattTarget.HandSetSetting;
             if (mWatchFeatureService == null)
             {
-                NotifyOnWriteResponse(WatchConstants.GattResult.Error,
+                NotifyOnWriteResponse(WatchConstants.GattResult.Failed,
                     gattTarget);
                 return;
             }
@@ -1342,7 +1376,7 @@ namespace SyraZo.Droid
             var gattTarget = WatchConstants.GattTarget.HandSetSetting;
             if (mWatchFeatureService == null)
             {
-                NotifyOnWriteCCCResponse(WatchConstants.GattResult.Error,
+                NotifyOnWriteCCCResponse(WatchConstants.GattResult.Failed,
                     gattTarget);
                 return;
             }
@@ -1366,7 +1400,7 @@ namespace SyraZo.Droid
             var gattTarget = WatchConstants.GattTarget.CityNameForHarbor;
             if (mWatchFeatureService == null)
             {
-                NotifyOnUpdatedResponse(WatchConstants.GattResult.Error,
+                NotifyOnUpdatedResponse(WatchConstants.GattResult.Failed,
                     gattTarget, null);
                 return;
             }
@@ -1402,7 +1436,7 @@ namespace SyraZo.Droid
             var gattTarget = WatchConstants.GattTarget.CityNameForHarbor;
             if (mWatchFeatureService == null)
             {
-                NotifyOnWriteResponse(WatchConstants.GattResult.Error,
+                NotifyOnWriteResponse(WatchConstants.GattResult.Failed,
                     gattTarget);
                 return;
             }
@@ -1431,7 +1465,7 @@ namespace SyraZo.Droid
             var gattTarget = WatchConstants.GattTarget.STWTargetTimeSetting;
             if (mWatchFeatureService == null)
             {
-                NotifyOnUpdatedResponse(WatchConstants.GattResult.Error,
+                NotifyOnUpdatedResponse(WatchConstants.GattResult.Failed,
                     gattTarget, null);
                 return;
             }
@@ -1455,7 +1489,7 @@ namespace SyraZo.Droid
             var gattTarget = WatchConstants.GattTarget.STWTargetTimeSetting;
             if (mWatchFeatureService == null)
             {
-                NotifyOnWriteResponse(WatchConstants.GattResult.Error,
+                NotifyOnWriteResponse(WatchConstants.GattResult.Failed,
                     gattTarget);
                 return;
             }
@@ -1469,10 +1503,10 @@ namespace SyraZo.Droid
 
         private void RequestReadProgramTMRSetting()
         {
-            var gattTarget = WatchConstants.GattTarget.ProgramTimerSetting;
+            var gattTarget = WatchConstants.GattTarget.ProgramTMRSetting;
             if (mWatchFeatureService == null)
             {
-                NotifyOnUpdatedResponse(WatchConstants.GattResult.Error,
+                NotifyOnUpdatedResponse(WatchConstants.GattResult.Failed,
                     gattTarget, null);
                 return;
             }
@@ -1493,10 +1527,10 @@ namespace SyraZo.Droid
         }
         private void RequestWriteProgramTMRSetting(byte[] value)
         {
-            var gattTarget = WatchConstants.GattTarget.ProgramTimerSetting;
+            var gattTarget = WatchConstants.GattTarget.ProgramTMRSetting;
             if (mWatchFeatureService == null)
             {
-                NotifyOnWriteResponse(WatchConstants.GattResult.Error,
+                NotifyOnWriteResponse(WatchConstants.GattResult.Failed,
                     gattTarget);
                 return;
             }
@@ -1518,7 +1552,7 @@ namespace SyraZo.Droid
             var gattTarget = WatchConstants.GattTarget.STWControl;
             if (mWatchFeatureService == null)
             {
-                NotifyOnWriteCCCResponse(WatchConstants.GattResult.Error,
+                NotifyOnWriteCCCResponse(WatchConstants.GattResult.Failed,
                     gattTarget);
                 return;
             }
@@ -1537,7 +1571,7 @@ namespace SyraZo.Droid
             var gattTarget = WatchConstants.GattTarget.STWControl;
             if (mWatchFeatureService == null)
             {
-                NotifyOnUpdatedResponse(WatchConstants.GattResult.Error,
+                NotifyOnUpdatedResponse(WatchConstants.GattResult.Failed,
                     gattTarget, null);
                 return;
             }
@@ -1562,7 +1596,7 @@ namespace SyraZo.Droid
             var gattTarget = WatchConstants.GattTarget.ExerciseSetting;
             if (mWatchFeatureService == null)
             {
-                NotifyOnUpdatedResponse(WatchConstants.GattResult.Error,
+                NotifyOnUpdatedResponse(WatchConstants.GattResult.Failed,
                     gattTarget, null);
                 return;
             }
@@ -1586,7 +1620,7 @@ namespace SyraZo.Droid
             var gattTarget = WatchConstants.GattTarget.ExerciseSetting;
             if (mWatchFeatureService == null)
             {
-                NotifyOnWriteResponse(WatchConstants.GattResult.Error,
+                NotifyOnWriteResponse(WatchConstants.GattResult.Failed,
                     gattTarget);
                 return;
             }
@@ -1603,7 +1637,7 @@ namespace SyraZo.Droid
             var gattTarget = WatchConstants.GattTarget.TideData;
             if (mWatchFeatureService == null)
             {
-                NotifyOnUpdatedResponse(WatchConstants.GattResult.Error,
+                NotifyOnUpdatedResponse(WatchConstants.GattResult.Failed,
                     gattTarget, null);
                 return;
             }
@@ -1627,7 +1661,7 @@ namespace SyraZo.Droid
             var gattTarget = WatchConstants.GattTarget.TideData;
             if (mWatchFeatureService == null)
             {
-                NotifyOnWriteResponse(WatchConstants.GattResult.Error,
+                NotifyOnWriteResponse(WatchConstants.GattResult.Failed,
                     gattTarget);
                 return;
             }
@@ -1641,10 +1675,10 @@ namespace SyraZo.Droid
 
         private void RequestReadSensorSetting()
         {
-            var gattTarget = WatchConstants.GattTarget.Sensor;
+            var gattTarget = WatchConstants.GattTarget.SensorSetting;
             if (mWatchFeatureService == null)
             {
-                NotifyOnUpdatedResponse(WatchConstants.GattResult.Error,
+                NotifyOnUpdatedResponse(WatchConstants.GattResult.Failed,
                     gattTarget, null);
                 return;
             }
@@ -1665,10 +1699,10 @@ namespace SyraZo.Droid
         }
         private void RequestWriteSensorSetting(byte[] value)
         {
-            var gattTarget = WatchConstants.GattTarget.Sensor;
+            var gattTarget = WatchConstants.GattTarget.SensorSetting;
             if (mWatchFeatureService == null)
             {
-                NotifyOnWriteResponse(WatchConstants.GattResult.Error,
+                NotifyOnWriteResponse(WatchConstants.GattResult.Failed,
                     gattTarget);
                 return;
             }
@@ -1685,7 +1719,7 @@ namespace SyraZo.Droid
             var gattTarget = WatchConstants.GattTarget.ReminderName;
             if (mWatchFeatureService == null)
             {
-                NotifyOnUpdatedResponse(WatchConstants.GattResult.Error,
+                NotifyOnUpdatedResponse(WatchConstants.GattResult.Failed,
                     gattTarget, null);
                 return;
             }
@@ -1714,7 +1748,7 @@ namespace SyraZo.Droid
             var gattTarget = WatchConstants.GattTarget.ReminderName;
             if (mWatchFeatureService == null)
             {
-                NotifyOnWriteResponse(WatchConstants.GattResult.Error,
+                NotifyOnWriteResponse(WatchConstants.GattResult.Failed,
                     gattTarget);
                 return;
             }
@@ -1731,7 +1765,7 @@ namespace SyraZo.Droid
             var gattTarget = WatchConstants.GattTarget.ReminderSetting;
             if (mWatchFeatureService == null)
             {
-                NotifyOnUpdatedResponse(WatchConstants.GattResult.Error,
+                NotifyOnUpdatedResponse(WatchConstants.GattResult.Failed,
                     gattTarget, null);
                 return;
             }
@@ -1758,7 +1792,7 @@ namespace SyraZo.Droid
             var gattTarget = WatchConstants.GattTarget.ReminderSetting;
             if (mWatchFeatureService == null)
             {
-                NotifyOnWriteResponse(WatchConstants.GattResult.Error,
+                NotifyOnWriteResponse(WatchConstants.GattResult.Failed,
                     gattTarget);
                 return;
             }
@@ -1775,7 +1809,7 @@ namespace SyraZo.Droid
             var gattTarget = WatchConstants.GattTarget.CountDownAlarmName;
             if (mWatchFeatureService == null)
             {
-                NotifyOnUpdatedResponse(WatchConstants.GattResult.Error,
+                NotifyOnUpdatedResponse(WatchConstants.GattResult.Failed,
                     gattTarget, null);
                 return;
             }
@@ -1801,7 +1835,7 @@ namespace SyraZo.Droid
             var gattTarget = WatchConstants.GattTarget.CountDownAlarmName;
             if (mWatchFeatureService == null)
             {
-                NotifyOnWriteResponse(WatchConstants.GattResult.Error,
+                NotifyOnWriteResponse(WatchConstants.GattResult.Failed,
                     gattTarget);
                 return;
             }
@@ -1821,7 +1855,7 @@ namespace SyraZo.Droid
             var gattTarget = WatchConstants.GattTarget.CountDownAlarmSetting;
             if (mWatchFeatureService == null)
             {
-                NotifyOnUpdatedResponse(WatchConstants.GattResult.Error,
+                NotifyOnUpdatedResponse(WatchConstants.GattResult.Failed,
                     gattTarget, null);
                 return;
             }
@@ -1837,7 +1871,7 @@ namespace SyraZo.Droid
             var gattTarget = WatchConstants.GattTarget.CountDownAlarmSetting;
             if (mWatchFeatureService == null)
             {
-                NotifyOnWriteResponse(WatchConstants.GattResult.Error,
+                NotifyOnWriteResponse(WatchConstants.GattResult.Failed,
                     gattTarget);
                 return;
             }
@@ -1854,7 +1888,7 @@ namespace SyraZo.Droid
             var gattTarget = WatchConstants.GattTarget.STWTargetLastTimeSetting;
             if (mWatchFeatureService == null)
             {
-                NotifyOnUpdatedResponse(WatchConstants.GattResult.Error,
+                NotifyOnUpdatedResponse(WatchConstants.GattResult.Failed,
                     gattTarget, null);
                 return;
             }
@@ -1878,7 +1912,7 @@ namespace SyraZo.Droid
             var gattTarget = WatchConstants.GattTarget.STWTargetLastTimeSetting;
             if (mWatchFeatureService == null)
             {
-                NotifyOnWriteResponse(WatchConstants.GattResult.Error,
+                NotifyOnWriteResponse(WatchConstants.GattResult.Failed,
                     gattTarget);
                 return;
             }

@@ -6,6 +6,8 @@ using Com.Dordario.Syrazo.Application;
 using Com.Dordario.Syrazo.Phonefinder;
 using Com.Dordario.Syrazo.Util;
 
+[assembly: Xamarin.Forms.Dependency(typeof(SyraZo.Droid.AndroidFindMeManager))]
+
 namespace SyraZo.Droid
 {
     /// <summary>
@@ -17,10 +19,12 @@ namespace SyraZo.Droid
 
         private string DefaultSoundUrl
         {
-            get { return SyraZo.Instance.FindMeHandler.DefaultSoundFileName; }
+            get { return Com.Dordario.Syrazo.Application.SyraZo.Instance.FindMeHandler.DefaultSoundFileName; }
         }
 
         private PhoneFinderSoundPlayer mPlayingPlayer;
+
+        public event EventHandler<FindMeStateUpdateEventArgs> OnFindMeStateUpdated = delegate { };
 
         /// <summary>
         /// A stored sound that is no longer valid, or has no name, falls back to the default sound.
@@ -45,7 +49,7 @@ namespace SyraZo.Droid
                 }
                 return new FindMeInfo()
                 {
-                    SoundType = SyraZoUtil.IsUri(url) ? FindMeSoundType.RingMusic : FindMeSoundType.TvTune,
+                    SoundType = SyraZoUtil.IsUri(url) ? FindMeSoundType.Music : FindMeSoundType.Preset,
                     Name = name,
                     URL = url
                 };
@@ -68,7 +72,7 @@ namespace SyraZo.Droid
                 {
                     FindMeInfo findMeInfo = new FindMeInfo()
                     {
-                        SoundType = FindMeSoundType.TvTune,
+                        SoundType = FindMeSoundType.Preset,
                         Name = PhoneFinderSoundPlayer.GetSoundName(service, url, false),
                         URL = url
                     };
@@ -89,7 +93,7 @@ namespace SyraZo.Droid
                 var service = mServiceWrapper.Service;
                 List<FindMeInfo> findMeList = new List<FindMeInfo>();
                 bool needsUpdate = false;
-                IList<SoundListInfo> soundList = SyraZo.Instance.DBHelper.GetMusicList();
+                IList<SoundListInfo> soundList = Com.Dordario.Syrazo.Application.SyraZo.Instance.DBHelper.GetMusicList();
                 foreach (SoundListInfo info in soundList)
                 {
                     if (!PhoneFinderSoundPlayer.IsValidMusicUri(service, info.FileName))
@@ -101,7 +105,7 @@ namespace SyraZo.Droid
                     String name = PhoneFinderSoundPlayer.GetSoundName(service, info.FileName, true);
                     FindMeInfo findMeInfo = new FindMeInfo()
                     {
-                        SoundType = FindMeSoundType.RingMusic,
+                        SoundType = FindMeSoundType.Music,
                         Name = name,
                         URL = info.FileName
                     };
@@ -127,9 +131,9 @@ namespace SyraZo.Droid
                     list.Add(soundListInfo);
                     isFound |= findMeInfo.URL.Equals(info.URL);
                 }
-                SyraZo.Instance.DBHelper.SaveMusicList(list);
+                Com.Dordario.Syrazo.Application.SyraZo.Instance.DBHelper.SaveMusicList(list);
 
-                if (findMeInfo.SoundType == FindMeSoundType.RingMusic && !isFound)
+                if (findMeInfo.SoundType == FindMeSoundType.Music && !isFound)
                 {
                     SyraZoPrefs.SetPhoneFinderSoundName(mServiceWrapper.Service, DefaultSoundUrl);
                 }
@@ -167,7 +171,7 @@ namespace SyraZo.Droid
             {
                 findMeInfo = new FindMeInfo()
                 {
-                    SoundType = SyraZoUtil.IsUri(url) ? FindMeSoundType.RingMusic : FindMeSoundType.TvTune,
+                    SoundType = SyraZoUtil.IsUri(url) ? FindMeSoundType.Music : FindMeSoundType.Preset,
                     Name = name,
                     URL = url
                 };

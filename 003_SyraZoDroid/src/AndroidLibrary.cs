@@ -9,6 +9,8 @@ using SyraZo.Native;
 using Java.Lang;
 using Xamarin.Forms;
 
+[assembly: Xamarin.Forms.Dependency(typeof(SyraZo.Droid.AndroidLibrary))]
+
 namespace SyraZo.Droid
 {
     public class AndroidLibrary : ILibrary
@@ -21,6 +23,9 @@ namespace SyraZo.Droid
         /// </summary>
         public event EventHandler OnInitCompleted = delegate {};
         public event EventHandler<OnPrivacySettingCompletedEventArgs> OnPrivacySettingCompleted = delegate {};
+        // The library's service lives as long as the process and asks for no live check.
+        public event EventHandler OnServiceDestroyed = delegate {};
+        public event EventHandler OnLiveCheckRequest = delegate {};
 
         public string AppVersionName => SyraZoUtil.GetApplicationVersionName(Forms.Context);
 
@@ -30,11 +35,23 @@ namespace SyraZo.Droid
             Init(Forms.Context);
         }
 
+        /// <summary>
+        /// Started from a service, with no Forms context: the application context is used.
+        /// </summary>
+        public void InitForService()
+        {
+            Init(Android.App.Application.Context);
+        }
+
+        public void SetLiveCheckResult(bool alive)
+        {
+        }
+
         public void Init(Context context)
         {
             mLog.Debug("SyraZo", "Library Init() start BindService.");
             SyraZoConfig syraZoConfig = SyraZoConfig.Load(context);
-            SyraZo.Instance.Init(context, syraZoConfig);
+            Com.Dordario.Syrazo.Application.SyraZo.Instance.Init(context, syraZoConfig);
 
             // Binding must come after SyraZo.Instance.Init, because the connection callback
             // reports setup as complete.

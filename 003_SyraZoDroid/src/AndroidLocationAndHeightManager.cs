@@ -7,6 +7,7 @@ using Com.Dordario.Syrazo.Util;
 using SyraZo.Native;
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace SyraZo.Droid
 {
@@ -32,7 +33,7 @@ namespace SyraZo.Droid
         {
             get
             {
-                return SyraZo.Instance.DBHelper;
+                return Com.Dordario.Syrazo.Application.SyraZo.Instance.DBHelper;
             }
         }
 
@@ -253,6 +254,62 @@ namespace SyraZo.Droid
         public void ExportLocationAndHeightHistory()
         {
             mServiceWrapper.Service.LocationAndHeightManager.ExportHistory();
+        }
+
+        // The library keeps one history for the phone, whichever watch is named.
+        private readonly Dictionary<string, bool> mAutoCorrectAltimeter = new Dictionary<string, bool>();
+
+        public List<LocationAndHeightInfo> GetLocationAndHeightHistory(string identifier)
+        {
+            return LocationAndHeightHistory;
+        }
+
+        public void ClearLocationAndHeightHistory(string identifier)
+        {
+            ClearLocationAndHeightHistory();
+        }
+
+        public void ClearLocationAndHeightHistory(string identifier, int eventNo)
+        {
+            DBHelper.DeleteLocationResultInfo(eventNo);
+        }
+
+        public void StartGetLocation(string identifier)
+        {
+            StartGetLocation();
+        }
+
+        /// <summary>
+        /// The latest location obtained is the one kept for the watch.
+        /// </summary>
+        public LocationAndHeightInfo GetLocationAndHeightInfoOnPreservationLocation(string identifier)
+        {
+            return LocationAndHeightHistory.LastOrDefault(info => !double.IsNaN(info.Latitude));
+        }
+
+        public void DeleteLocationAndHeightInfoOnPreservationLocation(string identifier)
+        {
+            ClearLocationAndHeightHistory();
+        }
+
+        public LocationAndHeightInfo GetLocationAndHeightInfoOnAutoCorrectAltimeter(string identifier)
+        {
+            return GetLocationAndHeightInfoOnPreservationLocation(identifier);
+        }
+
+        public bool GetAutoCorrectAltimeter(string identifier)
+        {
+            return mAutoCorrectAltimeter.TryGetValue(identifier, out bool auto) && auto;
+        }
+
+        public void SetAutoCorrectAltimeter(string identifier, bool auto)
+        {
+            mAutoCorrectAltimeter[identifier] = auto;
+        }
+
+        public void ExportLocationAndHeightHistory(string identifier)
+        {
+            ExportLocationAndHeightHistory();
         }
     }
 }

@@ -2,6 +2,8 @@ using Android.Content;
 using Com.Dordario.Syrazo.Util;
 using SyraZo.Native;
 
+[assembly: Xamarin.Forms.Dependency(typeof(SyraZo.Droid.AndroidLocationAndHeightSettings))]
+
 namespace SyraZo.Droid
 {
     /// <summary>

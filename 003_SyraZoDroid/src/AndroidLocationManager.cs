@@ -23,6 +23,8 @@ using Android.Bluetooth;
 
 using SyraZo.Native;
 
+[assembly: Xamarin.Forms.Dependency(typeof(SyraZo.Droid.AndroidLocationManager))]
+
 namespace SyraZo.Droid
 {
     public class AndroidLocationManager : Java.Lang.Object, ILocationManager, LocationSettings.IOnStateChangeListener
@@ -95,10 +97,10 @@ namespace SyraZo.Droid
             {
                 if (mServiceWrapper.Service.LocationSettings.IsEnabled == false) 
                 {
-                    return LocationManagerState.Disabled;
+                    return LocationManagerState.Disable;
                 }
                 else {
-                    return LocationManagerState.Enabled;
+                    return LocationManagerState.Enable;
                 }
             }
         }
@@ -124,7 +126,7 @@ namespace SyraZo.Droid
         public void OnSettingsStateChange(bool enable)
         {
             LocationManagerStateUpdateEventArgs args = new LocationManagerStateUpdateEventArgs();
-            args.LocationManagerState = enable ? LocationManagerState.Enabled : LocationManagerState.Disabled;
+            args.LocationManagerState = enable ? LocationManagerState.Enable : LocationManagerState.Disable;
             OnLocationManagerStateUpdated(this, args);
         }
 
@@ -145,6 +147,8 @@ namespace SyraZo.Droid
         /// <inheritdoc />
         public event EventHandler<LocationManagerStateUpdateEventArgs> OnLocationManagerStateUpdated = delegate {};
 #pragma warning restore 67
+
+        public event ConvertGPSLatLngToChinaLatLng OnConvertGPSLatLngToChinaLatLng;
 
         #region Country. Iso 3166.
 

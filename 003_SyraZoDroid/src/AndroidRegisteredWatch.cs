@@ -7,6 +7,7 @@ using Android.Util;
 using Com.Dordario.Syrazo.Airdata;
 using Com.Dordario.Syrazo.Ble.Client;
 using Com.Dordario.Syrazo.Ble.Common;
+using Com.Dordario.Syrazo.Gts;
 using Com.Dordario.Syrazo.Util;
 using ConstantsDstSetting = SyraZo.CityConstants.DstSetting;
 
@@ -224,6 +225,26 @@ namespace SyraZo.Droid
             get { return (uint)WatchInfo.ConnectedOrder; }
         }
 
+        public override DateTime LastUpdatedTime
+        {
+            get { return NativeConverter.GetDateTime(TimeCorrectInfo.GetCommonCalendarUTC(WatchInfo.GetTime(Com.Dordario.Syrazo.Application.WatchInfo.TimeDataType.ConnectLatest))); }
+        }
+
+        public override DateTime FirstPairingDate
+        {
+            get { return NativeConverter.GetDateTime(TimeCorrectInfo.GetCommonCalendarUTC(WatchInfo.GetTime(Com.Dordario.Syrazo.Application.WatchInfo.TimeDataType.FirstPairing))); }
+        }
+
+        /// <summary>
+        /// Gives this watch an order above every other registered watch.
+        /// </summary>
+        public override void SetConnectedOrderToLatest()
+        {
+            var watchInfo = WatchInfo;
+            watchInfo.ConnectedOrder = mServiceWrapper.Service.AndUpdateWatchInfoList.Max(info => info.ConnectedOrder) + 1;
+            mServiceWrapper.Service.SaveWatchInfo(watchInfo);
+        }
+
         public AndroidRegisteredWatch(BluetoothDevice device)
         {
             mDevice = device;
@@ -236,7 +257,7 @@ namespace SyraZo.Droid
         protected override byte[] GetDisplayBinaryData(WatchConstants.DisplayDataType type)
         {
             byte[] retValue = null;
-            if (type == WatchConstants.DisplayDataType.TransGoogleAnalytics)
+            if (type == WatchConstants.DisplayDataType.GoogleAnalytics)
             {
                 retValue = WatchInfo.GetTransGoogleAnalyticsData();
             }
@@ -245,10 +266,10 @@ namespace SyraZo.Droid
                 var cache = WatchInfo.RemoteValueCacheForDisplay;
                 switch (type)
                 {
-                    case WatchConstants.DisplayDataType.VersionInformation:
+                    case WatchConstants.DisplayDataType.AirDataVersionInformation:
                         retValue = cache.Get(BleConstants.GattUuid.DordarioWatchFeaturesService, BleConstants.GattUuid.DordarioVersionInformation);
                         break;
-                    case WatchConstants.DisplayDataType.ModuleId:
+                    case WatchConstants.DisplayDataType.ModuleID:
                         retValue = cache.Get(BleConstants.GattUuid.DordarioWatchFeaturesService, BleConstants.GattUuid.DordarioModuleId);
                         break;
                 }

@@ -8,6 +8,8 @@ using Com.Dordario.Syrazo.Gts;
 
 using Context = Android.Content.Context;
 
+[assembly: Xamarin.Forms.Dependency(typeof(SyraZo.Droid.AndroidStatusData))]
+
 namespace SyraZo.Droid
 {
     /// <summary>
@@ -70,7 +72,7 @@ namespace SyraZo.Droid
                 // UTC time. The lower bound of 0 requests every stored day up to today.
                 int dispToDate = WatchInfo.StatusInfo.GetDateFromTime( TimeCorrectInfo.GetCommonCalendarUTC( TimeCorrectInfo.Instance.CurrentTimeMillis() ).TimeInMillis );
 
-                foreach ( WatchInfo.StatusInfo statusInfo in SyraZo.Instance.DBHelper.GetWatchStatusList( watchInfo.Device, 0, dispToDate ) )
+                foreach ( WatchInfo.StatusInfo statusInfo in Com.Dordario.Syrazo.Application.SyraZo.Instance.DBHelper.GetWatchStatusList( watchInfo.Device, 0, dispToDate ) )
                 {
                     // A negative SetTimeCount means no own-adjust count for that day. If another
                     // BLE count exists, it replaces the negative value instead of being added to

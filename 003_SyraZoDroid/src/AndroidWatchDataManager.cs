@@ -15,6 +15,9 @@ using Context = Android.Content.Context;
 using Log = Android.Util.Log;
 using Platform = Android.App.Application;
 using Java.Util;
+using WatchDataInfo = SyraZo.Native.WatchDataInfo;
+
+[assembly: Xamarin.Forms.Dependency(typeof(SyraZo.Droid.AndroidWatchDataManager))]
 
 namespace SyraZo.Droid
 {
@@ -51,6 +54,13 @@ namespace SyraZo.Droid
         public event EventHandler<OnLogHeaderReceivedEventArgs> OnLogHeaderReceived = (sender, e) => { };
 
         public event EventHandler<OnLogAndPointMemoryReceivedEventArgs> OnLogAndPointMemoryReceived = (sender, e) => { };
+
+        // The Android library reports neither of these.
+        public event EventHandler<OnWatchDataTransmitStartedEventArgs> OnWatchDataTransmitStarted = (sender, e) => { };
+
+        public event EventHandler<OnActivityAndGpsLogReceivedEventArgs> OnActivityAndGpsLogReceived = (sender, e) => { };
+
+        private readonly HashSet<WatchData> mDebugModes = new HashSet<WatchData>();
 
         /// <summary>
         /// Subscribes to the shared ServiceWrapper singleton. Nothing here unsubscribes, so each
@@ -122,13 +132,13 @@ namespace SyraZo.Droid
             {
                 StartLogAndPointMemoryDataTransmit(device);
             }
-            else if (watchData == WatchData.ConvoyWatchSplit || watchData == WatchData.ConvoyConsoleSplit)
+            else if (watchData == WatchData.Split || watchData == WatchData.SplitSingle)
             {
                 // The console split kind is sent as a single transfer, and the watch split kind as
                 // a full split transfer.
-                StartSplitDataTransmit(watchData == WatchData.ConvoyConsoleSplit);
+                StartSplitDataTransmit(watchData == WatchData.SplitSingle);
             }
-            else if (watchData == WatchData.Course && group != null)
+            else if (watchData == WatchData.CourseDataAndPOI && group != null)
             {
                 StartCourseDataTransmit(device, group);
             }
@@ -144,6 +154,89 @@ namespace SyraZo.Droid
                 NotifyOnWatchDataTransmitCompleted(true, watchData, false,
                     WatchDataCannotTransmitReason.Unknown /*dummy*/);
                 return;
+            }
+        }
+
+        /// <summary>
+        /// The library asks before each transfer anyway, so there is no notification to pause.
+        /// </summary>
+        public void StartWatchDataTransmit(string identifier, WatchData watchData, bool pauseNotification, string group)
+        {
+            StartWatchDataTransmit(identifier, watchData, group);
+        }
+
+        /// <summary>
+        /// The library sends only the kinds above from its own files; given data of any kind fails
+        /// like an unsupported kind.
+        /// </summary>
+        public void StartWatchDataTransmit(string identifier, WatchData watchData, byte[] data)
+        {
+            NotifyOnWatchDataTransmitCompleted(true, watchData, false,
+                WatchDataCannotTransmitReason.Unknown /*dummy*/);
+        }
+
+        public bool IsDebugMode(WatchData watchData)
+        {
+            return mDebugModes.Contains(watchData);
+        }
+
+        public void SetDebugMode(WatchData watchData, bool debug)
+        {
+            if (debug)
+            {
+                mDebugModes.Add(watchData);
+            }
+            else
+            {
+                mDebugModes.Remove(watchData);
+            }
+        }
+
+        /// <summary>
+        /// The library keeps no history of CEP server accesses.
+        /// </summary>
+        public List<string> CEPAccessHistories
+        {
+            get { return new List<string>(); }
+        }
+
+        /// <summary>
+        /// The received data kept in the database, numbered from 1 in the database's order.
+        /// </summary>
+        public List<ReceivedWatchData> GetReceivedWatchDataList(WatchData watchData)
+        {
+            var list = new List<ReceivedWatchData>();
+            var nativeWatchData = NativeConverter.GetNativeWatchData(watchData);
+            if (nativeWatchData != null)
+            {
+                var names = Com.Dordario.Syrazo.Application.SyraZo.Instance.DBHelper.GetWatchDataNameList(nativeWatchData);
+                for (int i = 0; i < names.Count; i++)
+                {
+                    list.Add(new ReceivedWatchData
+                    {
+                        DataNo = i + 1, WatchData = watchData,
+                        Value = Com.Dordario.Syrazo.Application.SyraZo.Instance.DBHelper.GetWatchDataInfo(names[i], nativeWatchData).GetData()
+                    });
+                }
+            }
+            return list;
+        }
+
+        /// <summary>
+        /// The library receives no activity and GPS logs.
+        /// </summary>
+        public List<ReceivedActivityAndGpsLogData> GetReceivedActivityAndGpsLogDataList(WatchData watchData)
+        {
+            return new List<ReceivedActivityAndGpsLogData>();
+        }
+
+        public void DeleteReceivedWatchData(WatchData watchData, long dataNo)
+        {
+            var nativeWatchData = NativeConverter.GetNativeWatchData(watchData);
+            var names = nativeWatchData == null ? null : Com.Dordario.Syrazo.Application.SyraZo.Instance.DBHelper.GetWatchDataNameList(nativeWatchData);
+            if (names != null && 0 < dataNo && dataNo <= names.Count)
+            {
+                Com.Dordario.Syrazo.Application.SyraZo.Instance.DBHelper.DeleteWatchData(names[(int)dataNo - 1], nativeWatchData);
             }
         }
 
@@ -212,7 +305,7 @@ namespace SyraZo.Droid
                     dataList.Add(data.Name);
                 }
             }
-            else if (watchData == WatchData.Course)
+            else if (watchData == WatchData.CourseDataAndPOI)
             {
                 foreach (var data in CourseData.GetCourseAndPOIFiles(group))
                 {
@@ -224,7 +317,7 @@ namespace SyraZo.Droid
                 var nativeWatchData = NativeConverter.GetNativeWatchData(watchData);
                 if (nativeWatchData != null)
                 {
-                    foreach (var name in SyraZo.Instance.DBHelper.GetWatchDataNameList(nativeWatchData))
+                    foreach (var name in Com.Dordario.Syrazo.Application.SyraZo.Instance.DBHelper.GetWatchDataNameList(nativeWatchData))
                     {
                         dataList.Add(name);
                     }
@@ -245,7 +338,7 @@ namespace SyraZo.Droid
                 var activity = mServiceWrapper.Service;
                 CEPData.DeleteData(activity, new Java.IO.File(CEPData.GetDir(activity), fileName));
             }
-            else if (watchData == WatchData.Course)
+            else if (watchData == WatchData.CourseDataAndPOI)
             {
                 CourseData.DeleteData(new Java.IO.File(CourseData.Dir, fileName));
             }
@@ -254,7 +347,7 @@ namespace SyraZo.Droid
                 var nativeWatchData = NativeConverter.GetNativeWatchData(watchData);
                 if (nativeWatchData != null)
                 {
-                    SyraZo.Instance.DBHelper.DeleteWatchData(fileName, nativeWatchData);
+                    Com.Dordario.Syrazo.Application.SyraZo.Instance.DBHelper.DeleteWatchData(fileName, nativeWatchData);
                 }
             }
         }
@@ -265,7 +358,7 @@ namespace SyraZo.Droid
             {
                 CEPData.DeleteAllData(mServiceWrapper.Service);
             }
-            else if (watchData == WatchData.Course)
+            else if (watchData == WatchData.CourseDataAndPOI)
             {
                 CourseData.DeleteAllData(group);
             }
@@ -276,9 +369,9 @@ namespace SyraZo.Droid
                 {
                     // Deletes one row at a time using the name list fetched before the loop
                     // starts.
-                    foreach (var fileName in SyraZo.Instance.DBHelper.GetWatchDataNameList(nativeWatchData))
+                    foreach (var fileName in Com.Dordario.Syrazo.Application.SyraZo.Instance.DBHelper.GetWatchDataNameList(nativeWatchData))
                     {
-                        SyraZo.Instance.DBHelper.DeleteWatchData(fileName, nativeWatchData);
+                        Com.Dordario.Syrazo.Application.SyraZo.Instance.DBHelper.DeleteWatchData(fileName, nativeWatchData);
                     }
                 }
             }
@@ -295,7 +388,7 @@ namespace SyraZo.Droid
             var nativeWatchData = NativeConverter.GetNativeWatchData(watchData);
             if (nativeWatchData != null)
             {
-                var nativeInfo = SyraZo.Instance.DBHelper.GetWatchDataInfo(fileName, nativeWatchData);
+                var nativeInfo = Com.Dordario.Syrazo.Application.SyraZo.Instance.DBHelper.GetWatchDataInfo(fileName, nativeWatchData);
                 if (nativeInfo != null)
                 {
                     info.Value = nativeInfo.GetData();
@@ -314,11 +407,11 @@ namespace SyraZo.Droid
             var nativeWatchData = NativeConverter.GetNativeWatchData(watchData);
             if (nativeWatchData != null)
             {
-                var nativeInfo = SyraZo.Instance.DBHelper.GetWatchDataInfo(fileName, nativeWatchData);
+                var nativeInfo = Com.Dordario.Syrazo.Application.SyraZo.Instance.DBHelper.GetWatchDataInfo(fileName, nativeWatchData);
                 if (nativeInfo != null)
                 {
                     nativeInfo.SetData(watchDataInfo.Value);
-                    SyraZo.Instance.DBHelper.InsertOrUpdateWatchDataInfo(nativeInfo);
+                    Com.Dordario.Syrazo.Application.SyraZo.Instance.DBHelper.InsertOrUpdateWatchDataInfo(nativeInfo);
                 }
             }
         }
@@ -330,7 +423,7 @@ namespace SyraZo.Droid
         {
             List<string> groupList = new List<string>();
 
-            if (watchData == WatchData.Course)
+            if (watchData == WatchData.CourseDataAndPOI)
             {
                 foreach (var group in CourseData.GroupList)
                 {
@@ -357,7 +450,7 @@ namespace SyraZo.Droid
                 return;
             }
 
-            if (watchData == WatchData.Course)
+            if (watchData == WatchData.CourseDataAndPOI)
             {
                 DeleteCourseData(device);
             }
@@ -397,12 +490,17 @@ namespace SyraZo.Droid
         /// Only checks that some watch is connected. No identifier is compared, so the route goes
         /// to whichever watch is connected.
         /// </summary>
+        public void SendRouteData(string identifier, byte[] routeHeaderData, byte[] routeData)
+        {
+            SendRouteData(routeHeaderData, routeData);
+        }
+
         public void SendRouteData(byte[] routeHeaderData, byte[] routeData)
         {
             var device = mServiceWrapper.Service.ConnectionDevice;
             if (device == null)
             {
-                NotifyOnWatchDataTransmitCompleted(false, WatchData.Course, false,
+                NotifyOnWatchDataTransmitCompleted(false, WatchData.CourseDataAndPOI, false,
                     WatchDataCannotTransmitReason.Unknown /*dummy*/);
                 return;
             }
@@ -456,7 +554,7 @@ namespace SyraZo.Droid
                 Log.Warn("SyraZo", $"{nameof(StartSplitDataTransmit)}() not found ConvoyDataReceiveServer.");
                 // Maps the flag back to the same kind the caller asked for. single true means
                 // ConvoyConsoleSplit, so the completion event names the requested kind.
-                NotifyOnWatchDataTransmitCompleted(true, single ? WatchData.ConvoyConsoleSplit : WatchData.ConvoyWatchSplit, false,
+                NotifyOnWatchDataTransmitCompleted(true, single ? WatchData.SplitSingle : WatchData.Split, false,
                     WatchDataCannotTransmitReason.Unknown /*dummy*/);
                 return;
             }
@@ -472,7 +570,7 @@ namespace SyraZo.Droid
             {
                 Log.Debug("SyraZo", "WatchDataWriter callbacked.");
             }));
-            writer.WriteWatchData(WatchDataManager.WatchDataType.Course, group);
+            writer.WriteWatchData(Com.Dordario.Syrazo.Application.WatchDataManager.WatchDataType.Course, group);
         }
 
         private void StartCourseDataTransmit(BluetoothDevice device, byte[] routeHeaderData, byte[] routeData)
@@ -499,11 +597,11 @@ namespace SyraZo.Droid
             {
                 Log.Debug("SyraZo", "WatchDataWriter callbacked.");
             }));
-            writer.WriteWatchData(WatchDataManager.WatchDataType.Cep);
+            writer.WriteWatchData(Com.Dordario.Syrazo.Application.WatchDataManager.WatchDataType.Cep);
         }
 
         private void OnWatchDataTransmitAskedEvent(BluetoothDevice device,
-            WatchDataManager.WatchDataType nativeWatchData)
+            Com.Dordario.Syrazo.Application.WatchDataManager.WatchDataType nativeWatchData)
         {
             // Events coming from the service have no group, so Group is always null here.
             OnWatchDataTransmitAsked(this, new OnWatchDataTransmitAskedEventArgs
@@ -511,10 +609,10 @@ namespace SyraZo.Droid
         }
 
         private void OnWatchDataTransmitProgressUpdatedEvent(BluetoothDevice device,
-            WatchDataManager.WatchDataType nativeWatchData, int progress, bool canceled)
+            Com.Dordario.Syrazo.Application.WatchDataManager.WatchDataType nativeWatchData, int progress, bool canceled)
         {
-            // Progress 100 or more is reported as Completed, below 100 as Updated, and a cancel
-            // flag wins over both. For example, progress 40 gives Updated, 100 gives Completed,
+            // Progress 100 or more is reported as Completed, below 100 as Transmitting, and a cancel
+            // flag wins over both. For example, progress 40 gives Transmitting, 100 gives Completed,
             // and any value with canceled set gives Canceled. A negative progress would wrap when
             // cast to uint.
             OnWatchDataTransmitProgressUpdated(this, new OnWatchDataTransmitProgressUpdatedEventArgs
@@ -523,14 +621,14 @@ namespace SyraZo.Droid
                 ProgressState = canceled
                     ? WatchDataTransmitProgressState.Canceled
                     : progress < 100
-                        ? WatchDataTransmitProgressState.Updated
+                        ? WatchDataTransmitProgressState.Transmitting
                         : WatchDataTransmitProgressState.Completed,
                 Progress = (uint) progress
             });
         }
 
         private void OnWatchDataTransmitCompletedEvent(BluetoothDevice device,
-            WatchDataManager.WatchDataType nativeWatchData, bool success, bool showPopup, int reasonOnConvoy, byte[] data)
+            Com.Dordario.Syrazo.Application.WatchDataManager.WatchDataType nativeWatchData, bool success, bool showPopup, int reasonOnConvoy, byte[] data)
         {
             OnWatchDataTransmitCompleted(this, new OnWatchDataTransmitCompletedEventArgs
             {
@@ -545,7 +643,7 @@ namespace SyraZo.Droid
         }
 
         private void OnWatchDataDeleteCompletedEvent(BluetoothDevice device,
-            WatchDataManager.WatchDataType nativeWatchData, bool success, int reasonOnConvoy)
+            Com.Dordario.Syrazo.Application.WatchDataManager.WatchDataType nativeWatchData, bool success, int reasonOnConvoy)
         {
             OnWatchDataDeleteCompleted(this, new OnWatchDataDeleteCompletedEventArgs
             {
@@ -555,7 +653,7 @@ namespace SyraZo.Droid
         }
 
         private void OnWatchDataTransmitNoDataEvent(BluetoothDevice device,
-            WatchDataManager.WatchDataType nativeWatchData)
+            Com.Dordario.Syrazo.Application.WatchDataManager.WatchDataType nativeWatchData)
         {
             OnWatchDataTransmitNoData(this, new OnWatchDataTransmitNoDataEventArgs
             {

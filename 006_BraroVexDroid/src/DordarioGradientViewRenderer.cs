@@ -10,6 +10,7 @@ using Android.Widget;
 using Android.OS;
 using Xamarin.Forms;
 using View = Android.Views.View;
+using Rect = Android.Graphics.Rect;
 
 [assembly: ExportRenderer(typeof(DordarioGradientView), typeof(DordarioGradientViewRenderer))]
 namespace BraroVex.Droid

@@ -4,6 +4,7 @@ using Android.Graphics.Drawables;
 using Android.Graphics;
 using Android.Content.Res;
 using Android.Widget;
+using Rect = Android.Graphics.Rect;
 
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
@@ -252,8 +253,8 @@ namespace BraroVex.Droid
         PorterDuff.Mode porterDuffMode = PorterDuff.Mode.SrcIn;
         switch (aMode)
         {
-          case DordarioImage.FilterMode.DST: porterDuffMode = PorterDuff.Mode.SrcIn; break;
-          case DordarioImage.FilterMode.DST_ON: porterDuffMode = PorterDuff.Mode.SrcAtop; break;
+          case DordarioImage.FilterMode.SrcIn: porterDuffMode = PorterDuff.Mode.SrcIn; break;
+          case DordarioImage.FilterMode.SrcAtop: porterDuffMode = PorterDuff.Mode.SrcAtop; break;
         }
 
         // Transparent is used as the "no tint" value. It removes any filter rather than tinting
@@ -359,7 +360,7 @@ namespace BraroVex.Droid
     {
       ImageView image = Control;
       // This reads element before the null check below, so a null element throws here.
-      if (element.MaskedAnimationMode == DordarioImage.MaskAnimationMode.DISABLE)
+      if (element.MaskedAnimationMode == DordarioImage.MaskAnimationMode.none)
       {
         return;
       }

@@ -2,9 +2,11 @@
 
 using System;
 
-using GallaVio.CountryCheck.Native;
+using GallaVio.Common.Native;
 
 #endregion
+
+[assembly: Xamarin.Forms.Dependency(typeof(GallaVio.Droid.CountryCheck.AndroidCountryCheck))]
 
 namespace GallaVio.Droid.CountryCheck
 {

@@ -8,3 +8,8 @@ internal delegate void _JniMarshal_PPLFLF_V (IntPtr jnienv, IntPtr klass, IntPtr
 internal delegate float _JniMarshal_PPLFL_F (IntPtr jnienv, IntPtr klass, IntPtr p0, float p1, IntPtr p2);
 internal delegate int _JniMarshal_PPLF_I (IntPtr jnienv, IntPtr klass, IntPtr p0, float p1);
 internal delegate void _JniMarshal_PPLLFFI_V (IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, float p2, float p3, int p4);
+internal delegate void _JniMarshal_PPI_V (IntPtr jnienv, IntPtr klass, int p0);
+internal delegate void _JniMarshal_PPJ_V (IntPtr jnienv, IntPtr klass, long p0);
+internal delegate void _JniMarshal_PPLIL_V (IntPtr jnienv, IntPtr klass, IntPtr p0, int p1, IntPtr p2);
+internal delegate void _JniMarshal_PPLI_V (IntPtr jnienv, IntPtr klass, IntPtr p0, int p1);
+internal delegate void _JniMarshal_PPLLL_V (IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, IntPtr p2);

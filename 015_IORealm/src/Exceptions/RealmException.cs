@@ -71,7 +71,7 @@ namespace IO.Realm.Exceptions {
                 const string __id = "(Ljava/lang/String;Ljava/lang/Throwable;)V";
                 Java.Interop.JniArgumentValue* __args = stackalloc Java.Interop.JniArgumentValue [2];
                 __args [0] = new global::Java.Interop.JniArgumentValue (native_p0);
-                __args [1] = new global::Java.Interop.JniArgumentValue (p1 == null ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+                __args [1] = new global::Java.Interop.JniArgumentValue (p1 == null ? global::System.IntPtr.Zero : ((global::Java.Lang.Throwable) p1).Handle);
                 // Same start, attach, finish order as the single-argument constructor, using the
                 // two-argument signature in both calls.
                 var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);

@@ -7,6 +7,8 @@ namespace GallaVio.Common.Native{
         KR,
         OTHER,
         UNKNOWN,
+        US,
+        GB,
     }
     public interface EXTGdprConsentObserver
     {
@@ -27,21 +29,5 @@ namespace GallaVio.Common.Native{
         public bool SendGoogleAnalytics;
         public bool SendAdobeAnalytics;
     }
-    /// <summary>
-    /// Nullable coordinates let one handler serve lookups with and without a position.
-    /// </summary>
-    public delegate CountryCode GetCountryCodeSyncHandler(double? latitude, double? longitude);
-    public interface ICountryCheck {
-        event EventHandler<OnRequestCountryCodeEventArgs> OnRequestCountryCode;
-        /// <summary>
-        /// Only one subscriber's return value reaches the caller when several are attached, so
-        /// attach a single handler.
-        /// </summary>
-        event GetCountryCodeSyncHandler OnGetCountCodeSync;
-        void SetCountryCode (CountryCode countryCode);
-    }
-    public interface IPrivacy {
-        event EventHandler<OnSendGdprConsentResultsEventArgs> OnSendGdprConsentResults;
-        void SendGdprConsent(GdprConsentData consentData);
-    }
+    // GetCountryCodeSyncHandler and ICountryCheck are in ICountryCheck.cs, IPrivacy in IPrivacy.cs.
 }

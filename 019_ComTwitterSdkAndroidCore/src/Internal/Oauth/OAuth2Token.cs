@@ -27,8 +27,8 @@ namespace Com.Twitter.Sdk.Android.Core.Internal.Oauth
 			get {
 				// Reads the static Parcelable CREATOR field on every access. Each get returns a
 				// fresh wrapper for the same Java object.
-				var field = _members.StaticFields.GetObjectValue ("CREATOR.Landroid/os/Parcelable$Creator;");
-				return GetObject<IParcelableCreator> (field.Handle, JniHandleOwnership.TransferLocalRef);
+				var __v = _members.StaticFields.GetObjectValue ("CREATOR.Landroid/os/Parcelable$Creator;");
+				return GetObject<IParcelableCreator> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 

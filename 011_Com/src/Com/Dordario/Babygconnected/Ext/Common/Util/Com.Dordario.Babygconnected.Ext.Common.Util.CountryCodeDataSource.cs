@@ -63,7 +63,7 @@ namespace Com.Dordario.Babygconnected.Ext.Common.Util
 			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
 		}
 
-		public static string AndRefreshCountryCode {
+		public static unsafe string AndRefreshCountryCode {
 			[Register ("getAndRefreshCountryCode", "()Ljava/lang/String;", "GetGetAndRefreshCountryCodeHandler")]
 			get {
 				return JNIEnv.GetString (_members.StaticMethods.InvokeObjectMethod ("getAndRefreshCountryCode.()Ljava/lang/String;", null).Handle, JniHandleOwnership.TransferLocalRef);
@@ -118,7 +118,7 @@ namespace Com.Dordario.Babygconnected.Ext.Common.Util
 			}
 		}
 
-		public static string CountryCodeSync {
+		public static unsafe string CountryCodeSync {
 			[Register ("getCountryCodeSync", "()Ljava/lang/String;", "GetGetCountryCodeSyncHandler")]
 			get {
 				return JNIEnv.GetString (_members.StaticMethods.InvokeObjectMethod ("getCountryCodeSync.()Ljava/lang/String;", null).Handle, JniHandleOwnership.TransferLocalRef);

@@ -41,7 +41,7 @@ namespace Com.Dordario.Babygconnected.Ext.Common.Xamarin
 		/// </summary>
 		protected WatchIFReceptorInternal (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-		public static string AndRefreshCountryCode {
+		public static unsafe string AndRefreshCountryCode {
 			[Register ("getAndRefreshCountryCode", "()Ljava/lang/String;", "GetGetAndRefreshCountryCodeHandler")]
 			get {
 				// TransferLocalRef lets GetString release the local reference after copying it. A
@@ -50,7 +50,7 @@ namespace Com.Dordario.Babygconnected.Ext.Common.Xamarin
 			}
 		}
 
-		public static string CountryCodeSync {
+		public static unsafe string CountryCodeSync {
 			[Register ("getCountryCodeSync", "()Ljava/lang/String;", "GetGetCountryCodeSyncHandler")]
 			get {
 				return JNIEnv.GetString (_members.StaticMethods.InvokeObjectMethod ("getCountryCodeSync.()Ljava/lang/String;", null).Handle, JniHandleOwnership.TransferLocalRef);

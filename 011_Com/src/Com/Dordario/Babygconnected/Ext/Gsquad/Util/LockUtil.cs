@@ -41,7 +41,7 @@ namespace Com.Dordario.Babygconnected.Ext.Gsquad.Util
         /// No value is cached. Each read calls the static Java isLocked method, so two reads can
         /// differ if Java state changes in between.
         /// </summary>
-        public static bool IsLocked
+        public static unsafe bool IsLocked
         {
             [global::Android.Runtime.Register("isLocked", "()Z", "GetIsLockedHandler")]
             get

@@ -339,6 +339,21 @@ namespace Com.Dordario.Babygconnected.Ext.Gsquad.Xamarin
 			__this.LibraryInitialize (p0, p1);
 		}
 
+		[global::Android.Runtime.Register ("libraryInitialize", "(Landroid/content/Context;Lcom/dordario/babygconnected/ext/gsquad/xamarin/WatchIFReceptor$EXTGSquadObserverGroup;)V", "GetLibraryInitialize_Landroid_content_Context_Lcom_dordario_babygconnected_ext_gsquad_xamarin_WatchIFReceptor_EXTGSquadObserverGroup_Handler")]
+		public virtual unsafe void LibraryInitialize (global::Android.Content.Context? p0, global::Com.Dordario.Babygconnected.Ext.Gsquad.Xamarin.WatchIFReceptor.IEXTGSquadObserverGroup? p1)
+		{
+			const string __id = "libraryInitialize.(Landroid/content/Context;Lcom/dordario/babygconnected/ext/gsquad/xamarin/WatchIFReceptor$EXTGSquadObserverGroup;)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+			} finally {
+				global::System.GC.KeepAlive (p0);
+				global::System.GC.KeepAlive (p1);
+			}
+		}
+
 		/// <summary>
 		/// Used when the runtime wraps a Java object that already exists. The transfer value says
 		/// whether the peer takes over the incoming reference or leaves it with the caller.
@@ -369,7 +384,7 @@ namespace Com.Dordario.Babygconnected.Ext.Gsquad.Xamarin
 		/// Each read calls the static Java getInstance. Repeated reads of the same Java object
 		/// resolve to the registered peer rather than a new wrapper.
 		/// </summary>
-		public static global::Com.Dordario.Babygconnected.Ext.Gsquad.Xamarin.WatchIFReceptor? Instance {
+		public static unsafe global::Com.Dordario.Babygconnected.Ext.Gsquad.Xamarin.WatchIFReceptor? Instance {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.dordario.babygconnected.ext.gsquad.xamarin']/class[@name='WatchIFReceptor']/method[@name='getInstance' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("getInstance", "()Lcom/dordario/babygconnected/ext/gsquad/xamarin/WatchIFReceptor;", "GetGetInstanceHandler")]
 			get {

@@ -1,0 +1,54 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Dordario.Casiostopwatchgraph
+{
+    // Metadata.xml XPath class reference: path="/api/package[@name='com.dordario.casiostopwatchgraph']/class[@name='DordarioStopwatchGraphData']"
+    [global::Android.Runtime.Register("com/dordario/casiostopwatchgraph/DordarioStopwatchGraphData", DoNotGenerateAcw = true)]
+    public class DordarioStopwatchGraphData : global::Java.Lang.Object
+    {
+        // Metadata.xml XPath class reference: path="/api/package[@name='com.dordario.casiostopwatchgraph']/class[@name='DordarioStopwatchGraphData.DisplayType']"
+        [global::Android.Runtime.Register("com/dordario/casiostopwatchgraph/DordarioStopwatchGraphData$DisplayType", DoNotGenerateAcw = true)]
+        public sealed class DisplayType : global::Java.Lang.Enum
+        {
+            static readonly JniPeerMembers _members = new XAPeerMembers("com/dordario/casiostopwatchgraph/DordarioStopwatchGraphData$DisplayType", typeof(DisplayType));
+
+            public override global::Java.Interop.JniPeerMembers JniPeerMembers
+            {
+                get { return _members; }
+            }
+
+            protected override IntPtr ThresholdClass
+            {
+                get { return _members.JniPeerType.PeerReference.Handle; }
+            }
+
+            protected override global::System.Type ThresholdType
+            {
+                get { return _members.ManagedPeerType; }
+            }
+
+            internal DisplayType(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+        }
+
+        static readonly JniPeerMembers _members = new XAPeerMembers("com/dordario/casiostopwatchgraph/DordarioStopwatchGraphData", typeof(DordarioStopwatchGraphData));
+
+        public override global::Java.Interop.JniPeerMembers JniPeerMembers
+        {
+            get { return _members; }
+        }
+
+        protected override IntPtr ThresholdClass
+        {
+            get { return _members.JniPeerType.PeerReference.Handle; }
+        }
+
+        protected override global::System.Type ThresholdType
+        {
+            get { return _members.ManagedPeerType; }
+        }
+
+        protected DordarioStopwatchGraphData(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+}

@@ -1,0 +1,145 @@
+// Stands in for the watch itself: the one virtual watch behind the stand-in of the watch maker's Bluetooth library.
+// It knows no radio protocol: it keeps the bytes written to each characteristic and hands them back on read.
+// Settings (environment variables, read when the library starts):
+//   DORRAVAN_WATCH_NAME        advertised device name; the app reads the model from it (e.g. "DORDARIO QXVQ6", "DORDARIO QXUX2")
+//   DORRAVAN_WATCH_ADDRESS     Bluetooth address (default: made from the name)
+//   DORRAVAN_WATCH_PAIRING     "fail" makes pairing fail (default: pairing succeeds)
+//   DORRAVAN_WATCH_BATTERY     battery level the watch reports on each connection, 0-255 (default 255)
+//   DORRAVAN_WATCH_CONNECT_KIND why the watch connects when it reconnects: "other" (default), "time", "gettime", "find"
+//   DORRAVAN_WATCH_RSSI        signal strength it reports, dBm (default -60)
+//   DORRAVAN_LOCATION          the phone's position "lat,lon[,alt]" (unset: no position)
+//   DORRAVAN_LOCATION_ENABLED  "0" turns the phone's location setting off (default on)
+//   DORRAVAN_WATCH_STORE       file that keeps the watch and its records between runs (unset: kept in memory only)
+//   DORRAVAN_WATCH_MEMORY      JSON file of what a new watch holds, {"DordarioSettingForAlm": "hex bytes", "DordarioReminderName#1": ...}
+//                              (unset: a new watch holds nothing, and each read of an unwritten setting returns no bytes)
+//   DORRAVAN_WATCH_STATUS_TEST_DATA  CSV file of daily status test data (date,setTimeCount,otherCount,charge) for the debug loader
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Text.Json;
+
+namespace Com.Dordario.Syrazo.Ble.Client
+{
+    internal static class Settings
+    {
+        internal static string Get(string name, string fallback)
+        {
+            string value = Environment.GetEnvironmentVariable(name);
+            return string.IsNullOrEmpty(value) ? fallback : value;
+        }
+
+        internal static int GetInt(string name, int fallback)
+        {
+            return int.TryParse(Get(name, null), NumberStyles.Integer, CultureInfo.InvariantCulture, out int v) ? v : fallback;
+        }
+
+        /// <summary>The phone's position from DORRAVAN_LOCATION, or null.</summary>
+        internal static double[] Location()
+        {
+            string value = Get("DORRAVAN_LOCATION", null);
+            if (value == null)
+            {
+                return null;
+            }
+            return value.Split(',').Select(s => double.Parse(s.Trim(), CultureInfo.InvariantCulture)).ToArray();
+        }
+    }
+
+    /// <summary>What the watch keeps in its memory, and what the library keeps about it (its WatchInfo record).</summary>
+    internal class WatchState
+    {
+        public Dictionary<string, byte[]> Memory { get; set; } = new Dictionary<string, byte[]>();
+        public int HTCityNo { get; set; } = -1;
+        public int HTDst { get; set; }
+        public int[] WTCityNo { get; set; } = { -1, -1, -1, -1, -1 };
+        public int[] WTDst { get; set; } = new int[5];
+        public string AirDataVersion { get; set; }
+
+        public bool IsPaired { get; set; }
+        public string Name { get; set; }
+        public int ConnectedOrder { get; set; }
+        public List<byte> BatteryLog { get; set; } = new List<byte>();
+        public List<string> ConnectionHistory { get; set; } = new List<string>();
+        public List<string> TimeSetHistory { get; set; } = new List<string>();
+        public long SetTimeLatest { get; set; }
+        public long AnalyticsLatest { get; set; }
+        public long FirstPairing { get; set; }
+        public long ConnectLatest { get; set; }
+        public int AutoConnectTime { get; set; }
+        public Dictionary<string, byte[]> Cache { get; set; } = new Dictionary<string, byte[]>();
+        public Dictionary<int, int[]> Status { get; set; } = new Dictionary<int, int[]>();
+        public Dictionary<string, byte[]> DataFiles { get; set; } = new Dictionary<string, byte[]>();
+    }
+
+    /// <summary>
+    /// The one watch. It advertises until a connection is made, and again after a scan asks for it; a disconnect
+    /// from the phone sends it back to sleep (no advertising) until the next scan.
+    /// </summary>
+    internal class VirtualWatch
+    {
+        internal readonly string DeviceName = Settings.Get("DORRAVAN_WATCH_NAME", "DORDARIO QXVQ6");
+        internal readonly string Address;
+        internal readonly bool PairingSucceeds = Settings.Get("DORRAVAN_WATCH_PAIRING", "ok") != "fail";
+        internal readonly byte Battery = (byte)Settings.GetInt("DORRAVAN_WATCH_BATTERY", 255);
+        internal readonly int Rssi = Settings.GetInt("DORRAVAN_WATCH_RSSI", -60);
+        internal readonly string ConnectKind = Settings.Get("DORRAVAN_WATCH_CONNECT_KIND", "other");
+        private readonly string mStorePath = Settings.Get("DORRAVAN_WATCH_STORE", null);
+
+        internal WatchState State;
+        internal bool IsAdvertising = true;
+        internal int ConnectionState;
+        internal bool Discovered;
+        internal int AlertLevel;
+        internal int ExtendCount;
+
+        internal VirtualWatch()
+        {
+            byte[] hash = System.Security.Cryptography.SHA1.HashData(System.Text.Encoding.UTF8.GetBytes(DeviceName));
+            Address = Settings.Get("DORRAVAN_WATCH_ADDRESS",
+                "DA:" + string.Join(":", hash.Take(5).Select(b => b.ToString("X2"))));
+            State = (mStorePath != null && File.Exists(mStorePath))
+                ? JsonSerializer.Deserialize<WatchState>(File.ReadAllText(mStorePath))
+                : new WatchState { Memory = FactoryMemory() };
+            Discovered = State.IsPaired;
+        }
+
+        private static Dictionary<string, byte[]> FactoryMemory()
+        {
+            string path = Settings.Get("DORRAVAN_WATCH_MEMORY", null);
+            return path == null ? new Dictionary<string, byte[]>()
+                : JsonSerializer.Deserialize<Dictionary<string, string>>(File.ReadAllText(path)).ToDictionary(e => e.Key, e => Convert.FromHexString(e.Value));
+        }
+
+        internal void Save()
+        {
+            if (mStorePath != null)
+            {
+                File.WriteAllText(mStorePath, JsonSerializer.Serialize(State));
+            }
+        }
+
+        internal static string Key(string characteristic, int unit = -1)
+        {
+            return unit < 0 ? characteristic : characteristic + "#" + unit;
+        }
+
+        /// <summary>What the watch holds for the key: the bytes last written, or nothing (an empty value) on a blank watch.</summary>
+        internal byte[] Read(string key)
+        {
+            byte[] value = State.Memory.TryGetValue(key, out byte[] v) ? v : new byte[0];
+            State.Cache[key] = value;
+            Save();
+            return (byte[])value.Clone();
+        }
+
+        internal void Write(string key, byte[] value)
+        {
+            byte[] copy = value == null ? new byte[0] : (byte[])value.Clone();
+            State.Memory[key] = copy;
+            State.Cache[key] = copy;
+            Save();
+        }
+    }
+}

@@ -1,0 +1,172 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using SyraZo;
+using SyraZo.Droid;
+using SyraZo.Native;
+using Xunit;
+
+namespace DORRAVAN.Tests
+{
+    /// <summary>
+    /// Drives 003's AndroidBLEManager and AndroidConnectingWatch against the watch library stand-in's virtual watch.
+    /// The library and its watch are one per process, so the tests run one after the other and start from an unpaired watch.
+    /// </summary>
+    [Collection("WatchLibrary")]
+    public class WatchLibraryTests
+    {
+        private static readonly object Gate = new object();
+        private static bool sInitialized;
+
+        private static void Pump()
+        {
+            Android.OS.Looper.RunMainQueue(TimeSpan.Zero);
+        }
+
+        private static AndroidBLEManager StartUnpaired()
+        {
+            lock (Gate)
+            {
+                if (!sInitialized)
+                {
+                    var app = new Android.App.Application();
+                    Xamarin.Forms.Forms.Init(app, null);
+                    new AndroidLibrary().Init(app);
+                    sInitialized = true;
+                }
+            }
+            var service = ServiceWrapper.Instance.Service;
+            foreach (var info in service.AndUpdateWatchInfoList)
+            {
+                service.DeleteWatchInfo(info.Device);
+            }
+            Pump();
+            return new AndroidBLEManager();
+        }
+
+        private static AndroidConnectingWatch Connect(AndroidBLEManager ble, List<string> events)
+        {
+            IWatch found = null;
+            ble.OnWatchDiscovered += (s, e) =>
+            {
+                events.Add("discovered " + e.Watches.Count);
+                found = e.Watches.FirstOrDefault() ?? found;
+            };
+            ble.OnConnectionStateUpdated += (s, e) => events.Add(e.ConnectionState + " " + e.KindOfConnection);
+            ble.RequestReconnectRegisteredWatchesAndScanWatches();
+            Pump();
+            ble.ConnectWatch(found.Identifier);
+            Pump();
+            return (AndroidConnectingWatch)ble.ConnectingWatch;
+        }
+
+        [Fact]
+        public void ScanConnectDisconnect_RaisesTheEventsInOrder_AndKeepsThePairing()
+        {
+            var ble = StartUnpaired();
+            var events = new List<string>();
+            var watch = Connect(ble, events);
+
+            Assert.Equal(ConnectionState.Connected, watch.ConnectionState);
+            if (Environment.GetEnvironmentVariable("DORRAVAN_WATCH_NAME") == null)
+            {
+                Assert.Equal(WatchConstants.WatchModel.QXVQ6, watch.WatchModel);
+            }
+            Assert.Single(ble.RegisteredWatches);
+
+            ble.DisconnectWatch();
+            Pump();
+
+            Assert.Equal(new[] { "discovered 0", "discovered 1", "Connecting Unknown", "Connected NewConnect", "Disconnected Unknown" }, events);
+            Assert.Null(ble.ConnectingWatch);
+            Assert.Equal(ConnectionState.Disconnected, watch.ConnectionState);
+            Assert.Equal(watch.Identifier, ble.RegisteredWatches.Single().Identifier);
+
+            // A disconnected watch answers every request with a failure.
+            var results = new List<WatchConstants.GattResult>();
+            watch.OnWriteResponse += (s, e) => results.Add(e.Result);
+            watch.WriteCharacteristic(WatchConstants.GattTarget.AlarmSetting, new byte[] { 1 });
+            Assert.Equal(new[] { WatchConstants.GattResult.Failed }, results);
+        }
+
+        [Fact]
+        public void SettingsWrittenThroughConnectingWatch_ReadBackEqual()
+        {
+            var ble = StartUnpaired();
+            var watch = Connect(ble, new List<string>());
+            var writes = new List<string>();
+            var reads = new List<UpdatedResponseEventArgs>();
+            watch.OnWriteResponse += (s, e) => writes.Add(e.Target + " " + e.Result);
+            watch.OnUpdatedResponse += (s, e) => reads.Add(e);
+
+            // Alarms: read from the cache of values written. Count-down alarm settings: read from the watch by unit.
+            byte[] alarms = { 0x80, 7, 30, 0, 0, 12, 0, 0 };
+            byte[] countDown2 = { 2, 0, 5, 0 };
+            byte[] countDown3 = { 3, 1, 0, 30 };
+            watch.WriteCharacteristic(WatchConstants.GattTarget.AlarmSetting, alarms);
+            Pump();
+            watch.WriteCharacteristic(WatchConstants.GattTarget.CountDownAlarmSetting, countDown2);
+            Pump();
+            watch.WriteCharacteristic(WatchConstants.GattTarget.CountDownAlarmSetting, countDown3);
+            Pump();
+            watch.ReadCharacteristic(WatchConstants.GattTarget.AlarmSetting);
+            watch.ReadCharacteristic(WatchConstants.GattTarget.CountDownAlarmSetting, 2);
+            Pump();
+            watch.ReadCharacteristic(WatchConstants.GattTarget.CountDownAlarmSetting, 3);
+            Pump();
+
+            Assert.Equal(alarms, reads[0].Value);
+            Assert.Equal(countDown2, reads[1].Value);
+            Assert.Equal(countDown3, reads[2].Value);
+            Assert.All(reads, r => Assert.Equal(WatchConstants.GattResult.Success, r.Result));
+
+            // World time: the city and DST setting written come back, and a swap exchanges home and world time.
+            City home = watch.HTCity;
+            City world = new AndroidCityData().AllCityList.First(c => c.CityNo != home.CityNo && c.EnabledDstSetting);
+            watch.WriteWTCity(world.CityNo, CityConstants.DstSetting.SummerTime);
+            Assert.Equal(world.CityNo, watch.WTCity.CityNo);
+            Assert.Equal(CityConstants.DstSetting.SummerTime, watch.WTCity.DstSetting);
+            Assert.True(watch.WTCityTimeInfo.Dst);
+
+            watch.WriteSwapHTWTCity();
+            Assert.Equal(world.CityNo, watch.HTCity.CityNo);
+            Assert.Equal(CityConstants.DstSetting.SummerTime, watch.HTCity.DstSetting);
+            Assert.Equal(home.CityNo, watch.WTCity.CityNo);
+
+            watch.WriteWTCity(99999, CityConstants.DstSetting.Auto);
+            Assert.Equal(new[]
+            {
+                "AlarmSetting Success", "CountDownAlarmSetting Success", "CountDownAlarmSetting Success",
+                "WTCity Success", "SwapHTWTCity Success", "WTCity Failed"
+            }, writes);
+
+            ble.DisconnectWatch();
+            Pump();
+        }
+
+        [Fact]
+        public void AirDataUpdate_ReportsAfterStartUpdateReturns_UpdatedOnceThenUpToDate()
+        {
+            StartUnpaired();
+            var manager = new AndroidAirDataManager();
+            var kinds = new HashSet<AirData> { AirData.Map, AirData.Dst };
+            foreach (var kind in kinds)
+            {
+                manager.DeleteDownloadData(kind, WatchConstants.WatchModel.QXVQ6);
+            }
+            var results = new List<UpdateResult>();
+            manager.OnDataUpdated += (s, e) => results.Add(e.UpdateResult);
+            Assert.Empty(manager.GetVersionInfoList(AirData.Map, WatchConstants.WatchModel.QXVQ6));
+
+            // The settings page subscribes only after StartUpdate returns, so the result must come later.
+            manager.StartUpdate(kinds);
+            Assert.Empty(results);
+            Pump();
+            manager.StartUpdate(kinds);
+            Pump();
+
+            Assert.Equal(new[] { UpdateResult.Updated, UpdateResult.AlreadyUpToDate }, results);
+            Assert.Equal("dst_version.txt", Assert.Single(manager.GetVersionInfoList(AirData.Map, WatchConstants.WatchModel.QXVQ6)).FileName);
+        }
+    }
+}
