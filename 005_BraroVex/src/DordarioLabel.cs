@@ -50,6 +50,7 @@ namespace BraroVex
 		public static readonly string HELVETICA_NEUE_REGULAR = "HelveticaNeue";
 
 		public static readonly string HIRA_KAKU_PRO_N_W6 = "HiraKakuProN-W6";
+		public static readonly string NOTO_SERIF_BOLD = "NotoSerif-Bold";
 		public static readonly string NOTO_SERIF_BOLD_ITALIC = "NotoSerif-BoldItalic";
 		public static readonly string NOTO_SERIF_ITALIC = "NotoSerif-Italic";
 		public static readonly string NOTO_SERIF_REGULAR = "NotoSerif-Regular";

@@ -55,7 +55,7 @@ namespace DORRAVAN
         protected DordarioImageButton mBackButton, mForeButton;
         protected RelativeLayout mBackFore;
         protected DordarioLabel mDescriptionLabel;
-        protected CasioButton mSendButton;
+        protected DordarioButton mSendButton;
         #endregion
 
         /// <summary>
@@ -343,8 +343,8 @@ namespace DORRAVAN
         protected void BackForeButton_Up(object aSender, EventArgs aArg)
         {
             mModel.StopMoveHand();
-            mBackButton.Source = mBackImages[HandMoveLevel.Slow];
-            mForeButton.Source = mForeImages[HandMoveLevel.Slow];
+            mBackButton.Source = mBackImages[HandMoveLevel.Level1];
+            mForeButton.Source = mForeImages[HandMoveLevel.Level1];
         }
 
         /// <summary>
@@ -652,7 +652,7 @@ namespace DORRAVAN
             mDisplayMode = aMode;
 
             // 表示変更処理
-            CasioTheme lCasioTheme = App.Model.AppTheme();
+            DordarioTheme lCasioTheme = App.Model.AppTheme();
             switch (aMode)
             {
                 case DisplayMode.Initial:
@@ -766,8 +766,8 @@ namespace DORRAVAN
                     NavigationBar.LeftText = Resx.AppResources.done;
                     NavigationBar.IsWaiting = false;
                     Navigation.IsUserInteractionEnable = true;
-                    mBackButton.Source = mBackImages[HandMoveLevel.Slow];
-                    mForeButton.Source = mForeImages[HandMoveLevel.Slow];
+                    mBackButton.Source = mBackImages[HandMoveLevel.Level1];
+                    mForeButton.Source = mForeImages[HandMoveLevel.Level1];
                     mSendButton.IsVisible = true;
 
                     if (lOldMode == DisplayMode.Adjusting)
@@ -821,8 +821,8 @@ namespace DORRAVAN
                         mWatchView.TranslationY = mReferenceYZoomed - mReferenceYNormal;
                         mWatchView.Scale = 1.3;
 
-                        mBackButton.Source = mBackImages[HandMoveLevel.Slow];
-                        mForeButton.Source = mForeImages[HandMoveLevel.Slow];
+                        mBackButton.Source = mBackImages[HandMoveLevel.Level1];
+                        mForeButton.Source = mForeImages[HandMoveLevel.Level1];
                         mBackFore.IsVisible = true;
                         mDescriptionLabel.IsVisible = true;
                         mSendButton.TranslationY = mSendButton.HeightRequest;
@@ -917,16 +917,16 @@ namespace DORRAVAN
 
         protected Dictionary<HandMoveLevel, ImageSource> mBackImages = new Dictionary<HandMoveLevel, ImageSource>
         {
-            {HandMoveLevel.Slow, ImageSource.FromFile("cmn_button_backward_1")},
-            {HandMoveLevel.Medium, ImageSource.FromFile("cmn_button_backward_2")},
-            {HandMoveLevel.Fast, ImageSource.FromFile("cmn_button_backward_3")},
+            {HandMoveLevel.Level1, ImageSource.FromFile("cmn_button_backward_1")},
+            {HandMoveLevel.Level2, ImageSource.FromFile("cmn_button_backward_2")},
+            {HandMoveLevel.Level3, ImageSource.FromFile("cmn_button_backward_3")},
         };
 
         protected Dictionary<HandMoveLevel, ImageSource> mForeImages = new Dictionary<HandMoveLevel, ImageSource>
         {
-            {HandMoveLevel.Slow, ImageSource.FromFile("cmn_button_forward_1")},
-            {HandMoveLevel.Medium, ImageSource.FromFile("cmn_button_forward_2")},
-            {HandMoveLevel.Fast, ImageSource.FromFile("cmn_button_forward_3")},
+            {HandMoveLevel.Level1, ImageSource.FromFile("cmn_button_forward_1")},
+            {HandMoveLevel.Level2, ImageSource.FromFile("cmn_button_forward_2")},
+            {HandMoveLevel.Level3, ImageSource.FromFile("cmn_button_forward_3")},
         };
         #endregion
     }

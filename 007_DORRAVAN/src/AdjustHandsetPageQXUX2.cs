@@ -27,8 +27,8 @@ namespace DORRAVAN
 		/// </summary>
 		private readonly HandTuple[] mHandTable = new HandTuple[]
 		{
-			new HandTuple(AppResources.hands_1_2, HandType.kSecond, WatchMode.AdjustHand_Execute_Hand1_2),
-			new HandTuple(AppResources.hands_1_2, HandType.kMinute, WatchMode.AdjustHand_Execute_Hand1_2),
+			new HandTuple(AppResources.hands_1_2, HandType.HomeTimeSecond, WatchMode.AdjustHand_Execute_Hand1_2),
+			new HandTuple(AppResources.hands_1_2, HandType.HomeTimeMinute, WatchMode.AdjustHand_Execute_Hand1_2),
 		};
 
 		public AdjustHandsetPageQXUX2() { }

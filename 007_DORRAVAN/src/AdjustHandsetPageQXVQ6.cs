@@ -16,11 +16,11 @@ namespace DORRAVAN
         {
             new HandTuple(
                 AppResources.hands_1_2,
-                HandType.Hand1_2,
+                HandType.HomeTimeSecond,
                 WatchView.WatchMode.AdjustHand_Execute_Hand1_2),
             new HandTuple(
                 AppResources.hands_1_2,
-                HandType.Hand1,
+                HandType.HomeTimeMinute,
                 WatchView.WatchMode.AdjustHand_Execute_Hand1_2)
         };
 
@@ -37,7 +37,7 @@ namespace DORRAVAN
             double labelWidth = App.Model.Navigation.ContentsArea.Width - 15 - 15;
             DordarioTheme theme = App.Model.AppTheme();
 
-            mWatchView = new WatchViewQXVQ6(WatchView.WatchMode.AdjustHand);
+            mWatchView = new TimeFaceWatchView(WatchView.WatchMode.AdjustHand);
             AbsoluteLayout.SetLayoutFlags(mWatchView, AbsoluteLayoutFlags.XProportional);
             // Centres the watch body vertically on aReferenceY.
             double watchTop = aReferenceY - (mWatchView.BODY_HEIGHT / 2);

@@ -186,16 +186,16 @@ namespace DORRAVAN
 
 		private double TopMargin()
 		{
-			var margin = CasioNavigationPage.ContentsAreaMargin;
+			var margin = DordarioNavigationPage.ContentsAreaMargin;
 			return margin.Top + DordarioViewConstants.STATUS_BAR_HEIGHT;
 		}
 
-		private class SimpleButton : CasioCompoundControl
+		private class SimpleButton : DordarioCompoundControl
 		{
 			private DordarioLabel ButtonLabel;
 			public SimpleButton(string aText, Xamarin.Forms.Color aTextColor, string aAutoID)
 			{
-				var theme = (CasioTheme)App.Model.AppTheme();
+				var theme = (DordarioTheme)App.Model.AppTheme();
 				ButtonLabel = new DordarioLabel
 				{
 					AutomationId = "ATLabel_" + aAutoID,

@@ -11,7 +11,7 @@ namespace DORRAVAN
 		/// e.g. an offset of 300 and a length of 700 over 1500 give 0.2 to about 0.667.
 		/// </summary>
 		public static void AddAnimation(Animation aAnimation, Action<double> aAnimCallback, double aTotalTime, double aOffset,
-			double aAnimTime, double aStartVal, double aEndVal, Easing aEasing)
+			double aAnimTime, double aStartVal = 0, double aEndVal = 1, Easing aEasing = null)
 		{
 			var duration = aAnimTime / aTotalTime;
 			var offset = aOffset / aTotalTime;
@@ -22,7 +22,7 @@ namespace DORRAVAN
 		}
 
 		public static void AddLoopAnimation(Xamarin.Forms.Animation aAnimation, Action<double> aAnimCallback, double aTotalTime, double aAnimTime,
-			double aStartVal, double aEndVal, Easing aEasing)
+			double aStartVal, double aEndVal, Easing aEasing = null)
 		{
 			// This overload repeats back to back: each loop period equals the animation length.
 			AddLoopAnimation(aAnimation, aAnimCallback, aTotalTime, 0.0, aAnimTime, aAnimTime, aStartVal, aEndVal, aEasing);
@@ -30,7 +30,7 @@ namespace DORRAVAN
 
 		public static void AddLoopAnimation(Xamarin.Forms.Animation aAnimation, Action<double> aAnimCallback, double aTotalTime,
 			double aOffset, double aDuration, double aAnimTime,
-			double aStartVal, double aEndVal, Easing aEasing)
+			double aStartVal, double aEndVal, Easing aEasing = null)
 		{
 			var animDuration = aAnimTime / aTotalTime;
 			var animOffset = aOffset / aTotalTime;

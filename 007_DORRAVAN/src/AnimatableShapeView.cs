@@ -63,7 +63,7 @@ namespace DORRAVAN
         {
             mShape = new DordarioShapeView
             {
-                Shape = DordarioShapeView.ShapeType.Circle,
+                Shape = DordarioShapeView.ShapeType.Oval,
                 BorderWidth = 0,
                 CornerRadius = 3
             };
@@ -73,7 +73,7 @@ namespace DORRAVAN
 
             mFlash = new DordarioShapeView
             {
-                Shape = DordarioShapeView.ShapeType.Circle,
+                Shape = DordarioShapeView.ShapeType.Oval,
                 BorderWidth = 0,
                 CornerRadius = 3,
                 BackgroundColor = Color.Transparent

@@ -52,7 +52,7 @@ namespace DORRAVAN
         {
             mShape = new DordarioShapeView
             {
-                Shape = DordarioShapeView.ShapeType.Circle,
+                Shape = DordarioShapeView.ShapeType.Oval,
                 BorderWidth = 0,
                 CornerRadius = 3
             };
@@ -61,7 +61,7 @@ namespace DORRAVAN
 
             mFlash = new DordarioShapeView
             {
-                Shape = DordarioShapeView.ShapeType.Circle,
+                Shape = DordarioShapeView.ShapeType.Oval,
                 BackgroundColor = Color.Transparent,
                 BorderWidth = 0,
                 CornerRadius = 3

@@ -14,6 +14,7 @@ namespace DORRAVAN
 			ScreenType2_1	= 0,
 			ScreenType16_9	= 1,
 			ScreenType4_3	= 2,
+			CrossFW300	= 3,
 		};
 
 		public static double __ScreenWidth { get; set; }

@@ -64,7 +64,7 @@ namespace DORRAVAN
             {
                 if (Application.Current != null && App.Model != null)
                 {
-                    CasioNavigationPage cnp = App.Model.Navigation;
+                    DordarioNavigationPage cnp = App.Model.Navigation;
                     int totalpages = cnp?.CountPages ?? 0;
                     if (totalpages > 0)
                     {
@@ -112,7 +112,7 @@ namespace DORRAVAN
             // Any other change type is ignored without a message.
             switch (e.Type)
             {
-                case ChangeTimeZoneType.ManualAdjustAndChangeCity:
+                case ChangeTimeZoneType.Change:
                 case ChangeTimeZoneType.ChangeCity:
                     {
                         City city = CityData.Instance.GetCity(e.CityNo);
@@ -122,7 +122,7 @@ namespace DORRAVAN
                         NotifyTimezoneChanged(AppResources.the_time_zone_was_changed);
                         break;
                     }
-                case ChangeTimeZoneType.NotChange:
+                case ChangeTimeZoneType.ChangeUnknown:
                     {
                         NotifyTimezoneChanged(AppResources.the_time_zone_unknown);
                         break;

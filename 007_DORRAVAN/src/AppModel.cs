@@ -17,11 +17,11 @@ namespace DORRAVAN
         public delegate void ThemeChangedHandler(IDordarioTheme newTheme);
         public event ThemeChangedHandler ThemeChanged = delegate { };
 
-        private const WatchConstants.GattTarget BASIC_TYPE = WatchConstants.GattTarget.BASIC;
+        private const WatchConstants.GattTarget BASIC_TYPE = WatchConstants.GattTarget.BasicSetting;
 
-        public static readonly WatchConstants.WatchModel[] TARGET_WATCH_MODELS = { WatchConstants.WatchModel.QXVQ6, WatchConstants.WatchModel.DW_H5600 };
+        public static readonly WatchConstants.WatchModel[] TARGET_WATCH_MODELS = { WatchConstants.WatchModel.QXVQ6, WatchConstants.WatchModel.QXUX2 };
 
-        public static readonly WatchConstants.WatchModel[] ENABLE_AIRDATA_MODELS = { WatchConstants.WatchModel.QXVQ6, WatchConstants.WatchModel.DW_H5600 };
+        public static readonly WatchConstants.WatchModel[] ENABLE_AIRDATA_MODELS = { WatchConstants.WatchModel.QXVQ6, WatchConstants.WatchModel.QXUX2 };
 
         public static bool HasFeaturesGPS(WatchConstants.WatchModel watchModel)
         {
@@ -42,8 +42,8 @@ namespace DORRAVAN
         private readonly LocationManager mLocationManager = LocationManager.Instance;
 
         private List<DordarioContentPageSaveData> mSaveData;
-        private CasioNavigationPage mNavigation;
-        private CasioTheme mAppTheme = new AppTheme();
+        private DordarioNavigationPage mNavigation;
+        private DordarioTheme mAppTheme = new AppTheme();
         private INativeAppInterface mNativeAppInterface;
         private bool mIsDisconnectedForAnotherWatch;
 
@@ -83,11 +83,11 @@ namespace DORRAVAN
             mKindOfConnection = mBLEManager.KindOfConnection;
             if (mSaveData == null)
             {
-                mNavigation = new CasioNavigationPage(new SplashPage(), CreateSplashBackgroundView(), true);
+                mNavigation = new DordarioNavigationPage(new SplashPage(), CreateSplashBackgroundView(), true);
             }
             else
             {
-                mNavigation = new CasioNavigationPage(mSaveData, CreateBackgroundView());
+                mNavigation = new DordarioNavigationPage(mSaveData, CreateBackgroundView());
             }
 
             mNavigation.PopDelay = 100; //ms, Androidの戻るボタン連打でpopしても、何故かページが重なる時があるため。
@@ -152,7 +152,7 @@ namespace DORRAVAN
             }
         }
 
-        public CasioNavigationPage Navigation
+        public DordarioNavigationPage Navigation
         {
             get
             {
@@ -205,9 +205,9 @@ namespace DORRAVAN
 
             // The app falls back to the first page when Bluetooth is off, or when it is ready but
             // scanning needs location and location is off.
-            if (e.BLEManagerState == BLEManagerState.POWEROFF ||
-                    (e.BLEManagerState == BLEManagerState.READY &&
-                    mLocationManager.LocationManagerState == LocationManagerState.POWEROFF && mLocationManager.IsNeedLocationEnabledForScan))
+            if (e.BLEManagerState == BLEManagerState.Disable ||
+                    (e.BLEManagerState == BLEManagerState.Enable &&
+                    mLocationManager.LocationManagerState == LocationManagerState.Disable && mLocationManager.IsNeedLocationEnabledForScan))
             {
                 BackToFirstPageForBtOffPopup();
             }
@@ -227,12 +227,12 @@ namespace DORRAVAN
                 return;
             }
 
-            if (mBLEManager.BLEManagerState == BLEManagerState.READY && e.LocationManagerState == LocationManagerState.POWEROFF
+            if (mBLEManager.BLEManagerState == BLEManagerState.Enable && e.LocationManagerState == LocationManagerState.Disable
                 && mLocationManager.IsNeedLocationEnabledForScan)
             {
                 BackToFirstPageForBtOffPopup();
             }
-            else if (mBLEManager.BLEManagerState == BLEManagerState.POWEROFF)
+            else if (mBLEManager.BLEManagerState == BLEManagerState.Disable)
             {
                 HideLocationOffPopup();
             }
@@ -260,7 +260,7 @@ namespace DORRAVAN
 
             switch (e.ConnectionState)
             {
-                case ConnectionState.CONNECTING:
+                case ConnectionState.Connecting:
                     // Recorded at CONNECTING time because OnFailedToConnectWatch needs to know
                     // whether the watch was already registered before this attempt.
                     mIsConnectingWatchRegistered = mBLEManager.RegisteredWatches.Find(w => w.Identifier == e.Watch.Identifier) != null;
@@ -288,11 +288,11 @@ namespace DORRAVAN
                         OnConnectingToWatch(e.Watch);
                     }
                     break;
-                case ConnectionState.CONNECTED:
+                case ConnectionState.Connected:
                     mIsDisconnectedForUpdateWatchSoft = false;
                     OnConnectedToWatch(e.Watch, e.KindOfConnection);
                     break;
-                case ConnectionState.DISCONNECTED:
+                case ConnectionState.Disconnected:
                     mIsDisconnectedForUpdateWatchSoft = false;
                     // Set on every disconnect so the next successful connection runs the digital
                     // attention processing again.
@@ -317,11 +317,11 @@ namespace DORRAVAN
                         mUpdateWatchTimer.Start();
                         mAirDataConnection = e;
                     }
-                    else if (mConnectionState == ConnectionState.CONNECTING)
+                    else if (mConnectionState == ConnectionState.Connecting)
                     {
                         OnFailedToConnectWatch(e.Watch);
                     }
-                    else if (mConnectionState != ConnectionState.DISCONNECTED)
+                    else if (mConnectionState != ConnectionState.Disconnected)
                     {
                         OnDisconnectedWatch(e.Watch);
                     }
@@ -353,7 +353,7 @@ namespace DORRAVAN
             // mAirDataConnection is the event saved when the soft disconnect started, so the
             // failure is reported for the watch that was updating.
             OnFailedToConnectWatch(mAirDataConnection.Watch);
-            mConnectionState = ConnectionState.DISCONNECTED;
+            mConnectionState = ConnectionState.Disconnected;
         }
 
         private async void OnAirDataUpdateAsked(object sender, OnAirDataUpdateAskedEventArgs e)
@@ -445,8 +445,8 @@ namespace DORRAVAN
         private void OnConnectingToWatch(IWatch watch)
         {
             Log.Debug("", "AppModel.OnConnectingToWatch| Watch={0}", watch.ModelName);
-            mKindOfConnection = KindOfConnection.UNKNOWN;
-            mKindOfConnectionRaw = KindOfConnection.UNKNOWN;
+            mKindOfConnection = KindOfConnection.Unknown;
+            mKindOfConnectionRaw = KindOfConnection.Unknown;
 
             CurrentPage.DismissAlert();
             CurrentPage.DismissActionSheet();
@@ -490,8 +490,8 @@ namespace DORRAVAN
             bool oneTimeOption = mLibrary.PrivacySetting.OptionAdobeAnalytics;
             switch (kindOfConnection)
             {
-                case KindOfConnection.FIRST_PAIRING:
-                case KindOfConnection.RECONNECTION:
+                case KindOfConnection.NewConnect:
+                case KindOfConnection.Reconnect:
                     // For the QXVQ6, the connect analytics and the connected page are deferred.
                     // They come from the BASIC read response and the interval/stopwatch read chain
                     // rather than being sent here.
@@ -518,7 +518,7 @@ namespace DORRAVAN
                     {
                         // mKindOfConnection was set from kindOfConnection just above, so it
                         // distinguishes first pairing from reconnection for analytics.
-                        adobe.ActionFinishBLEConnection(mKindOfConnection == KindOfConnection.FIRST_PAIRING ? AdobeAnalytics.KindOfConnection.FirstPairing : AdobeAnalytics.KindOfConnection.Reconnection, oneTimeOption);
+                        adobe.ActionFinishBLEConnection(mKindOfConnection == KindOfConnection.NewConnect ? AdobeAnalytics.KindOfConnection.FirstPairing : AdobeAnalytics.KindOfConnection.Reconnection, oneTimeOption);
                         ConnectingPage page = CurrentPage as ConnectingPage;
                         if (page != null)
                         {
@@ -526,17 +526,17 @@ namespace DORRAVAN
                         }
                     }
                     break;
-                case KindOfConnection.DISCONNECTED_AND_CONNECTED:
+                case KindOfConnection.AutoTimeConnect:
                     adobe.ActionFinishBLEConnection(AdobeAnalytics.KindOfConnection.DisconnectedAndConnected, true);
                     UpdateDateTimeForWalkSteps();
                     break;
-                case KindOfConnection.CLIENT_DISCONNECTED:
+                case KindOfConnection.GetTimeConnect:
                     adobe.ActionFinishBLEConnection(AdobeAnalytics.KindOfConnection.ClientDisconnected, oneTimeOption);
                     // After a client-side disconnect and reconnect, the app returns to the home
                     // page of the last connected watch and then offers the get-time popup.
                     BackToHomePage(mBLEManager.LastConnectedWatch, ShowGetTimeConnectPopup);
                     break;
-                case KindOfConnection.FIND:
+                case KindOfConnection.FindMe:
                     adobe.ActionFinishBLEConnection(AdobeAnalytics.KindOfConnection.Find, oneTimeOption);
                     await ShowFindMePopup();
                     break;
@@ -552,12 +552,12 @@ namespace DORRAVAN
         /// </summary>
         private void Watch_OnUpdatedResponseVQ6(object sender, UpdatedResponseEventArgs e)
         {
-            if (e.Target != WatchConstants.GattTarget.BASIC)
+            if (e.Target != WatchConstants.GattTarget.BasicSetting)
             {
                 return;
             }
 
-            if (e.Result == WatchConstants.GattResult.SUCCESS)
+            if (e.Result == WatchConstants.GattResult.Success)
             {
                 ConnectingWatch connectingWatch = BLEManager.Instance.ConnectingWatch;
                 if (connectingWatch != null)
@@ -571,9 +571,9 @@ namespace DORRAVAN
 
             var adobe = AdobeAnalytics.AdobeMobileAnalytics.Instance;
             bool oneTimeOption = Library.Instance.PrivacySetting.OptionAdobeAnalytics;
-            if (e.Result == WatchConstants.GattResult.SUCCESS)
+            if (e.Result == WatchConstants.GattResult.Success)
             {
-                adobe.ActionFinishBLEConnection(mKindOfConnection == KindOfConnection.FIRST_PAIRING ? AdobeAnalytics.KindOfConnection.FirstPairing : AdobeAnalytics.KindOfConnection.Reconnection, oneTimeOption);
+                adobe.ActionFinishBLEConnection(mKindOfConnection == KindOfConnection.NewConnect ? AdobeAnalytics.KindOfConnection.FirstPairing : AdobeAnalytics.KindOfConnection.Reconnection, oneTimeOption);
             }
             else
             {
@@ -826,7 +826,7 @@ namespace DORRAVAN
 
             // Automatic reconnects (DISCONNECTED_AND_CONNECTED) and NO_CONFIRM connections are not
             // counted as failed connections in analytics.
-            if (mKindOfConnection != KindOfConnection.DISCONNECTED_AND_CONNECTED && mKindOfConnection != KindOfConnection.NO_CONFIRM)
+            if (mKindOfConnection != KindOfConnection.AutoTimeConnect && mKindOfConnection != KindOfConnection.NotParttimeAutoTimeConnect)
             {
                 AdobeAnalytics.AdobeMobileAnalytics adobeAnalytics = AdobeAnalytics.AdobeMobileAnalytics.Instance;
                 adobeAnalytics.ActionFailedBLEConnection();
@@ -852,7 +852,7 @@ namespace DORRAVAN
                         // the bottom and the top is popped, which leaves model select as the only
                         // page.
                         Navigation.RemoveAllBackgroundPages(() => {
-                            ChangeTheme(WatchConstants.WatchModel.NONE);
+                            ChangeTheme(WatchConstants.WatchModel.Unknown);
                             Navigation.InsertPage(new ModelSelectPage(), 0, CreateBackgroundView());
                             Navigation.Pop();
                         });
@@ -876,11 +876,11 @@ namespace DORRAVAN
                 if (registeredWatch == null)
                 {
                     await CurrentPage.DisplayAlert(AppResources.failed_to_connect, AppResources.please_try_again, AppResources.ok);
-                    if (mBLEManager.BLEManagerState == BLEManagerState.READY)
+                    if (mBLEManager.BLEManagerState == BLEManagerState.Enable)
                     {
                         Navigation.Pop();
                     }
-                    else if (mBLEManager.BLEManagerState == BLEManagerState.RESTART)
+                    else if (mBLEManager.BLEManagerState == BLEManagerState.Reboot)
                     {
                         Navigation.Pop();
                     }
@@ -896,7 +896,7 @@ namespace DORRAVAN
                     ConnectingPage page = CurrentPage as ConnectingPage;
                     if (page != null)
                     {
-                        page.ShowConnectedPage(KindOfConnection.FIRST_PAIRING);
+                        page.ShowConnectedPage(KindOfConnection.NewConnect);
                     }
                 }
             }
@@ -908,8 +908,8 @@ namespace DORRAVAN
 
             switch (mKindOfConnection)
             {
-                case KindOfConnection.FIRST_PAIRING:
-                case KindOfConnection.RECONNECTION:
+                case KindOfConnection.NewConnect:
+                case KindOfConnection.Reconnect:
                     IsCalledWalkthroughStepTrackerPageForQXVQ6 = true;
                     IsCalledWalkthroughStopwatchPageForQXVQ6 = true;
                     IsCalledWalkthroughTimerPageForQXVQ6 = true;
@@ -961,7 +961,7 @@ namespace DORRAVAN
                         }
                         // Home is forced only when Bluetooth is READY. Power-off and restart are
                         // handled by the Bluetooth state events.
-                        if (mBLEManager.BLEManagerState == BLEManagerState.READY)
+                        if (mBLEManager.BLEManagerState == BLEManagerState.Enable)
                         {
                             BackToHomePage(null, () => {
                                 ShowBtDisconnectOverlayIfNeed();
@@ -969,10 +969,10 @@ namespace DORRAVAN
                         }
                     }
                     break;
-                case KindOfConnection.DISCONNECTED_AND_CONNECTED:
+                case KindOfConnection.AutoTimeConnect:
                     BackToHomePage(mBLEManager.LastConnectedWatch);
                     break;
-                case KindOfConnection.CLIENT_DISCONNECTED:
+                case KindOfConnection.GetTimeConnect:
                     // HomepageのUpdateViewが必要
                     HomePage homePage2 = FindHomePage();
                     if (homePage2 != null)
@@ -980,7 +980,7 @@ namespace DORRAVAN
                         homePage2.UpdateView();
                     }
                     break;
-                case KindOfConnection.FIND:
+                case KindOfConnection.FindMe:
                     HideFindMePopup();
                     BackToHomePage(mBLEManager.LastConnectedWatch);
                     break;
@@ -988,7 +988,7 @@ namespace DORRAVAN
                     break;
             }
             // The kind is reset so a later disconnect without a new connection does nothing here.
-            mKindOfConnection = KindOfConnection.UNKNOWN;
+            mKindOfConnection = KindOfConnection.Unknown;
         }
 
         private void OnBackgroundChangedHandler(View background)
@@ -1081,7 +1081,7 @@ namespace DORRAVAN
         {
             // Only one of the Bluetooth-off popup, the reboot overlay, the disconnect overlay and
             // the location popup is shown at a time. Each Show helper hides the other three first.
-            var taskIsBtOFF = mBLEManager.BLEManagerState == BLEManagerState.POWEROFF;
+            var taskIsBtOFF = mBLEManager.BLEManagerState == BLEManagerState.Disable;
             if (taskIsBtOFF)
             {
                 HideLocationOffPopup();
@@ -1100,7 +1100,7 @@ namespace DORRAVAN
 
         public bool ShowBluetoothRebootPopupIfNeed()
         {
-            var taskIsBtRestart = mBLEManager.BLEManagerState == BLEManagerState.RESTART;
+            var taskIsBtRestart = mBLEManager.BLEManagerState == BLEManagerState.Reboot;
             if (taskIsBtRestart)
             {
                 HideLocationOffPopup();
@@ -1119,8 +1119,8 @@ namespace DORRAVAN
         {
             // Location matters only when Bluetooth is ready and the platform needs location for
             // BLE scanning.
-            var taskIsLocationOFF = (mBLEManager.BLEManagerState == BLEManagerState.READY &&
-                    mLocationManager.LocationManagerState == LocationManagerState.POWEROFF && mLocationManager.IsNeedLocationEnabledForScan);
+            var taskIsLocationOFF = (mBLEManager.BLEManagerState == BLEManagerState.Enable &&
+                    mLocationManager.LocationManagerState == LocationManagerState.Disable && mLocationManager.IsNeedLocationEnabledForScan);
             if (taskIsLocationOFF)
             {
                 HideBtRebootOverlay();
@@ -1139,7 +1139,7 @@ namespace DORRAVAN
         {
             // The disconnect overlay is shown only when Bluetooth itself is READY. In any other
             // state the off or reboot UI applies instead.
-            var taskIsBTDisconnect = (mBLEManager.BLEManagerState == BLEManagerState.READY);
+            var taskIsBTDisconnect = (mBLEManager.BLEManagerState == BLEManagerState.Enable);
             if (taskIsBTDisconnect)
             {
                 HideLocationOffPopup();
@@ -1173,7 +1173,7 @@ namespace DORRAVAN
 
         #region === Theme ===
 
-        public CasioTheme AppTheme()
+        public DordarioTheme AppTheme()
         {
             return mAppTheme;
         }
@@ -1193,7 +1193,7 @@ namespace DORRAVAN
         public void ChangeTheme(WatchConstants.WatchModel aWatchModel)
         {
             bool aHasDifferentPanel = false;
-            if (aWatchModel == WatchConstants.WatchModel.DW_H5600)
+            if (aWatchModel == WatchConstants.WatchModel.QXUX2)
             {
                 aHasDifferentPanel = !(mAppTheme is AppThemeUX2);
                 mAppTheme = new AppThemeUX2();
@@ -1214,8 +1214,8 @@ namespace DORRAVAN
         {
             get
             {
-                // CountryCode.OTHER is grouped with China.
-                return mLocationManager.GetCountryCode() == CountryCode.CHINA || mLocationManager.GetCountryCode() == CountryCode.OTHER;
+                // CountryCode.Other is grouped with China.
+                return mLocationManager.GetCountryCode() == CountryCode.China || mLocationManager.GetCountryCode() == CountryCode.Other;
             }
         }
 
@@ -1225,7 +1225,7 @@ namespace DORRAVAN
 
         public bool IsSettingPage { get; set; }
 
-        public void ChangeTheme(CasioTheme aTheme)
+        public void ChangeTheme(DordarioTheme aTheme)
         {
             bool aHasDifferentPanel = false;
             mAppTheme = aTheme;
@@ -1289,15 +1289,15 @@ namespace DORRAVAN
                         // A CONNECTING state falls through to false.
                         switch (mBLEManager.ConnectionState)
                         {
-                            case ConnectionState.DISCONNECTED:
+                            case ConnectionState.Disconnected:
                                 {
                                     return isOnSNSAvailablePage;
                                 }
 
-                            case ConnectionState.CONNECTED:
+                            case ConnectionState.Connected:
                                 {
-                                    bool alreadyConnected = mBLEManager.KindOfConnection == KindOfConnection.FIRST_PAIRING
-                                                            || mBLEManager.KindOfConnection == KindOfConnection.RECONNECTION;
+                                    bool alreadyConnected = mBLEManager.KindOfConnection == KindOfConnection.NewConnect
+                                                            || mBLEManager.KindOfConnection == KindOfConnection.Reconnect;
                                     return isOnSNSAvailablePage && alreadyConnected;
                                 }
                         }
@@ -1456,7 +1456,7 @@ namespace DORRAVAN
             // to a page matching the connection kind.
             switch (mBLEManager.ConnectionState)
             {
-                case ConnectionState.DISCONNECTED:
+                case ConnectionState.Disconnected:
                     DordarioContentPage page = null;
                     if (mBLEManager.LastConnectedWatch != null)
                     {
@@ -1467,7 +1467,7 @@ namespace DORRAVAN
                     }
                     else
                     {
-                        ChangeTheme(WatchConstants.WatchModel.NONE);
+                        ChangeTheme(WatchConstants.WatchModel.Unknown);
                         page = new ModelSelectPage();
                         Navigation.InsertPage(page, 0, CreateBackgroundView());
                     }
@@ -1475,38 +1475,38 @@ namespace DORRAVAN
                     // completes, so the popup attaches to that page.
                     Navigation.PopTo(page, false, null, ShowBluetoothOffPopupIfNeed);
                     break;
-                case ConnectionState.CONNECTING:
-                    mKindOfConnection = KindOfConnection.UNKNOWN;
+                case ConnectionState.Connecting:
+                    mKindOfConnection = KindOfConnection.Unknown;
                     if (mBLEManager.ConnectingWatch != null)
                     {
                         ChangeTheme(mBLEManager.ConnectingWatch.WatchModel);
                         Navigation.Push(ConnectingPage.Create(mBLEManager.ConnectingWatch.WatchModel, mBLEManager.ConnectingWatch.NickName), CreateBackgroundView(), false);
                     }
                     break;
-                case ConnectionState.CONNECTED:
+                case ConnectionState.Connected:
                     {
                         DordarioContentPage createdPage = null;
                         Xamarin.Forms.View background = null;
                         Action task = delegate { };
                         switch (mKindOfConnection)
                         {
-                            case KindOfConnection.FIRST_PAIRING:
-                            case KindOfConnection.RECONNECTION:
-                                bool isNewWatch = mKindOfConnection == KindOfConnection.FIRST_PAIRING;
+                            case KindOfConnection.NewConnect:
+                            case KindOfConnection.Reconnect:
+                                bool isNewWatch = mKindOfConnection == KindOfConnection.NewConnect;
                                 ChangeTheme(mBLEManager.ConnectingWatch.WatchModel);
                                 HomePage tmpPage = HomePage.Create(mBLEManager.ConnectingWatch, isNewWatch);
                                 background = tmpPage.BackgroundView;
                                 createdPage = tmpPage;
                                 task += Navigation.RemoveAllBackgroundPages;
                                 break;
-                            case KindOfConnection.DISCONNECTED_AND_CONNECTED:
+                            case KindOfConnection.AutoTimeConnect:
                                 ChangeTheme(mBLEManager.ConnectingWatch.WatchModel);
                                 HomePage tmpPage2 = HomePage.Create(mBLEManager.ConnectingWatch);
                                 createdPage = tmpPage2;
                                 background = tmpPage2.BackgroundView;
                                 task += Navigation.RemoveAllBackgroundPages;
                                 break;
-                            case KindOfConnection.CLIENT_DISCONNECTED:
+                            case KindOfConnection.GetTimeConnect:
                                 ChangeTheme(mBLEManager.ConnectingWatch.WatchModel);
                                 HomePage tmpPage3 = HomePage.Create(mBLEManager.ConnectingWatch);
                                 createdPage = tmpPage3;
@@ -1514,7 +1514,7 @@ namespace DORRAVAN
                                 task += Navigation.RemoveAllBackgroundPages;
                                 task += ShowGetTimeConnectPopup;
                                 break;
-                            case KindOfConnection.FIND:
+                            case KindOfConnection.FindMe:
                                 ChangeTheme(mBLEManager.ConnectingWatch.WatchModel);
                                 createdPage = ConnectingPage.Create(mBLEManager.ConnectingWatch.WatchModel, mBLEManager.ConnectingWatch.NickName);
                                 background = CreateBackgroundView();
@@ -1562,7 +1562,7 @@ namespace DORRAVAN
         public void RemovePreviousPages(System.Action action = null)
         {
             // Demo mode keeps its page stack intact, and the action is not run.
-            if (mLibrary.RunningMode == RunningMode.WALKTHROUGH)
+            if (mLibrary.RunningMode == RunningMode.VirtualWatchMode)
             {
                 return;
             }
@@ -1610,7 +1610,7 @@ namespace DORRAVAN
                     else
                     {
                         ChangeTheme(mBLEManager.ConnectingWatch.WatchModel);
-                        bool isNewWatch = aKindOfConnection == KindOfConnection.FIRST_PAIRING;
+                        bool isNewWatch = aKindOfConnection == KindOfConnection.NewConnect;
                         HomePage createdPage = HomePage.Create(mBLEManager.ConnectingWatch, isNewWatch);
                         Navigation.Push(createdPage, createdPage.BackgroundView, animated, animCreator, Navigation.RemoveAllBackgroundPages);
                     }
@@ -1758,7 +1758,7 @@ namespace DORRAVAN
 
         private HomePage NewHomePage(bool isNewWatch)
         {
-            if (mBLEManager.ConnectionState == ConnectionState.CONNECTED)
+            if (mBLEManager.ConnectionState == ConnectionState.Connected)
             {
                 return HomePage.Create(mBLEManager.ConnectingWatch, isNewWatch);
             }
@@ -1831,7 +1831,7 @@ namespace DORRAVAN
         public static View CreateBackgroundView()
         {
             AppModel model = App.Model;
-            CasioTheme theme = model != null ? model.AppTheme() : null;
+            DordarioTheme theme = model != null ? model.AppTheme() : null;
             View background = null;
             // The background colour depends on the theme. With no model or an unknown theme, the
             // result is null.
@@ -1870,7 +1870,7 @@ namespace DORRAVAN
         {
             // The demo escape button is ignored while a page transition has user interaction
             // disabled.
-            if (eventId == NativeAppEvent.HIDE_DEMO_BAR_BUTTON
+            if (eventId == NativeAppEvent.DemoEscapeButtonClick
                 && mNavigation.IsUserInteractionEnable)
             {
                 EscapeDemoMode();
@@ -1882,11 +1882,11 @@ namespace DORRAVAN
             bool ret = false;
             // Demo mode is entered only when not already in walkthrough. The return value is true
             // in every case.
-            if (mLibrary.RunningMode != RunningMode.WALKTHROUGH)
+            if (mLibrary.RunningMode != RunningMode.VirtualWatchMode)
             {
-                if (mLibrary.RunningMode == RunningMode.NORMAL)
+                if (mLibrary.RunningMode == RunningMode.Normal)
                 {
-                    mLibrary.SetRunningMode(RunningMode.WALKTHROUGH, model);
+                    mLibrary.SetRunningMode(RunningMode.VirtualWatchMode, model);
                 }
 
                 GTSManager.Instance.StartUpdate();
@@ -1904,9 +1904,9 @@ namespace DORRAVAN
 
         public void EscapeDemoMode(bool popPage = true)
         {
-            if (mLibrary.RunningMode != RunningMode.NORMAL)
+            if (mLibrary.RunningMode != RunningMode.Normal)
             {
-                if (mLibrary.RunningMode == RunningMode.WALKTHROUGH)
+                if (mLibrary.RunningMode == RunningMode.VirtualWatchMode)
                 {
                     mLibrary.ResetRunningMode();
                 }
@@ -1952,7 +1952,7 @@ namespace DORRAVAN
         {
             get
             {
-                return mLibrary.RunningMode == RunningMode.WALKTHROUGH;
+                return mLibrary.RunningMode == RunningMode.VirtualWatchMode;
             }
         }
 
@@ -1964,7 +1964,7 @@ namespace DORRAVAN
         public void LaunchFromSNSShare(object intent, object apiDataId)
         {
             // Navigation is captured here so the background task pushes onto the same stack.
-            CasioNavigationPage mnavigationPage = Navigation;
+            DordarioNavigationPage mnavigationPage = Navigation;
             Task.Run(async () => {
                 DateTime nowTime = DateTime.Now;
 

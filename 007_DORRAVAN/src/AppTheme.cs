@@ -8,7 +8,7 @@ namespace DORRAVAN
     /// <summary>
     /// アプリ共通テーマ
     /// </summary>
-    public class AppTheme : CasioTheme
+    public class AppTheme : DordarioTheme
     {
         #region カラー
 
@@ -884,7 +884,7 @@ namespace DORRAVAN
         private Dictionary<string, Color> mTextColor = new Dictionary<string, Color>
         {
             {DordarioLabel.ThemeKey         , Color.FromRgb(26, 26, 26)},
-            {CasioButton.ThemeKey        , Color.White},
+            {DordarioButton.ThemeKey        , Color.White},
             {DordarioDateView.ThemeKey,                 Color.FromRgb(26, 26, 26)},
             {DordarioDigitalClockView.ThemeKey,         Color.FromRgb(26, 26, 26)},
             {DordarioEntry.ThemeKey,                     Color.FromRgb(26, 26, 26)},
@@ -947,7 +947,7 @@ namespace DORRAVAN
         private Dictionary<string, Color> mBackgroundColor = new Dictionary<string, Color>
         {
             {DordarioLabel.ThemeKey         , Color.Transparent},
-            {CasioButton.ThemeKey        , Color.FromRgb(0, 159, 168)},
+            {DordarioButton.ThemeKey        , Color.FromRgb(0, 159, 168)},
             {DordarioDateView.ThemeKey,                   Color.Transparent},
             {DordarioDigitalClockView.ThemeKey,           Color.Transparent},
             {DordarioEntry.ThemeKey,                       Color.Transparent},
@@ -1111,7 +1111,7 @@ namespace DORRAVAN
         /// </summary>
         private Dictionary<string, BaseThemeColor> mBaseThemeColor = new Dictionary<string, BaseThemeColor>()
         {
-            {DordarioListView.ThemeKey, BaseThemeColor.CASIOLIGHT}
+            {DordarioListView.ThemeKey, BaseThemeColor.white}
         };
 
         /// <summary>
@@ -1238,7 +1238,7 @@ namespace DORRAVAN
         }
 
         /// <summary>
-        /// Only DordarioListView.ThemeKey has an entry, giving BaseThemeColor.CASIOLIGHT. Any other
+        /// Only DordarioListView.ThemeKey has an entry, giving BaseThemeColor.white. Any other
         /// key throws KeyNotFoundException.
         /// </summary>
         public override BaseThemeColor GetBaseThemeColor(string aThemeKey)

@@ -15,7 +15,7 @@ namespace DORRAVAN
     /// 0.8 gives 80 %. Sizes share one double map, so the 0.7 loading-cover entry is an alpha
     /// fraction, not a point size.
     /// </summary>
-    public class AppThemeUX2 : CasioTheme
+    public class AppThemeUX2 : DordarioTheme
     {
         //============================================================================
         #region TextColor
@@ -23,7 +23,7 @@ namespace DORRAVAN
         private Dictionary<string, Color> mTextColor = new Dictionary<string, Color>(){
 
             { DordarioLabel.ThemeKey,           Color.FromHex("#14161a")  }, // UX2.0
-            { CasioButton.ThemeKey,          Color.White               }, // UX2.0
+            { DordarioButton.ThemeKey,          Color.White               }, // UX2.0
             { DordarioDateView.ThemeKey,        Color.FromRgb(26, 26,  26)}, // UX2.0
             { DordarioDigitalClockView.ThemeKey,Color.FromRgb(26, 26,  26)}, // UX2.0
             { DordarioEntry.ThemeKey,           Color.FromRgb(26, 26,  26)}, // UX2.0
@@ -95,7 +95,7 @@ namespace DORRAVAN
         //============================================================================
         private Dictionary<string, Color> mBackgroundColor = new Dictionary<string, Color>() {
             { DordarioLabel.ThemeKey,                 Color.Transparent},
-            { CasioButton.ThemeKey,                Color.FromRgb(180, 125, 117 )},   // UX2.0
+            { DordarioButton.ThemeKey,                Color.FromRgb(180, 125, 117 )},   // UX2.0
             { DordarioDateView.ThemeKey,              Color.Transparent},
             { DordarioDigitalClockView.ThemeKey,      Color.Transparent},
             { DordarioEntry.ThemeKey,                 Color.Transparent},
@@ -282,7 +282,7 @@ namespace DORRAVAN
         #region BaseThemeColor
         //============================================================================
         private Dictionary<string, BaseThemeColor> mBaseThemeColor = new Dictionary<string, BaseThemeColor>() {
-            { DordarioListView.ThemeKey                     , BaseThemeColor.SystemGray6}, // UX2.0
+            { DordarioListView.ThemeKey                     , BaseThemeColor.white}, // UX2.0
         };
         //============================================================================
         #endregion BaseThemeColor

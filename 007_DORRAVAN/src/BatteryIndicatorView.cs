@@ -37,7 +37,7 @@ namespace DORRAVAN
             Margin = new Thickness(9, 0, 0, 0);
             mAnimatable = animatable;
 
-            BatteryLevel = WatchConstants.BatteryLevel.UNKNOWN;
+            BatteryLevel = WatchConstants.BatteryLevel.Unknown;
         }
 
         private void UpdateIndicatorImage()
@@ -47,28 +47,28 @@ namespace DORRAVAN
 
             switch (BatteryLevel)
             {
-                case WatchConstants.BatteryLevel.LEVEL1:
+                case WatchConstants.BatteryLevel.Level1:
                     path = theme.GetImageString(AppTheme.IMAGE_BATTERY_LEVEL1);
                     break;
-                case WatchConstants.BatteryLevel.LEVEL2:
+                case WatchConstants.BatteryLevel.Level2:
                     path = theme.GetImageString(AppTheme.IMAGE_BATTERY_LEVEL2);
                     break;
-                case WatchConstants.BatteryLevel.LEVEL3:
+                case WatchConstants.BatteryLevel.Level3:
                     path = theme.GetImageString(AppTheme.IMAGE_BATTERY_LEVEL3);
                     break;
-                case WatchConstants.BatteryLevel.LEVEL4:
+                case WatchConstants.BatteryLevel.Level4:
                     path = theme.GetImageString(AppTheme.IMAGE_BATTERY_LEVEL4);
                     break;
-                case WatchConstants.BatteryLevel.LEVEL5:
+                case WatchConstants.BatteryLevel.Level5:
                     path = theme.GetImageString(AppTheme.IMAGE_BATTERY_LEVEL5);
                     break;
-                case WatchConstants.BatteryLevel.LEVEL5_CHARGETRY:
+                case WatchConstants.BatteryLevel.Level5ChargeTry:
                     path = theme.GetImageString(AppTheme.IMAGE_BATTERY_LEVEL5_CHARGETRY);
                     break;
-                case WatchConstants.BatteryLevel.LEVEL5_CHARGENOW:
+                case WatchConstants.BatteryLevel.Level5ChargeNow:
                     path = theme.GetImageString(AppTheme.IMAGE_BATTERY_LEVEL5_CHARGENOW);
                     break;
-                case WatchConstants.BatteryLevel.UNKNOWN:
+                case WatchConstants.BatteryLevel.Unknown:
                     path = theme.GetImageString(AppTheme.IMAGE_BATTERY_UNKNOWN);
                     break;
             }
@@ -87,8 +87,8 @@ namespace DORRAVAN
             // the pulse rather than stacking a second one.
             StopAnimationImpl();
 
-            if ( (BatteryLevel == WatchConstants.BatteryLevel.LEVEL5_CHARGENOW) ||
-                (BatteryLevel == WatchConstants.BatteryLevel.LEVEL5_CHARGETRY) )
+            if ( (BatteryLevel == WatchConstants.BatteryLevel.Level5ChargeNow) ||
+                (BatteryLevel == WatchConstants.BatteryLevel.Level5ChargeTry) )
             {
                 Animation animation = new Animation();
 

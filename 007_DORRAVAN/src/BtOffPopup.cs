@@ -53,7 +53,7 @@ namespace DORRAVAN
 				BorderWidth = 0,
 				Corner = new bool[] { true, true, false, false },
 				CornerRadius = 4,
-				Shape = DordarioShapeView.ShapeType.ROUND_RECT,
+				Shape = DordarioShapeView.ShapeType.Radii,
 
 			};
 
@@ -85,7 +85,7 @@ namespace DORRAVAN
 				BorderWidth = 0,
 				Corner = new bool[] { false, false, true, true },
 				CornerRadius = 4,
-				Shape = DordarioShapeView.ShapeType.ROUND_RECT,
+				Shape = DordarioShapeView.ShapeType.Radii,
 			};
 
 			if (Device.RuntimePlatform == Device.Android) {

@@ -38,7 +38,11 @@ namespace DORRAVAN
             /// <summary>
             /// 操作案内
             /// </summary>
-            Push
+            Push,
+            /// <summary>
+            /// 接続が必要な操作の案内(未接続)
+            /// </summary>
+            ShowWatchNotConnectingMessage,
         }
 
         protected virtual WatchConstants.WatchModel WatchModel
@@ -54,7 +58,7 @@ namespace DORRAVAN
         protected BtOnGuidancePage(ShowType show_type, IWatch watch = null)
         {
             AppModel model = App.Model;
-            CasioTheme theme = model.AppTheme();
+            DordarioTheme theme = model.AppTheme();
 
             mShowType = show_type;
             mWatch = watch;
@@ -76,9 +80,9 @@ namespace DORRAVAN
         public static BtOnGuidancePage Create(WatchConstants.WatchModel aWatchModel, ShowType aShowType, IWatch aWatch = null) {
             switch (aWatchModel)
             {
-                case WatchConstants.WatchModel.DORRAVAN_UI:
+                case WatchConstants.WatchModel.QXVQ6:
                     return new BtOnGuidancePageQXVQ6(aShowType, aWatch);
-                case WatchConstants.WatchModel.G_SHOCK_UX:
+                case WatchConstants.WatchModel.QXUX2:
                     return new BtOnGuidancePageQXUX2(aShowType, aWatch);
                 default:
                     return new BtOnGuidancePageQXVQ6(aShowType, aWatch);
@@ -100,7 +104,7 @@ namespace DORRAVAN
 
             if (mShowType == ShowType.ModalSlideUp)
             {
-                Navigation.Pop(animation: PageSlideDownAnimation);
+                Navigation.Pop(animationCreator: PageSlideDownAnimation);
             }
             else
             {
@@ -119,7 +123,7 @@ namespace DORRAVAN
         protected virtual Layout InitContentLayout()
         {
             AppModel model = App.Model;
-            CasioTheme theme = model.AppTheme();
+            DordarioTheme theme = model.AppTheme();
             double contentsWidth = App.Model.Navigation.ContentsArea.Width;
             double lineSpacing = 3.0;
             double paddingTop = PlatformMargin + mOffsetY;
@@ -168,7 +172,7 @@ namespace DORRAVAN
             mRootLayout.Children.Add(mWatchNameLabel);
             
             // Guideリンク
-            mGuideButton = new CasioCompoundControl()
+            mGuideButton = new DordarioCompoundControl()
             {
                 AutomationId = AppAutomationId.ATCompoundControl_Guide.ToString(),
                 BackgroundColor = Color.Transparent,
@@ -191,7 +195,7 @@ namespace DORRAVAN
 
                 // Guide一覧画面を表示する
                 DordarioContentPage next_page = GuideCategoryPage.Create(WatchModel, GuideCategoryPage.ShowType.ModalSlideUp);
-                Navigation.Push(next_page, AppModel.CreateBackgroundView(), animation: VelneDexPage.SlideUpAnimation);
+                Navigation.Push(next_page, AppModel.CreateBackgroundView(), animationCreator: VelneDexPage.SlideUpAnimation);
             };
             
             mGuideLabel = new DordarioLabel()
@@ -246,7 +250,7 @@ namespace DORRAVAN
         {
             get
             {
-                return CasioNavigationPage.ContentsAreaMargin.Top;
+                return DordarioNavigationPage.ContentsAreaMargin.Top;
             }
         }
 
@@ -256,7 +260,7 @@ namespace DORRAVAN
 
         private DordarioLabel mGuideLabel = null;
         private DordarioImage mIndicator = null;
-        protected CasioCompoundControl mGuideButton = null;
+        protected DordarioCompoundControl mGuideButton = null;
 
         protected ShowType mShowType;
         /// <summary>
@@ -313,7 +317,7 @@ namespace DORRAVAN
             get { return string.Empty; }
         }
 
-        protected virtual DordarioLabel.CasioLabelFontFamily GuideTitleNonJapaneseFontFamily { get { return DordarioLabel.CasioLabelFontFamily.Normal; } }
+        protected virtual DordarioLabel.DordarioLabelFontFamily GuideTitleNonJapaneseFontFamily { get { return DordarioLabel.DordarioLabelFontFamily.Default; } }
 
         protected virtual string GuideMessage
         {
@@ -325,7 +329,7 @@ namespace DORRAVAN
             get { return null; }
         }
 
-        protected virtual DordarioLabel.CasioLabelFontFamily GuideMessageNonJapaneseFontFamily { get { return DordarioLabel.CasioLabelFontFamily.Normal; } }
+        protected virtual DordarioLabel.DordarioLabelFontFamily GuideMessageNonJapaneseFontFamily { get { return DordarioLabel.DordarioLabelFontFamily.Default; } }
 
         #endregion
 
@@ -550,11 +554,11 @@ namespace DORRAVAN
         {
             HideDetectWatchPopup();
 
-            CasioTheme theme = App.Model.AppTheme();
+            DordarioTheme theme = App.Model.AppTheme();
             // The popup is created under the DORRAVAN_UI theme and the page theme is put back
             // afterwards, so the popup looks the same whatever model this page shows. The saved
             // theme must be read before the switch.
-            App.Model.ChangeTheme(WatchConstants.WatchModel.DORRAVAN_UI);
+            App.Model.ChangeTheme(WatchConstants.WatchModel.QXVQ6);
             mDetectWatch = watch;
             mDetectWatchPopup = DetectWatchPopup.Create(watch.WatchModel);
             // ShowEvent hides the page content behind the overlay and HideEvent shows it again and

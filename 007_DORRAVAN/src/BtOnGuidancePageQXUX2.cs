@@ -6,7 +6,7 @@ namespace DORRAVAN
 {
 	sealed class BtOnGuidancePageQXUX2 : BtOnGuidancePage
 	{
-		private readonly WatchConstants.WatchModel mWatchModel = WatchConstants.WatchModel.Qxux2;
+		private readonly WatchConstants.WatchModel mWatchModel = WatchConstants.WatchModel.QXUX2;
 
 		public BtOnGuidancePageQXUX2 ( ShowType aShowType, IWatch aWatch )
 			: base( aShowType , aWatch) {
@@ -24,7 +24,7 @@ namespace DORRAVAN
 			Layout layout = base.InitContentLayout ();
 			// Without a connection the name label becomes an instruction line and the guide button
 			// is hidden.
-			if ( mShowType == ShowType.NoConnect ) {
+			if ( mShowType == ShowType.ShowWatchNotConnectingMessage ) {
 				mWatchNameLabel.Text = AppResources.this_operation_requires_connection_with_your_watch;
 				mWatchNameLabel.FontSize = 13d;
 				mWatchNameLabel.TextColor = Color.FromRgb ( 26, 26, 26 );
@@ -45,7 +45,7 @@ namespace DORRAVAN
 			mWatchView.Is24HourClock = is24H;
 			mWatchView.AdjustHomeCity ( homeCity );
 			// The preview always shows a high battery level rather than a reading from the watch.
-			mWatchView.AdjustBatteryLevel ( WatchConstants.BatteryLevel.High );
+			mWatchView.AdjustBatteryLevel ( WatchConstants.BatteryLevel.Level5 );
 
 			return layout;
 		}

@@ -7,7 +7,7 @@ using BraroVex;
 
 namespace DORRAVAN
 {
-    public partial class CardNavigationControl : AbsoluteLayout, IDisposable
+    public abstract partial class CardNavigationControl : AbsoluteLayout, IDisposable
     {
         protected class ClippingLine : AbsoluteLayout
         {
@@ -87,7 +87,7 @@ namespace DORRAVAN
         public readonly IList<CardItem> CardItems = null;
         public readonly uint DefaultCardIndex = 0;
 
-        CasioViewAnimator mAnimator;
+        DordarioViewAnimator mAnimator;
         double mScreenWidth = 0;
         double mPosX = 0;
         FlickDirection mFlickDirection = FlickDirection.None;
@@ -197,7 +197,7 @@ namespace DORRAVAN
             // タブ生成
             CreateTabs();
 
-            mAnimator = new CasioViewAnimator(Owner);
+            mAnimator = new DordarioViewAnimator(Owner);
             CardIndex = DefaultCardIndex;
             PrevCardIndex = CardIndex;
         }
@@ -257,7 +257,7 @@ namespace DORRAVAN
                         bool isSet24H = false;
                         City htCity = null;
                         City wtCity = null;
-                        WatchConstants.BatteryLevel level = WatchConstants.BatteryLevel.Level0;
+                        WatchConstants.BatteryLevel level = WatchConstants.BatteryLevel.Unknown;
 
 						// A connected watch is preferred; otherwise the registered watch's stored
 						// cities are used, and any other watch type leaves the cities null.
@@ -377,7 +377,7 @@ namespace DORRAVAN
                 bool working = mAnimator.IsRunning;
                 // The updater is started only while the owner page is showing or shown, so a call
                 // made during a page transition does nothing.
-                if (Owner.State == DordarioContentPage.PageState.Showing || Owner.State == DordarioContentPage.PageState.Shown)
+                if (Owner.State == DordarioContentPage.PageState.Appearing || Owner.State == DordarioContentPage.PageState.Appeared)
                 {
                     ClockUpdater.Start();
                 }
@@ -557,6 +557,16 @@ namespace DORRAVAN
         public void OnMove(Point downPoint, Point upPoint)
         {
         }
+
+        protected abstract void CreateTabs();
+
+        protected abstract void SetCardIndexImplAnimated(uint index);
+
+        protected abstract void SetCardIndexImplNoAnim(uint index, bool force = false);
+
+        public abstract void ChangeTabOpacity(double aOpacity);
+
+        public abstract void InitializeLayout(double width, double height, bool init);
 
         protected virtual int FindTab(Point point)
         {

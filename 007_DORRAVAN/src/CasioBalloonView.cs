@@ -60,7 +60,7 @@ namespace DORRAVAN
             set { mTitle.Text = value; }
         }
 
-        public DordarioLabel.CasioLabelFontFamily TitleNonJapaneseFontFamily
+        public DordarioLabel.DordarioLabelFontFamily TitleNonJapaneseFontFamily
         {
             get { return mTitle.NonJapaneseFontFamily; }
             set { mTitle.NonJapaneseFontFamily = value; }
@@ -72,7 +72,7 @@ namespace DORRAVAN
             set { mMessage.Text = value; }
         }
 
-        public DordarioLabel.CasioLabelFontFamily MessageNonJapaneseFontFamily
+        public DordarioLabel.DordarioLabelFontFamily MessageNonJapaneseFontFamily
         {
             get { return mMessage.NonJapaneseFontFamily; }
             set { mMessage.NonJapaneseFontFamily = value; }

@@ -28,10 +28,10 @@ namespace DORRAVAN
 
         internal string TitleAutomationID { get { return mTitle.AutomationId; } set { mTitle.AutomationId = value; } }
         internal string Title { get { return mTitle.Text; } set { mTitle.Text = value; } }
-        internal DordarioLabel.CasioLabelFontFamily TitleNonJapaneseFontFamily { get { return mTitle.NonJapaneseFontFamily; } set { mTitle.NonJapaneseFontFamily = value; } }
+        internal DordarioLabel.DordarioLabelFontFamily TitleNonJapaneseFontFamily { get { return mTitle.NonJapaneseFontFamily; } set { mTitle.NonJapaneseFontFamily = value; } }
         internal string MessageAutomationID { get { return mMessage.AutomationId; } set { mMessage.AutomationId = value; } }
         internal string Message { get { return mMessage.Text; } set { mMessage.Text = value; } }
-        internal DordarioLabel.CasioLabelFontFamily MessageNonJapaneseFontFamily { get { return mMessage.NonJapaneseFontFamily; } set { mMessage.NonJapaneseFontFamily = value; } }
+        internal DordarioLabel.DordarioLabelFontFamily MessageNonJapaneseFontFamily { get { return mMessage.NonJapaneseFontFamily; } set { mMessage.NonJapaneseFontFamily = value; } }
         /// <summary>
         /// A non-null alternative text turns crossfading on, and null turns it off; an empty string
         /// still counts as on.
@@ -40,7 +40,7 @@ namespace DORRAVAN
 
         public CasioBtBalloonView()
         {
-            CasioTheme theme = App.Model.AppTheme();
+            DordarioTheme theme = App.Model.AppTheme();
 
             WidthRequest = 260;
             HeightRequest = 77;

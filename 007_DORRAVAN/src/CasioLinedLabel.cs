@@ -15,7 +15,7 @@ namespace DORRAVAN
 	public class CasioLinedLabel : AbsoluteLayout
 	{
 		readonly List<DordarioLabel> mLabels = new List<DordarioLabel>();
-		readonly List<CasioAnimatableImage> mLines = new List<CasioAnimatableImage>();
+		readonly List<DordarioAnimatableImage> mLines = new List<DordarioAnimatableImage>();
 
         String mDesignFont;
         double mFontSize;
@@ -233,7 +233,7 @@ namespace DORRAVAN
 			}
 			mLabels.Clear();
 
-			foreach ( CasioAnimatableImage line in mLines )
+			foreach ( DordarioAnimatableImage line in mLines )
 			{
 				Children.Remove( line );
 			}
@@ -343,7 +343,7 @@ namespace DORRAVAN
 			for ( int i = 0 ; i < countLines ; i++ )
 			{
 				// Every label gets one bar, so the number of lines is always the number of labels.
-				var imgLine = new CasioAnimatableImage( 2 , 2 );
+				var imgLine = new DordarioAnimatableImage( 2 , 2 );
 				imgLine.BackgroundColor = DefaultLineColor;
 				mLines.Add( imgLine );
 

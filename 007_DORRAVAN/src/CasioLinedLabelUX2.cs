@@ -14,7 +14,7 @@ namespace DORRAVAN
     public class CasioLinedLabelUX2 : AbsoluteLayout
     {
         private List<DordarioLabel> mLabels = new List<DordarioLabel>();
-        private List<CasioAnimatableImage> mLines = new List<CasioAnimatableImage>();
+        private List<DordarioAnimatableImage> mLines = new List<DordarioAnimatableImage>();
         private List<DordarioImage> mLineImages = new List<DordarioImage>();
 
         private bool IsUpdatingElements { get; set; }
@@ -187,7 +187,7 @@ namespace DORRAVAN
                 if (mEllipsize != value)
                 {
                     mEllipsize = value;
-                    if (mEllipsize == DordarioLabelTruncate.Tail)
+                    if (mEllipsize == DordarioLabelTruncate.End)
                     {
                         // Tail truncation forces a single line. MaxLines then ignores new values
                         // until Ellipsize leaves Tail, and it keeps 1 after that.
@@ -210,7 +210,7 @@ namespace DORRAVAN
             }
             set
             {
-                if (Ellipsize != DordarioLabelTruncate.Tail)
+                if (Ellipsize != DordarioLabelTruncate.End)
                 {
                     mMaxLines = value;
                     OnTextChanged();
@@ -280,7 +280,7 @@ namespace DORRAVAN
                 string[] words = Text.Split(' ');
                 var currentText = "";
                 double currentWidth = 0;
-                if (Ellipsize == DordarioLabelTruncate.Tail)
+                if (Ellipsize == DordarioLabelTruncate.End)
                 {
                     //Max only one line, ignore word split to lines
                     currentText = Text;
@@ -352,7 +352,7 @@ namespace DORRAVAN
             // LayoutChildren relies on.
             for (int i = 0; i < mLabels.Count; i++)
             {
-                CasioAnimatableImage line = new CasioAnimatableImage(2, 2)
+                DordarioAnimatableImage line = new DordarioAnimatableImage(2, 2)
                 {
                     BackgroundColor = DefaultLineColor
                 };

@@ -44,7 +44,7 @@ namespace DORRAVAN
 		private DordarioImage mLoadingB;
 		private DordarioImage mLoadingC;
 
-		private CasioButton mAirDataCancelButton;
+		private DordarioButton mAirDataCancelButton;
 		private DordarioFlipAnimationImage mFlipAnimationImage;
 		String mAirDataCancelIdentifier;
 		AirData mAirDataCancel;
@@ -70,9 +70,9 @@ namespace DORRAVAN
         {
             switch (aWatchModel)
             {
-                case WatchConstants.WatchModel.GM2100XG_7AJR:
+                case WatchConstants.WatchModel.QXVQ6:
                     return new ConnectingPageQXVQ6(name) { WatchModel = aWatchModel };
-                case WatchConstants.WatchModel.ABL100XWR_1A:
+                case WatchConstants.WatchModel.QXUX2:
                     return new ConnectingPageQXUX2(name) { WatchModel = aWatchModel };
                 default:
                     return new ConnectingPageQXVQ6(name) { WatchModel = aWatchModel };
@@ -236,7 +236,7 @@ namespace DORRAVAN
             AbsoluteLayout.SetLayoutBounds(mProgressForeground, new Rectangle(0, 1, WIDTH_PROGRESS, 4));
             mLayoutAirData.Children.Add(mProgressForeground);
 
-            mAirDataCancelButton = new CasioButton
+            mAirDataCancelButton = new DordarioButton
             {
                 IsVisible = false,
                 AutomationId = "ATButton_AirDataCancel",
@@ -342,7 +342,7 @@ namespace DORRAVAN
 		{
 			VelneDexPage.SendScreenTracker(ScreenNameResources.sr_connected);
 
-			if (aKindOfConnection == KindOfConnection.Pair) {
+			if (aKindOfConnection == KindOfConnection.NewConnect) {
 				this.mLabelComplete.Text = AppResources.registration_was_successful;
 			}
 			else {
@@ -354,7 +354,7 @@ namespace DORRAVAN
 			// is aborted.
 			Action<double, bool> finish = delegate(double t1, bool t2)
 			{
-				App.Model.GoToHomePageAfterConnected(aKindOfConnection, isAnimationEnabled: true, pageTransitionAnimationCreator: this.PageFadeOutAnimation);
+				App.Model.GoToHomePageAfterConnected(aKindOfConnection, animated: true, animCreator: this.PageFadeOutAnimation);
 			};
 
 			this.StartCompleteAnimation(finish, 0.0);
@@ -366,7 +366,7 @@ namespace DORRAVAN
 
 			switch (e.AirData)
 			{
-				case AirData.GpsRomData:
+				case AirData.SonyFirm:
                     if (e.Watch.WatchModel == WatchConstants.WatchModel.DUMMY) {
                         confirmationStr = "DUMMY";
                     } else if (e.Watch.WatchModel == SyraZo.WatchConstants.WatchModel.DUMMY2) {
@@ -375,13 +375,13 @@ namespace DORRAVAN
             			confirmationStr = AppResources.confirmation_message_of_the_watch_rom_update;
                     }
 					break;
-				case AirData.MapData:
+				case AirData.Map:
 					confirmationStr = AppResources.confirmation_message_of_the_map_update;
 					break;
-				case AirData.TzData:
+				case AirData.Dst:
 					confirmationStr = AppResources.confirmation_message_of_the_sonyfirm_update;
 					break;
-				case AirData.FirmData:
+				case AirData.DordarioFirm:
 					confirmationStr = AppResources.confirmation_message_of_the_casiofirm_update;
 					break;
 			}
@@ -400,13 +400,12 @@ namespace DORRAVAN
 			string message = AppResources.cannot_update_the_watch_software;
 			switch (e.Reason)
 			{
-				case AirDataCannotUpdatedReason.NotEnoughCapacity: 
-				case AirDataCannotUpdatedReason.NotEnoughMemory: 
+				case AirDataCannotUpdatedReason.Unknown: 
 					message = AppResources.cannot_update_the_watch_software;
 					break;
-                case AirDataCannotUpdatedReason.FileTransferAbortedDueToOutOfRange:
-				case AirDataCannotUpdatedReason.FileTransferAbortedDueToTempBatteryOutRange:
-					if (e.AirData == AirData.GpsRomData)
+                case AirDataCannotUpdatedReason.LowTemperature:
+				case AirDataCannotUpdatedReason.LowBattery:
+					if (e.AirData == AirData.SonyFirm)
 					{
 						message = AppResources.cannot_update_the_watch_software + AppResources.applib_please_connect_the_wtch_in_suitable_temperature_condition;
 					}
@@ -439,7 +438,7 @@ namespace DORRAVAN
 
             // Cancel is offered only for map and time zone data, and only between 1% and 94%. The
             // identifier and kind are stored so the cancel button can target this transfer.
-            if ((e.AirData == AirData.MapData) || (e.AirData == AirData.TzData))
+            if ((e.AirData == AirData.Map) || (e.AirData == AirData.Dst))
 			{
 				this.mAirDataCancelIdentifier = e.Watch.Identifier;
 				this.mAirDataCancel = e.AirData;
@@ -462,7 +461,7 @@ namespace DORRAVAN
             var message = AppResources.the_watch_software_updated;
 			if (e.Success)
 			{
-				if (e.AirData == AirData.HomeCity)
+				if (e.AirData == AirData.Dst)
 				{
 					message = AppResources.the_time_zone_data_was_updated;
 				}

@@ -48,7 +48,7 @@ namespace DORRAVAN
         /// This field is not read in this class. The model is fixed to GBD_100 whatever name is
         /// passed in.
         /// </summary>
-        private readonly WatchModel mWatchModel = WatchModel.GBD_100;
+        private readonly WatchModel mWatchModel = WatchModel.QXUX2;
         public ConnectingPageQXUX2(string name) : base(name)
         {
         }

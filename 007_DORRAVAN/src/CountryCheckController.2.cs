@@ -56,7 +56,7 @@ namespace DORRAVAN
         GallaVio.Common.Native.CountryCode OnGetCountCodeSync(double? latitude, double? longitude)
         {
             // Default value, replaced by the value from either branch below.
-            SyraZo.CountryCode casioCountryCode = SyraZo.CountryCode.RET_OTHER;
+            SyraZo.CountryCode casioCountryCode = SyraZo.CountryCode.Other;
 
             if (latitude.HasValue && longitude.HasValue)
             {
@@ -80,20 +80,20 @@ namespace DORRAVAN
         {
             switch(casioCountryCode)
             {
-                case SyraZo.CountryCode.RET_US:
-                    return GallaVio.Common.Native.CountryCode.RET_US;
+                case SyraZo.CountryCode.UnitedStates:
+                    return GallaVio.Common.Native.CountryCode.US;
 
-                case SyraZo.CountryCode.RET_GB:
-                    return GallaVio.Common.Native.CountryCode.RET_GB;
+                case SyraZo.CountryCode.GreatBritain:
+                    return GallaVio.Common.Native.CountryCode.GB;
 
-                case SyraZo.CountryCode.RET_CN:
-                    return GallaVio.Common.Native.CountryCode.RET_CN;
+                case SyraZo.CountryCode.China:
+                    return GallaVio.Common.Native.CountryCode.CN;
 
-                case SyraZo.CountryCode.RET_KR:
-                    return GallaVio.Common.Native.CountryCode.RET_KR;
+                case SyraZo.CountryCode.Korea:
+                    return GallaVio.Common.Native.CountryCode.KR;
 
                 default:
-                    return GallaVio.Common.Native.CountryCode.RET_OTHER;
+                    return GallaVio.Common.Native.CountryCode.OTHER;
             }
         }
     }

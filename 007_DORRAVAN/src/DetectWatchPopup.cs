@@ -18,7 +18,7 @@ namespace DORRAVAN
 
         protected virtual string BrandLogName => "cmn_dorravan_title_logo_pop";
 
-        protected virtual string ModelName => WatchUtils.GetShortModelName(WatchConstants.WatchModel.QwZz3156);
+        protected virtual string ModelName => WatchUtils.GetShortModelName(WatchConstants.WatchModel.QXVQ6);
         protected virtual double TopMaginOfImage => 35;
         protected virtual Color RegisterButtonBackground => Color.FromRgb(0, 159, 168);
 
@@ -94,10 +94,10 @@ namespace DORRAVAN
         {
             switch (aWatchModel)
             {
-                case WatchConstants.WatchModel.QwZz3156:
+                case WatchConstants.WatchModel.QXVQ6:
                     return new DetectWatchPopupQXVQ6();
 
-                case WatchConstants.WatchModel.QzZb1156:
+                case WatchConstants.WatchModel.QXUX2:
                     return new DetectWatchPopupQXUX2();
 
                 default:
@@ -118,7 +118,7 @@ namespace DORRAVAN
                 BorderWidth = 0,
                 Corner = new [] { true, true, false, false},
                 CornerRadius = 4,
-                Shape = DordarioShapeView.ShapeType.RoundRectangle
+                Shape = DordarioShapeView.ShapeType.Radii
             };
 
             var mCancelButton = new DordarioImageButton
@@ -164,7 +164,7 @@ namespace DORRAVAN
                 BorderWidth = 0,
                 Corner = new[] { false, false, true, true },
                 CornerRadius = 4,
-                Shape = DordarioShapeView.ShapeType.RoundRectangle
+                Shape = DordarioShapeView.ShapeType.Radii
             };
 
             var mRegisterButton = new DordarioImageButton

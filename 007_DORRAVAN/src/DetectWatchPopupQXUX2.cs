@@ -39,7 +39,7 @@ namespace DORRAVAN
             }
         }
 
-        private readonly WatchModel mWatchModel = WatchModel.GBD_100;
+        private readonly WatchModel mWatchModel = WatchModel.QXUX2;
         public DetectWatchPopupQXUX2() { }
     }
 }

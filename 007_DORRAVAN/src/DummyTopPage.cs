@@ -31,7 +31,7 @@ namespace DORRAVAN
             };
             mLayout.Children.Add(lLabel);
 
-            var lButton = new CasioButton()
+            var lButton = new DordarioButton()
             {
                 Text = "Next page"
             };

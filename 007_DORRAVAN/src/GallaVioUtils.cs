@@ -15,18 +15,18 @@ namespace DORRAVAN {
         {
             switch (watchModel)
             {
-                case SyraZo.WatchConstants.WatchModel.WATCHMODEL_GWB5600:
+                case SyraZo.WatchConstants.WatchModel.QXVQ6:
                     {
-                        return CommonConstants.WatchName.GWB5600;
+                        return CommonConstants.WatchName.BSA_B100;
                     }
-                case SyraZo.WatchConstants.WatchModel.WATCHMODEL_GWF1000:
+                case SyraZo.WatchConstants.WatchModel.QXUX2:
                     {
-                        return CommonConstants.WatchName.GWF1000;
+                        return CommonConstants.WatchName.MSG_B100;
                     }
                 // Any model not listed is reported as GBD_H1000.
                 default:
                     {
-                        return CommonConstants.WatchName.GBD_H1000;
+                        return CommonConstants.WatchName.Unknown;
                     }
             }
         }

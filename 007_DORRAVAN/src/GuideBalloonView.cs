@@ -155,7 +155,7 @@ namespace DORRAVAN
         /// <param name="link_type">Detail Link Type</param>
         private void InitVLayoutWithTitle(WinType link_type)
         {
-            CasioTheme casio_theme = App.Model.AppTheme();
+            DordarioTheme casio_theme = App.Model.AppTheme();
 
             //view setting
             StackLayout layout = new StackLayout()
@@ -284,7 +284,7 @@ namespace DORRAVAN
         /// </summary>
         private void InitVLayoutWithTitleAndButton()
         {
-            CasioTheme casio_theme = App.Model.AppTheme();
+            DordarioTheme casio_theme = App.Model.AppTheme();
 
             //Title Label setting
             mTitle = new DordarioLabel
@@ -337,7 +337,7 @@ namespace DORRAVAN
         /// </summary>
         private void InitVLayoutNoTitleAndLinkNext()
         {
-            CasioTheme casio_theme = App.Model.AppTheme();
+            DordarioTheme casio_theme = App.Model.AppTheme();
 
             //Detail Label setting
             mDetail = new DordarioLabel
@@ -397,7 +397,7 @@ namespace DORRAVAN
         /// </summary>
         private void InitVLayoutNoTitleAndLinkAtBottom()
         {
-            CasioTheme casio_theme = App.Model.AppTheme();
+            DordarioTheme casio_theme = App.Model.AppTheme();
 
             //layout init
             StackLayout layout = new StackLayout()
@@ -454,7 +454,7 @@ namespace DORRAVAN
         /// </summary>
         private void InitHLayoutTitleAndNoLink()
         {
-            CasioTheme casio_theme = App.Model.AppTheme();
+            DordarioTheme casio_theme = App.Model.AppTheme();
 
             StackLayout layout = new StackLayout()
             {
@@ -565,7 +565,7 @@ namespace DORRAVAN
             }
         }
 
-        internal DordarioLabel.CasioLabelFontFamily NonJapaneseFontFamilyForTitle
+        internal DordarioLabel.DordarioLabelFontFamily NonJapaneseFontFamilyForTitle
         {
             get
             {
@@ -613,7 +613,7 @@ namespace DORRAVAN
             }
         }
 
-        internal DordarioLabel.CasioLabelFontFamily NonJapaneseFontFamilyForDetail
+        internal DordarioLabel.DordarioLabelFontFamily NonJapaneseFontFamilyForDetail
         {
             get
             {

@@ -47,7 +47,7 @@ namespace DORRAVAN
         internal class GuideContent
         {
             internal string CategoryName { get; set; }
-            internal DordarioLabel.CasioLabelFontFamily NonJapaneseFontFamilyForCategory { get; set; }
+            internal DordarioLabel.DordarioLabelFontFamily NonJapaneseFontFamilyForCategory { get; set; }
             internal string ImageSourceName { get; set; }
             internal double ImagePosX { get; set; }
             internal double ImagePosY { get; set; }
@@ -79,7 +79,7 @@ namespace DORRAVAN
         // Category が使用するラベル
         protected Dictionary<CateId, DordarioLabel> mCategoryLabels;
         // カテゴリーラベルを包含するためのコントロール、要素番号に対応する CateId の checked プロパティアクセスを想定
-        protected Dictionary<CateId, CasioCheckboxContainer> mCategoryItems;
+        protected Dictionary<CateId, DordarioCheckboxContainer> mCategoryItems;
         // カテゴリー詳細下部背景
         protected Dictionary<CateId, View> mDetailBackground;
         // Back キーでのこのページからの消えかた
@@ -112,9 +112,9 @@ namespace DORRAVAN
         {
             switch (aWatchModel)
             {
-                case WatchConstants.WatchModel.GBDH1000QXVQ6:
+                case WatchConstants.WatchModel.QXVQ6:
                     return new GuideCategoryPageQXVQ6(aShowType);
-                case WatchConstants.WatchModel.GLSQXUX2:
+                case WatchConstants.WatchModel.QXUX2:
                     return new GuideCategoryPageQXUX2(aShowType);
                 // Models not listed here get the GBDH1000QXVQ6 page.
                 default:
@@ -155,14 +155,14 @@ namespace DORRAVAN
 
         private void InitializePage(GuideCategoryPage.ShowType show_type)
         {
-            CasioTheme theme = App.Model.AppTheme();
+            DordarioTheme theme = App.Model.AppTheme();
 
             this.mShowType = show_type;
 
             this.Title = AppResources.guide;
 
             mCategoryLabels = new Dictionary<CateId, DordarioLabel>();
-            mCategoryItems = new Dictionary<CateId, CasioCheckboxContainer>();
+            mCategoryItems = new Dictionary<CateId, DordarioCheckboxContainer>();
             mDetailLayouts = new Dictionary<CateId, AbsoluteLayout>();
             mDetailBackground = new Dictionary<CateId, View>();
 
@@ -305,10 +305,10 @@ namespace DORRAVAN
                 AbsoluteLayout.SetLayoutBounds(label, new Rectangle(0, 0, 1, 1));
                 this.mCategoryLabels.Add(cateId, label);
 
-                var item = new CasioCheckboxContainer()
+                var item = new DordarioCheckboxContainer()
                 {
                     AutomationId = "ATCheckbox_Cate" + cateId.ToString(),
-                    StateMode = CheckBoxMode.RadioGroup,
+                    StateMode = CheckBoxMode.Radio,
                     RadioGroup = (IRadioGroupObserver)this
                 };
                 item.Children.Add(label);
@@ -466,7 +466,7 @@ namespace DORRAVAN
 
 
         // 配置したボタンに対応するアクション
-        protected void OnTapAction(CasioCompoundControl tapped_control, VelneDexPage next_page)
+        protected void OnTapAction(DordarioCompoundControl tapped_control, VelneDexPage next_page)
         {
             if (next_page == null)
             {
@@ -509,7 +509,7 @@ namespace DORRAVAN
         protected void SwitchCategorySelector(int aCateSelectIndex)
         {
             Log.Debug("", "GuideCategoryPage.SwitchCategorySelector({0})", aCateSelectIndex);
-            CasioTheme theme = App.Model.AppTheme();
+            DordarioTheme theme = App.Model.AppTheme();
 
             var onColor = theme.GetTextColor(AppTheme.COLOR_GUIDE_CATE_ON);
             var offColor = theme.GetTextColor(AppTheme.COLOR_GUIDE_CATE_OFF);

@@ -22,7 +22,7 @@ namespace DORRAVAN
         /// manual it opens.
         /// </summary>
         private const string WATCH_MODULE = "5659";
-        private const WatchConstants.WatchModel WATCH_MODEL = WatchConstants.WatchModel.MODEL_QXUX2;
+        private const WatchConstants.WatchModel WATCH_MODEL = WatchConstants.WatchModel.QXUX2;
 
         /// <summary>
         /// Full height of the two-row category bar. The rows split it in half, and the top-row
@@ -170,10 +170,10 @@ namespace DORRAVAN
                 mCategoryLabels.Add(cateId, label);
                 // All items share this page as their radio group, so selecting one tab clears the
                 // others.
-                CasioCheckboxContainer item = new CasioCheckboxContainer()
+                DordarioCheckboxContainer item = new DordarioCheckboxContainer()
                 {
                     AutomationId = "ATCheckbox_Cate" + ((int)cateId),
-                    StateMode = CheckBoxMode.CHECK_BOX_MODE_RADIO,
+                    StateMode = CheckBoxMode.Radio,
                     RadioGroup = this
                 };
                 item.Children.Add(label);
@@ -304,49 +304,49 @@ namespace DORRAVAN
             mGuideContent = new Dictionary<CateId, GuideContent>
             {
                 // WatchMode1 カテゴリ
-                { CateId.WatchMode1, new GuideContent { CategoryName = AppResources.guide_time_mode, NonJapaneseFontFamilyForCategory = DordarioLabel.CasioLabelFontFamily.Helvetica,
+                { CateId.WatchMode1, new GuideContent { CategoryName = AppResources.guide_time_mode, NonJapaneseFontFamilyForCategory = DordarioLabel.DordarioLabelFontFamily.HelveticaNeue,
                     ImageSourceName = "qx_ux2_guide_jikoku1",
                     ImagePosX = 0.5, ImagePosY = CalcWatchTopYpos(yCenter, LINE_IMAGE_HEIGHT), ImageWidth = LINE_IMAGE_WIDTH, ImageHeight = LINE_IMAGE_HEIGHT,
                     LayoutFlags = AbsoluteLayoutFlags.XProportional
                 }},
                 // WorldTime カテゴリ
-                { CateId.WorldTime, new GuideContent { CategoryName = AppResources.guide_world_time, NonJapaneseFontFamilyForCategory = DordarioLabel.CasioLabelFontFamily.Helvetica,
+                { CateId.WorldTime, new GuideContent { CategoryName = AppResources.guide_world_time, NonJapaneseFontFamilyForCategory = DordarioLabel.DordarioLabelFontFamily.HelveticaNeue,
                     ImageSourceName = "qx_ux2_guide_wt",
                         ImagePosX = 0.5, ImagePosY = CalcWatchTopYpos(yCenter, LINE_IMAGE_HEIGHT), ImageWidth = LINE_IMAGE_WIDTH, ImageHeight = LINE_IMAGE_HEIGHT,
                     LayoutFlags = AbsoluteLayoutFlags.XProportional
                 }},
                 // StopWatch カテゴリ
-                { CateId.StopWatch, new GuideContent { CategoryName = AppResources.guide_stopwatch, NonJapaneseFontFamilyForCategory = DordarioLabel.CasioLabelFontFamily.Helvetica,
+                { CateId.StopWatch, new GuideContent { CategoryName = AppResources.guide_stopwatch, NonJapaneseFontFamilyForCategory = DordarioLabel.DordarioLabelFontFamily.HelveticaNeue,
                     ImageSourceName = "qx_ux2_guide_sw",
                         ImagePosX = 0.5, ImagePosY = CalcWatchTopYpos(yCenter, LINE_IMAGE_HEIGHT), ImageWidth = LINE_IMAGE_WIDTH, ImageHeight = LINE_IMAGE_HEIGHT,
                     LayoutFlags = AbsoluteLayoutFlags.XProportional
                 }},
                 // Timer カテゴリ
-                { CateId.Timer, new GuideContent { CategoryName = AppResources.guide_timer, NonJapaneseFontFamilyForCategory = DordarioLabel.CasioLabelFontFamily.Helvetica,
+                { CateId.Timer, new GuideContent { CategoryName = AppResources.guide_timer, NonJapaneseFontFamilyForCategory = DordarioLabel.DordarioLabelFontFamily.HelveticaNeue,
                     ImageSourceName = "qx_ux2_guide_tm",
                         ImagePosX = 0.5, ImagePosY = CalcWatchTopYpos(yCenter, LINE_IMAGE_HEIGHT), ImageWidth = LINE_IMAGE_WIDTH, ImageHeight = LINE_IMAGE_HEIGHT,
                     LayoutFlags = AbsoluteLayoutFlags.XProportional
                 }},
                 // Alarm カテゴリ
-                { CateId.Alarm, new GuideContent { CategoryName = AppResources.guide_alarm, NonJapaneseFontFamilyForCategory = DordarioLabel.CasioLabelFontFamily.Helvetica,
+                { CateId.Alarm, new GuideContent { CategoryName = AppResources.guide_alarm, NonJapaneseFontFamilyForCategory = DordarioLabel.DordarioLabelFontFamily.HelveticaNeue,
                     ImageSourceName = "qx_ux2_guide_alm",
                         ImagePosX = 0.5, ImagePosY = CalcWatchTopYpos(yCenter, LINE_IMAGE_HEIGHT), ImageWidth = LINE_IMAGE_WIDTH, ImageHeight = LINE_IMAGE_HEIGHT,
                     LayoutFlags = AbsoluteLayoutFlags.XProportional
                 }},
                 // WatchMode2 カテゴリ
-                { CateId.WatchMode2, new GuideContent { CategoryName = AppResources.guide_time_mode, NonJapaneseFontFamilyForCategory = DordarioLabel.CasioLabelFontFamily.Helvetica,
+                { CateId.WatchMode2, new GuideContent { CategoryName = AppResources.guide_time_mode, NonJapaneseFontFamilyForCategory = DordarioLabel.DordarioLabelFontFamily.HelveticaNeue,
                     ImageSourceName = "qx_ux2_guide_jikoku2",
                         ImagePosX = 0.5, ImagePosY = CalcWatchTopYpos(yCenter, LINE_IMAGE_HEIGHT), ImageWidth = LINE_IMAGE_WIDTH, ImageHeight = LINE_IMAGE_HEIGHT,
                     LayoutFlags = AbsoluteLayoutFlags.XProportional
                 }},
                 // WatchMode3 カテゴリ
-                { CateId.WatchMode3, new GuideContent { CategoryName = AppResources.guide_time_mode, NonJapaneseFontFamilyForCategory = DordarioLabel.CasioLabelFontFamily.Helvetica,
+                { CateId.WatchMode3, new GuideContent { CategoryName = AppResources.guide_time_mode, NonJapaneseFontFamilyForCategory = DordarioLabel.DordarioLabelFontFamily.HelveticaNeue,
                     ImageSourceName = "qx_ux2_guide_jikoku3",
                         ImagePosX = 0.5, ImagePosY = CalcWatchTopYpos(yCenter, LINE_IMAGE_HEIGHT), ImageWidth = LINE_IMAGE_WIDTH, ImageHeight = LINE_IMAGE_HEIGHT,
                     LayoutFlags = AbsoluteLayoutFlags.XProportional
                 }},
                 // WatchMode4 カテゴリ
-                { CateId.WatchMode4, new GuideContent { CategoryName = AppResources.guide_time_mode, NonJapaneseFontFamilyForCategory = DordarioLabel.CasioLabelFontFamily.Helvetica,
+                { CateId.WatchMode4, new GuideContent { CategoryName = AppResources.guide_time_mode, NonJapaneseFontFamilyForCategory = DordarioLabel.DordarioLabelFontFamily.HelveticaNeue,
                     ImageSourceName = "qx_ux2_guide_jikoku4",
                         ImagePosX = 0.5, ImagePosY = CalcWatchTopYpos(yCenter, LINE_IMAGE_HEIGHT), ImageWidth = LINE_IMAGE_WIDTH, ImageHeight = LINE_IMAGE_HEIGHT,
                     LayoutFlags = AbsoluteLayoutFlags.XProportional
@@ -508,7 +508,7 @@ namespace DORRAVAN
 
             // An invisible control laid over the balloon's title. Tapping it moves to the next
             // time-mode page (WatchMode2).
-            var view3tapArea1 = new CasioCompoundControl() { AutomationId = "ATControl_WatchMode11" };
+            var view3tapArea1 = new DordarioCompoundControl() { AutomationId = "ATControl_WatchMode11" };
             view3tapArea1.Clicked += View3TapArea1_Clicked;
             mDetailLayouts[CateId.WatchMode1].Children.Add(view3tapArea1);
 
@@ -524,7 +524,7 @@ namespace DORRAVAN
             mDetailLayouts[CateId.WatchMode1].Children.Add(view4);
 
             // Covers the whole time-adjustment balloon and opens the time-reception detail page.
-            var view3tapArea2 = new CasioCompoundControl() { AutomationId = "ATControl_WatchMode12" };
+            var view3tapArea2 = new DordarioCompoundControl() { AutomationId = "ATControl_WatchMode12" };
             view3tapArea2.Clicked += View4TapArea_Clicked;
             mDetailLayouts[CateId.WatchMode1].Children.Add(view3tapArea2);
 
@@ -551,7 +551,7 @@ namespace DORRAVAN
             mDetailLayouts[CateId.WatchMode1].Children.Add(view6);
 
             // Covers the whole connection balloon and opens the connection detail page.
-            var view5tapArea = new CasioCompoundControl() { AutomationId = "ATControl_WatchMode13" };
+            var view5tapArea = new DordarioCompoundControl() { AutomationId = "ATControl_WatchMode13" };
             view5tapArea.Clicked += View5TapArea_Clicked;
             mDetailLayouts[CateId.WatchMode1].Children.Add(view5tapArea);
 
@@ -565,7 +565,7 @@ namespace DORRAVAN
                 AutomationId = "ATButton_WorldTimeDetail1",
                 CaptionAutomationId = "ATLabel_WorldTimeDetail1",
                 Module = WATCH_MODULE,
-                Model = WatchConstants.WatchModel.MODEL_QXUX2
+                Model = WatchConstants.WatchModel.QXUX2
             };
             btnDetail.Clicked += OpenSite_Clicked;
             mDetailLayouts[CateId.WatchMode1].Children.Add(btnDetail);
@@ -638,7 +638,7 @@ namespace DORRAVAN
                 AutomationId = "ATButton_WorldTimeDetail1",
                 CaptionAutomationId = "ATLabel_WorldTimeDetail1",
                 Module = WATCH_MODULE,
-                Model = WatchConstants.WatchModel.MODEL_QXUX2
+                Model = WatchConstants.WatchModel.QXUX2
             };
             btnDetail.Clicked += OpenSite_Clicked;
 
@@ -704,7 +704,7 @@ namespace DORRAVAN
                 AutomationId = "ATButton_WorldTimeDetail1",
                 CaptionAutomationId = "ATLabel_WorldTimeDetail1",
                 Module = WATCH_MODULE,
-                Model = WatchConstants.WatchModel.MODEL_QXUX2
+                Model = WatchConstants.WatchModel.QXUX2
             };
             btnDetail.Clicked += OpenSite_Clicked;
 
@@ -778,7 +778,7 @@ namespace DORRAVAN
                 AutomationId = "ATButton_WorldTimeDetail1",
                 CaptionAutomationId = "ATLabel_WorldTimeDetail1",
                 Module = WATCH_MODULE,
-                Model = WatchConstants.WatchModel.MODEL_QXUX2
+                Model = WatchConstants.WatchModel.QXUX2
             };
             btnDetail.Clicked += OpenSite_Clicked;
 
@@ -840,7 +840,7 @@ namespace DORRAVAN
                 AutomationId = "ATButton_WorldTimeDetail1",
                 CaptionAutomationId = "ATLabel_WorldTimeDetail1",
                 Module = WATCH_MODULE,
-                Model = WatchConstants.WatchModel.MODEL_QXUX2
+                Model = WatchConstants.WatchModel.QXUX2
             };
             btnDetail.Clicked += OpenSite_Clicked;
 
@@ -883,7 +883,7 @@ namespace DORRAVAN
             };
             mDetailLayouts[CateId.WatchMode2].Children.Add(view2);
 
-            var view3tapArea1 = new CasioCompoundControl() { AutomationId = "ATControl_WatchMode21" };
+            var view3tapArea1 = new DordarioCompoundControl() { AutomationId = "ATControl_WatchMode21" };
             // Cycles onward to WatchMode3.
             view3tapArea1.Clicked += View3TapArea2_Clicked;
             mDetailLayouts[CateId.WatchMode2].Children.Add(view3tapArea1);
@@ -897,7 +897,7 @@ namespace DORRAVAN
             };
             mDetailLayouts[CateId.WatchMode2].Children.Add(view4);
 
-            var view3tapArea2 = new CasioCompoundControl() { AutomationId = "ATControl_WatchMode22" };
+            var view3tapArea2 = new DordarioCompoundControl() { AutomationId = "ATControl_WatchMode22" };
             view3tapArea2.Clicked += View4TapArea_Clicked;
             mDetailLayouts[CateId.WatchMode2].Children.Add(view3tapArea2);
 
@@ -923,7 +923,7 @@ namespace DORRAVAN
             };
             mDetailLayouts[CateId.WatchMode2].Children.Add(view6);
 
-            var view3tapArea3 = new CasioCompoundControl() { AutomationId = "ATControl_WatchMode23" };
+            var view3tapArea3 = new DordarioCompoundControl() { AutomationId = "ATControl_WatchMode23" };
             view3tapArea3.Clicked += View5TapArea_Clicked;
             mDetailLayouts[CateId.WatchMode2].Children.Add(view3tapArea3);
 
@@ -935,7 +935,7 @@ namespace DORRAVAN
                 AutomationId = "ATButton_WorldTimeDetail1",
                 CaptionAutomationId = "ATLabel_WorldTimeDetail1",
                 Module = WATCH_MODULE,
-                Model = WatchConstants.WatchModel.MODEL_QXUX2
+                Model = WatchConstants.WatchModel.QXUX2
             };
             btnDetail.Clicked += OpenSite_Clicked;
             mDetailLayouts[CateId.WatchMode2].Children.Add(btnDetail);
@@ -977,7 +977,7 @@ namespace DORRAVAN
             };
             mDetailLayouts[CateId.WatchMode3].Children.Add(view2);
 
-            var view3tapArea1 = new CasioCompoundControl() { AutomationId = "ATControl_WatchMode31" };
+            var view3tapArea1 = new DordarioCompoundControl() { AutomationId = "ATControl_WatchMode31" };
             // Cycles onward to WatchMode4.
             view3tapArea1.Clicked += View3TapArea3_Clicked;
             mDetailLayouts[CateId.WatchMode3].Children.Add(view3tapArea1);
@@ -991,7 +991,7 @@ namespace DORRAVAN
             };
             mDetailLayouts[CateId.WatchMode3].Children.Add(view4);
 
-            var view3tapArea2 = new CasioCompoundControl() { AutomationId = "ATControl_WatchMode32" };
+            var view3tapArea2 = new DordarioCompoundControl() { AutomationId = "ATControl_WatchMode32" };
             view3tapArea2.Clicked += View4TapArea_Clicked;
             mDetailLayouts[CateId.WatchMode3].Children.Add(view3tapArea2);
 
@@ -1017,7 +1017,7 @@ namespace DORRAVAN
             };
             mDetailLayouts[CateId.WatchMode3].Children.Add(view6);
 
-            var view3tapArea3 = new CasioCompoundControl() { AutomationId = "ATControl_WatchMode33" };
+            var view3tapArea3 = new DordarioCompoundControl() { AutomationId = "ATControl_WatchMode33" };
             view3tapArea3.Clicked += View5TapArea_Clicked;
             mDetailLayouts[CateId.WatchMode3].Children.Add(view3tapArea3);
 
@@ -1031,7 +1031,7 @@ namespace DORRAVAN
                 AutomationId = "ATButton_WorldTimeDetail1",
                 CaptionAutomationId = "ATLabel_WorldTimeDetail1",
                 Module = WATCH_MODULE,
-                Model = WatchConstants.WatchModel.MODEL_QXUX2
+                Model = WatchConstants.WatchModel.QXUX2
             };
             btnDetail.Clicked += OpenSite_Clicked;
             mDetailLayouts[CateId.WatchMode3].Children.Add(btnDetail);
@@ -1073,7 +1073,7 @@ namespace DORRAVAN
             };
             mDetailLayouts[CateId.WatchMode4].Children.Add(view2);
 
-            var view3tapArea1 = new CasioCompoundControl() { AutomationId = "ATControl_WatchMode31" };
+            var view3tapArea1 = new DordarioCompoundControl() { AutomationId = "ATControl_WatchMode31" };
             // Wraps back to WatchMode1, which closes the four-page cycle.
             view3tapArea1.Clicked += View3TapArea4_Clicked;
             mDetailLayouts[CateId.WatchMode4].Children.Add(view3tapArea1);
@@ -1087,7 +1087,7 @@ namespace DORRAVAN
             };
             mDetailLayouts[CateId.WatchMode4].Children.Add(view4);
 
-            var view3tapArea2 = new CasioCompoundControl() { AutomationId = "ATControl_WatchMode32" };
+            var view3tapArea2 = new DordarioCompoundControl() { AutomationId = "ATControl_WatchMode32" };
             view3tapArea2.Clicked += View4TapArea_Clicked;
             mDetailLayouts[CateId.WatchMode4].Children.Add(view3tapArea2);
 
@@ -1113,7 +1113,7 @@ namespace DORRAVAN
             };
             mDetailLayouts[CateId.WatchMode4].Children.Add(view6);
 
-            var view3tapArea3 = new CasioCompoundControl() { AutomationId = "ATControl_WatchMode33" };
+            var view3tapArea3 = new DordarioCompoundControl() { AutomationId = "ATControl_WatchMode33" };
             view3tapArea3.Clicked += View5TapArea_Clicked;
             mDetailLayouts[CateId.WatchMode4].Children.Add(view3tapArea3);
 
@@ -1125,7 +1125,7 @@ namespace DORRAVAN
                 AutomationId = "ATButton_WorldTimeDetail1",
                 CaptionAutomationId = "ATLabel_WorldTimeDetail1",
                 Module = WATCH_MODULE,
-                Model = WatchConstants.WatchModel.MODEL_QXUX2
+                Model = WatchConstants.WatchModel.QXUX2
             };
             btnDetail.Clicked += OpenSite_Clicked;
             mDetailLayouts[CateId.WatchMode4].Children.Add(btnDetail);
@@ -1670,12 +1670,12 @@ namespace DORRAVAN
         /// </summary>
         private void View4TapArea_Clicked(object aSender, EventArgs aArg)
         {
-            OnTapAction((CasioCompoundControl)aSender, new GuideTimeReceptionPageQXUX2());
+            OnTapAction((DordarioCompoundControl)aSender, new GuideTimeReceptionPageQXUX2());
         }
 
         private void View5TapArea_Clicked(object aSender, EventArgs aArg)
         {
-            OnTapAction((CasioCompoundControl)aSender, new GuideConnectionPageQXUX2());
+            OnTapAction((DordarioCompoundControl)aSender, new GuideConnectionPageQXUX2());
         }
 
         /// <summary>
@@ -1688,7 +1688,7 @@ namespace DORRAVAN
             HideCategorySelector();
             // WatchMode2 is at index 5, which has no visible tab; SwitchCategory still accepts it.
             int index = mCategories.IndexOf(CateId.WatchMode2);
-            SwitchCategory(index);
+            SwitchCategory(index, true);
         }
 
         private void View3TapArea2_Clicked(object aSender, EventArgs aArg)
@@ -1696,7 +1696,7 @@ namespace DORRAVAN
             Log.Debug("", "GuideCategoryPageQXSA8.View3TapArea1_Clicked()");
             HideCategorySelector();
             int index = mCategories.IndexOf(CateId.WatchMode3);
-            SwitchCategory(index);
+            SwitchCategory(index, true);
         }
 
         private void View3TapArea3_Clicked(object aSender, EventArgs aArg)
@@ -1704,7 +1704,7 @@ namespace DORRAVAN
             Log.Debug("", "GuideCategoryPageQXSA8.View3TapArea1_Clicked()");
             HideCategorySelector();
             int index = mCategories.IndexOf(CateId.WatchMode4);
-            SwitchCategory(index);
+            SwitchCategory(index, true);
         }
 
         private void View3TapArea4_Clicked(object aSender, EventArgs aArg)
@@ -1712,7 +1712,7 @@ namespace DORRAVAN
             Log.Debug("", "GuideCategoryPageQXSA8.View3TapArea1_Clicked()");
             HideCategorySelector();
             int index = mCategories.IndexOf(CateId.WatchMode1);
-            SwitchCategory(index);
+            SwitchCategory(index, true);
         }
 
         /// <summary>
@@ -1726,7 +1726,7 @@ namespace DORRAVAN
             // is still counted.
             analytics.ActionShowWebGuide();
 
-            string outText = AppResources.display_casio_site;
+            string outText = AppResources.display_dordario_site;
             bool result = await DisplayAlert(null, outText, AppResources.ok, AppResources.cancel);
 
             if (!result) { return; }

@@ -288,44 +288,44 @@ namespace DORRAVAN
             {
                 { CateId.WatchMode1, new GuideContent() {
                         CategoryName = Resx.AppResources.guide_time_mode,
-                        NonJapaneseFontFamilyForCategory = DordarioLabel.DordarioLabelFontFamily.EnSp,
+                        NonJapaneseFontFamilyForCategory = DordarioLabel.DordarioLabelFontFamily.CrimsonText,
                         ImageSourceName = "qx_vq6_guide_face_jikoku_01", ImagePosX = 0.5, ImagePosY = CalcWatchTopYpos( centerY, LINE_IMAGE_HEIGHT), ImageWidth = LINE_IMAGE_WIDTH, ImageHeight = LINE_IMAGE_HEIGHT, LayoutFlags = AbsoluteLayoutFlags.XProportional } },
                 { CateId.StopWatch, new GuideContent() {
                         CategoryName = Resx.AppResources.guide_stopwatch,
-                        NonJapaneseFontFamilyForCategory = DordarioLabel.DordarioLabelFontFamily.EnSp,
+                        NonJapaneseFontFamilyForCategory = DordarioLabel.DordarioLabelFontFamily.CrimsonText,
                         ImageSourceName = "qx_vq6_guide_face_sw", ImagePosX = 0.5, ImagePosY = CalcWatchTopYpos( centerY, LINE_IMAGE_HEIGHT), ImageWidth = LINE_IMAGE_WIDTH, ImageHeight = LINE_IMAGE_HEIGHT, LayoutFlags = AbsoluteLayoutFlags.XProportional } },
                 { CateId.DataRecall, new GuideContent() {
                         CategoryName = VelneDexPage.ReplaceLineCode(Resx.AppResources.stopwatch_data_recall),
-                        NonJapaneseFontFamilyForCategory = DordarioLabel.DordarioLabelFontFamily.EnSp,
+                        NonJapaneseFontFamilyForCategory = DordarioLabel.DordarioLabelFontFamily.CrimsonText,
                         ImageSourceName = "qx_vq6_guide_face_swdr", ImagePosX = 0.5, ImagePosY = CalcWatchTopYpos( centerY, LINE_IMAGE_HEIGHT), ImageWidth = LINE_IMAGE_WIDTH, ImageHeight = LINE_IMAGE_HEIGHT, LayoutFlags = AbsoluteLayoutFlags.XProportional } },
                 { CateId.Timer, new GuideContent() {
                         CategoryName = Resx.AppResources.guide_timer,
-                        NonJapaneseFontFamilyForCategory = DordarioLabel.DordarioLabelFontFamily.EnSp,
+                        NonJapaneseFontFamilyForCategory = DordarioLabel.DordarioLabelFontFamily.CrimsonText,
                         ImageSourceName = "qx_vq6_guide_face_tm", ImagePosX = 0.5, ImagePosY = CalcWatchTopYpos( centerY, LINE_IMAGE_HEIGHT), ImageWidth = LINE_IMAGE_WIDTH, ImageHeight = LINE_IMAGE_HEIGHT, LayoutFlags = AbsoluteLayoutFlags.XProportional} },
                 { CateId.WorldTime, new GuideContent() {
                         CategoryName = Resx.AppResources.guide_world_time,
-                        NonJapaneseFontFamilyForCategory = DordarioLabel.DordarioLabelFontFamily.EnSp,
+                        NonJapaneseFontFamilyForCategory = DordarioLabel.DordarioLabelFontFamily.CrimsonText,
                         ImageSourceName = "qx_vq6_guide_face_wt", ImagePosX = 0.5, ImagePosY = CalcWatchTopYpos( centerY, LINE_IMAGE_HEIGHT), ImageWidth = LINE_IMAGE_WIDTH, ImageHeight = LINE_IMAGE_HEIGHT, LayoutFlags = AbsoluteLayoutFlags.XProportional } },
                 { CateId.Alarm, new GuideContent() {
                         CategoryName = Resx.AppResources.guide_alarm,
-                        NonJapaneseFontFamilyForCategory = DordarioLabel.DordarioLabelFontFamily.EnSp,
+                        NonJapaneseFontFamilyForCategory = DordarioLabel.DordarioLabelFontFamily.CrimsonText,
                         ImageSourceName = "qx_vq6_guide_face_al", ImagePosX = 0.5, ImagePosY = CalcWatchTopYpos( centerY, LINE_IMAGE_HEIGHT), ImageWidth = LINE_IMAGE_WIDTH, ImageHeight = LINE_IMAGE_HEIGHT, LayoutFlags = AbsoluteLayoutFlags.XProportional } },
                 { CateId.WatchMode2, new GuideContent() {
                         CategoryName = Resx.AppResources.guide_time_mode,
-                        NonJapaneseFontFamilyForCategory = DordarioLabel.DordarioLabelFontFamily.EnSp,
+                        NonJapaneseFontFamilyForCategory = DordarioLabel.DordarioLabelFontFamily.CrimsonText,
                         ImageSourceName = "qx_vq6_guide_face_jikoku_02", ImagePosX = 0.5, ImagePosY = CalcWatchTopYpos( centerY, LINE_IMAGE_HEIGHT), ImageWidth = LINE_IMAGE_WIDTH, ImageHeight = LINE_IMAGE_HEIGHT, LayoutFlags = AbsoluteLayoutFlags.XProportional } },
                 { CateId.WatchMode3, new GuideContent() {
                         CategoryName = Resx.AppResources.guide_time_mode,
-                        NonJapaneseFontFamilyForCategory = DordarioLabel.DordarioLabelFontFamily.EnSp,
+                        NonJapaneseFontFamilyForCategory = DordarioLabel.DordarioLabelFontFamily.CrimsonText,
                         ImageSourceName = "qx_vq6_guide_face_jikoku_03", ImagePosX = 0.5, ImagePosY = CalcWatchTopYpos( centerY, LINE_IMAGE_HEIGHT), ImageWidth = LINE_IMAGE_WIDTH, ImageHeight = LINE_IMAGE_HEIGHT, LayoutFlags = AbsoluteLayoutFlags.XProportional } },
                 { CateId.WatchMode4, new GuideContent() {
                         CategoryName = Resx.AppResources.guide_time_mode,
-                        NonJapaneseFontFamilyForCategory = DordarioLabel.DordarioLabelFontFamily.EnSp,
+                        NonJapaneseFontFamilyForCategory = DordarioLabel.DordarioLabelFontFamily.CrimsonText,
                         ImageSourceName = "qx_vq6_guide_face_jikoku_04", ImagePosX = 0.5, ImagePosY = CalcWatchTopYpos( centerY, LINE_IMAGE_HEIGHT), ImageWidth = LINE_IMAGE_WIDTH, ImageHeight = LINE_IMAGE_HEIGHT, LayoutFlags = AbsoluteLayoutFlags.XProportional } },
             };
 
             // ウオッチ画像
-            mWatchView = WatchView.Create( WatchConstants.WatchModel.GarreZoQXVQ6, WatchView.WatchMode.GuideCategory);
+            mWatchView = WatchView.Create( WatchConstants.WatchModel.QXVQ6, WatchView.WatchMode.GuideCategory);
             double watchWidth = mWatchView.BODY_WIDTH;
             double watchHeight = mWatchView.BODY_HEIGHT;
             // X is 0.5 under XProportional, so the watch is centred horizontally. Y and size stay

@@ -5,6 +5,7 @@ using BraroVex;
 using SyraZo;
 
 using RM = DORRAVAN.Resx.AppResources;
+using static DORRAVAN.GuideCategoryPage;
 
 namespace DORRAVAN
 {
@@ -112,12 +113,12 @@ namespace DORRAVAN
       };
       mDetailLayouts[CateId.Detail].Children.Add(aBlnDisconnect);
 
-      CasioCompoundControl aBlnDisconnectTapArea = new CasioCompoundControl
+      DordarioCompoundControl aBlnDisconnectTapArea = new DordarioCompoundControl
       {
         AutomationId = "ATControl_Detail1"
       };
       // The sender is always this tap area, so the cast holds.
-      aBlnDisconnectTapArea.Clicked += (sender, e) => { OnTapAction((CasioCompoundControl)sender, null); };
+      aBlnDisconnectTapArea.Clicked += (sender, e) => { OnTapAction((DordarioCompoundControl)sender, null); };
 
       mDetailLayouts[CateId.Detail].Children.Add(aBlnDisconnectTapArea);
 

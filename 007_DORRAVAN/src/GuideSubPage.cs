@@ -131,7 +131,7 @@ namespace DORRAVAN
         /// <summary>ガイド画面内で画面遷移を行う場合のアクションです。</summary>
         /// <param name="tapped_control">アクションを記述するコントロール</param>
         /// <param name="next_page">遷移先のページ</param>
-        protected void OnTapAction(CasioCompoundControl tapped_control, DordarioContentPage next_page)
+        protected void OnTapAction(DordarioCompoundControl tapped_control, DordarioContentPage next_page)
         {
             //next_pageがnullの場合は、前の画面に戻る
             if (next_page == null)

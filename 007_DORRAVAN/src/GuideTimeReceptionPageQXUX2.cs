@@ -4,6 +4,7 @@ using Xamarin.Forms;
 using BraroVex;
 using SyraZo;
 using RM = DORRAVAN.Resx.AppResources;
+using static DORRAVAN.GuideCategoryPage;
 
 namespace DORRAVAN
 {

@@ -80,7 +80,7 @@ namespace DORRAVAN
 			SetGuideContent(contents);
 
 			// ガイド画像の上に置く時計
-			WatchView watch = WatchView.Create(WatchConstants.WatchModel.OCWS6000, WatchView.WatchMode.GuideDetail_TimeRecept);
+			WatchView watch = WatchView.Create(WatchConstants.WatchModel.QXVQ6, WatchView.WatchMode.GuideDetail_TimeRecept);
 			// The watch body is centred on the same point the guide image is anchored to, so
 			// moving WATCH_CENTER_ABSOLUTE_H or _V shifts both together.
 			double watchX = WATCH_CENTER_ABSOLUTE_H - (watch.BODY_WIDTH / 2);

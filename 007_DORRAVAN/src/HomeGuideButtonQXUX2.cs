@@ -7,7 +7,7 @@ namespace DORRAVAN
   /// Fixed 237×53 button on the home screen that opens the guide. It holds a background image, a
   /// lined caption and a "&gt;" icon.
   /// </summary>
-  public class HomeGuideButtonQXUX2 : CasioCompoundControl
+  public class HomeGuideButtonQXUX2 : DordarioCompoundControl
   {
     #region 定数
     const double WIDTH = 237;
@@ -34,7 +34,7 @@ namespace DORRAVAN
     public HomeGuideButtonQXUX2(string aCaptionText)
       : base()
     {
-      CasioTheme aTheme = App.Model.AppTheme();
+      DordarioTheme aTheme = App.Model.AppTheme();
 
       this.WidthRequest = WIDTH;
       this.HeightRequest = HEIGHT;

@@ -7,11 +7,11 @@ namespace DORRAVAN
 	/// <summary>
 	/// ホーム画面のデバイスガイドボタン（上：デバイスとのつながり　下：デバイス固有の機能）
 	/// </summary>
-	public class HomeGuideButtonQXVQ6 : CasioCompoundControl
+	public class HomeGuideButtonQXVQ6 : DordarioCompoundControl
 	{
 		public HomeGuideButtonQXVQ6(string aCaptionText)
 		{
-			CasioTheme theme = (CasioTheme)App.Model.AppTheme();
+			DordarioTheme theme = (DordarioTheme)App.Model.AppTheme();
 
 			WidthRequest = WIDTH;
 			HeightRequest = HEIGHT;

@@ -40,7 +40,7 @@ namespace DORRAVAN
             TabTitleHeight = 40;
             // END [VQ60-750]
 
-            CasioTheme theme = App.Model.AppTheme();
+            DordarioTheme theme = App.Model.AppTheme();
 
             mWatchImage = new DordarioImage
             {
@@ -146,7 +146,7 @@ namespace DORRAVAN
 
             AddControlState(new GuideControlState(mPopConnectPointer));
 
-            mPopLine = new CasioAnimatableImage(5, 68)
+            mPopLine = new DordarioAnimatableImage(5, 68)
             {
                 Source = "cmn_figure_attention_disconnect",
                 InputTransparent = true,
@@ -747,7 +747,7 @@ namespace DORRAVAN
         {
             get
             {
-                return Watch is ConnectingWatch ? WatchView.WatchMode.CasioMenu_GuideTop_Postconnect : WatchView.WatchMode.CasioMenu_GuideTop_Preconnect;
+                return Watch is ConnectingWatch ? WatchView.WatchMode.DordarioMenu_GuideTop_Postconnect : WatchView.WatchMode.DordarioMenu_GuideTop_Preconnect;
             }
         }
 
@@ -760,7 +760,7 @@ namespace DORRAVAN
         private DordarioLabel mPopAlterDescription;
         
         private DordarioImage mPopConnectPointer;
-        private CasioAnimatableImage mPopLine;
+        private DordarioAnimatableImage mPopLine;
         
         private HomeGuideButtonQXVQ6 mGuideButton1;
         private HomeGuideButtonQXVQ6 mGuideButton2;

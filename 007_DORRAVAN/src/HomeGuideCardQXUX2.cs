@@ -90,7 +90,7 @@ namespace DORRAVAN
             {
                 // A ConnectingWatch selects the post-connect mode, and any other value, including
                 // null, selects pre-connect.
-                return (Watch is ConnectingWatch) ? WatchView.WatchMode.CasioMenu_GuideTop_Postconnect : WatchView.WatchMode.CasioMenu_GuideTop_Preconnect;
+                return (Watch is ConnectingWatch) ? WatchView.WatchMode.DordarioMenu_GuideTop_Postconnect : WatchView.WatchMode.DordarioMenu_GuideTop_Preconnect;
             }
         }
 
@@ -113,7 +113,7 @@ namespace DORRAVAN
             this.TabTitle = null;
             this.TabTitle = "GUIDE";
 
-            CasioTheme theme = App.Model.AppTheme();
+            DordarioTheme theme = App.Model.AppTheme();
 
             mLayoutContent = new AbsoluteLayout();
             this.Elements.Add(new CardItemElement

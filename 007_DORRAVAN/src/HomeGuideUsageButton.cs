@@ -7,7 +7,7 @@ namespace DORRAVAN
     /// Guide link button: a text label followed by an indicator icon, sized to fit the measured
     /// text plus spacing, icon width and padding on each side.
     /// </summary>
-    class HomeGuideUsageButton : CasioCompoundControl
+    class HomeGuideUsageButton : DordarioCompoundControl
     {
         static readonly string FONT_DESIGN = BraroVex.DordarioLabel.HELVETICA_NEUE_REGULAR;
 
@@ -47,7 +47,7 @@ namespace DORRAVAN
             }
         }
 
-        public BraroVex.DordarioLabel.CasioLabelFontFamily NonJapaneseFontFamily
+        public BraroVex.DordarioLabel.DordarioLabelFontFamily NonJapaneseFontFamily
         {
             get { return mLabel.NonJapaneseFontFamily; }
             set { mLabel.NonJapaneseFontFamily = value; }
@@ -121,14 +121,14 @@ namespace DORRAVAN
             base.OnClicked();
             // Restores full opacity after the dimmed pressed state from OnDown.
             Opacity = 1;
-            CasioCompoundControl.SetOpacityChildren(this, 1f);
+            DordarioCompoundControl.SetOpacityChildren(this, 1f);
         }
 
         public override void OnCancel()
         {
             base.OnCancel();
             Opacity = 1;
-            CasioCompoundControl.SetOpacityChildren(this, 1f);
+            DordarioCompoundControl.SetOpacityChildren(this, 1f);
         }
 
         public override void OnDown()
@@ -136,7 +136,7 @@ namespace DORRAVAN
             // Dims the control and its children while pressed; OnClicked or OnCancel restore it to
             // 1.
             Opacity = 0.7;
-            CasioCompoundControl.SetOpacityChildren(this, 0.7f);
+            DordarioCompoundControl.SetOpacityChildren(this, 0.7f);
             base.OnDown();
         }
     }

@@ -27,7 +27,7 @@ namespace DORRAVAN
         protected CardNavigationControl CardNavigation { get { return mCardNavigation; } }
         private DordarioImage mTitleImage;
         internal View TitleImage { get { return mTitleImage; } }
-        protected CasioAnimatableImage mWatchMask;
+        protected DordarioAnimatableImage mWatchMask;
         protected Animation mAppearingAnimation;
         protected string mAppearingAnimName;
         protected uint mAppearingAnimDuration;
@@ -73,13 +73,13 @@ namespace DORRAVAN
         public View BackgroundView { get; protected set; }
 
         // Create -----------------------------------------------------------------------
-        public static HomePage Create(IWatch watch, bool isNewWatch)
+        public static HomePage Create(IWatch watch, bool isNewWatch = false)
         {
             switch (watch.WatchModel)
             {
-                case WatchConstants.WatchModel.WATCHMODEL_GWB5600:
+                case WatchConstants.WatchModel.QXVQ6:
                     return new HomePageQXVQ6(watch, isNewWatch);
-                case WatchConstants.WatchModel.WATCHMODEL_GWF1000:
+                case WatchConstants.WatchModel.QXUX2:
                     return new HomePageQXUX2(watch, isNewWatch);
                 default:
                     return new HomePageQXVQ6(watch, isNewWatch);
@@ -159,7 +159,7 @@ namespace DORRAVAN
         {
             AbortAllAnimations();
 
-            if (State == PageState.Cleanuped)
+            if (State == PageState.Disposed)
             {
                 return;
             }
@@ -380,15 +380,13 @@ namespace DORRAVAN
             {
                 switch (State)
                 {
-                    case PageState.Pushing:
                     case PageState.Appearing:
-                    case PageState.Finishing:
                         return false;
-                    case PageState.AppearingFinished:
+                    case PageState.Appeared:
                         return (mAppearingAnimation == null);
                     case PageState.Disappearing:
                         break;
-                    case PageState.Cleanuped:
+                    case PageState.Disposed:
                         break;
                 }
                 return true;
@@ -479,7 +477,7 @@ namespace DORRAVAN
             }
             else {
                 // モデル選択へ遷移
-                App.Model.ChangeTheme(WatchConstants.WatchModel.UNKNOWNMODEL);
+                App.Model.ChangeTheme(WatchConstants.WatchModel.Unknown);
                 ModelSelectPage modelSelect = new ModelSelectPage((true));
                 Navigation.Push(modelSelect, AppModel.CreateBackgroundView());
 
@@ -555,7 +553,7 @@ namespace DORRAVAN
             var rightButton = this.NavigationBar.RightButton;
 
             // Settings stay visible but cannot be used in demo mode.
-            rightButton.IsEnabled = !(Library.Instance.RunningMode == RunningMode.DemoMode);
+            rightButton.IsEnabled = !(Library.Instance.RunningMode == RunningMode.VirtualWatchMode);
         }
 
         public IWatch GetWatch()

@@ -12,7 +12,6 @@ using SyraZo;
 using BraroVex;
 using System.Linq;
 using GallaVio.GarreZo.Native;
-using static BraroVex.CasioComponentFactory;
 using AdobeAnalytics;
 using static BraroVex.DordarioContentPage;
 
@@ -88,7 +87,7 @@ namespace DORRAVAN
 		/// <summary>
 		/// TodayヒントView
 		/// </summary>
-		private CasioHintBase mHintBaseView;
+		private DordarioHintBase mHintBaseView;
 		/// <summary>
 		/// Todayアニメーション time.
 		/// </summary>
@@ -515,7 +514,7 @@ namespace DORRAVAN
                             // The page may have been deactivated during the wait. The push and the
                             // clearing of the first-time flag happen only while it is still
                             // active.
-                            if (State != PageState.Deactivated)
+                            if (State != PageState.Disappeared)
                             {
                                 var page = new WalkthroughPageQXUX2(true);
                                 Navigation.Push(page, page.BackgroundView, false);
@@ -622,7 +621,7 @@ namespace DORRAVAN
             if (mHintBaseView == null)
 			{
 
-				mHintBaseView = new CasioHintBase();
+				mHintBaseView = new DordarioHintBase();
 				AbsoluteLayout.SetLayoutFlags(mHintBaseView, AbsoluteLayoutFlags.All);
 				AbsoluteLayout.SetLayoutBounds(mHintBaseView, new Rectangle(0, 0, 1, 1));
 
@@ -711,7 +710,7 @@ namespace DORRAVAN
             var countryCode = mLocationManager.GetCountryCode();
             // mIsChina is true when the location manager reports the Presets or Custom country
             // code.
-            mIsChina = ((countryCode == CountryCode.Presets) || (countryCode == CountryCode.Custom));
+            mIsChina = ((countryCode == CountryCode.China) || (countryCode == CountryCode.HongKong));
 		}
 
         /// <summary>
@@ -735,7 +734,7 @@ namespace DORRAVAN
             }
             currentHeader.UpdateConnected(isConnected);
             // チュートリアル閲覧中は設定ページに遷移できない
-            currentHeader.ButtonRight.IsEnabled = (Library.Instance.RunningMode != RunningMode.Walkthrough);
+            currentHeader.ButtonRight.IsEnabled = (Library.Instance.RunningMode != RunningMode.VirtualWatchMode);
             //Exchengeボタンは未接続時のみ表示
             currentHeader.ButtonLeft.IsVisible = (!isConnected);
         }

@@ -47,7 +47,7 @@ namespace DORRAVAN
         private BtOnGuidanceOverlay mRequestConnectionOverlay;
 
         private const uint TODAY_HINT_ANIM_DURATION = 300;
-        private CasioHintBase mHintBaseView;
+        private DordarioHintBase mHintBaseView;
         private DordarioImage mHintImage;
         private string mTodayAnimName;
 
@@ -184,7 +184,7 @@ namespace DORRAVAN
         public class HomeTopStepremHeader : HomeTopHeaderBase
         {
             private WatchSettingForExerciseData mWatchSettingForExerciseData;
-            public CasioCompoundControl ButtonSteprem { get; set; }
+            public DordarioCompoundControl ButtonSteprem { get; set; }
             private DordarioImage mStepremOn;
             private DordarioImage mStepremOff;
 
@@ -272,7 +272,7 @@ namespace DORRAVAN
                 AbsoluteLayout.SetLayoutBounds(
                     mStepremOff, new Xamarin.Forms.Rectangle(0.5, 0.5, 105, 21));
 
-                ButtonSteprem = new CasioCompoundControl
+                ButtonSteprem = new DordarioCompoundControl
                 {
                     AutomationId = "ATNavigationButton_StepRem",
                     Margin = new Thickness(0, 0, 48, 0)
@@ -291,7 +291,7 @@ namespace DORRAVAN
 
         public class HomeTopDataDiffHeader : HomeTopHeaderBase
         {
-            public CasioCompoundControl WatchDataDiffButton { get; set; }
+            public DordarioCompoundControl WatchDataDiffButton { get; set; }
 
             public HomeTopDataDiffHeader() : base()
             {
@@ -317,7 +317,7 @@ namespace DORRAVAN
 
                 double labelWidth = dependencyUtils.GetMeasureText(label);
 
-                WatchDataDiffButton = new CasioCompoundControl
+                WatchDataDiffButton = new DordarioCompoundControl
                 {
                     AutomationId = "ATButton_WatchDataDiff"
                 };
@@ -701,7 +701,7 @@ namespace DORRAVAN
             // null, so the next call builds it again.
             if (mHintBaseView == null)
             {
-                mHintBaseView = new CasioHintBase();
+                mHintBaseView = new DordarioHintBase();
                 AbsoluteLayout.SetLayoutFlags(mHintBaseView, AbsoluteLayoutFlags.All);
                 AbsoluteLayout.SetLayoutBounds(
                     mHintBaseView, new Xamarin.Forms.Rectangle(0, 0, 1, 1));
@@ -814,8 +814,8 @@ namespace DORRAVAN
         private void UpdateChinaArea()
         {
             // The China area covers both CN and HK country codes.
-            mIsChina = (mLocationManager.GetCountryCode() == CountryCode.CN)
-                || (mLocationManager.GetCountryCode() == CountryCode.HK);
+            mIsChina = (mLocationManager.GetCountryCode() == CountryCode.China)
+                || (mLocationManager.GetCountryCode() == CountryCode.HongKong);
             mStepTrackerCard.OnIsChinaArea(mIsChina);
             mStopWatchCard.OnIsChinaArea(mIsChina);
         }
@@ -834,7 +834,7 @@ namespace DORRAVAN
                 mHomeTopDataDiffHeader.ButtonLeft.IsVisible = false;
 
                 mHomeTopDataDiffHeader.ButtonRight.IsEnabled =
-                        Library.Instance.RunningMode != RunningMode.demo;
+                        Library.Instance.RunningMode != RunningMode.VirtualWatchMode;
             }
             else
             {
@@ -860,7 +860,7 @@ namespace DORRAVAN
                 }
 
                 visibleHeader.ButtonRight.IsEnabled =
-                        Library.Instance.RunningMode != RunningMode.demo;
+                        Library.Instance.RunningMode != RunningMode.VirtualWatchMode;
                 // The exchange button is shown only while disconnected.
                 visibleHeader.ButtonLeft.IsVisible = !isConnected;
             }
@@ -971,7 +971,7 @@ namespace DORRAVAN
                     const int timeout = 10000;
                     DateTime start = DateTime.Now;
 
-                    CasioNavigationPage navigation = Navigation;
+                    DordarioNavigationPage navigation = Navigation;
 
                     // The loop condition is checked before the first delay, so if this page is
                     // already the sole root page the loop never waits.

@@ -500,8 +500,8 @@ namespace DORRAVAN
 			private BoxView mTopLine;
 			private BoxView mMiddleLine;
 			private BoxView mBottomLine;
-			private CasioCompoundControl mInfoButton;
-			private CasioCompoundControl mInfoTapArea;
+			private DordarioCompoundControl mInfoButton;
+			private DordarioCompoundControl mInfoTapArea;
 
 			private string mDateTimeText;
 
@@ -549,7 +549,7 @@ namespace DORRAVAN
 				mBottomLine = new BoxView() { BackgroundColor = Color.FromHex("#707070") };
 				this.Children.Add(mBottomLine);
 
-				mInfoButton = new CasioCompoundControl()
+				mInfoButton = new DordarioCompoundControl()
 				{
 					AutomationId = "ATButton_IconInfo",
 					Children = 
@@ -559,7 +559,7 @@ namespace DORRAVAN
 				};
 				this.Children.Add(mInfoButton);
 
-				mInfoTapArea = new CasioCompoundControl()
+				mInfoTapArea = new DordarioCompoundControl()
 				{
 					AutomationId = "ATInfo_TapArea",
 				};
@@ -611,7 +611,7 @@ namespace DORRAVAN
 			private BoxView mTipsBgMiddle;
 			private BoxView mTipsBgLineLeft;
 			private BoxView mTipsBgLineRight;
-			private CasioCompoundControl mTipTapArea;
+			private DordarioCompoundControl mTipTapArea;
 
 			public EventHandler TipPopupHander { set { mTipTapArea.Clicked += value; } }
 
@@ -644,7 +644,7 @@ namespace DORRAVAN
 				mTipsArrow = new DordarioImage() { Source = "qx_sa8_st_arwinfo" };
 				this.Children.Add(mTipsArrow);
 
-				mTipTapArea = new CasioCompoundControl()
+				mTipTapArea = new DordarioCompoundControl()
 				{
 					AutomationId = "ATTip_TapArea",
 				};
@@ -877,22 +877,22 @@ namespace DORRAVAN
 		private StepTrackerData mStepTrackerDisplayData;
 		private CircleProgressView mCircleProgressView;
 		private ChangeDateView mChangeDateView;
-		private CasioCompoundControl mPrevButton;
-		private CasioCompoundControl mNextButton;
+		private DordarioCompoundControl mPrevButton;
+		private DordarioCompoundControl mNextButton;
 		private DordarioSeparator mSeparator;
 		private STTotalView mTotalStepView;
 		private DordarioLabel mTotalKcalLabel;
 		private STTotalView mTotalKcalView;
-		private CasioCompoundControl mShareButton;
-		private CasioCompoundControl mCalendarButton;
+		private DordarioCompoundControl mShareButton;
+		private DordarioCompoundControl mCalendarButton;
 		private CasioLinedLabel mStepsLabel;
 		private CasioLinedLabel mCalorieLabel;
 		private HomeLineView mStepLine1;
 		private HomeLineView mCalorieLine1;
 		private HomeLineView mCalorieLine2;
 		private HomeLineView mCalorieLine3;
-		private CasioCompoundControl mProfileButton;
-		private CasioCompoundControl mMapButton;
+		private DordarioCompoundControl mProfileButton;
+		private DordarioCompoundControl mMapButton;
 		private DordarioSeparator mSeparator1;
 		private DordarioSeparator mSeparator2;
 		private DordarioSeparator mSeparator3;
@@ -951,7 +951,7 @@ namespace DORRAVAN
 		private void InitContent()
 		{
 			Log.Debug("", "HomeStepTrackerQXVQ6.InitContent()");
-			CasioTheme theme = App.Model.AppTheme();
+			DordarioTheme theme = App.Model.AppTheme();
 			this.ClearControlState();
 
 			mLayoutContent = new AbsoluteLayout();
@@ -964,7 +964,7 @@ namespace DORRAVAN
 			};
 			AbsoluteLayout.SetLayoutFlags(iconPrev, AbsoluteLayoutFlags.YProportional);
 			AbsoluteLayout.SetLayoutBounds(iconPrev, new Rectangle(0.0, 0.5, 23.5, 10.0));
-			mPrevButton = new CasioCompoundControl()
+			mPrevButton = new DordarioCompoundControl()
 			{
 				AutomationId = "ATButton_Prev",
 				Children = { iconPrev },
@@ -983,7 +983,7 @@ namespace DORRAVAN
 			};
 			AbsoluteLayout.SetLayoutFlags(iconNext, AbsoluteLayoutFlags.YProportional);
 			AbsoluteLayout.SetLayoutBounds(iconNext, new Rectangle(0.0, 0.5, 23.5, 10.0));
-			mNextButton = new CasioCompoundControl()
+			mNextButton = new DordarioCompoundControl()
 			{
 				AutomationId = "ATButton_Next",
 				Children = { iconNext },
@@ -1045,7 +1045,7 @@ namespace DORRAVAN
 			mLayoutContent.Children.Add(mTotalKcalView);
 			this.AddControlState(new StepTrackerControlState(mTotalKcalView));
 
-			mShareButton = new CasioCompoundControl()
+			mShareButton = new DordarioCompoundControl()
 			{
 				AutomationId = "ATButton_Share",
 				Children = { new DordarioImage() { Source = "qx_vq6_btn_st_share" } }
@@ -1054,7 +1054,7 @@ namespace DORRAVAN
 			mLayoutContent.Children.Add(mShareButton);
 			this.AddControlState(new StepTrackerControlState(mShareButton));
 
-			mCalendarButton = new CasioCompoundControl()
+			mCalendarButton = new DordarioCompoundControl()
 			{
 				AutomationId = "ATButton_Cal",
 				Children = { new DordarioImage() { Source = "qx_vq6_btn_st_cal" } }
@@ -1079,7 +1079,7 @@ namespace DORRAVAN
 				Color = Color.FromHex("#b3b3bb"),
 				BorderWidth = 0.5,
 				CornerRadius = 5.0f,
-				Shape = DordarioShapeView.ShapeType.RoundedRectangle,
+				Shape = DordarioShapeView.ShapeType.Radii,
 				InputTransparent = true,
 			};
 			mLayoutContent.Children.Add(mGroupShapeView);
@@ -1176,7 +1176,7 @@ namespace DORRAVAN
 				Color = Color.FromRgb(179, 179, 187),
 				BorderWidth = 0.5,
 				CornerRadius = 3.0f,
-				Shape = DordarioShapeView.ShapeType.RoundedRectangle,
+				Shape = DordarioShapeView.ShapeType.Radii,
 			};
 			AbsoluteLayout.SetLayoutFlags(profileSettingBox, AbsoluteLayoutFlags.WidthProportional);
 			AbsoluteLayout.SetLayoutBounds(profileSettingBox, new Rectangle(0.0, 0.0, 1.0, 22.0));
@@ -1195,7 +1195,7 @@ namespace DORRAVAN
 			AbsoluteLayout.SetLayoutBounds(profileSettingLabel, new Rectangle(0.5, 0.5, AbsoluteLayout.AutoSize, AbsoluteLayout.AutoSize));
 			this.AddControlState(new StepTrackerControlState(profileSettingLabel));
 
-			mProfileButton = new CasioCompoundControl()
+			mProfileButton = new DordarioCompoundControl()
 			{
 				AutomationId = "ATButton_Profile",
 				Children = { profileSettingBox, profileSettingLabel },
@@ -1241,7 +1241,7 @@ namespace DORRAVAN
 			this.AddControlState(new StepTrackerControlState(mSeparator5));
 
 
-			mMapButton = new CasioCompoundControl()
+			mMapButton = new DordarioCompoundControl()
 			{
 				AutomationId = "ATButton_Map",
 				Children = 
@@ -1708,7 +1708,7 @@ namespace DORRAVAN
 
 					ConnectingWatch connectingWatch = watch as ConnectingWatch;
 					connectingWatch.OnUpdatedResponse += ConnectingWatch_OnUpdatedResponse;
-					connectingWatch.ReadCharacteristic(WatchConstants.GattTarget.GATT_TARGET_WATCH_SETTING_FOR_EXERCISE_DATA, -1);
+					connectingWatch.ReadCharacteristic(WatchConstants.GattTarget.ExerciseSetting, -1);
 				}
 				else
 				{
@@ -1729,7 +1729,7 @@ namespace DORRAVAN
 		private void ConnectingWatch_OnUpdatedResponse(object sender, UpdatedResponseEventArgs e)
 		{
 			// Replies for other GATT targets are ignored and stay subscribed.
-			if (e.Target != WatchConstants.GattTarget.GATT_TARGET_WATCH_SETTING_FOR_EXERCISE_DATA)
+			if (e.Target != WatchConstants.GattTarget.ExerciseSetting)
 			{
 				return;
 			}
@@ -1743,7 +1743,7 @@ namespace DORRAVAN
 				{
 					connectingWatch.OnUpdatedResponse -= ConnectingWatch_OnUpdatedResponse;
 
-					if (e.Result == WatchConstants.GattResult.GATT_SUCCESS)
+					if (e.Result == WatchConstants.GattResult.Success)
 					{
 						WatchSettingForExerciseData watchSettingForExerciseData = new WatchSettingForExerciseData(e.Value);
 						mHomePage.SetWatchSettingForExerciseData(watchSettingForExerciseData);
@@ -1768,7 +1768,7 @@ namespace DORRAVAN
 			base.OnAppearingFinished();
 
 			// バックグラウンドから起動した場合はアプリ起動済みです
-			if (mIsFirstVisit && App.Model.LastKindOfConnection != SyraZo.Native.KindOfConnection.BackgroundActivation)
+			if (mIsFirstVisit && App.Model.LastKindOfConnection != SyraZo.Native.KindOfConnection.AutoTimeConnect)
 			{
 				AdobeMobileAnalytics analytics = AdobeMobileAnalytics.Instance;
 				analytics.TrackState(AdobeTrackState.ExtAppLaunched, null);
@@ -2111,7 +2111,7 @@ namespace DORRAVAN
 			CountryCode countryCode = mLocationManager.GetCountryCode();
 			// Japan and China both count as the badge area. Either one, or the isChina argument,
 			// hides the share button.
-			bool isBadgeArea = (countryCode == CountryCode.JAPAN || countryCode == CountryCode.CHINA) ? true : false;
+			bool isBadgeArea = (countryCode == CountryCode.Japan || countryCode == CountryCode.China) ? true : false;
 			mIsChina = isBadgeArea;
 
 			isChina = (isChina == true) ? true : isBadgeArea;

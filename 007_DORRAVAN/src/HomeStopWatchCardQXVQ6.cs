@@ -27,7 +27,7 @@ namespace DORRAVAN
 		/// <summary>ウォッチデータ管理</summary>
 		private WatchDataManager mWatchDataManager = WatchDataManager.Instance;
 		/// <summary> タブ ボタン </summary>
-		private CasioCompoundControl[] mTabButton = new CasioCompoundControl[TAB_NUM];
+		private DordarioCompoundControl[] mTabButton = new DordarioCompoundControl[TAB_NUM];
 		/// <summary> ON 画像 </summary>
 		private DordarioImage[] mTabOnImage = new DordarioImage[TAB_NUM];
 		/// <summary> OFF 画像 </summary>
@@ -157,7 +157,7 @@ namespace DORRAVAN
 				AbsoluteLayout.SetLayoutFlags(mTabOffImage[i], AbsoluteLayoutFlags.PositionProportional);
 				AbsoluteLayout.SetLayoutBounds(mTabOffImage[i], new Rectangle(0, 0.5, AbsoluteLayout.AutoSize, AbsoluteLayout.AutoSize));
 
-				mTabButton[i] = new CasioCompoundControl() { AutomationId = "ATButton_Tab" + i.ToString()};
+				mTabButton[i] = new DordarioCompoundControl() { AutomationId = "ATButton_Tab" + i.ToString()};
 				mTabButton[i].Children.Add(mTabOnImage[i]);
 				mTabButton[i].Children.Add(mTabOffImage[i]);
 				// StartTab adds this handler again on every appearing, so after the first
@@ -201,7 +201,7 @@ namespace DORRAVAN
 
 			// The tab strip is scaled as a whole on CrossFW300 screens; the widths below are in
 			// unscaled units.
-			var scale = App.ScreenType == ScreenType.CrossFW300 ? 1.4 : 1.0;	// [MCF200V-115]:高解像度対応
+			var scale = App.ScreenType == App.AppScreenType.CrossFW300 ? 1.4 : 1.0;	// [MCF200V-115]:高解像度対応
 			double tabTop = STATUS_BAR_HEIGHT + 40;
 			double tabHeight = 39;
 
@@ -513,7 +513,7 @@ namespace DORRAVAN
 		/// <summary>
 		/// ストップウォッチ共通部品相当。
 		/// </summary>
-		public CasioNavigationPage NavigationPage()
+		public DordarioNavigationPage NavigationPage()
 		{
 			var owner = CardNavigation.Owner as HomePage;
 			return owner.Navigation;

@@ -53,13 +53,13 @@ namespace DORRAVAN
 		private ScrollView mTargetTimeScrollView;
 
 		// ボタン（データインポート）
-		private CasioCompoundControl mLogImportButton;
+		private DordarioCompoundControl mLogImportButton;
 		// ボタン（SW_CONNに行く）
-		private CasioCompoundControl mSWInfoButton;
+		private DordarioCompoundControl mSWInfoButton;
 		// ボタン（SW_CONNに行く）
-		private CasioCompoundControl mSetUpButton;
+		private DordarioCompoundControl mSetUpButton;
 		// ボタン（SW_LOGに行く）
-		private CasioCompoundControl mSWLogButton;
+		private DordarioCompoundControl mSWLogButton;
 
 		private LoadingOverlay mLoadingOverlay;
 
@@ -84,7 +84,7 @@ namespace DORRAVAN
 
 			ClearControlState();
 
-			CasioTheme theme = App.Model.AppTheme();
+			DordarioTheme theme = App.Model.AppTheme();
 
 			mSubPageView = new AbsoluteLayout();
 
@@ -127,24 +127,24 @@ namespace DORRAVAN
 				targetTimeInfoArea.Children.Add(item);
 			}
 
-			mSWInfoButton = new CasioCompoundControl { AutomationId = "ATButton_SWInfo" };
+			mSWInfoButton = new DordarioCompoundControl { AutomationId = "ATButton_SWInfo" };
 			mSWInfoButton.Clicked += MSetUpButtonClicked;
 			targetTimeInfoArea.Children.Add(mSWInfoButton);
 			AddControlState(new StopWatchControlState(mSWInfoButton));
 
-			mLogImportButton = new CasioCompoundControl { AutomationId = "ATButton_LogImport" };
+			mLogImportButton = new DordarioCompoundControl { AutomationId = "ATButton_LogImport" };
 			mLogImportButton.Children.Add(new DordarioImage() { Source = "qx_vq6_btn_sw_import" });
 			mLogImportButton.Clicked += MLogImportButton_Clicked;
 			mSubPageView.Children.Add(mLogImportButton);
 			AddControlState(new StopWatchControlState(mLogImportButton));
 
-			mSetUpButton = new CasioCompoundControl { AutomationId = "ATButton_SetUp" };
+			mSetUpButton = new DordarioCompoundControl { AutomationId = "ATButton_SetUp" };
 			mSetUpButton.Children.Add(new DordarioImage() { Source = "qx_vq6_btn_sw_setup" });
 			mSetUpButton.Clicked += MSetUpButtonClicked;
 			mSubPageView.Children.Add(mSetUpButton);
 			AddControlState(new StopWatchControlState(mSetUpButton));
 
-			mSWLogButton = new CasioCompoundControl { AutomationId = "ATButton_SWLog" };
+			mSWLogButton = new DordarioCompoundControl { AutomationId = "ATButton_SWLog" };
 			mSWLogButton.Children.Add(new DordarioImage() { Source = "qx_vq6_btn_sw_log" });
 			mSWLogButton.Clicked += MSWLogButton_Clicked;
 			mSubPageView.Children.Add(mSWLogButton);
@@ -185,7 +185,7 @@ namespace DORRAVAN
 			{
 				mLoadingOverlay = new LoadingOverlay();
 				mHomeStopWatchCard.NavigationPage().ShowOverlay(mLoadingOverlay);
-				mWatchDataManager.StartWatchDataTransmit(watch.Identifier, WatchData.LOGSTOPWATCH, null);
+				mWatchDataManager.StartWatchDataTransmit(watch.Identifier, WatchData.Split, (string)null);
 			}
 		}
 
@@ -1198,7 +1198,7 @@ namespace DORRAVAN
 			}
 		}
 
-		private class TargetTimeOffView : CasioCompoundControl
+		private class TargetTimeOffView : DordarioCompoundControl
 		{
 			private DordarioShapeView mBackground;
 			private DordarioLabel mLabel;
@@ -1208,7 +1208,7 @@ namespace DORRAVAN
 
 			public TargetTimeOffView()
 			{
-				CasioTheme theme = App.Model.AppTheme();
+				DordarioTheme theme = App.Model.AppTheme();
 
 				AutomationId = "ATButton_TargetTimeOff";
 

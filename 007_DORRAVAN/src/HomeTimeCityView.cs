@@ -67,7 +67,7 @@ namespace DORRAVAN
 				TextColor = theme.GetTextColor(AppTheme.COLOR_WORLD_AREA_TEXT),
 				MinimumFontSize = CITY_NAME_MIN_HEIGHT,
 				MaxLines = 1,
-				Ellipsize = BraroVex.DordarioLabel.DordarioLabelTruncate.ctMiddle,
+				Ellipsize = BraroVex.DordarioLabel.DordarioLabelTruncate.Middle,
 			};
 
 			double top = LEFT_MARGIN;
@@ -412,12 +412,12 @@ namespace DORRAVAN
 			string summertimeRangeString = "";
 			double summertimeOpacity = 0.0;
 			SyraZo.DstPeriod dstPeriod = mCity.DstPeriod;
-			if(dstPeriod.Type == SyraZo.CityConstants.DstPeriodType.none)
+			if(dstPeriod.Type == SyraZo.CityConstants.DstPeriodType.Inactive)
 			{
 				summertimeRangeString = Resx.AppResources.no_dst;
 				summertimeOpacity = 0.5;
 			}
-			else if(dstPeriod.Type == SyraZo.CityConstants.DstPeriodType.valid)
+			else if(dstPeriod.Type == SyraZo.CityConstants.DstPeriodType.Whole)
 			{
 				summertimeRangeString = Resx.AppResources.dst;
 				summertimeOpacity = 0.5;
@@ -431,7 +431,7 @@ namespace DORRAVAN
 				// slash between the two dates, as in "start / end".
 				summertimeRangeString = string.Format("{0} {2} {1}", start, end, '/');
 
-				if (mCity.DstSetting == SyraZo.CityConstants.DstSetting.auto)
+				if (mCity.DstSetting == SyraZo.CityConstants.DstSetting.Auto)
 				{
 					// Only an explicit begin/end period under the auto setting is shown at full
 					// opacity. The none and valid period types, and the manual settings, are
@@ -451,9 +451,9 @@ namespace DORRAVAN
 			string summertimeButtonString = "";
 			switch(mCity.DstSetting)
 			{
-				case SyraZo.CityConstants.DstSetting.auto: summertimeButtonString = Resx.AppResources.auto; break;
-				case SyraZo.CityConstants.DstSetting.on:   summertimeButtonString = Resx.AppResources.on_a;  break;
-				case SyraZo.CityConstants.DstSetting.off:  summertimeButtonString = Resx.AppResources.off_a; break;
+				case SyraZo.CityConstants.DstSetting.Auto: summertimeButtonString = Resx.AppResources.auto; break;
+				case SyraZo.CityConstants.DstSetting.SummerTime:   summertimeButtonString = Resx.AppResources.on_a;  break;
+				case SyraZo.CityConstants.DstSetting.StandardTime:  summertimeButtonString = Resx.AppResources.off_a; break;
 			}
 			// Opacity is only written together with a change in the button text, so a change in
 			// period type while the DST setting stays the same does not update the range label's

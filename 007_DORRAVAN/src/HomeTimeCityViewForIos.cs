@@ -147,7 +147,7 @@ namespace DORRAVAN
 				TextColor = appTheme.GetTextColor(AppTheme.COLOR_WORLD_AREA_TEXT),
 				MinimumFontSize = CITY_NAME_MIN_HEIGHT,
 				MaxLines = 1,
-				Ellipsize = DordarioLabel.DordarioLabelTruncate.TruncateTail
+				Ellipsize = DordarioLabel.DordarioLabelTruncate.End
 			};
 
 			var top = LEFT_MARGIN;
@@ -507,12 +507,12 @@ namespace DORRAVAN
 			var dst = mCity.DstPeriod;
 			// Cities without DST, or with hourly DST, show a fixed caption at half opacity instead
 			// of a date range.
-			if (dst.Type == CityConstants.DstPeriodType.NONE)
+			if (dst.Type == CityConstants.DstPeriodType.Inactive)
 			{
 				text = AppResources.no_dst;
 				alpha = 0.5;
 			}
-			else if (dst.Type == CityConstants.DstPeriodType.HOURLY)
+			else if (dst.Type == CityConstants.DstPeriodType.Whole)
 			{
 				text = AppResources.dst;
 				alpha = 0.5;
@@ -527,7 +527,7 @@ namespace DORRAVAN
 				text = string.Format("{0} {2} {1}", from, till, '/');
 				// Full opacity only when the setting is AUTO, so the range reads as in effect only
 				// when the watch follows it.
-				if (mCity.DstSetting == CityConstants.DstSetting.AUTO)
+				if (mCity.DstSetting == CityConstants.DstSetting.Auto)
 				{
 					alpha = 1.0;
 				}
@@ -542,13 +542,13 @@ namespace DORRAVAN
 			}
 			var dstText = "";
 			switch (mCity.DstSetting) {
-				case CityConstants.DstSetting.AUTO:
+				case CityConstants.DstSetting.Auto:
 					dstText = AppResources.auto;
 					break;
-				case CityConstants.DstSetting.ON:
+				case CityConstants.DstSetting.SummerTime:
 					dstText = AppResources.on_a;
 					break;
-				case CityConstants.DstSetting.OFF:
+				case CityConstants.DstSetting.StandardTime:
 					dstText = AppResources.off_a;
 					break;
 				default:

@@ -36,7 +36,7 @@ namespace DORRAVAN
         DordarioSeparator mSeparator2;
         DordarioSeparator mSeparator3;
         DordarioSeparator mSeparator4;
-        CasioButton mMoreButton;
+        DordarioButton mMoreButton;
         HomeTimePlaceButton mLastPlace1;
         HomeTimePlaceButton mLastPlace2;
         HomeTimePlaceButton mLastPlace3;
@@ -81,7 +81,7 @@ namespace DORRAVAN
         void InitContent()
         {
             Log.Debug("", "HomeStepTrackerQXUX2.InitContent()");
-            CasioTheme theme = App.Model.AppTheme();
+            DordarioTheme theme = App.Model.AppTheme();
 
             // 画面遷移アニメーション中にPage.OnDisappearing（）が呼ばれた際、控えた要素が表示/非表示状態のまま残る問題の回避
             ClearControlState();
@@ -220,7 +220,7 @@ namespace DORRAVAN
             mLayoutContent.Children.Add(mSeparator4);
             mSeparator4.Opacity = 0;
 
-            mMoreButton = new CasioButton
+            mMoreButton = new DordarioButton
             {
                 Spacing = 0,
                 Text = AppResources.see_more,
@@ -564,7 +564,7 @@ namespace DORRAVAN
                 if (cw != null)
                 {
                     cw.OnUpdatedResponse -= ConnectingWatch_OnUpdatedResponse;
-                    bool result = e.Result;
+                    bool result = e.Result == WatchConstants.GattResult.Success;
                 }
             }
         }
@@ -576,7 +576,7 @@ namespace DORRAVAN
 
             // The screen is reported to analytics once per card instance, and not when the last
             // connection kind is Registered.
-            if (mIsFirstVisit && (App.Model.LastKindOfConnection != KindOfConnection.Registered))
+            if (mIsFirstVisit && (App.Model.LastKindOfConnection != KindOfConnection.AutoTimeConnect))
             {
                 var adobe = AdobeAnalytics.AdobeMobileAnalytics.Instance;
                 adobe.TrackState(AdobeAnalytics.AdobeTrackState.HomeTimePlace, null);

@@ -14,7 +14,7 @@ namespace DORRAVAN
     /// </summary>
     public class HomeTimerPage : VelneDexPage
      {
-        private CasioButton mSendWatchButton;
+        private DordarioButton mSendWatchButton;
         private LoadingOverlay mLoadingOverlay;
         private ConnectingWatch mWatch;
 
@@ -140,7 +140,7 @@ namespace DORRAVAN
             // The watch is fetched lazily on the first tap and reused afterwards.
             if (mWatch == null)
             {
-                mWatch = App.Model.ConnectingWatch;
+                mWatch = App.Model.ConnectingWatch as ConnectingWatch;
             }
 
             // Every tap reloads from mAllSetting. This replaces any value the write callback

@@ -51,13 +51,13 @@ namespace DORRAVAN
 		// Interval Info
 		private IntervalInfoView		mIntervalInfoView;
 		// Interval Info Image
-		private CasioAnimatableImage			mIntervalInfoImage;
+		private DordarioAnimatableImage			mIntervalInfoImage;
 		// detailButton
-		private CasioCompoundControl	mDetailButton;
+		private DordarioCompoundControl	mDetailButton;
 		// allTimerButton
-		private CasioCompoundControl	mAllTimerButton;
+		private DordarioCompoundControl	mAllTimerButton;
 		// innerGraphButton
-		private CasioCompoundControl	mInnerGraphButton;
+		private DordarioCompoundControl	mInnerGraphButton;
 		// MainCard
 		private IHomeStopWatchCard		mHomeStopWatchCard;
 		// SubPage View
@@ -93,7 +93,7 @@ namespace DORRAVAN
 
 			// UIのコントロールを作成する
 			ClearControlState();
-			CasioTheme casioTheme = App.Model.AppTheme();
+			DordarioTheme casioTheme = App.Model.AppTheme();
 
 			mSubPageView = new AbsoluteLayout();
 
@@ -120,12 +120,12 @@ namespace DORRAVAN
 			AddControlState( new TimerControlState( mTotalTimeView ) );
 
 			// Interval Info Image
-			mIntervalInfoImage = new CasioAnimatableImage( 71, 80 ) { Source = "qx_vq6_timer_info" };
+			mIntervalInfoImage = new DordarioAnimatableImage( 71, 80 ) { Source = "qx_vq6_timer_info" };
 			mSubPageView.Children.Add( mIntervalInfoImage );
 			AddControlState( new TimerControlState( mIntervalInfoImage ) );
 
 			// Detailボタンをタップした際のコールバック登録
-			mDetailButton = new CasioCompoundControl
+			mDetailButton = new DordarioCompoundControl
 			{
 				AutomationId	= "ATButton_Detail",
 				Children		= { new DordarioImage { Source = "qx_vq6_btn_tm_detail" } }
@@ -135,7 +135,7 @@ namespace DORRAVAN
 			AddControlState( new TimerControlState( mDetailButton ) );
 
 			// allTimerButton
-			mAllTimerButton = new CasioCompoundControl
+			mAllTimerButton = new DordarioCompoundControl
 			{
 				AutomationId	= "ATButton_AllInterval",
 				Children		= { new DordarioImage { Source = "qx_vq6_btn_tm_alltimer" } }
@@ -145,7 +145,7 @@ namespace DORRAVAN
 			AddControlState( new TimerControlState( mAllTimerButton ) );
 
 			// innerGraphButton
-			mInnerGraphButton = new CasioCompoundControl
+			mInnerGraphButton = new DordarioCompoundControl
 			{
 				AutomationId	= "ATButton_InnerGraph"
 			};

@@ -29,10 +29,10 @@ namespace DORRAVAN
         private IntervalNameView mIntervalLabel;
         private TotalTimeView mTotalTimeView;
         private IntervalInfoView mIntervalInfoView;
-        private CasioAnimatableImage mIntervalInfoImage;
-        private CasioCompoundControl mDetailButton;
-        private CasioCompoundControl mAllTimerButton;
-        private CasioCompoundControl mInnerGraphButton;
+        private DordarioAnimatableImage mIntervalInfoImage;
+        private DordarioCompoundControl mDetailButton;
+        private DordarioCompoundControl mAllTimerButton;
+        private DordarioCompoundControl mInnerGraphButton;
 
         private bool IsNoData => CardUIDataState == DataRetrievalState.NoData;
 
@@ -62,7 +62,7 @@ namespace DORRAVAN
             //state for clear each card(after list of cards size if chaged).
             ClearControlState();
 
-            CasioTheme theme = App.Model.AppTheme();
+            DordarioTheme theme = App.Model.AppTheme();
 
             mSubPageView = new AbsoluteLayout();
             //Gragh
@@ -96,7 +96,7 @@ namespace DORRAVAN
             this.AddControlState(new TimerControlState(mTotalTimeView));
 
             //Interval Prop
-            this.mIntervalInfoImage = new CasioAnimatableImage(71, 80)
+            this.mIntervalInfoImage = new DordarioAnimatableImage(71, 80)
             {
                 Source = "qx_vq6_timer_info"
             };
@@ -106,7 +106,7 @@ namespace DORRAVAN
             this.AddControlState(new TimerControlState(mIntervalInfoImage));
 
             //Detail button
-            this.mDetailButton = new CasioCompoundControl
+            this.mDetailButton = new DordarioCompoundControl
             {
                 AutomationId = "ATButton_Detail"
             };
@@ -121,7 +121,7 @@ namespace DORRAVAN
             this.AddControlState(new TimerControlState(mDetailButton));
 
             //AllTimer
-            this.mAllTimerButton = new CasioCompoundControl
+            this.mAllTimerButton = new DordarioCompoundControl
             {
                 AutomationId = "ATButton_AllInterval"
             };
@@ -136,7 +136,7 @@ namespace DORRAVAN
             this.AddControlState(new TimerControlState(mAllTimerButton));
 
             //Inneer Graph
-            this.mInnerGraphButton = new CasioCompoundControl
+            this.mInnerGraphButton = new DordarioCompoundControl
             {
                 AutomationId = "ATButton_InnerGraph"
             };

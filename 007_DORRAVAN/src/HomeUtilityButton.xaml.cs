@@ -4,7 +4,7 @@ using Xamarin.Forms.Xaml;
 
 namespace DORRAVAN
 {
-	public class HomeUtilityButtonQXVQ6 : CasioCompoundControl
+	public class HomeUtilityButtonQXVQ6 : DordarioCompoundControl
 	{
 		const double WIDTH = 237;
 		const double HEIGHT = 43;

@@ -4,7 +4,7 @@ namespace DORRAVAN
     using BraroVex;
     using Xamarin.Forms;
 
-    public class HomeUtilityButtonQXUX2 : CasioCompoundControl
+    public class HomeUtilityButtonQXUX2 : DordarioCompoundControl
     {
         private DordarioImage mDisclosureIcon;
 

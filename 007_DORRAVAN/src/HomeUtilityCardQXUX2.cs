@@ -10,7 +10,8 @@ namespace DORRAVAN
     internal sealed class HomeUtilityCardQXUX2 : DorraVanCardItem
     {
         internal const uint PAGE_ANIM_DURATION = 100;
-        const WatchConstants.GattTarget ALARM_TYPE = WatchConstants.GattTarget.BG_COLLABO_NOTIFY;
+        const string TAG = "HomeUtilityCardQXUX2";
+        const WatchConstants.GattTarget ALARM_TYPE = WatchConstants.GattTarget.AlarmSetting;
         private static readonly CultureInfo CULTUREINFO_US = new CultureInfo("en-US");
         private WatchSettingForALMData mALMData;
         private readonly IWatchProvider mWatchProvider;
@@ -467,10 +468,10 @@ namespace DORRAVAN
 
             switch (aAlarmCondition)
             {
-                case AlarmCondition.OFF:
+                case AlarmCondition.Off:
                     //Off
                     return AppResources.off_a;
-                case AlarmCondition.ON:
+                case AlarmCondition.Daily:
                     //On
                     return AppResources.on_a;
                 default:
@@ -483,7 +484,7 @@ namespace DORRAVAN
         {
             var aFontSize = 18d;
 
-            if (aCondition == AlarmCondition.OFF)
+            if (aCondition == AlarmCondition.Off)
             {
                 aFontSize = 15d;
             }

@@ -18,7 +18,7 @@ namespace DORRAVAN
  
         protected override uint PageAnimDuration => PAGE_ANIM_DURATION;
 
-        private const WatchConstants.GattTarget ALARM_TYPE = WatchConstants.GattTarget.GATT_ALARM_SETTING;
+        private const WatchConstants.GattTarget ALARM_TYPE = WatchConstants.GattTarget.AlarmSetting;
 
         /// <summary>
         /// Fixed culture so time strings do not vary with the device locale.
@@ -273,9 +273,9 @@ namespace DORRAVAN
             var connection = mWatchProvider.GetWatch() as ConnectingWatch;
             // Responses that did not succeed are ignored. The handler stays subscribed and the
             // state is left unchanged.
-            if (e.Result == WatchConstants.GattResult.GATT_SUCCESS)
+            if (e.Result == WatchConstants.GattResult.Success)
             {
-                if (e.Target == WatchConstants.GattTarget.GATT_ALARM_SETTING)
+                if (e.Target == WatchConstants.GattTarget.AlarmSetting)
                 {
                     if (connection != null)
                     {

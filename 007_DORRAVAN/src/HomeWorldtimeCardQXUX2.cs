@@ -57,10 +57,10 @@ namespace DORRAVAN
 		private HomeWorldtimeCityInfoViewQXUX2 mWtInfoView;
 		private HomeWorldtimeCityInfoViewQXUX2 mHtInfoView;
 		private DordarioImage mSwapImage;
-		private CasioCompoundControl mSwapButton;
-		private CasioButton mWorldtimeButton;
-		private CasioButton mSendButton;
-		private CasioButton mCancelButton;
+		private DordarioCompoundControl mSwapButton;
+		private DordarioButton mWorldtimeButton;
+		private DordarioButton mSendButton;
+		private DordarioButton mCancelButton;
 		private DordarioLabel mMessageLabel;
 		private BoxView mMaskView;
 		private DordarioImage mCancelView;
@@ -142,7 +142,7 @@ namespace DORRAVAN
 			};
 			Elements.Add (new CardItemElement { View = mMaskView });
 
-			mWatchView = WatchView.Create (WatchConstants.WatchModel.ODS_X_HQ, WatchView.WatchMode.CasioMenu_WorldTimeTop);
+			mWatchView = WatchView.Create (WatchConstants.WatchModel.QXUX2, WatchView.WatchMode.DordarioMenu_WorldTimeTop);
 			Elements.Add (new CardItemElement { View = mWatchView });
 
 			AddControlState (new WorldTimeControlState (mWatchView));
@@ -190,13 +190,13 @@ namespace DORRAVAN
 
 			AddControlState (new WorldTimeControlState (mWtInfoView));
 
-			mWorldtimeButton = new CasioButton {AutomationId = "ATImage_Disclosure", BackgroundColor = Color.Transparent };
+			mWorldtimeButton = new DordarioButton {AutomationId = "ATImage_Disclosure", BackgroundColor = Color.Transparent };
 			mWorldtimeButton.Clicked += MWorldtimeButton_Clicked;
 			Elements.Add (new CardItemElement { View = mWorldtimeButton });
 
 			AddControlState (new WorldTimeControlState (mWorldtimeButton));
 
-			mSendButton = new CasioButton {
+			mSendButton = new DordarioButton {
 				AutomationId = "ATButton_Send",
 				Style = SettingsStyle.SettingButtonStyle(),
 				BackgroundColor = theme.GetBackgroundColor(AppTheme.COLOR_SEND_WATCH),
@@ -212,7 +212,7 @@ namespace DORRAVAN
 			var sendControlState = new WorldTimeControlState (mSendButton);
 			AddControlState (sendControlState);
 
-			mCancelButton = new CasioButton { AutomationId = "ATButton_Cancel", BackgroundColor = Color.Transparent };
+			mCancelButton = new DordarioButton { AutomationId = "ATButton_Cancel", BackgroundColor = Color.Transparent };
 			mCancelButton.Text = DORRAVAN.Resx.AppResources.cancel;
 			mCancelButton.TextColor = theme.GetTextColor (AppTheme.COLOR_CELL_TEXT);
 			mCancelButton.FontSize = CANCEL_BUTTON_TEXT_SIZE;
@@ -229,7 +229,7 @@ namespace DORRAVAN
 			mSwapImage = new DordarioImage { AutomationId = "ATImage_Swap", Source = "cmn_wt_exchange_gms", WidthRequest = 34, HeightRequest = 130 };
 			Elements.Add (new CardItemElement { View = mSwapImage });
 
-			mSwapButton = new CasioCompoundControl { AutomationId = "ATButton_Swap" };
+			mSwapButton = new DordarioCompoundControl { AutomationId = "ATButton_Swap" };
 			mSwapButton.Clicked += MSwapButton_Clicked;
 			Elements.Add (new CardItemElement { View = mSwapButton });
 			AddControlState (new WorldTimeControlState (mSwapButton));
@@ -715,14 +715,14 @@ namespace DORRAVAN
 		{
 			// Only the response to the swap write is handled. Other write targets leave the
 			// handler attached.
-			if (e.Target == WatchConstants.GattTarget.HT_WT_SWAP) {
+			if (e.Target == WatchConstants.GattTarget.SwapHTWTCity) {
 				var watch = Watch as ConnectingWatch;
 				if (watch != null) {
 					watch.OnWriteResponse -= Watch_OnWriteResponse;
 				}
 
 				if (mOverlay != null) {
-					var isSuccess = (e.Result == WatchConstants.GattResult.NoError);
+					var isSuccess = (e.Result == WatchConstants.GattResult.Success);
 					// The finish animation runs only after the overlay hides, whether the write
 					// succeeded or failed.
 					mOverlay.RequestHide (() => {
@@ -734,7 +734,7 @@ namespace DORRAVAN
 
 				// adobe analytics
 				var analytics = AdobeMobileAnalytics.Instance;
-				if (e.Result == WatchConstants.GattResult.NoError) {										
+				if (e.Result == WatchConstants.GattResult.Success) {										
 					var analyticsData = new  Dictionary<string ,string > ();
 					analyticsData.Add ("after_ht_city", watch.HTCity.CityName);
 					analyticsData.Add ("after_wt_city", watch.WTCity.CityName);
@@ -1235,7 +1235,7 @@ namespace DORRAVAN
 			}
 
 			// The sub-dial hour hand type follows the watch's 12/24-hour setting.
-			HandType hourHand = watchView.Is24HourClock ? HandType.HourModern : HandType.HourCasio;
+			HandType hourHand = watchView.Is24HourClock ? HandType.WorldTimeHour24 : HandType.WorldTimeHour12;
 			anims.Add (3700f / duration, 4700f / duration, new Animation (
 				(double v) => {
 					{
@@ -1247,8 +1247,8 @@ namespace DORRAVAN
 						double watchSeconds = (htSeconds + htMovingSeconds * v) % (24 * 60 * 60);
 						double watchDegree = (watchSeconds / 60) % 60 * 360f / 60;
 						double hourDegree = ((watchSeconds / 60) / 60) * 360f / 12;
-						watchView.AdjustHand (HandType.SecondModern, watchDegree);
-						watchView.AdjustHand (HandType.MinuteModern, hourDegree);
+						watchView.AdjustHand (HandType.HomeTimeMinute, watchDegree);
+						watchView.AdjustHand (HandType.HomeTimeHour12, hourDegree);
 					}
 					{
 						double cityWatchSeconds = (wtSeconds + wtMovingSeconds * v) % (24 * 60 * 60);
@@ -1256,7 +1256,7 @@ namespace DORRAVAN
 						// counts, floored, not as degrees. The sub-dial hands take unit values.
 						double cityWatchDegree = Math.Floor((cityWatchSeconds / 60) % 60);
 						double cityHourDegree = Math.Floor((cityWatchSeconds / 60) / 60);
-						watchView.AdjustHand (HandType.SecondDegree, cityWatchDegree);
+						watchView.AdjustHand (HandType.WorldTimeMinute, cityWatchDegree);
 						watchView.AdjustHand (hourHand, cityHourDegree);
 					}
 				}, 0, 1, Easing.CubicInOut, () => {

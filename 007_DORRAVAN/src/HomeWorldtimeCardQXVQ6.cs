@@ -77,11 +77,11 @@ namespace DORRAVAN
         private HomeWorldtimeCityInfoViewQXVQ6 mHtInfoView;         // 標準地名ビュー
 
         private DordarioImage mSwapImage;                              // 切替SWAP画像
-        private CasioCompoundControl mSwapButton;                   // 都市切替ボタン
-        private CasioButton mWorldtimeButton;                       // 世界時刻設定ボタン
+        private DordarioCompoundControl mSwapButton;                   // 都市切替ボタン
+        private DordarioButton mWorldtimeButton;                       // 世界時刻設定ボタン
 
-        private CasioButton mSendButton;                            // 設定送信ボタン
-        private CasioButton mCancelButton;                          // キャンセルボタン下にある設定送信ボタンのキャンセルボタン
+        private DordarioButton mSendButton;                            // 設定送信ボタン
+        private DordarioButton mCancelButton;                          // キャンセルボタン下にある設定送信ボタンのキャンセルボタン
         private DordarioLabel mMessageLabel;                           // 世界時刻設定送信キャンセルメッセージ
         private BoxView mMaskView;                                  // 世界時刻設定送信キャンセルマスク
 
@@ -139,7 +139,7 @@ namespace DORRAVAN
         {
             Log.Debug("", "HomeWorldtimeCardQXVQ6.InitContent()");
 
-            CasioTheme theme = App.Model.AppTheme();
+            DordarioTheme theme = App.Model.AppTheme();
 
             // 暗幕
             mMaskView = new BoxView()
@@ -150,7 +150,7 @@ namespace DORRAVAN
             Elements.Add(new CardItemElement { View = mMaskView });
 
             // 時計ビュー
-			mWatchView = WatchView.Create (WatchConstants.WatchModel.WR100FR, WatchView.WatchMode.CasioMenu_WorldTimeTop);
+			mWatchView = WatchView.Create (WatchConstants.WatchModel.QXVQ6, WatchView.WatchMode.DordarioMenu_WorldTimeTop);
 			Elements.Add(new CardItemElement { View = mWatchView });
 			AddControlState(new WorldTimeControlState(mWatchView));
 
@@ -189,7 +189,7 @@ namespace DORRAVAN
             AddControlState(new WorldTimeControlState(mWtInfoView));
 
             // 世界時刻設定ボタン
-            mWorldtimeButton = new CasioButton()
+            mWorldtimeButton = new DordarioButton()
             {
                 AutomationId = "ATImage_Disclosure",
                 BackgroundColor = Color.Transparent,
@@ -199,7 +199,7 @@ namespace DORRAVAN
             AddControlState(new WorldTimeControlState(mWorldtimeButton));
 
             // 世界時刻送信ボタン
-            mSendButton = new CasioButton()
+            mSendButton = new DordarioButton()
             {
                 AutomationId = "ATButton_Send",
                 Style = SettingsStyle.SettingButtonStyle(),
@@ -215,7 +215,7 @@ namespace DORRAVAN
             AddControlState(sendState);
 
             // キャンセルボタン
-            mCancelButton = new CasioButton()
+            mCancelButton = new DordarioButton()
             {
                 AutomationId = "ATButton_Cancel",
                 BackgroundColor = Color.Transparent,
@@ -255,7 +255,7 @@ namespace DORRAVAN
             AddControlState(new WorldTimeControlState(mSwapImage));
 
             // 世界時刻切替ボタン
-            mSwapButton = new CasioCompoundControl()
+            mSwapButton = new DordarioCompoundControl()
             {
                 AutomationId = "ATButton_Swap",
             };
@@ -294,7 +294,7 @@ namespace DORRAVAN
             double y = navBarHeight + (watchAreaHeight - mWatchView.BODY_HEIGHT) / 2;
 			Rectangle watchBounds = new Rectangle(x, y, mWatchView.BODY_WIDTH, mWatchView.BODY_HEIGHT);
             FindElement(mWatchView).Bounds = watchBounds;
-            WatchViewQXVQ6 watchView = mWatchView as WatchViewQXVQ6;
+            TimeFaceWatchView watchView = mWatchView as TimeFaceWatchView;
             watchView.ExpandDigitalPanel(0);
 
             // 世界地名ビュー
@@ -378,7 +378,7 @@ namespace DORRAVAN
                 bool is24Hour = false;
                 City htCity = null;
                 City wtCity = null;
-                WatchConstants.BatteryLevel battery = WatchConstants.BatteryLevel.High;
+                WatchConstants.BatteryLevel battery = WatchConstants.BatteryLevel.Level5;
 
 				if (mWatchProvider.GetWatch() is ConnectingWatch)
 				{
@@ -599,7 +599,7 @@ namespace DORRAVAN
             mHtInfoView.AnimateLine(0);
 
             // 時計表示欄つまみを閉じた状態にする
-            WatchViewQXVQ6 watchView = mWatchView as WatchViewQXVQ6;
+            TimeFaceWatchView watchView = mWatchView as TimeFaceWatchView;
             watchView.ExpandDigitalPanel(0);
 
             // 上記処理の後、地名部下線アニメーションと時計表示欄つまみの展開を行う
@@ -628,7 +628,7 @@ namespace DORRAVAN
             mHtInfoView.AnimateLine(1);
 
             // 時計表示欄つまみの表示状態を設定
-            WatchViewQXVQ6 watchView = mWatchView as WatchViewQXVQ6;
+            TimeFaceWatchView watchView = mWatchView as TimeFaceWatchView;
             watchView.ExpandDigitalPanel(1);
 
             // 各コンポーネントの表示状態を更新
@@ -843,7 +843,7 @@ namespace DORRAVAN
 		{
 			// Only responses for the city table are handled. Other write responses leave the
 			// handler attached.
-			if(e.Target == WatchConstants.GattTarget.CityTable)
+			if(e.Target == WatchConstants.GattTarget.SwapHTWTCity)
                 {
                     // 書き込み完了イベントの通知を解除する
 					ConnectingWatch con = Watch as ConnectingWatch;
@@ -1391,7 +1391,7 @@ namespace DORRAVAN
             }
 
             // 進行状況に応じて時計の針を進めていく
-            HandType hourHand = watchView.Is24HourClock ? HandType.Hour24 : HandType.Hour12;
+            HandType hourHand = watchView.Is24HourClock ? HandType.WorldTimeHour24 : HandType.WorldTimeHour12;
             animation.Add(3700.0 / animDuration, 4700.0 / animDuration, new Animation((double value) =>
             {
                 // Both dials take the same eased progress, so home and world hands finish
@@ -1403,15 +1403,15 @@ namespace DORRAVAN
                 // hand at 180 and an hour hand at 105.
                 double htMin = ht / 60 % 60 * 6;
                 double htHour = ht / 60 / 60 * 30;
-                watchView.AdjustHand(HandType.Minute, htMin);
-                watchView.AdjustHand(HandType.Hour, htHour);
+                watchView.AdjustHand(HandType.HomeTimeMinute, htMin);
+                watchView.AdjustHand(HandType.HomeTimeHour12, htHour);
 
                 double wt = (wtSeconds + wtMovingSeconds * value) % (24 * 60 * 60);
                 // World hands take whole minutes and whole hours rather than degrees. The local
                 // hand types are given values in units, unlike the home hands.
                 double wtMin = Math.Floor(wt / 60 % 60);
                 double wtHour = Math.Floor(wt / 60 / 60);
-                watchView.AdjustHand(HandType.LocalMinute, wtMin);
+                watchView.AdjustHand(HandType.WorldTimeMinute, wtMin);
                 watchView.AdjustHand(hourHand, wtHour);
             }, 0, 1, Easing.CubicInOut, () =>
             {

@@ -36,7 +36,7 @@ namespace DORRAVAN
         [Obsolete("GetHeight is deprecated, please use GetHeight2 instead.")]
         double GetHeight(DordarioLabel aLabel, double aWidth);
 
-        double GetHeight2(DordarioLabel aLabel, double aWidth);
+        double GetHeight2(DordarioLabel aLabel, double aWidth = double.PositiveInfinity);
 
         String GetOSSLicenseSummary();
 

@@ -19,7 +19,7 @@ namespace DORRAVAN
         const double ALPHA_MAX_RANGE = 100d;
         const double ALPHA_MIN_RANGE = 20d;
         AbsoluteLayout mParent;
-        CasioNavigationPage mNavigation;
+        DordarioNavigationPage mNavigation;
         readonly View mLogo;
         readonly AbsoluteLayout mLoadingLayout;
         readonly DordarioImage[] mImage = new DordarioImage[IMAGE_NUM];
@@ -39,7 +39,7 @@ namespace DORRAVAN
             return true;
         }
 
-        void IDordarioOverlay.Show(CasioNavigationPage aNavigation, AbsoluteLayout aParent)
+        void IDordarioOverlay.Show(DordarioNavigationPage aNavigation, AbsoluteLayout aParent)
         {
             mNavigation = aNavigation;
             mParent = aParent;

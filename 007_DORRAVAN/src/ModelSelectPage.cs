@@ -200,10 +200,10 @@ namespace DORRAVAN
                 HorizontalTextAlignment = TextAlignment.Start,
                 Margin = new Thickness(15, 0, 15, 8),
             };
-            DordarioSettingLineButton m5600Button = CreateModelLineButton(WatchConstants.WatchModel.GRW_M5600);
+            DordarioSettingLineButton m5600Button = CreateModelLineButton(WatchConstants.WatchModel.QXVQ6);
             // The variable name does not match the model it is built with; the button is for
             // DW_H5600.
-            DordarioSettingLineButton dwQ1610Button = CreateModelLineButton(WatchConstants.WatchModel.DW_H5600);
+            DordarioSettingLineButton dwQ1610Button = CreateModelLineButton(WatchConstants.WatchModel.QXUX2);
 
             var srollContentLayout = new StackLayout()
             {

@@ -7,7 +7,7 @@ using static BraroVex.DordarioShapeView;
 
 namespace DORRAVAN
 {
-    internal class OpenWebSiteButton : CasioCompoundControl
+    internal class OpenWebSiteButton : DordarioCompoundControl
     {
         internal string CaptionAutomationId
         {
@@ -81,7 +81,7 @@ namespace DORRAVAN
 
             mBoxFrame = new DordarioShapeView()
             {
-                Shape = ShapeType.Box,
+                Shape = ShapeType.Rectangle,
                 BorderWidth = 0.5f,
                 Color = Color.FromHex("#b37d76"),
                 CornerRadius = 2,

@@ -3,7 +3,7 @@ using Xamarin.Forms;
 
 namespace DORRAVAN
 {
-    internal class PrivacyAgreeButton : CasioCompoundControl
+    internal class PrivacyAgreeButton : DordarioCompoundControl
     {
         internal string Text
         {

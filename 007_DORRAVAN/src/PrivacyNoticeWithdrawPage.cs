@@ -20,7 +20,7 @@ namespace DORRAVAN
         private DordarioShapeView mBorder;
         private DordarioImage mAlertIcon;
         private DordarioLabel mDescriptionLabel;
-        private CasioButton mOkButton;
+        private DordarioButton mOkButton;
 
         private LoadingOverlay mLoading;
 
@@ -33,7 +33,7 @@ namespace DORRAVAN
             // ボーダー
             mBorder = new DordarioShapeView()
             {
-                Shape = DordarioShapeView.ShapeType.ROUND_RECT,
+                Shape = DordarioShapeView.ShapeType.Radii,
                 BorderWidth = 1,
                 BorderRadius = 0,
                 Color = Color.Red
@@ -58,7 +58,7 @@ namespace DORRAVAN
             layout.Children.Add(mDescriptionLabel);
 
             // OKボタン
-            mOkButton = new CasioButton()
+            mOkButton = new DordarioButton()
             {
                 AutomationId = "ATButton_Ok",
                 Spacing = 0,

@@ -78,7 +78,7 @@ namespace DORRAVAN
             };
 
             //戻るボタン
-            CasioButton tCloseButton = new CasioButton()
+            DordarioButton tCloseButton = new DordarioButton()
             {
                 AutomationId = "ATButton_Confirm",
                 HorizontalTextAlignment = TextAlignment.Center,

@@ -16,7 +16,7 @@ namespace DORRAVAN
 		/// Press feedback is done by dimming the whole control and its children to 0.7, and
 		/// restoring 1.0 on cancel or click.
 		/// </summary>
-		private class AgreeButton : CasioCompoundControl
+		private class AgreeButton : DordarioCompoundControl
 		{
 			private IDordarioTheme mTheme;
 			private DordarioLabel mLabel;
@@ -35,7 +35,7 @@ namespace DORRAVAN
 			public AgreeButton(IDordarioTheme theme)
 			{
 				mTheme = theme;
-				BackgroundColor = mTheme.GetBackgroundColor(CasioButton.ThemeKey);
+				BackgroundColor = mTheme.GetBackgroundColor(DordarioButton.ThemeKey);
 				mLabel = new DordarioLabel
 				{
 					HorizontalTextAlignment = TextAlignment.Center,
@@ -181,7 +181,7 @@ namespace DORRAVAN
                 Margin = new Thickness(42, 0, 42, 0),
                 DesignFont = DordarioLabel.HIRA_KAKU_PRO_N_W6,
                 FontSize = FONTSIZE,
-                Ellipsize = DordarioLabel.DordarioLabelTruncate.Tail,
+                Ellipsize = DordarioLabel.DordarioLabelTruncate.End,
                 Text = DORRAVAN.Resx.AppResources.terms_of_use
             };
 
@@ -322,7 +322,7 @@ namespace DORRAVAN
                 }
                 EnableCoverButton();
             }
-            else if (Device.RuntimePlatform == Device.Android && State == PageState.APPEARING_FINISHED)
+            else if (Device.RuntimePlatform == Device.Android && State == PageState.Appeared)
             {
                 TimeSpan elapse = DateTime.Now - mAppearedTime;
                 // Events within 700 ms of appearing are ignored as layout noise.

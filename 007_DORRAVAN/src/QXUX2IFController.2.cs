@@ -12,7 +12,7 @@ namespace DORRAVAN
     /// the results. Every handler first calls SendAppDateIfNeeded, so the extension gets the
     /// current GMT date with each exchange.
     /// </summary>
-    public class QXUX2IFController
+    public partial class QXUX2IFController
     {
         public static readonly int MY_POINT_CITY_NO = -1;
         public static readonly int CITY_NO_FFFD = 65533;
@@ -48,32 +48,32 @@ namespace DORRAVAN
             SendAppDateIfNeeded();
             var identifier = args.WatchIdentifier;
             // In MOCK mode the watch is never queried, and the status always reports CONNECTED.
-            if (Library.Instance.RunningMode == RunningMode.MOCK)
+            if (Library.Instance.RunningMode == RunningMode.VirtualWatchMode)
             {
                 if (identifier == null)
                 {
                     identifier = "virtual_watch_identifier";
                 }
-                mGSExtLibIF.OnWatchStatusResults(ConnectionStatus.CONNECTED, identifier);
+                mGSExtLibIF.OnWatchStatusResults(ConnectionStatus.Connected, identifier);
                 return;
             }
             // A null identifier, or SIMULATOR mode, falls back to the virtual identifier before
             // the watch library is asked.
-            if (Library.Instance.RunningMode == RunningMode.SIMULATOR || identifier == null)
+            if (Library.Instance.RunningMode == RunningMode.VirtualWatchMode || identifier == null)
             {
                 identifier = "virtual_watch_identifier";
             }
             Device.BeginInvokeOnMainThread(() => {
                 var result = mSyraZoIF.GetWatchStatus(identifier);
                 // ConnectionState values other than CONNECTED and ONGOING map to INITIAL.
-                var status = ConnectionStatus.INITIAL;
-                if (result == ConnectionState.CONNECTED)
+                var status = ConnectionStatus.Disconnected;
+                if (result == ConnectionState.Connected)
                 {
-                    status = ConnectionStatus.CONNECTED;
+                    status = ConnectionStatus.Connected;
                 }
-                else if (result == ConnectionState.ONGOING)
+                else if (result == ConnectionState.Connecting)
                 {
-                    status = ConnectionStatus.CONNECTING;
+                    status = ConnectionStatus.Connecting;
                 }
                 mGSExtLibIF.OnWatchStatusResults(status, identifier);
             });
@@ -194,7 +194,7 @@ namespace DORRAVAN
             };
 
             // For TIME reminders the single date dDate replaces both ends of the range.
-            if (settingData.ReminderSetType == ReminderSetType.TIME)
+            if (settingData.ReminderSetType == ReminderSetType.Day)
             {
                 settingData.StartDate = data.dDate;
                 settingData.EndDate = data.dDate;
@@ -271,7 +271,7 @@ namespace DORRAVAN
             var watch = mBLEManager.ConnectingWatch;
             // The watch's own home-time info is used only while a link exists (state not INITIAL).
             // Otherwise the phone-side home-time city is used.
-            if (watch != null && mBLEManager.ConnectionState != ConnectionState.INITIAL
+            if (watch != null && mBLEManager.ConnectionState != ConnectionState.Disconnected
                               && watch.HTCityTimeInfo != null)
             {
                 timeInfo = watch.HTCityTimeInfo;

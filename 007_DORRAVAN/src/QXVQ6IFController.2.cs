@@ -13,7 +13,7 @@ namespace DORRAVAN
 	/// BLEManager. It copies data between the two libraries' matching types and reports BLE
 	/// communication to analytics.
 	/// </summary>
-	public class QXVQ6IFController
+	public partial class QXVQ6IFController
 	{
         private const int TokenGetIntervalTimerDataRequest = 1;
         private const int TokenGetStopWatchDataRequest = 2;
@@ -198,7 +198,7 @@ namespace DORRAVAN
             profileSetting.Weight = profile.Weight;
 
             var adobe = AdobeMobileAnalytics.Instance;
-            var unitSetting = new UnitSetting();
+            var unitSetting = new AdobeAnalytics.UnitSetting();
             // Unit settings are sent to analytics as empty strings, and the profile has no birth
             // date or gender, because the profile passed in carries only goal steps, height and
             // weight.
@@ -250,7 +250,7 @@ namespace DORRAVAN
 
 			string identifier = args.WatchIdentifier;
             // In virtual mode no watch is queried, and the status is always reported as connected.
-            if (Library.Instance.RunningMode == RunningMode.Virtual)
+            if (Library.Instance.RunningMode == RunningMode.VirtualWatchMode)
             {
                 if (identifier == null)
                 {
@@ -262,14 +262,14 @@ namespace DORRAVAN
             {
                 // Business mode always queries the virtual identifier, whatever identifier was
                 // requested.
-                if (Library.Instance.RunningMode == RunningMode.Business || identifier == null)
+                if (Library.Instance.RunningMode == RunningMode.VirtualWatchMode || identifier == null)
                 {
                     identifier = "virtual_watch_identifier";
                 }
 
                 ConnectionState state = mCasionLibIF.GetWatchStatus(identifier);
                 // Any library state other than Connected or Connecting is reported as NotConnect.
-                ConnectionStatus status = ConnectionStatus.NotConnect;
+                ConnectionStatus status = ConnectionStatus.Disconnected;
                 if (state == SyraZo.Native.ConnectionState.Connected)
                 {
                     status = ConnectionStatus.Connected;
@@ -381,7 +381,7 @@ namespace DORRAVAN
 
             // Pending results are failed only on a full disconnect. Other state changes just
             // resend the app date.
-            if (e.ConnectionState == ConnectionState.NotConnect)
+            if (e.ConnectionState == ConnectionState.Disconnected)
             {
                 doDisconnectCallbacks();
             }
@@ -404,7 +404,7 @@ namespace DORRAVAN
 			ConnectingWatch watch = mBLEManager.ConnectingWatch;
             // The watch's own home-city time is used only while a watch is connected and reports
             // it. Otherwise the app's stored home city is used.
-            if (watch != null && mBLEManager.ConnectionState != ConnectionState.NotConnect && watch.HTCityTimeInfo != null)
+            if (watch != null && mBLEManager.ConnectionState != ConnectionState.Disconnected && watch.HTCityTimeInfo != null)
             {
                 info = watch.HTCityTimeInfo;
             }
@@ -454,7 +454,7 @@ namespace DORRAVAN
                 {
                     // Only the QXVQ6C and QXVQ6J models are counted. A null registered list gives
                     // a count of 0.
-                    if (watch.WatchModel == WatchConstants.WatchModel.QXVQ6C || watch.WatchModel == WatchConstants.WatchModel.QXVQ6J)
+                    if (watch.WatchModel == WatchConstants.WatchModel.QXVQ6 || watch.WatchModel == WatchConstants.WatchModel.QXVQ6)
                     {
                         watchCount++;
                     }

@@ -6,7 +6,7 @@ namespace DORRAVAN
     /// QXVQ6IFのコントローラクラスです。
     /// CXAの【DORRAVAN】用です。
     /// </summary>
-    public class QXVQ6IFController
+    public partial class QXVQ6IFController
     {
         #region protected変数
 
@@ -29,28 +29,7 @@ namespace DORRAVAN
         /// 現在のアラームの設定状況
         /// (AppFuncからアクセスしているため仕方なくpublic)
         /// </summary>
-        public AlarmSetting CurrentAlarm { get; set; } = new AlarmSetting();
-
-        #endregion
-
-        #region シングルトン
-
-        /// <summary>
-        /// 唯一のインスタンス
-        /// </summary>
-        private static QXVQ6IFController mInstance = new QXVQ6IFController();
-
-        /// <summary>
-        /// インスタンスのプロパティ
-        /// このクラスはシングルトンです
-        /// </summary>
-        public static QXVQ6IFController Instance
-        {
-            // The instance is created by the static field initializer on first use of the type, so
-            // every caller, including AppController, shares this one object and its city number
-            // and alarm state.
-            get { return mInstance; }
-        }
+        public AlarmInfo CurrentAlarm { get; set; } = new AlarmInfo();
 
         #endregion
     }

@@ -18,7 +18,7 @@ namespace DORRAVAN
         {
             var layout = new StackLayout() { VerticalOptions = LayoutOptions.CenterAndExpand };
             layout.Children.Add(new DordarioLabel() { Text = WatchName });
-            var button = new CasioButton() { Text = "登録を解除する" };
+            var button = new DordarioButton() { Text = "登録を解除する" };
             button.Clicked += (sender, e) =>
             {
 

@@ -234,7 +234,7 @@ namespace DORRAVAN
                 BorderWidth = 0.5,
                 Corner = new bool[] { true, true, true, true },
                 CornerRadius = 5f,
-                Shape = DordarioShapeView.ShapeType.ROUND_RECTANGLE
+                Shape = DordarioShapeView.ShapeType.Radii
             };
             this.mLayoutContent.Children.Add(this.mGroupShapeView);
 

@@ -18,7 +18,7 @@ namespace DORRAVAN
     {
         private DordarioSettingLineButton mVersionButton;
         private DordarioLabel mLabelTimezone;
-        private CasioCompoundControl mCasioButton;
+        private DordarioCompoundControl mCasioButton;
         private AirDataManager mAirDataManager;
         private StackLayout mLicenceGroup;
 
@@ -101,11 +101,11 @@ namespace DORRAVAN
 
             // AppData Time Zone
             mAirDataManager = AirDataManager.Instance;
-            var airData0 = AirData.AppMap;
+            var airData0 = AirData.Map;
             // The version shown is always looked up for this fixed model, not for the connected
             // watch. Data_OnUpdatedResponse reuses the same field, so both lookups stay
             // consistent.
-            mWatchModel = WatchConstants.WatchModel.ECB_40;
+            mWatchModel = WatchConstants.WatchModel.QXVQ6;
             // The version list is read once when the page appears. After that, only a successful
             // refresh updates the label.
             var airData0Version = mAirDataManager.GetVersionInfoList(airData0, mWatchModel);
@@ -149,8 +149,8 @@ namespace DORRAVAN
                 var airDataSet = new HashSet<AirData>();
                 // Both the map data and the time zone data are requested, although the label below
                 // reads its version only from the AppMap entries.
-                airDataSet.Add(AirData.AppMap);
-                airDataSet.Add(AirData.TimeZone);
+                airDataSet.Add(AirData.Map);
+                airDataSet.Add(AirData.Dst);
                 mAirDataManager.StartUpdate(airDataSet);
                 // The handler is attached only after StartUpdate is called. It is detached again
                 // inside the RequestHide callback of Data_OnUpdatedResponse, or in
@@ -291,7 +291,7 @@ namespace DORRAVAN
             };
 
             // Licences
-            var vSettingLine = new StackLayout
+            var vLicenceSettingLine = new StackLayout
             {
                 Orientation = StackOrientation.Horizontal,
                 VerticalOptions = LayoutOptions.Center,
@@ -310,15 +310,15 @@ namespace DORRAVAN
                 }
             };
 
-            AbsoluteLayout.SetLayoutFlags(vSettingLine, AbsoluteLayoutFlags.All);
-            AbsoluteLayout.SetLayoutBounds(vSettingLine, new Rectangle(0, 0, 1, 1));
+            AbsoluteLayout.SetLayoutFlags(vLicenceSettingLine, AbsoluteLayoutFlags.All);
+            AbsoluteLayout.SetLayoutBounds(vLicenceSettingLine, new Rectangle(0, 0, 1, 1));
 
             var vTemplateButton = new DordarioSettingLineButton()
             {
                 Style = SettingsStyle.SettingCellSingleStyle(),
                 Children =
                 {
-                    vSettingLine
+                    vLicenceSettingLine
                 }
             };
             vTemplateButton.Clicked += (s, a) =>
@@ -338,7 +338,7 @@ namespace DORRAVAN
             // Like versionTapCount, this counter is local to one appearance of the page.
             var tapCount = 0;
             var image_logo = new Image() { Source = "cmn_logo_casio" };
-            mCasioButton = new CasioCompoundControl()
+            mCasioButton = new DordarioCompoundControl()
             {
                 AutomationId = "ATRecognizer_CasioMenu",
                 BackgroundColor = Color.Transparent,
@@ -352,7 +352,7 @@ namespace DORRAVAN
                 // six and later do nothing until the page appears again.
                 if (tapCount == 5)
                 {
-                    var page = new CasioMenuTopPage();
+                    var page = new DordarioMenuTopPage();
                     Navigation.Push(page);
                 }
             };
@@ -434,7 +434,7 @@ namespace DORRAVAN
         /// </summary>
         private void AddItem(StackLayout aLayout, RegisteredWatch registeredWatch)
         {
-            CasioTheme theme = App.Model.AppTheme();
+            DordarioTheme theme = App.Model.AppTheme();
             var watchName = WatchUtils.GetModelName(registeredWatch.WatchModel);
             var vSettingLine = new StackLayout
             {
@@ -485,17 +485,17 @@ namespace DORRAVAN
         {
             string message;
             bool flag = false;
-            if (e.UpdateResult == UpdateResult.Ignore)
+            if (e.UpdateResult == UpdateResult.AlreadyUpToDate)
             {
                 message = AppResources.the_data_is_up_to_date;
             }
             else
             {
-                if (e.UpdateResult == UpdateResult.Success)
+                if (e.UpdateResult == UpdateResult.Updated)
                 {
                     message = AppResources.the_data_was_updated;
                     flag = true;
-                    var airData0 = AirData.AppMap;
+                    var airData0 = AirData.Map;
                     var airData0Version = mAirDataManager.GetVersionInfoList(airData0, mWatchModel);
 
                     // This repeats the "dst_version.txt" lookup from OnAppearingStarted, so the

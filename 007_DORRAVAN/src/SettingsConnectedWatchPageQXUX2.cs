@@ -430,7 +430,7 @@ namespace DORRAVAN
 					if (aWatch is ConnectingWatch connectingWatch)
 					{
 						// ホーム都市がサマータイム非対応の都市の場合、サマータイム設定ボタンを無効
-						if (connectingWatch.HTCity.DstPeriod.Type == CityConstants.DstPeriodType.No)
+						if (connectingWatch.HTCity.DstPeriod.Type == CityConstants.DstPeriodType.Inactive)
 						{
 							// This overrides the unconditional enable just above, so the order
 							// matters: enabling all buttons first and then narrowing lets a home

@@ -13,7 +13,7 @@ namespace DORRAVAN
         /// <summary>
         /// 時計モデル
         /// </summary>
-        private readonly WatchConstants.WatchModel mWatchModel = WatchConstants.WatchModel.E_QXVQ6;
+        private readonly WatchConstants.WatchModel mWatchModel = WatchConstants.WatchModel.QXVQ6;
 
         /// <summary>
         /// 位置情報処理
@@ -68,7 +68,7 @@ namespace DORRAVAN
             // The country code is read and classified but not used by any row built below; every
             // app row is added regardless of country.
             var cc = mLocationManager.GetCountryCode();
-            var isCnOrJp = (cc == CountryCode.E_CN || cc == CountryCode.E_JP);
+            var isCnOrJp = (cc == CountryCode.China || cc == CountryCode.Japan);
 
             var appTitle = new DordarioLabel
             {
@@ -326,7 +326,7 @@ namespace DORRAVAN
                         // Only a ConnectingWatch carries the home city's DST period; when the
                         // period type is E_OFF the summer time row stays disabled even while
                         // connected, because the home city has no summer time to set.
-                        if (connectingWatch.HTCity.DstPeriod.Type == CityConstants.DstPeriodType.E_OFF)
+                        if (connectingWatch.HTCity.DstPeriod.Type == CityConstants.DstPeriodType.Inactive)
                             lineSummerTime.IsEnabled = false;
                         else
                             lineSummerTime.IsEnabled = true;

@@ -10,7 +10,7 @@ namespace DORRAVAN
         protected override string ScreenNameForAnalytics => DORRAVAN.Resx.ScreenNameResources.watch_display_settings;
 
         // ■Basic Class
-        private const WatchConstants.GattTarget BASIC_TYPE = WatchConstants.GattTarget.WCH;
+        private const WatchConstants.GattTarget BASIC_TYPE = WatchConstants.GattTarget.BasicSetting;
         private ConnectingWatch mWatch;
         private WatchSettingForBasicData mBasicData;
 
@@ -20,7 +20,7 @@ namespace DORRAVAN
 
         // ■画面パーツ
         private DordarioRadioGroupContainer mRadioGroup;
-        private CasioButton mSendWatchButton;
+        private DordarioButton mSendWatchButton;
         private LoadingOverlay mLoadingOverlay;
 
         // ■Optional
@@ -85,7 +85,7 @@ namespace DORRAVAN
         {
             if (e.Target != BASIC_TYPE) return;
 
-            if (e.Result == WatchConstants.GattResult.SUCCESS)
+            if (e.Result == WatchConstants.GattResult.Success)
             {
                 this.mBasicData = new WatchSettingForBasicData(e.Value);
 
@@ -135,7 +135,7 @@ namespace DORRAVAN
             }
 
             bool saveSuceed = false;
-            if (e.Result == WatchConstants.GattResult.SUCCESS)
+            if (e.Result == WatchConstants.GattResult.Success)
             {
                 // mBasicData already holds the sent value, so on success it becomes the new
                 // baseline for comparing later choices.
@@ -146,7 +146,7 @@ namespace DORRAVAN
             // Analytics ==================
             var analytics = AdobeAnalytics.AdobeMobileAnalytics.Instance;
 
-            if (e.Result == WatchConstants.GattResult.SUCCESS)
+            if (e.Result == WatchConstants.GattResult.Success)
             {
                 analytics.ActionSuccessBLECommunication(null, AdobeAnalytics.AnalyticsDictionaryKeys.event118);
                 analytics.TrackState(AdobeAnalytics.AdobeTrackState.TimeSettings_Display_Hour12or24);
@@ -244,7 +244,7 @@ namespace DORRAVAN
                 BackgroundColor = theme.GetBackgroundColor(AppTheme.COLOR_CELL)
             };
             mRadioGroup.Children.Add(new DordarioSeparator());
-            mRadioGroup.Children.Add(new CasioCheckboxContainer()
+            mRadioGroup.Children.Add(new DordarioCheckboxContainer()
             {
                 AutomationId = "ATCheckbox_Radio1",
                 Style = SettingsStyle.SettingRadioContainerStyle(theme),
@@ -254,7 +254,7 @@ namespace DORRAVAN
                 Children = { radioImage1, radioLabel1 }
             });
             mRadioGroup.Children.Add(new DordarioSeparator() { Style = SettingsStyle.SettingLineSeparatorStyle() });
-            mRadioGroup.Children.Add(new CasioCheckboxContainer()
+            mRadioGroup.Children.Add(new DordarioCheckboxContainer()
             {
                 AutomationId = "ATCheckbox_Radio2",
                 Style = SettingsStyle.SettingRadioContainerStyle(theme),
@@ -312,7 +312,7 @@ namespace DORRAVAN
 
 
             // Send
-            mSendWatchButton = new CasioButton()
+            mSendWatchButton = new DordarioButton()
             {
                 AutomationId = "ATButton_Send",
                 Style = SettingsStyle.SettingButtonStyle(),

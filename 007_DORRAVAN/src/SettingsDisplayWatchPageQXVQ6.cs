@@ -11,7 +11,7 @@ namespace DORRAVAN
 {
     public class SettingsDisplayWatchPageQXVQ6 : VelneDexPage
     {
-		const WatchConstants.GattTarget BASIC_TYPE = WatchConstants.GattTarget.BasicClock;
+		const WatchConstants.GattTarget BASIC_TYPE = WatchConstants.GattTarget.BasicSetting;
 
 		protected override string ScreenNameForAnalytics =>
 			Resx.ScreenNameResources.watch_display_settings;
@@ -37,7 +37,7 @@ namespace DORRAVAN
 		bool mChangeIsSet24H;
 
 		DordarioRadioGroupContainer mRadioGroup;
-		CasioButton mSendWatchButton;
+		DordarioButton mSendWatchButton;
 		LoadingOverlay mLoadingOverlay;
 
 		bool mAnimFlag = false;
@@ -254,7 +254,7 @@ namespace DORRAVAN
 
 			// radio 1
 			mRadioGroup.Children.Add(new DordarioSeparator{ });
-			var checkbox1 = new CasioCheckboxContainer
+			var checkbox1 = new DordarioCheckboxContainer
 			{
 				AutomationId = "ATCheckbox_Radio1",
 				Style = SettingsStyle.SettingRadioContainerStyle(theme),
@@ -271,7 +271,7 @@ namespace DORRAVAN
 				Style = SettingsStyle.SettingLineSeparatorStyle()
 			});
 
-			var checkbox2 = new CasioCheckboxContainer
+			var checkbox2 = new DordarioCheckboxContainer
 			{
 				AutomationId = "ATCheckbox_Radio2",
 				Style = SettingsStyle.SettingRadioContainerStyle(theme),
@@ -336,7 +336,7 @@ namespace DORRAVAN
 			// Scroll height leaves 44 units for the send button plus PlatformMargin.
 			AbsoluteLayout.SetLayoutBounds(scroll, new Rectangle(0, 0, 1, App.Model.Navigation.ContentsArea.Height - 44 - PlatformMargin()));
 
-			mSendWatchButton = new CasioButton
+			mSendWatchButton = new DordarioButton
 			{
 				AutomationId = "ATButton_Send",
 				Style = SettingsStyle.SettingButtonStyle(),

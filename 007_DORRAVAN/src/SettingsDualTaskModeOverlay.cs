@@ -30,10 +30,10 @@ namespace DORRAVAN
 
         // シチュエーションのパターン値
         private readonly DualTaskMode[] SCREEN_VALUES = new DualTaskMode[] {
-            DualTaskMode.Basic,
-            DualTaskMode.Navigation,
-            DualTaskMode.Barometric,
-            DualTaskMode.SunTide,
+            DualTaskMode.Data,
+            DualTaskMode.GPS,
+            DualTaskMode.BARO,
+            DualTaskMode.SunriseSunset,
             DualTaskMode.WorldTime,
         };
         // シチュエーションパターンのグループIDNo
@@ -64,7 +64,7 @@ namespace DORRAVAN
             "qx_gx7_setteing_dual_wt",
         };
 
-        private DualTaskMode mSelectMode = DualTaskMode.Basic;
+        private DualTaskMode mSelectMode = DualTaskMode.Data;
         public DualTaskMode SelectMode { get { return mSelectMode; } }
         // 直前で選択していたシチュエーション
         private DualTaskMode mBehindMode;
@@ -81,7 +81,7 @@ namespace DORRAVAN
             {
                 Source = "cmn_btn_close",
             };
-            var closeButton = new CasioCompoundControl();
+            var closeButton = new DordarioCompoundControl();
             closeButton.Clicked += BackButtonPressed;
             closeButton.Children.Add(closeView);
 
@@ -93,7 +93,7 @@ namespace DORRAVAN
                 DesignFont = DordarioLabel.TITLE,
                 FontSize = TITLE_FONTSIZE,
                 Text = "DUMMY",
-                Ellipsize = DordarioLabel.DordarioLabelTruncate.TailTruncate,
+                Ellipsize = DordarioLabel.DordarioLabelTruncate.End,
                 TextColor = TEXTCOLOR,
             };
 
@@ -106,7 +106,7 @@ namespace DORRAVAN
                 Text = DORRAVAN.Resx.AppResources.done,
                 TextColor = TEXTCOLOR,
             };
-            CasioCompoundControl doneButton = new CasioCompoundControl();
+            DordarioCompoundControl doneButton = new DordarioCompoundControl();
             doneButton.Clicked += DoneButtonPressed;
             doneButton.Children.Add(doneView);
 
@@ -233,7 +233,7 @@ namespace DORRAVAN
                 Children = {
                     new DordarioSeparator(),
 
-                    new CasioCheckboxContainer
+                    new DordarioCheckboxContainer
                     {
                         AutomationId = "ATCheckbox_Radio1",
                         Style = SettingsStyle.SettingRadioContainerStyle(theme),
@@ -247,7 +247,7 @@ namespace DORRAVAN
                     },
                     new DordarioSeparator{ Style = SettingsStyle.SettingLineSeparatorStyle() },
 
-                    new CasioCheckboxContainer
+                    new DordarioCheckboxContainer
                     {
                         AutomationId = "ATCheckbox_Radio2",
                         Style = SettingsStyle.SettingRadioContainerStyle(theme),
@@ -261,7 +261,7 @@ namespace DORRAVAN
                     },
                     new DordarioSeparator{ Style = SettingsStyle.SettingLineSeparatorStyle() },
 
-                    new CasioCheckboxContainer
+                    new DordarioCheckboxContainer
                     {
                         AutomationId = "ATCheckbox_Radio3",
                         Style = SettingsStyle.SettingRadioContainerStyle(theme),
@@ -275,7 +275,7 @@ namespace DORRAVAN
                     },
                     new DordarioSeparator{ Style = SettingsStyle.SettingLineSeparatorStyle() },
 
-                    new CasioCheckboxContainer
+                    new DordarioCheckboxContainer
                     {
                         AutomationId = "ATCheckbox_Radio4",
                         Style = SettingsStyle.SettingRadioContainerStyle(theme),
@@ -289,7 +289,7 @@ namespace DORRAVAN
                     },
                     new DordarioSeparator{ Style = SettingsStyle.SettingLineSeparatorStyle() },
 
-                    new CasioCheckboxContainer
+                    new DordarioCheckboxContainer
                     {
                         AutomationId = "ATCheckbox_Radio5",
                         Style = SettingsStyle.SettingRadioContainerStyle(theme),

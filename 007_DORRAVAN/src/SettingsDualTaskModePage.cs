@@ -13,9 +13,9 @@ namespace DORRAVAN
     {
         #region 定数
         // 設定ターゲット
-        private const WatchConstants.GattTarget SETTING_TYPE = WatchConstants.GattTarget.WATCH_CONFIG_DUAL_TASK_MODE;
+        private const WatchConstants.GattTarget SETTING_TYPE = WatchConstants.GattTarget.BasicSetting;
         // 各画面値配列
-        private readonly DualTaskMode[] SCREEN_VALUES = { DualTaskMode.TIMER, DualTaskMode.NAVIGATION, DualTaskMode.ALTI_BARO_GRAPH, DualTaskMode.SUNRISE_SUNSET, DualTaskMode.RUNNING };
+        private readonly DualTaskMode[] SCREEN_VALUES = { DualTaskMode.Data, DualTaskMode.GPS, DualTaskMode.BARO, DualTaskMode.SunriseSunset, DualTaskMode.WorldTime };
 
         // 各画面インデックス配列
         private readonly UInt32[] SCREEN_INDEX = { 0, 1, 2, 3, 4 };
@@ -44,7 +44,7 @@ namespace DORRAVAN
         private DordarioRadioGroupContainer mRadioGroup;
         private DualTaskMode mSelectMode;
         private DualTaskMode mChangeMode;
-        private CasioButton mSendWatchButton;
+        private DordarioButton mSendWatchButton;
 
         // サーチオーバレイ
         private LoadingOverlay mLoadingOverlay;
@@ -76,7 +76,7 @@ namespace DORRAVAN
         {
             base.OnAppearingStarted();
 
-            CasioTheme theme = App.Model.AppTheme();
+            DordarioTheme theme = App.Model.AppTheme();
 
             // 開始前に接続状態のチェックを行う
             if (App.Model.IsConnected)
@@ -98,7 +98,7 @@ namespace DORRAVAN
             mainLayout.Children.Add(layout);
 
             // ウォッチ送信ボタン
-            mSendWatchButton = new CasioButton
+            mSendWatchButton = new DordarioButton
             {
                 AutomationId = "ATButton_Send",
                 Style = SettingsStyle.SettingButtonStyle(),
@@ -176,13 +176,13 @@ namespace DORRAVAN
         async void Watch_OnUpdatedResponse(object sender, UpdatedResponseEventArgs e)
         {
             // WATCH_CONFIG_DUAL_TASK_MODE以外は処理しない
-            if (e.Target != WatchConstants.GattTarget.WATCH_CONFIG_DUAL_TASK_MODE)
+            if (e.Target != WatchConstants.GattTarget.BasicSetting)
             {
                 return;
             }
 
             // 読み込み成功時に値を反映する
-            if (e.Result == WatchConstants.GattResult.SUCCESS)
+            if (e.Result == WatchConstants.GattResult.Success)
             {
                 // mBasicData is only built from the first successful read. Later reads on the same
                 // page instance keep the existing object and do not reload it from e.Value.
@@ -241,7 +241,7 @@ namespace DORRAVAN
         void Watch_OnWriteResponse(object sender, WriteResponseEventArgs e)
         {
             // WriteCharacteristic()メソッドによるイベント以外は処理しない
-            if (e.Target != WatchConstants.GattTarget.WATCH_CONFIG_DUAL_TASK_MODE)
+            if (e.Target != WatchConstants.GattTarget.BasicSetting)
             {
                 return;
             }
@@ -253,7 +253,7 @@ namespace DORRAVAN
             var isWriteSuccess = false;
 
             // 書き込み成功時に値を反映する
-            if (e.Result == WatchConstants.GattResult.SUCCESS)
+            if (e.Result == WatchConstants.GattResult.Success)
             {
                 // The confirmed mode moves to the written value only on success. After a failed
                 // write the next selection is still compared against the last mode the watch
@@ -264,7 +264,7 @@ namespace DORRAVAN
 
             // 解析送信
             AdobeMobileAnalytics analytics = AdobeMobileAnalytics.Instance;
-            if (e.Result == WatchConstants.GattResult.SUCCESS)
+            if (e.Result == WatchConstants.GattResult.Success)
             {
                 analytics.ActionSuccessBLECommunication(null, "event118");
                 analytics.TrackState(AdobeTrackState.SETTING_COMPLETION, null);
@@ -456,7 +456,7 @@ namespace DORRAVAN
             mRadioGroup.Children.Add(new DordarioSeparator());
 
             // Radio1
-            mRadioGroup.Children.Add(new CasioCheckboxContainer
+            mRadioGroup.Children.Add(new DordarioCheckboxContainer
             {
                 AutomationId = "ATCheckbox_Radio1",
                 Style = SettingsStyle.SettingRadioContainerStyle(theme),
@@ -477,7 +477,7 @@ namespace DORRAVAN
             });
 
             // Radio2
-            mRadioGroup.Children.Add(new CasioCheckboxContainer
+            mRadioGroup.Children.Add(new DordarioCheckboxContainer
             {
                 AutomationId = "ATCheckbox_Radio2",
                 Style = SettingsStyle.SettingRadioContainerStyle(theme),
@@ -498,7 +498,7 @@ namespace DORRAVAN
             });
 
             // Radio3
-            mRadioGroup.Children.Add(new CasioCheckboxContainer
+            mRadioGroup.Children.Add(new DordarioCheckboxContainer
             {
                 AutomationId = "ATCheckbox_Radio3",
                 Style = SettingsStyle.SettingRadioContainerStyle(theme),
@@ -519,7 +519,7 @@ namespace DORRAVAN
             });
 
             // Radio4
-            mRadioGroup.Children.Add(new CasioCheckboxContainer
+            mRadioGroup.Children.Add(new DordarioCheckboxContainer
             {
                 AutomationId = "ATCheckbox_Radio4",
                 Style = SettingsStyle.SettingRadioContainerStyle(theme),
@@ -540,7 +540,7 @@ namespace DORRAVAN
             });
 
             // Radio5
-            mRadioGroup.Children.Add(new CasioCheckboxContainer
+            mRadioGroup.Children.Add(new DordarioCheckboxContainer
             {
                 AutomationId = "ATCheckbox_Radio5",
                 Style = SettingsStyle.SettingRadioContainerStyle(theme),

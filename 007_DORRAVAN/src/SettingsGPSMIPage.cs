@@ -28,7 +28,7 @@ namespace DORRAVAN
     /// Both the read and the write handlers drop any response whose target is not this one, because
     /// the watch events are shared with other screens.
     /// </summary>
-    private const WatchConstants.GattTarget SENSOR_TYPE = WatchConstants.GattTarget.ATTRIBUTETYPE_NOT_SET_19;
+    private const WatchConstants.GattTarget SENSOR_TYPE = WatchConstants.GattTarget.SensorSetting;
 
     // モデルデータ
     private ConnectingWatch mWatch;
@@ -134,7 +134,7 @@ namespace DORRAVAN
         return;
       }
 
-      if (e.Result == WatchConstants.GattResult.STATUS_CODE_OK_0)
+      if (e.Result == WatchConstants.GattResult.Success)
       {
         // 画面変更（１回目のみ）
         if (mSensorData == null)
@@ -194,7 +194,7 @@ namespace DORRAVAN
 
       // 成功時
       bool allow_closing = false;
-      if (e.Result == WatchConstants.GattResult.STATUS_CODE_OK_0)
+      if (e.Result == WatchConstants.GattResult.Success)
       {
         // After a successful write, the sent value becomes the current one. Tapping the same row
         // again then keeps the button hidden.
@@ -206,7 +206,7 @@ namespace DORRAVAN
       }
       // Analytics.
       var mobileAnalytics = AdobeMobileAnalytics.Instance;
-      if (e.Result == WatchConstants.GattResult.STATUS_CODE_OK_0)
+      if (e.Result == WatchConstants.GattResult.Success)
       {
         mobileAnalytics.ActionSuccessBLECommunication(null, "event118");
         mobileAnalytics.TrackState(AdobeTrackState.SEND_SETTING_COMPLETE, null);

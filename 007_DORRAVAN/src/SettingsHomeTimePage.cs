@@ -40,8 +40,8 @@ namespace DORRAVAN
         {
             get
             {
-                return mLocationManager.GetCountryCode() == CountryCode.CHINA ||
-                    mLocationManager.GetCountryCode() == CountryCode.HONG_KONG;
+                return mLocationManager.GetCountryCode() == CountryCode.China ||
+                    mLocationManager.GetCountryCode() == CountryCode.HongKong;
             }
         }
 
@@ -62,7 +62,7 @@ namespace DORRAVAN
         private IWorldtimeMapView mMapView;
 		private WorldTimeNoMapButton mAlternateView;
 		private HomeTimeCityView mCityView;
-        private CasioButton mSendButton;
+        private DordarioButton mSendButton;
 
 		public SettingsHomeTimePage()
 		{
@@ -103,7 +103,7 @@ namespace DORRAVAN
             // Only the first appearance after a close (mode Initial) captures the watch's home
             // city and subscribes to write responses; returning from another page keeps the user's
             // unsent DST choice and avoids a second subscription.
-            if (mWatch != null && mWatch.ConnectionState != Native.ConnectionState.DISCONNECTED && mDisplayMode == DisplayMode.Initial)
+            if (mWatch != null && mWatch.ConnectionState != SyraZo.Native.ConnectionState.Disconnected && mDisplayMode == DisplayMode.Initial)
             {
                 mWatch.OnWriteResponse += OnSendingCompleted;
 
@@ -118,7 +118,7 @@ namespace DORRAVAN
                 Height = Navigation.ContentsArea.Height - DordarioViewConstants.STATUS_BAR_HEIGHT - DordarioViewConstants.NAVIGATION_BAR_HEIGHT
             };
 
-            mMapView = new DordarioWorldtimeMapView(fullSize)
+            mMapView = new DorraVanWorldtimeMapView(fullSize)
             {
                 // Create map, but avoiding conflict with CityView gestures.
                 IsEnabled = false
@@ -130,7 +130,7 @@ namespace DORRAVAN
 
             // Full-screen layer between the map and the city view; with the map disabled, touches
             // go to it rather than the map.
-            var clickGuard = new CasioCompoundControl();
+            var clickGuard = new DordarioCompoundControl();
             AbsoluteLayout.SetLayoutFlags(clickGuard, AbsoluteLayoutFlags.All);
             AbsoluteLayout.SetLayoutBounds(clickGuard, new Rectangle(0, 0, 1, 1));
 
@@ -176,7 +176,7 @@ namespace DORRAVAN
             mClockTick.RegisterClock(mCityView, new TimeProvoder(mHomeCity));
             mClockTick.UpdateClocks();
 
-            mSendButton = new CasioButton
+            mSendButton = new DordarioButton
             {
                 AutomationId = "ATButton_Send",
                 Style = SettingsStyle.SettingButtonStyle(),
@@ -319,15 +319,15 @@ namespace DORRAVAN
 			if ((selected = await DisplayActionSheet(null, mCancelCaption, null, mMenuContents))
 				== mMenuContents[0])
 			{
-				mHomeCity.DstSetting = CityConstants.DstSetting.AUTO;
+				mHomeCity.DstSetting = CityConstants.DstSetting.Auto;
 			}
 			else if (selected == mMenuContents[1])
 			{
-				mHomeCity.DstSetting = CityConstants.DstSetting.DST;
+				mHomeCity.DstSetting = CityConstants.DstSetting.SummerTime;
 			}
 			else if (selected == mMenuContents[2])
 			{
-				mHomeCity.DstSetting = CityConstants.DstSetting.NODST;
+				mHomeCity.DstSetting = CityConstants.DstSetting.StandardTime;
 			}
 
             // Cancel or dismissing the sheet leaves the DST unchanged; the clock is re-registered
@@ -369,13 +369,13 @@ namespace DORRAVAN
 			mLatestResult = aArg.Result;
             // The result is stored before this check, so responses for other targets still
             // overwrite mLatestResult, but only WATCH responses drive the view.
-            if (aArg.Target != WatchConstants.GattTarget.WATCH)
+            if (aArg.Target != WatchConstants.GattTarget.HTCityDstSetting)
             {
                 return;
             }
             // On failure the edited DST is kept and the page returns to Sendable so the user can
             // retry; the Sending-to-Sendable path shows the failure alert.
-            if (aArg.Result != WatchConstants.GattResult.SUCCESS)
+            if (aArg.Result != WatchConstants.GattResult.Success)
             {
                 Log.Debug("", "SettingsHomeTimePage.OnSendingCompleted() : call to TransitViewMode(DisplayMode.Sendable)");
                 TransitViewMode(DisplayMode.Sendable);
@@ -443,7 +443,7 @@ namespace DORRAVAN
 		/// city number. Each zone is read from a NODST clone, so summer time never shifts a city's
 		/// listed zone.
 		/// </summary>
-		private List<DordarioWorldtimeMapView.CityInfo> CreateCityList()
+		internal static List<DordarioWorldtimeMapView.CityInfo> CreateCityList()
 		{
 			List<DordarioWorldtimeMapView.CityInfo> group = new List<DordarioWorldtimeMapView.CityInfo>();
 			var query = from city in CityData.Instance.WTAppCityList
@@ -454,7 +454,7 @@ namespace DORRAVAN
 			{
 				City cityContainer = city.Clone;
 				// Any change happens to use cityContainer  from here
-				cityContainer.DstSetting = CityConstants.DstSetting.NODST;
+				cityContainer.DstSetting = CityConstants.DstSetting.StandardTime;
 				int timezone = cityContainer.CityTimeInfo.TimeZone;
 				
 				DordarioWorldtimeMapView.CityInfo cityItem = new DordarioWorldtimeMapView.CityInfo
@@ -480,8 +480,8 @@ namespace DORRAVAN
 		private static bool IsMapCity(City city)
 		{
 			bool isMapCity = (city.CityNo != CityConstants.CITYNO_CURRENT_POS &&
-				(CityUtils.GetCityType(city.CityNo) == CityConstants.CityType.CITY ||
-					CityUtils.GetCityType(city.CityNo) == CityConstants.CityType.VCITY));
+				(CityUtils.GetCityType(city.CityNo) == CityConstants.CityType.WTApp ||
+					CityUtils.GetCityType(city.CityNo) == CityConstants.CityType.WTAppVirtual));
 			return isMapCity;
 		}
 		
@@ -504,19 +504,19 @@ namespace DORRAVAN
             var type = CityUtils.GetCityType(mHomeCity.CityNo);
             switch (type)
             {
-                case CityConstants.CityType.CITY:
+                case CityConstants.CityType.WTApp:
                     mMapView.SelectedCityNo = (int)mHomeCity.CityNo;
                     break;
 				
-                case CityConstants.CityType.USER_CITY:
+                case CityConstants.CityType.HT:
                     // A user city is not on the map; the map shows a virtual city in the same
                     // standard time zone instead. The clone with NODST makes the zone ignore
                     // summer time without touching mHomeCity.
                     var city = mHomeCity.Clone;
-                    city.DstSetting = CityConstants.DstSetting.NODST;
+                    city.DstSetting = CityConstants.DstSetting.StandardTime;
                     int timezone = city.CityTimeInfo.TimeZone;
                     var timezoneCity = aCityList.Find(item => item.Timezone == timezone && 
-                        CityUtils.GetCityType((uint)item.CityNo) == CityConstants.CityType.VCITY);
+                        CityUtils.GetCityType((uint)item.CityNo) == CityConstants.CityType.WTAppVirtual);
                     if (timezoneCity == null)
                     {
                         mMapView.MapScale = MAP_SCALE_DEFAULT;
@@ -543,10 +543,10 @@ namespace DORRAVAN
 						break;
                     }
 					var cityClone = mHomeCity.Clone;
-					cityClone.DstSetting = CityConstants.DstSetting.NODST;
+					cityClone.DstSetting = CityConstants.DstSetting.StandardTime;
 					int timezoneClone = cityClone.CityTimeInfo.TimeZone;
 					var timezoneCityCone = aCityList.Find(item => item.Timezone == timezoneClone &&
-				   	CityUtils.GetCityType((uint)item.CityNo) == CityConstants.CityType.VCITY);
+				   	CityUtils.GetCityType((uint)item.CityNo) == CityConstants.CityType.WTAppVirtual);
 					if (timezoneCityCone == null)
 					{
 						mMapView.IsTimezoneHighlight = false;
@@ -607,7 +607,7 @@ namespace DORRAVAN
                             await DisplayWriteResponseAlert(mLatestResult); // Modal Alert
                             mLoadingOverlay = null;
                         }, 
-                        force : true);
+                        aAnime: true);
                     }
                     // Slides the city view and send button down by SEND_BUTTON_HEIGHT (65) so the
                     // button leaves the screen, then hides it once both animations end.
@@ -634,7 +634,7 @@ namespace DORRAVAN
                                 await DisplayWriteResponseAlert(mLatestResult); // Modal Alert
                                 mLoadingOverlay = null;
                             },
-                            force : false);
+                            aAnime: false);
                         }
                     }
                     else if (previousMode == DisplayMode.Default)

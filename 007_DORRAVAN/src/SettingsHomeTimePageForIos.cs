@@ -118,7 +118,7 @@ namespace DORRAVAN
 
             // The write handler is attached only in Initial mode. This prevents a second
             // subscription when the page reappears after a non-Back disappearance.
-            if (mWatch != null && mWatch.ConnectionState != ConnectionState.CONNECTION_STATUS_IDLE && 
+            if (mWatch != null && mWatch.ConnectionState != ConnectionState.Disconnected && 
                 mDisplayMode == DisplayMode.Initial)
             {
                 mWatch.OnWriteResponse += OnSendingCompleted;
@@ -337,19 +337,19 @@ namespace DORRAVAN
         {
             var action = await DisplayActionSheet(null, mCancelCaption, null, mMenuContents);
 
-            // The first entry, "auto", maps to DstSetting.None rather than to a separate auto
+            // The first entry, "auto", maps to DstSetting.StandardTime rather than to a separate auto
             // value.
             if (action == mMenuContents[0])
             {
-                mHomeCity.DstSetting = CityConstants.DstSetting.None;
+                mHomeCity.DstSetting = CityConstants.DstSetting.StandardTime;
             }
             else if (action == mMenuContents[1])
             {
-                mHomeCity.DstSetting = CityConstants.DstSetting.ON;
+                mHomeCity.DstSetting = CityConstants.DstSetting.SummerTime;
             }
             else if (action == mMenuContents[2])
             {
-                mHomeCity.DstSetting = CityConstants.DstSetting.OFF;
+                mHomeCity.DstSetting = CityConstants.DstSetting.StandardTime;
             }
 
             // A dismissed sheet returns null and Cancel returns its caption. Both leave the
@@ -394,7 +394,7 @@ namespace DORRAVAN
             // response arrived last.
             mLatestResult = aArg.Result;
             
-            if (aArg.Target != WatchConstants.GattTarget.HomeCity)
+            if (aArg.Target != WatchConstants.GattTarget.HTCityDstSetting)
             {
                 return;
             }
@@ -468,7 +468,7 @@ namespace DORRAVAN
                 var cloned = city.Clone;
                 // DST is forced off so each city's timezone is its standard offset. ShowCityOnMap
                 // compares timezones on this basis.
-                cloned.DstSetting = CityConstants.DstSetting.OFF;
+                cloned.DstSetting = CityConstants.DstSetting.StandardTime;
                 var timezone = cloned.CityTimeInfo.TimeZone;
 
                 var cityInfo = new DordarioWorldtimeMapView.CityInfo
@@ -490,8 +490,8 @@ namespace DORRAVAN
         {
             // City number 0 is the "no city" value and never appears on the map.
             var is_map_city = city.CityNo != 0 &&
-                (CityUtils.GetCityType(city.CityNo) == CityConstants.CityType.Normal ||
-                CityUtils.GetCityType(city.CityNo) == CityConstants.CityType.VirtualMappableCity);
+                (CityUtils.GetCityType(city.CityNo) == CityConstants.CityType.WTApp ||
+                CityUtils.GetCityType(city.CityNo) == CityConstants.CityType.WTAppVirtual);
             return is_map_city;
         }
 
@@ -510,24 +510,24 @@ namespace DORRAVAN
             else
             {
                 var type = CityUtils.GetCityType(mHomeCity.CityNo);
-                if (type == CityConstants.CityType.Normal)
+                if (type == CityConstants.CityType.WTApp)
                 {
                     mMapView.SelectedCityNo = (int) mHomeCity.CityNo;
                 }
-                else if (type == CityConstants.CityType.VirtualSelectableCity)
+                else if (type == CityConstants.CityType.WTAppVirtual)
                 {
                     // The timezone is read from a clone with DST off. This leaves the real home
                     // city's setting untouched and matches the list, whose entries were also built
                     // with DST off.
                     var mapCity = mHomeCity.Clone;
-                    mapCity.DstSetting = CityConstants.DstSetting.OFF;
+                    mapCity.DstSetting = CityConstants.DstSetting.StandardTime;
                     var targetTimezone = mapCity.CityTimeInfo.TimeZone;
 
                     // A selectable virtual city is not on the map. It is shown through a mappable
                     // virtual city in the same timezone, if one exists.
                     var beach = aCityList.Find(item =>
                         item.Timezone == targetTimezone &&
-                        CityUtils.GetCityType((uint) item.CityNo) == CityConstants.CityType.VirtualMappableCity);
+                        CityUtils.GetCityType((uint) item.CityNo) == CityConstants.CityType.WTAppVirtual);
 
                     if (beach == null)
                     {
@@ -558,12 +558,12 @@ namespace DORRAVAN
                     else
                     {
                         var cloned = mHomeCity.Clone;
-                        cloned.DstSetting = CityConstants.DstSetting.OFF;
+                        cloned.DstSetting = CityConstants.DstSetting.StandardTime;
                         var targetTimezone = cloned.CityTimeInfo.TimeZone;
 
                         var beach = aCityList.Find(item =>
                             item.Timezone == targetTimezone &&
-                            CityUtils.GetCityType((uint) item.CityNo) == CityConstants.CityType.VirtualMappableCity);
+                            CityUtils.GetCityType((uint) item.CityNo) == CityConstants.CityType.WTAppVirtual);
 
                         if (beach == null)
                         {
@@ -627,7 +627,7 @@ namespace DORRAVAN
                             Navigation.HideOverlay(mLoadingOverlay);
                             await DisplayWriteResponseAlert(mLatestResult);
                             mLoadingOverlay = null;
-                        });
+                        }, true);
                     }
 
                     // When coming from Sendable or Sending, both views slide down by

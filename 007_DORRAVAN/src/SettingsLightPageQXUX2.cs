@@ -20,7 +20,7 @@ namespace DORRAVAN
         /// Reads and writes go to this one GATT target; both response handlers drop events for any
         /// other target, since the watch may answer other requests on the same events.
         /// </summary>
-        private const WatchConstants.GattTarget SETTING_TYPE = WatchConstants.GattTarget.BasicData;
+        private const WatchConstants.GattTarget SETTING_TYPE = WatchConstants.GattTarget.BasicSetting;
 
         #endregion
 
@@ -70,8 +70,8 @@ namespace DORRAVAN
         /// the others sends the wrong setting.
         /// </summary>
         private readonly LightTimeSetting[] LIGHTING_TIME_VALUES = new LightTimeSetting[] {
-            LightTimeSetting.LightingTime2to3s,
-            LightTimeSetting.LightingTime4to7s
+            LightTimeSetting.Short,
+            LightTimeSetting.Long
         };
 
         private readonly string[] LIGHTING_TIME_CAPTIONS = new string[] {

@@ -8,7 +8,7 @@ namespace DORRAVAN
 {
 	internal class SettingsLightPageQXVQ6 : VelneDexPage
 	{
-		private const WatchConstants.GattTarget SETTING_TYPE = WatchConstants.GattTarget.AdvancedSetting4;
+		private const WatchConstants.GattTarget SETTING_TYPE = WatchConstants.GattTarget.BasicSetting;
 
 		private bool mSelectSwStatus;
 		private bool mChangeSwStatus;
@@ -21,7 +21,7 @@ namespace DORRAVAN
 
 		private DordarioSwitchCompat mSwitch;
 		private DordarioRadioGroupContainer mRadioGroup;
-		private CasioButton mSendWatchButton;
+		private DordarioButton mSendWatchButton;
 
 		private LoadingOverlay mLoadingOverlay;
 
@@ -55,7 +55,7 @@ namespace DORRAVAN
 		{
 			base.OnAppearingStarted();
 
-			CasioTheme theme = App.Model.AppTheme();
+			DordarioTheme theme = App.Model.AppTheme();
 
 			// Without a connection no content is built, and OnAppearingFinished returns home when
 			// there is no watch.
@@ -162,7 +162,7 @@ namespace DORRAVAN
 
 
             // mWatch is non-null here because the disconnected case returned early.
-            mSendWatchButton = new CasioButton
+            mSendWatchButton = new DordarioButton
 			{
 				AutomationId = "ATButton_Send",
 				Style = SettingsStyle.SettingButtonStyle(),
@@ -418,7 +418,7 @@ namespace DORRAVAN
 			};
 			radioGroup.Children.Add(new DordarioSeparator());
 
-            radioGroup.Children.Add(new CasioCheckboxContainer
+            radioGroup.Children.Add(new DordarioCheckboxContainer
 			{
                 AutomationId = "ATCheckbox_Radio1",
                 Style = SettingsStyle.SettingRadioContainerStyle(aTheme),
@@ -437,7 +437,7 @@ namespace DORRAVAN
 				Style = SettingsStyle.SettingLineSeparatorStyle()
 			});
 
-			radioGroup.Children.Add(new CasioCheckboxContainer
+			radioGroup.Children.Add(new DordarioCheckboxContainer
 			{
                 AutomationId = "ATCheckbox_Radio2",
                 Style = SettingsStyle.SettingRadioContainerStyle(aTheme),

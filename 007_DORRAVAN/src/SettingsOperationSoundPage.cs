@@ -13,7 +13,7 @@ namespace DORRAVAN
 	/// </summary>
 	public class SettingsOperationSoundPage : VelneDexPage
 	{
-		const SyraZo.WatchConstants.GattTarget SETTING_TYPE = WatchConstants.GattTarget.BasicDataGattTarget;
+		const SyraZo.WatchConstants.GattTarget SETTING_TYPE = WatchConstants.GattTarget.BasicSetting;
 
 		// ウォッチの設定値
 		bool mSelectSwStatus;
@@ -27,7 +27,7 @@ namespace DORRAVAN
 		WatchSettingForBasicData mBasicData;
 
 		DordarioSwitchCompat mSoundSwitch;
-		CasioButton mSendWatchButton;
+		DordarioButton mSendWatchButton;
 
 		LoadingOverlay mLoadingOverlay;
 
@@ -132,7 +132,7 @@ namespace DORRAVAN
 
 
 			// 設定ボタン設置
-			mSendWatchButton = new CasioButton
+			mSendWatchButton = new DordarioButton
 			{
 				AutomationId = "ATButton_Send",
 				Style = SettingsStyle.SettingButtonStyle(),

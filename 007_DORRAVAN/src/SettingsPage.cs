@@ -41,7 +41,7 @@ namespace DORRAVAN
             {
                 // This collapses to two choices, FacebookTheme for an AppTheme instance and None
                 // otherwise. The exact model that was active before is not restored.
-                WatchModel l_model = (myTheme is AppTheme ? WatchModel.FacebookTheme : WatchModel.None);
+                WatchModel l_model = (myTheme is AppTheme ? WatchModel.QXVQ6 : WatchModel.Unknown);
                 App.Model.ChangeTheme(l_model);
             }
             else
@@ -169,7 +169,7 @@ namespace DORRAVAN
                 // The theme changes before the page is built so the demo page and its background
                 // view get this theme. OnAppearingStarted restores this page's theme when it comes
                 // back into view.
-                App.Model.ChangeTheme(WatchModel.FacebookTheme);
+                App.Model.ChangeTheme(WatchModel.QXVQ6);
                 SettingsDemoModePage demoModePage = new SettingsDemoModePage();
                 Navigation.Push(demoModePage, AppModel.CreateBackgroundView());
             };
@@ -327,7 +327,7 @@ namespace DORRAVAN
             {
                 // This matches the demo mode button: the theme is set before the page is created
                 // so the about page builds with it.
-                App.Model.ChangeTheme(WatchModel.FacebookTheme);
+                App.Model.ChangeTheme(WatchModel.QXVQ6);
                 SettingsAboutPage aboutPage = new SettingsAboutPage();
                 Navigation.Push(aboutPage, AppModel.CreateBackgroundView());
             };
@@ -438,7 +438,7 @@ namespace DORRAVAN
                 var l_page = Navigation.PageAt(0);
                 if (!(l_page is ModelSelectPage))
                 {
-                    App.Model.ChangeTheme(WatchModel.FacebookTheme);
+                    App.Model.ChangeTheme(WatchModel.QXVQ6);
                     l_page = new ModelSelectPage();
                     Navigation.InsertPage(l_page, 0, AppModel.CreateBackgroundView());
                 }

@@ -57,8 +57,8 @@ namespace DORRAVAN
                 {
                     {
                         inner_01,
-                        AbsoluteLayoutFlags.All,
-                        new Rectangle(0, 0, 1, 1)
+                        new Rectangle(0, 0, 1, 1),
+                        AbsoluteLayoutFlags.All
                     }
                 }
             };
@@ -92,8 +92,8 @@ namespace DORRAVAN
                 {
                     {
                         inner_02,
-                        AbsoluteLayoutFlags.All,
-                        new Rectangle(0, 0, 1, 1)
+                        new Rectangle(0, 0, 1, 1),
+                        AbsoluteLayoutFlags.All
                     }
                 }
             };
@@ -125,8 +125,8 @@ namespace DORRAVAN
 				{
 					{
 						inner_03,
-						AbsoluteLayoutFlags.All,
-						new Rectangle(0, 0, 1, 1)
+						new Rectangle(0, 0, 1, 1),
+						AbsoluteLayoutFlags.All
 					}
 				}
 			};
@@ -158,8 +158,8 @@ namespace DORRAVAN
 				{
 					{
 						inner_04,
-						AbsoluteLayoutFlags.All,
-						new Rectangle(0, 0, 1, 1)
+						new Rectangle(0, 0, 1, 1),
+						AbsoluteLayoutFlags.All
 					}
 				}
 			};
@@ -189,8 +189,8 @@ namespace DORRAVAN
 				{
 					{
 						inner_05,
-						AbsoluteLayoutFlags.All,
-						new Rectangle(0, 0, 1, 1)
+						new Rectangle(0, 0, 1, 1),
+						AbsoluteLayoutFlags.All
 					}
 				}
 			};
@@ -221,8 +221,8 @@ namespace DORRAVAN
 				{
 					{
 						inner_06,
-						AbsoluteLayoutFlags.All,
-						new Rectangle(0, 0, 1, 1)
+						new Rectangle(0, 0, 1, 1),
+						AbsoluteLayoutFlags.All
 					}
 				}
 			};

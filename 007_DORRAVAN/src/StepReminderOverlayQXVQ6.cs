@@ -8,7 +8,7 @@ namespace DORRAVAN
 	using BraroVex;
 	using Xamarin.Forms;
 
-	using Resx = Resx.AppResources;
+	using Lang = Resx.AppResources;
 
 	/// <summary>
 	/// Pop-up that toggles the step reminder, sends the choice to the watch and hands the stored
@@ -155,7 +155,7 @@ namespace DORRAVAN
 			DordarioLabel lDescriptionLabel = new DordarioLabel()
 			{
 				AutomationId = "ATLabel_Description",
-				Text = Resx.when_the_watch_judges_that_the_number,
+				Text = Lang.when_the_watch_judges_that_the_number,
 				FontSize = 12
 			};
 			mAnimItemLayout.Children.Add(lDescriptionLabel);
@@ -166,7 +166,7 @@ namespace DORRAVAN
 			{
 				AutomationId = "ATButton_Send",
 				Style = SettingsStyle.SettingButtonStyle(),
-				Text = Resx.send_setting_to_watch,
+				Text = Lang.send_setting_to_watch,
 				FontSize = 14,
 				Source = VelneDexPage.ImageOfSendWatch(lTheme, mWatch.WatchModel),
 				TextColor = lTheme.GetTextColor(AppTheme.COLOR_SEND_WATCH),
@@ -220,7 +220,7 @@ namespace DORRAVAN
 			DordarioLabel lSwitchNameLabel = new DordarioLabel()
 			{
 				AutomationId = "ATLabel_StepReminder",
-				Text = Resx.step_reminder,
+				Text = Lang.step_reminder,
 				FontSize = 13
 			};
 			AbsoluteLayout.SetLayoutFlags(lSwitchNameLabel, AbsoluteLayoutFlags.YProportional);
@@ -287,7 +287,7 @@ namespace DORRAVAN
 		{
 			// Responses for other settings are ignored and the subscription stays in place until
 			// the step reminder response arrives.
-			if (e.Target != WatchConstants.GattTarget.StepReminderSetting)
+			if (e.Target != WatchConstants.GattTarget.ExerciseSetting)
 			{
 				return;
 			}

@@ -140,7 +140,7 @@ namespace DORRAVAN
         /// </summary>
         void Update()
         {
-            IDordarioTheme CasioTheme = App.Model.AppTheme();
+            IDordarioTheme DordarioTheme = App.Model.AppTheme();
             DordarioShapeView backButtonView = new DordarioShapeView()
             {
                 BackgroundColor = Color.White,

@@ -33,7 +33,7 @@ namespace DORRAVAN
         AbsoluteLayout mLayout;
         AbsoluteLayout mAnimItemLayout;
         DordarioSwitchCompat mSwitch;
-        CasioButton mSendWatchButton;
+        DordarioButton mSendWatchButton;
 
         LoadingOverlay mLoadingOverlay;
 
@@ -150,7 +150,7 @@ namespace DORRAVAN
             // example, a margin of 34 gives 336.
             mAnimItemHeight =
                 302 +
-                CasioNavigationPage.ContentsAreaMargin.Bottom;
+                DordarioNavigationPage.ContentsAreaMargin.Bottom;
 
             mAnimItemLayout = new AbsoluteLayout { Opacity = 0, BackgroundColor = Color.White };
             mLayout.Children.Add(mAnimItemLayout);
@@ -202,7 +202,7 @@ namespace DORRAVAN
             AbsoluteLayout.SetLayoutBounds(
                 stepremDescription, new Rectangle(15, animItemY, aWidth - 30, AbsoluteLayout.AutoSize));
 
-            mSendWatchButton = new CasioButton
+            mSendWatchButton = new DordarioButton
             {
                 AutomationId = "ATButton_Send",
                 Style = SettingsStyle.SettingButtonStyle(),
@@ -214,14 +214,14 @@ namespace DORRAVAN
             };
             // The button is pushed down by the bottom margin so that it starts off screen until
             // ShowSettingButtonAnimation moves it in.
-            mSendWatchButton.TranslationY += CasioNavigationPage.ContentsAreaMargin.Bottom;
+            mSendWatchButton.TranslationY += DordarioNavigationPage.ContentsAreaMargin.Bottom;
 
             mAnimItemLayout.Children.Add(mSendWatchButton);
             AbsoluteLayout.SetLayoutFlags(mSendWatchButton, AbsoluteLayoutFlags.WidthProportional);
             AbsoluteLayout.SetLayoutBounds(
                 mSendWatchButton, new Rectangle(
                     0,
-                    mAnimItemHeight - SEND_WATCH_HEIGHT - CasioNavigationPage.ContentsAreaMargin.Bottom,
+                    mAnimItemHeight - SEND_WATCH_HEIGHT - DordarioNavigationPage.ContentsAreaMargin.Bottom,
                     1,
                     AbsoluteLayout.AutoSize));
 
@@ -330,7 +330,7 @@ namespace DORRAVAN
                 {
                     // The hide distance includes the bottom margin so the button moves fully below
                     // the safe area.
-                    var hight = mSendWatchButton.Height + CasioNavigationPage.ContentsAreaMargin.Bottom;
+                    var hight = mSendWatchButton.Height + DordarioNavigationPage.ContentsAreaMargin.Bottom;
                     mParent.HideSettingButtonAnimation(mSendWatchButton, 0.0, hight);
                     mSettingButtonVisible = false;
                 }
@@ -351,7 +351,7 @@ namespace DORRAVAN
         {
             // Write responses for other GATT targets can arrive on the same event. They are
             // ignored and keep the subscription alive.
-            if (e.Target != WatchConstants.GattTarget.EXERCISE_COMMON_SETTING_WATCH)
+            if (e.Target != WatchConstants.GattTarget.ExerciseSetting)
             {
                 return;
             }
@@ -364,18 +364,18 @@ namespace DORRAVAN
 
             var isAlertSucceed = false;
 
-            if (e.Result == WatchConstants.GattResult.SUCCESS)
+            if (e.Result == WatchConstants.GattResult.Success)
             {
                 // Only a successful write makes the new value the confirmed one. On failure the
                 // statuses still differ, so the send button stays visible for a retry.
                 mSelectSwStatus = mChangeSwStatus;
                 mWatchSettingForExerciseData.EnableStepReminder = mChangeSwStatus;
 
-                isAlertSucceed = (e.Result == WatchConstants.GattResult.SUCCESS);
+                isAlertSucceed = (e.Result == WatchConstants.GattResult.Success);
             }
 
             var analytics = AdobeMobileAnalytics.Instance;
-            if (e.Result == WatchConstants.GattResult.SUCCESS)
+            if (e.Result == WatchConstants.GattResult.Success)
             {
                 analytics.ActionSuccessBLECommunication(null, "event118");
                 analytics.TrackState(AdobeTrackState.TRACK_STATE_SETTINGS_DONE);
@@ -501,7 +501,7 @@ namespace DORRAVAN
         /// </summary>
         double TopMargin() {
             return
-                CasioNavigationPage.ContentsAreaMargin.Top +
+                DordarioNavigationPage.ContentsAreaMargin.Top +
                 DordarioViewConstants.STATUS_BAR_HEIGHT;
         }
     }

@@ -20,7 +20,7 @@ namespace DORRAVAN
 		const double MY_SIZE = 238;  // 世界時刻(WorldTimeTop)
 
 		// デジタル表示パネル
-		private AnimatableShapeViewQXVQ6 mDigitalPanel;
+		private AnimatableShapeView mDigitalPanel;
 		// フラッシュ対象の画像
 		private List<DordarioImage> mFlashingImages;
 
@@ -32,8 +32,8 @@ namespace DORRAVAN
 				// 180x250 for guide top, 250x364 for Bluetooth guidance, and 250x370 otherwise.
 				switch (mCurrentWatchMode)
 				{
-				case WatchMode.CasioMenu_WorldTimeTop: return MY_SIZE;
-				case WatchMode.CasioMenu_GuideTop: return MY_WIDTH_MINI;
+				case WatchMode.DordarioMenu_WorldTimeTop: return MY_SIZE;
+				case WatchMode.DordarioMenu_GuideTop: return MY_WIDTH_MINI;
 				case WatchMode.BtOnGuidance: return MY_WIDTH_BLUETOOTH;
 				default: return MY_WIDTH;
 				}
@@ -46,8 +46,8 @@ namespace DORRAVAN
 			{
 				switch (mCurrentWatchMode)
 				{
-				case WatchMode.CasioMenu_WorldTimeTop: return MY_SIZE;
-				case WatchMode.CasioMenu_GuideTop: return MY_HEIGHT_MINI;
+				case WatchMode.DordarioMenu_WorldTimeTop: return MY_SIZE;
+				case WatchMode.DordarioMenu_GuideTop: return MY_HEIGHT_MINI;
 				case WatchMode.BtOnGuidance: return MY_HEIGHT_BLUETOOTH;
 				default: return MY_HEIGHT;
 				}
@@ -94,17 +94,17 @@ namespace DORRAVAN
 
 			switch (mCurrentWatchMode)
 			{
-			case WatchMode.CasioMenu_WorldTimeTop:
+			case WatchMode.DordarioMenu_WorldTimeTop:
 				mWatchBody = CreateBodyImage(mParts_Face_Tokiji_WT);
 				AddChildrenOrigin(mParts_Face_Tokiji_WT, mWatchBody);
 				// In world-time top mode the body image joins the flashing set, so FlashFace tints
 				// the dial as well as the digits.
 				mWatchBody.ColorFilterMode = DordarioImage.FilterMode.SrcAtop;
 				mFlashingImages.Add(mWatchBody);
-				InitWatch_forCasioMenu();
+				InitWatch_forDordarioMenu();
 				break;
 
-			case WatchMode.CasioMenu_GuideTop:
+			case WatchMode.DordarioMenu_GuideTop:
 				mWatchBody = CreateBodyImage(mParts_Body_Bg_Top);
 				AddChildrenOrigin(mParts_Body_Bg_Top, mWatchBody);
 				InitWatch(mCurrentWatchMode);
@@ -216,12 +216,12 @@ namespace DORRAVAN
 			List<WParts> l_Parts;
 			switch (aWatchMode)
 			{
-			case WatchMode.CasioMenu_WorldTimeTop:
+			case WatchMode.DordarioMenu_WorldTimeTop:
 				//
-				mFace_LCD_Panel.Add(WatchMode.CasioMenu_WorldTimeTop, mParts_Face_LCD_Window);
+				mFace_LCD_Panel.Add(WatchMode.DordarioMenu_WorldTimeTop, mParts_Face_LCD_Window);
 				//
-				mHand_HomeTimeHour12.Add(WatchMode.CasioMenu_WorldTimeTop, mParts_Hand_WorldTimeHour12);
-				mHand_HomeTimeMinute.Add(WatchMode.CasioMenu_WorldTimeTop, mParts_Hand_WorldTimeMinute);
+				mHand_HomeTimeHour12.Add(WatchMode.DordarioMenu_WorldTimeTop, mParts_Hand_WorldTimeHour12);
+				mHand_HomeTimeMinute.Add(WatchMode.DordarioMenu_WorldTimeTop, mParts_Hand_WorldTimeMinute);
 
 				break;
 
@@ -333,10 +333,10 @@ namespace DORRAVAN
 		/// <summary>
 		/// ワールドタイム画面の初期化
 		/// </summary>
-		override protected void InitWatch_forCasioMenu()
+		override protected void InitWatch_forDordarioMenu()
 		{
 			//
-			WatchMode l_CasioHomeMode = WatchMode.CasioMenu_WorldTimeTop;
+			WatchMode l_CasioHomeMode = WatchMode.DordarioMenu_WorldTimeTop;
 
 			//
 			mCurrentWatchDisplayMode = l_CasioHomeMode;
@@ -487,7 +487,7 @@ namespace DORRAVAN
 			// 0.5度単位の値なので丸める
 			switch(aHandType)
 			{
-			case HandType.HomeTimeAmPm:
+			case HandType.HomeTimeHour12:
 				{
 					// For non-negative values this rounds half up, so 12.5 becomes 13. Hours below
 					// 12, and exactly 24, count as AM. Hours 12 to 23 count as PM.
@@ -501,7 +501,7 @@ namespace DORRAVAN
 				}
 				break;
 
-			case HandType.HomeTime24Hour:
+			case HandType.HomeTimeHour24:
 				{
 					// Wraps into 0 to 23, so 23.5 rounds to 24 and is shown as 00.
 					int l_Hour = (int)(aValue + 0.5) % 24;
@@ -509,7 +509,7 @@ namespace DORRAVAN
 				}
 				break;
 
-			case HandType.HomeTimeDigitalMinute:
+			case HandType.HomeTimeMinute:
 				{
 					// Wraps into 0 to 59, so 59.5 rounds to 60 and is shown as 00.
 					int l_Minute = (int)(aValue + 0.5) % 60;
@@ -518,7 +518,6 @@ namespace DORRAVAN
 				break;
 
 			case HandType.HomeTimeSecond:     // アナログウォッチ秒針
-			case HandType.HomeTimeSecondOff:  // アナログ秒針チラチラ
 				{
 					int l_Second = (int)(aValue + 0.5) % 60;
 					ChangeDigitalPartImage(GetWatchDisplayMode(), DigitalPart.Second, l_Second);
@@ -565,15 +564,15 @@ namespace DORRAVAN
 		/// <summary>
 		/// ワールドタイム画面のモード切り替え
 		/// </summary>
-		internal override void ChangeCasioMenuMode(WatchMode aWatchMode)
+		internal override void ChangeDordarioMenuMode(WatchMode aWatchMode)
 		{
 			// Only a view built for world-time top has these parts, so views built for other modes
 			// ignore the call.
-			if (mCurrentWatchMode != WatchMode.CasioMenu_WorldTimeTop)
+			if (mCurrentWatchMode != WatchMode.DordarioMenu_WorldTimeTop)
 			{
 				return;
 			}
-			Log.Debug("", "TimeFaceWatchView.ChangeCasioMenuMode({0})", aWatchMode);
+			Log.Debug("", "TimeFaceWatchView.ChangeDordarioMenuMode({0})", aWatchMode);
 
 			mCurrentWatchDisplayMode = aWatchMode;
 			ChangePartsVisibleProperty(aWatchMode);
@@ -771,7 +770,7 @@ namespace DORRAVAN
 				// about half transparent.
 				if (l_Part.IsLCDWindow)
 				{
-					mDigitalPanel = new AnimatableShapeViewQXVQ6
+					mDigitalPanel = new AnimatableShapeView
 					{
 						WidthRequest = l_Part.Width,
 						HeightRequest = l_Part.Height,

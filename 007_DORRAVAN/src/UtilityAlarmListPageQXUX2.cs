@@ -14,7 +14,7 @@ namespace DORRAVAN
 	public class UtilityAlarmListPageQXUX2 : VelneDexPage
 	{
 		// static bluetooth data
-		const WatchConstants.GattTarget ALARM_TYPE = WatchConstants.GattTarget.GATT_TARGET_ALARMS;
+		const WatchConstants.GattTarget ALARM_TYPE = WatchConstants.GattTarget.AlarmSetting;
 
 		/// <summary>
 		/// Number formatting is pinned to en-US so times always use ASCII digits, whatever the
@@ -238,7 +238,7 @@ namespace DORRAVAN
 
 				// get alarm info
 				connectingWatch.OnUpdatedResponse += ConnectingWatch_OnUpdatedResponse;
-				connectingWatch.ReadCharacteristic(WatchConstants.GattTarget.GATT_TARGET_ALARMS);
+				connectingWatch.ReadCharacteristic(WatchConstants.GattTarget.AlarmSetting);
 			}
 			else
 			{
@@ -301,7 +301,7 @@ namespace DORRAVAN
 			var connectingWatch = mWatchProvider.GetWatch() as ConnectingWatch;
 			// Any failed GATT result hides the overlay first and then returns home. The handler
 			// stays subscribed here, and OnDisappearingStarted removes it.
-			if (e.Result != WatchConstants.GattResult.GATT_SUCCESS)
+			if (e.Result != WatchConstants.GattResult.Success)
 			{
 				if (mLoadingOverlay != null)
 				{
@@ -316,7 +316,7 @@ namespace DORRAVAN
 			// A response for another target leaves the labels untouched and puts the page in
 			// Error. In both branches the handler is detached, so it handles exactly one response
 			// per read.
-			if (e.Target == WatchConstants.GattTarget.GATT_TARGET_ALARMS)
+			if (e.Target == WatchConstants.GattTarget.AlarmSetting)
 			{
 				// The alarm infos are taken from the new data before the state changes, because
 				// AlarmRead immediately redraws from them.
@@ -372,29 +372,29 @@ namespace DORRAVAN
 		private void UpdateAlarmDescription()
 		{
 			// alrm1
-			labelAlarm1.Text = mAlarmInfo1.AlarmCondition == WatchConstants.ALARM_OFF ? Resx.AppResources.off_a : CreateTimeString(mAlarmInfo1.Hour, mAlarmInfo1.Minute);
+			labelAlarm1.Text = mAlarmInfo1.AlarmCondition == AlarmCondition.Off ? Resx.AppResources.off_a : CreateTimeString(mAlarmInfo1.Hour, mAlarmInfo1.Minute);
 			// alrm2
-			labelAlarm2.Text = mAlarmInfo2.AlarmCondition == WatchConstants.ALARM_OFF ? Resx.AppResources.off_a : CreateTimeString(mAlarmInfo2.Hour, mAlarmInfo2.Minute);
+			labelAlarm2.Text = mAlarmInfo2.AlarmCondition == AlarmCondition.Off ? Resx.AppResources.off_a : CreateTimeString(mAlarmInfo2.Hour, mAlarmInfo2.Minute);
 			// alrm3
-			labelAlarm3.Text = mAlarmInfo3.AlarmCondition == WatchConstants.ALARM_OFF ? Resx.AppResources.off_a : CreateTimeString(mAlarmInfo3.Hour, mAlarmInfo3.Minute);
+			labelAlarm3.Text = mAlarmInfo3.AlarmCondition == AlarmCondition.Off ? Resx.AppResources.off_a : CreateTimeString(mAlarmInfo3.Hour, mAlarmInfo3.Minute);
 			// alrm4
-			labelAlarm4.Text = mAlarmInfo4.AlarmCondition == WatchConstants.ALARM_OFF ? Resx.AppResources.off_a : CreateTimeString(mAlarmInfo4.Hour, mAlarmInfo4.Minute);
+			labelAlarm4.Text = mAlarmInfo4.AlarmCondition == AlarmCondition.Off ? Resx.AppResources.off_a : CreateTimeString(mAlarmInfo4.Hour, mAlarmInfo4.Minute);
 			// alrm5
-			labelAlarm5.Text = mAlarmInfo5.AlarmCondition == WatchConstants.ALARM_OFF ? Resx.AppResources.off_a : CreateTimeString(mAlarmInfo5.Hour, mAlarmInfo5.Minute);
+			labelAlarm5.Text = mAlarmInfo5.AlarmCondition == AlarmCondition.Off ? Resx.AppResources.off_a : CreateTimeString(mAlarmInfo5.Hour, mAlarmInfo5.Minute);
 			// signal
 			labelSignal.Text = mAlarmInfo1.Signal ? Resx.AppResources.on_a : Resx.AppResources.off_a;
 
 			// color
 			// alrm1
-			labelAlarm1.TextColor = mAlarmInfo1.AlarmCondition == WatchConstants.ALARM_OFF ? INVALID_COLOR : VALID_COLOR;
+			labelAlarm1.TextColor = mAlarmInfo1.AlarmCondition == AlarmCondition.Off ? INVALID_COLOR : VALID_COLOR;
 			// alrm2
-			labelAlarm2.TextColor = mAlarmInfo2.AlarmCondition == WatchConstants.ALARM_OFF ? INVALID_COLOR : VALID_COLOR;
+			labelAlarm2.TextColor = mAlarmInfo2.AlarmCondition == AlarmCondition.Off ? INVALID_COLOR : VALID_COLOR;
 			// alrm3
-			labelAlarm3.TextColor = mAlarmInfo3.AlarmCondition == WatchConstants.ALARM_OFF ? INVALID_COLOR : VALID_COLOR;
+			labelAlarm3.TextColor = mAlarmInfo3.AlarmCondition == AlarmCondition.Off ? INVALID_COLOR : VALID_COLOR;
 			// alrm4
-			labelAlarm4.TextColor = mAlarmInfo4.AlarmCondition == WatchConstants.ALARM_OFF ? INVALID_COLOR : VALID_COLOR;
+			labelAlarm4.TextColor = mAlarmInfo4.AlarmCondition == AlarmCondition.Off ? INVALID_COLOR : VALID_COLOR;
 			// alrm5
-			labelAlarm5.TextColor = mAlarmInfo5.AlarmCondition == WatchConstants.ALARM_OFF ? INVALID_COLOR : VALID_COLOR;
+			labelAlarm5.TextColor = mAlarmInfo5.AlarmCondition == AlarmCondition.Off ? INVALID_COLOR : VALID_COLOR;
 			// signal
 			labelSignal.TextColor = mAlarmInfo1.Signal ? VALID_COLOR : INVALID_COLOR;
 
@@ -435,7 +435,7 @@ namespace DORRAVAN
 				FontSize = 15,
 				VerticalOptions = LayoutOptions.Center,
 				HorizontalTextAlignment = TextAlignment.End,
-				Ellipsize = DordarioLabel.DordarioLabelTruncate.TruncateHead,
+				Ellipsize = DordarioLabel.DordarioLabelTruncate.Start,
 				MaxLines = 1,
 			};
 			return result;
@@ -477,7 +477,7 @@ namespace DORRAVAN
 			// The value label is 50 wide and ends 30 from the right edge. With a content width of
 			// 375 it starts at x = 295, leaving room for the arrow.
 			AbsoluteLayout.SetLayoutBounds(aLabelValue, new Rectangle(App.Model.Navigation.ContentsArea.Width - 30 - 50, 0.5, 50, AbsoluteLayout.AutoSize));
-			aLabelValue.Ellipsize = DordarioLabel.DordarioLabelTruncate.TruncateHead;
+			aLabelValue.Ellipsize = DordarioLabel.DordarioLabelTruncate.Start;
 			aLabelValue.MaxLines = 1;
 
 			// right row
@@ -533,7 +533,7 @@ namespace DORRAVAN
 				AutomationId = "ATLabel_Snooze",
 				Text = "スヌーズ",
 				TextColor = theme.GetTextColor(AppTheme.COLOR_CELL_TEXT),
-				NonJapaneseFontFamily = DordarioLabel.CasioLabelFontFamily.select_jp,
+				NonJapaneseFontFamily = DordarioLabel.DordarioLabelFontFamily.Default,
 				FontSize = 10,
 				HorizontalOptions = LayoutOptions.FillAndExpand,
 				VerticalOptions = LayoutOptions.Center,
@@ -591,7 +591,7 @@ namespace DORRAVAN
 				AutomationId = "ATLabel_" + automationID,
 				Text = aTitle,
 				TextColor = theme.GetTextColor(AppTheme.COLOR_CELL_TEXT),
-				NonJapaneseFontFamily = DordarioLabel.CasioLabelFontFamily.select_jp,
+				NonJapaneseFontFamily = DordarioLabel.DordarioLabelFontFamily.Default,
 				FontSize = 16,
 				HorizontalOptions = LayoutOptions.FillAndExpand,
 				VerticalOptions = LayoutOptions.Center,

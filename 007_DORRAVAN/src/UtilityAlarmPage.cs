@@ -15,7 +15,7 @@ namespace DORRAVAN
         /// <summary>
         /// Read and write responses whose target differs from this value are ignored.
         /// </summary>
-        private const WatchConstants.GattTarget SETTING_TYPE = WatchConstants.GattTarget.ALM;
+        private const WatchConstants.GattTarget SETTING_TYPE = WatchConstants.GattTarget.AlarmSetting;
 
         protected override string ScreenNameForAnalytics => ScreenNameResources.alarm_a;
 
@@ -30,7 +30,7 @@ namespace DORRAVAN
         private DordarioLabel mStateLabel = null;
         private DordarioSwitchCompat mAlarmSwitch = null;
         private DordarioTimePickerView mPickerView = null;
-        private CasioButton mSendWatchButton = null;
+        private DordarioButton mSendWatchButton = null;
         private LoadingOverlay mLoadingOverlay = null;
 
         private bool mAnimFlag = false;
@@ -100,7 +100,7 @@ namespace DORRAVAN
                 AutomationId = "ATLabel_State",
                 TextColor = themeIF.GetTextColor(AppTheme.COLOR_CELL_SUBTEXT),
                 Style = SettingsStyle.SettingCellSubTextStyle(),
-                NonJapaneseFontFamily = mIsNonJapaneseFontFamily ? DordarioLabel.CasioLabelFontFamily.HELVETICA_NEUE_MEDIUM : DordarioLabel.CasioLabelFontFamily.DEFAULT
+                NonJapaneseFontFamily = mIsNonJapaneseFontFamily ? DordarioLabel.DordarioLabelFontFamily.HelveticaNeue : DordarioLabel.DordarioLabelFontFamily.Default
             };
             mAlarmSwitch = new DordarioSwitchCompat
             {
@@ -201,13 +201,13 @@ namespace DORRAVAN
             AbsoluteLayout.SetLayoutFlags(mainStack, AbsoluteLayoutFlags.All);
             AbsoluteLayout.SetLayoutBounds(mainStack, new Rectangle(0, 0, 1, 1));
 
-            mSendWatchButton = new CasioButton
+            mSendWatchButton = new DordarioButton
             {
                 AutomationId = "ATButton_Setting",
                 Style = SettingsStyle.SettingButtonStyle(),
                 BackgroundColor = themeIF.GetBackgroundColor(AppTheme.COLOR_SEND_WATCH),
                 Source = ImageOfSendWatch(themeIF, mWatch.WatchModel),
-                NonJapaneseFontFamily = mIsNonJapaneseFontFamily ? DordarioLabel.CasioLabelFontFamily.HELVETICA_NEUE_MEDIUM : DordarioLabel.CasioLabelFontFamily.DEFAULT,
+                NonJapaneseFontFamily = mIsNonJapaneseFontFamily ? DordarioLabel.DordarioLabelFontFamily.HelveticaNeue : DordarioLabel.DordarioLabelFontFamily.Default,
                 FontSize = 14,
                 TextColor = themeIF.GetTextColor(AppTheme.COLOR_SEND_WATCH),
                 Text = AppResources.send_setting_to_watch
@@ -293,7 +293,7 @@ namespace DORRAVAN
                 Navigation.ShowOverlay(mLoadingOverlay);
 
                 mWatch.OnUpdatedResponse += Watch_OnUpdatedResponse;
-                mWatch.ReadCharacteristic(WatchConstants.GattTarget.ALM, -1);
+                mWatch.ReadCharacteristic(WatchConstants.GattTarget.AlarmSetting, -1);
 
                 mIsFirstAppear = false;
             }
@@ -354,7 +354,7 @@ namespace DORRAVAN
                 return;
             }
 
-            if (e.Result == WatchConstants.GattResult.SUCCESS)
+            if (e.Result == WatchConstants.GattResult.Success)
             {
                 mALMData = new WatchSettingForALMData(e.Value);
 
@@ -416,7 +416,7 @@ namespace DORRAVAN
             mAnimState = false;
 
             bool aSuccesFlg = false;
-            if (e.Result == WatchConstants.GattResult.SUCCESS)
+            if (e.Result == WatchConstants.GattResult.Success)
             {
                 mAlarmResultCallback?.Invoke(mALMData);
 
@@ -435,7 +435,7 @@ namespace DORRAVAN
             }
 
             var analytics = AdobeMobileAnalytics.Instance;
-            if (e.Result == WatchConstants.GattResult.SUCCESS)
+            if (e.Result == WatchConstants.GattResult.Success)
             {
                 analytics.ActionSuccessBLECommunication(null, "event118");
                 analytics.TrackState(AdobeTrackState.Alarm, null);
@@ -467,7 +467,7 @@ namespace DORRAVAN
 
         private string SetLabelText(AlarmInfo aAlarmInfo)
         {
-            if (aAlarmInfo.AlarmCondition == AlarmCondition.ON)
+            if (aAlarmInfo.AlarmCondition == AlarmCondition.Daily)
             {
                 return AppResources.daily;
             }
@@ -479,7 +479,7 @@ namespace DORRAVAN
         /// </summary>
         private double SetLabelOpacity(AlarmInfo aAlarmInfo)
         {
-            if (aAlarmInfo.AlarmCondition == AlarmCondition.ON)
+            if (aAlarmInfo.AlarmCondition == AlarmCondition.Daily)
             {
                 return 1;
             }
@@ -488,7 +488,7 @@ namespace DORRAVAN
 
         private bool ConvertAlarmConditionToSwitch(AlarmInfo aAlarmInfo)
         {
-            if (aAlarmInfo.AlarmCondition == AlarmCondition.ON)
+            if (aAlarmInfo.AlarmCondition == AlarmCondition.Daily)
             {
                 return true;
             }
@@ -499,9 +499,9 @@ namespace DORRAVAN
         {
             if (aSwitchState)
             {
-                return AlarmCondition.ON;
+                return AlarmCondition.Daily;
             }
-            return AlarmCondition.OFF;
+            return AlarmCondition.Off;
         }
 
         /// <summary>
@@ -509,7 +509,7 @@ namespace DORRAVAN
         /// on/off state or the HH:mm text differs from the last value read from or written to the
         /// watch. mAnimState ensures show and hide each run only once per transition.
         /// </summary>
-        public void ShowButtonAnimation(CasioButton aSendWatchButton, bool aAnimFlag)
+        public void ShowButtonAnimation(DordarioButton aSendWatchButton, bool aAnimFlag)
         {
             if (!aAnimFlag)
             {

@@ -14,7 +14,7 @@ namespace DORRAVAN
         /// Read and write events from the watch can concern other settings. Every response whose
         /// target is not the alarm setting is ignored.
         /// </summary>
-        const WatchConstants.GattTarget SETTING_TYPE = WatchConstants.GattTarget.SETTING_ALM;
+        const WatchConstants.GattTarget SETTING_TYPE = WatchConstants.GattTarget.AlarmSetting;
 
         AlarmInfo mSelectAlarmInfo;
         AlarmInfo mChangeAlarmInfo;
@@ -25,7 +25,7 @@ namespace DORRAVAN
         Action<WatchSettingForALMData> mAlarmResultCallback = null;
 
         StackLayout mStackLayout = null;
-        CasioButton mSendWatchButton = null;
+        DordarioButton mSendWatchButton = null;
         LoadingOverlay mLoadingOverlay = null;
         DordarioLabel mTimeLabel = null;
         DordarioLabel mStateLabel = null;
@@ -230,7 +230,7 @@ namespace DORRAVAN
             AbsoluteLayout.SetLayoutBounds(mStackLayout, new Rectangle(0, 0, 1, 1));
 
             // Send Watch
-            mSendWatchButton = new CasioButton {
+            mSendWatchButton = new DordarioButton {
                 AutomationId = "ATButton_Setting",
                 Text = AppResources.send_setting_to_watch,
                 TextColor = currentTheme.GetTextColor(AppTheme.COLOR_SEND_WATCH),
@@ -308,7 +308,7 @@ namespace DORRAVAN
                 return;
             }
 
-            if (e.Result == WatchConstants.GattResult.SUCCESS)
+            if (e.Result == WatchConstants.GattResult.Success)
             {
                 if (mIndex == 0)
                 {
@@ -372,7 +372,7 @@ namespace DORRAVAN
             mAnimState = false;
             bool changeSelectedSetting = false;
 
-            if (e.Result == WatchConstants.GattResult.SUCCESS)
+            if (e.Result == WatchConstants.GattResult.Success)
             {
                 // The caller gets the updated data before the selected alarm is refreshed. The
                 // refreshed values then become the new baseline for change detection.
@@ -397,7 +397,7 @@ namespace DORRAVAN
 
             // Track the result of Setting/Alarm Setting Complete
             var tracker = AdobeMobileAnalytics.Instance;
-            if ( e.Result == WatchConstants.GattResult.SUCCESS) {
+            if ( e.Result == WatchConstants.GattResult.Success) {
                 tracker.ActionSuccessBLECommunication(null, "event118");
                 tracker.TrackState(AdobeTrackState.SettingDone);
             } else {
@@ -458,7 +458,7 @@ namespace DORRAVAN
         /// </summary>
         string SetLabelText(AlarmInfo aAlarmInfo)
         {
-            if (aAlarmInfo.AlarmCondition != AlarmCondition.NO_USE)
+            if (aAlarmInfo.AlarmCondition != AlarmCondition.Off)
             {
                 return AppResources.daily;
             }
@@ -473,7 +473,7 @@ namespace DORRAVAN
         /// </summary>
         double SetLabelOpacity(AlarmInfo aAlarmInfo)
         {
-            if (aAlarmInfo.AlarmCondition != AlarmCondition.NO_USE)
+            if (aAlarmInfo.AlarmCondition != AlarmCondition.Off)
             {
                 return 1.0;
             }
@@ -485,7 +485,7 @@ namespace DORRAVAN
 
         bool ConvertAlarmConditionToSwitch(AlarmInfo aAlarmInfo)
         {
-            if (aAlarmInfo.AlarmCondition != AlarmCondition.NO_USE)
+            if (aAlarmInfo.AlarmCondition != AlarmCondition.Off)
             {
                 return true;
             }
@@ -500,7 +500,7 @@ namespace DORRAVAN
         /// </summary>
         bool ConvertAlarmConditionToSnooze(AlarmInfo aAlarmInfo)
         {
-            if (aAlarmInfo.AlarmCondition == AlarmCondition.USE_WITH_SNOOZE)
+            if (aAlarmInfo.AlarmCondition == AlarmCondition.Snooze)
             {
                 return true;
             }
@@ -516,20 +516,20 @@ namespace DORRAVAN
             {
                 if (aIsSnooze == true)
                 {
-                    return AlarmCondition.USE_WITH_SNOOZE;
+                    return AlarmCondition.Snooze;
                 }
                 else
                 {
-                    return AlarmCondition.USE_WITHOUT_SNOOZE;
+                    return AlarmCondition.Daily;
                 }
             }
             else
             {
-                return AlarmCondition.NO_USE;
+                return AlarmCondition.Off;
             }
         }
 
-        public void ShowButtonAnimation(CasioButton aSendWatchButton, bool aAnimFlag)
+        public void ShowButtonAnimation(DordarioButton aSendWatchButton, bool aAnimFlag)
         {
             if( !aAnimFlag ) {
                 return;

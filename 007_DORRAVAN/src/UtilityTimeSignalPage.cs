@@ -17,7 +17,7 @@ namespace DORRAVAN
         /// <summary>
         /// Unused here; reads and writes name AlarmReceiveFlgChar directly.
         /// </summary>
-        private const WatchConstants.GattTarget SETTING_TYPE = WatchConstants.GattTarget.AlarmReceiveFlgChar;
+        private const WatchConstants.GattTarget SETTING_TYPE = WatchConstants.GattTarget.AlarmSetting;
 
         /// <summary>
         /// mSelectInfo holds the value last read from or written to the watch; mChangeInfo holds
@@ -28,7 +28,7 @@ namespace DORRAVAN
         private ConnectingWatch mWatch;
         private WatchSettingForALMData mALMData;
         private Action<WatchSettingForALMData> mAlarmResultCallback;
-        private CasioButton mSendWatchButton;
+        private DordarioButton mSendWatchButton;
         private LoadingOverlay mLoadingOverlay;
 
         private DordarioSwitchCompat mSwitch;
@@ -70,7 +70,7 @@ namespace DORRAVAN
             if (App.Model.IsConnected)
             {
                 mWatch = BLEManager.Instance.ConnectingWatch;
-                mIsNonJapaneseFontFamily = mWatch.WatchModel == WatchConstants.WatchModel.MudMasterGGB100;
+                mIsNonJapaneseFontFamily = mWatch.WatchModel == WatchConstants.WatchModel.GG_B100;
             }
             else
                 return;
@@ -120,7 +120,7 @@ namespace DORRAVAN
                         Margin = new Thickness(15, 0, 5, 0),
                         Text = AppResources.signal,
                         FontSize = 13,
-                        NonJapaneseFontFamily = mIsNonJapaneseFontFamily ? DordarioLabel.CasioLabelFontFamily.RobotoMonoMedium : DordarioLabel.CasioLabelFontFamily.Normal
+                        NonJapaneseFontFamily = mIsNonJapaneseFontFamily ? DordarioLabel.DordarioLabelFontFamily.Roboto : DordarioLabel.DordarioLabelFontFamily.Default
                     },
                     mSwitch
                 }
@@ -145,12 +145,12 @@ namespace DORRAVAN
             AbsoluteLayout.SetLayoutFlags(mCellStack, AbsoluteLayoutFlags.All);
             AbsoluteLayout.SetLayoutBounds(mCellStack, new Rectangle(0, 0, 1, 1));
 
-            mSendWatchButton = new CasioButton
+            mSendWatchButton = new DordarioButton
             {
                 AutomationId = "ATButton_Send",
                 Style = SettingsStyle.SettingButtonStyle(),
                 Text = AppResources.send_setting_to_watch,
-                NonJapaneseFontFamily = mIsNonJapaneseFontFamily ? DordarioLabel.CasioLabelFontFamily.RobotoMonoMedium : DordarioLabel.CasioLabelFontFamily.Normal,
+                NonJapaneseFontFamily = mIsNonJapaneseFontFamily ? DordarioLabel.DordarioLabelFontFamily.Roboto : DordarioLabel.DordarioLabelFontFamily.Default,
                 FontSize = 14,
                 Source = ImageOfSendWatch(theme, mWatch.WatchModel),
                 TextColor = theme.GetTextColor(AppTheme.COLOR_SEND_WATCH),
@@ -211,7 +211,7 @@ namespace DORRAVAN
             // The read handler stays subscribed until the page disappears, so later updates for
             // this target also refresh the switch.
             mWatch.OnUpdatedResponse += Watch_OnUpdatedResponse;
-            mWatch.ReadCharacteristic(WatchConstants.GattTarget.AlarmReceiveFlgChar);
+            mWatch.ReadCharacteristic(WatchConstants.GattTarget.AlarmSetting);
         }
 
         /// <summary>
@@ -219,7 +219,7 @@ namespace DORRAVAN
         /// </summary>
         private async void Watch_OnUpdatedResponse(object sender, UpdatedResponseEventArgs e)
         {
-            if (e.Target != WatchConstants.GattTarget.AlarmReceiveFlgChar)
+            if (e.Target != WatchConstants.GattTarget.AlarmSetting)
                 return;
 
             // On failure the switch keeps its default and mAnimFlag stays false, so no edit can be
@@ -248,7 +248,7 @@ namespace DORRAVAN
 
         private void Watch_OnWriteResponse(object sender, WriteResponseEventArgs e)
         {
-            if (e.Target != WatchConstants.GattTarget.AlarmReceiveFlgChar)
+            if (e.Target != WatchConstants.GattTarget.AlarmSetting)
                 return;
 
             // Hidden regardless of result, since the send attempt has finished.

@@ -26,7 +26,7 @@ namespace DORRAVAN
         /// Every read and write response is filtered against this target, since the watch events
         /// are shared with other settings.
         /// </summary>
-        private const WatchConstants.GattTarget SETTING_TYPE = WatchConstants.GattTarget.TargetTimerInformation;
+        private const WatchConstants.GattTarget SETTING_TYPE = WatchConstants.GattTarget.TimerSetting;
 
         private uint mSelectTimerHour;
         private uint mSelectTimerMin;
@@ -43,7 +43,7 @@ namespace DORRAVAN
         private WatchSettingForTMRData mTMRData;
         private Action<WatchSettingForTMRData> mTimerResultCallback;
 
-        private CasioButton mSendWatchButton;
+        private DordarioButton mSendWatchButton;
         private LoadingOverlay mLoadingOverlay;
 
         private DordarioLabel mTimeLabel;
@@ -161,7 +161,7 @@ namespace DORRAVAN
                     {
                         AutomationId = "ATLabel_Description",
                         Text = AppResources.to_set_in_the_24,
-                        NonJapaneseFontFamily = mIsNonJapaneseFontFamily ? DordarioLabel.CasioLabelFontFamily.Helvetica : DordarioLabel.CasioLabelFontFamily.Device,
+                        NonJapaneseFontFamily = mIsNonJapaneseFontFamily ? DordarioLabel.DordarioLabelFontFamily.HelveticaNeue : DordarioLabel.DordarioLabelFontFamily.Default,
                         Margin = new Thickness(15, 0, 15, 0),
                         HorizontalTextAlignment = TextAlignment.Center,
                         VerticalTextAlignment = TextAlignment.Center,
@@ -184,7 +184,7 @@ namespace DORRAVAN
             // send button pinned to the bottom.
             AbsoluteLayout.SetLayoutBounds(scrollView, new Rectangle(0, 0, 1, App.Model.Navigation.ContentsArea.Height - 44 - TopMarginForPlatform()));
 
-            mSendWatchButton = new CasioButton()
+            mSendWatchButton = new DordarioButton()
             {
                 AutomationId = "ATButton_Setting",
                 Style = SettingsStyle.SettingButtonStyle(),
@@ -192,7 +192,7 @@ namespace DORRAVAN
                 BackgroundColor = theme.GetBackgroundColor(AppTheme.COLOR_SEND_WATCH),
                 FontSize = 14,
  
-                NonJapaneseFontFamily = mIsNonJapaneseFontFamily ? DordarioLabel.CasioLabelFontFamily.Helvetica : DordarioLabel.CasioLabelFontFamily.Device,
+                NonJapaneseFontFamily = mIsNonJapaneseFontFamily ? DordarioLabel.DordarioLabelFontFamily.HelveticaNeue : DordarioLabel.DordarioLabelFontFamily.Default,
                 TextColor = theme.GetTextColor(AppTheme.COLOR_SEND_WATCH),
                 Text = AppResources.send_setting_to_watch,
             };
@@ -369,7 +369,7 @@ namespace DORRAVAN
         /// The send button is highlighted only while the picker differs from the watch value, and
         /// the state flag keeps show and hide from repeating.
         /// </summary>
-        public void ShowButtonAnimationFromPicker(CasioButton aSendWatchButton, bool aAnimFlag)
+        public void ShowButtonAnimationFromPicker(DordarioButton aSendWatchButton, bool aAnimFlag)
         {
             if (!aAnimFlag) {
                 return;

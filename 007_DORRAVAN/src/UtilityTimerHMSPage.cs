@@ -15,7 +15,7 @@ namespace DORRAVAN
     /// </summary>
     public class UtilityTimerHMSPage : VelneDexPage
     {
-        private const GattTarget SETTING_TYPE = GattTarget.ALM;
+        private const GattTarget SETTING_TYPE = GattTarget.TimerSetting;
 
         /// <summary>
         /// The mSelect fields hold the value last confirmed by the watch, from a read or a
@@ -33,7 +33,7 @@ namespace DORRAVAN
         private WatchSettingForTMRData mTMRData;
         private Action<WatchSettingForTMRData> mTimerResultCallback;
 
-        private CasioButton mSendWatchButton;
+        private DordarioButton mSendWatchButton;
         private LoadingOverlay mLoadingOverlay;
         private DordarioLabel mTimeLabel;
         private DordarioTimePickerView2 mPickerView;
@@ -76,7 +76,7 @@ namespace DORRAVAN
                 mWatch = BLEManager.Instance.ConnectingWatch;
                 // DW6900 models switch the description label and the button to the SHARE_TECH font
                 // family.
-                mIsNonJapaneseFontFamily = mWatch.WatchModel == WatchConstants.WatchModel.DW6900;
+                mIsNonJapaneseFontFamily = mWatch.WatchModel == WatchConstants.WatchModel.DW_6900;
             }
             else
             {
@@ -148,7 +148,7 @@ namespace DORRAVAN
                     new DordarioLabel{
                         AutomationId = "ATLabel_Description",
                         Text = "DUMMY",
-                        NonJapaneseFontFamily = (mIsNonJapaneseFontFamily) ? DordarioLabel.CasioLabelFontFamily.SHARE_TECH : DordarioLabel.CasioLabelFontFamily.COMMON,
+                        NonJapaneseFontFamily = (mIsNonJapaneseFontFamily) ? DordarioLabel.DordarioLabelFontFamily.CO2 : DordarioLabel.DordarioLabelFontFamily.Default,
                         Margin = new Thickness(15, 0, 15, 0),
                         HorizontalTextAlignment = TextAlignment.Center,
                         VerticalTextAlignment = TextAlignment.Center,
@@ -171,14 +171,14 @@ namespace DORRAVAN
             // - 44 - 20 = 536.
             AbsoluteLayout.SetLayoutBounds(scrollView, new Rectangle(0, 0, 1, App.Model.Navigation.ContentsArea.Height - 44 - TopMarginForPlatform()));
 
-            mSendWatchButton = new CasioButton
+            mSendWatchButton = new DordarioButton
             {
                 AutomationId = "ATButton_Setting",
                 Style = SettingsStyle.SettingButtonStyle(),
                 Source = ImageOfSendWatch(theme, mWatch.WatchModel),
                 BackgroundColor = theme.GetBackgroundColor(DORRAVAN.AppTheme.COLOR_SEND_WATCH),
                 FontSize = 14,
-                NonJapaneseFontFamily = (mIsNonJapaneseFontFamily) ? DordarioLabel.CasioLabelFontFamily.SHARE_TECH : DordarioLabel.CasioLabelFontFamily.COMMON,
+                NonJapaneseFontFamily = (mIsNonJapaneseFontFamily) ? DordarioLabel.DordarioLabelFontFamily.CO2 : DordarioLabel.DordarioLabelFontFamily.Default,
                 TextColor = theme.GetTextColor(DORRAVAN.AppTheme.COLOR_SEND_WATCH),
                 Text = AppResources.send_setting_to_watch
             };
@@ -228,7 +228,7 @@ namespace DORRAVAN
             // This handler stays attached until the page disappears. The ALM target check keeps it
             // from reacting to other reads.
             mWatch.OnUpdatedResponse += Watch_OnUpdatedResponse;
-            mWatch.ReadCharacteristic(GattTarget.ALM);
+            mWatch.ReadCharacteristic(GattTarget.TimerSetting);
         }
 
         /// <summary>
@@ -237,10 +237,10 @@ namespace DORRAVAN
         /// </summary>
         private async void Watch_OnUpdatedResponse(object sender, UpdatedResponseEventArgs e)
         {
-            if (e.Target != GattTarget.ALM)
+            if (e.Target != GattTarget.TimerSetting)
                 return;
 
-            if (e.Result == GattResult.S_OK)
+            if (e.Result == GattResult.Success)
             {
                 // Data passed in by the caller takes precedence over the bytes just read. The read
                 // payload is used only when nothing was supplied.
@@ -284,14 +284,14 @@ namespace DORRAVAN
 
         private void Watch_OnWriteResponse(object sender, WriteResponseEventArgs e)
         {
-            if (e.Target != GattTarget.ALM)
+            if (e.Target != GattTarget.TimerSetting)
                 return;
 
             HideSettingButtonAnimation(mSendWatchButton);
             mAnimState = false;
             bool requestHideResult = false;
 
-            if (e.Result == GattResult.S_OK)
+            if (e.Result == GattResult.Success)
             {
                 // The caller is notified before the page updates its own confirmed values.
                 mTimerResultCallback?.Invoke(mTMRData);
@@ -368,7 +368,7 @@ namespace DORRAVAN
         /// Keeps the send button animated only while the picker differs from the last confirmed
         /// value. mAnimState prevents starting or stopping the animation twice.
         /// </summary>
-        public void ShowButtonAnimationFromPicker(CasioButton aSendWatchButton, bool aAnimFlag)
+        public void ShowButtonAnimationFromPicker(DordarioButton aSendWatchButton, bool aAnimFlag)
         {
             if (!aAnimFlag) return;
 

@@ -15,7 +15,7 @@ namespace DORRAVAN
         //---------------------------------------
         // Member
         //---------------------------------------
-        private const GattTarget SETTING_TYPE = GattTarget.SETTING_FOR_TMR;
+        private const GattTarget SETTING_TYPE = GattTarget.TimerSetting;
         private uint mSelectTimerHour;
         private uint mSelectTimerMin;
         private uint mSelectTimerSec;
@@ -39,10 +39,10 @@ namespace DORRAVAN
         //---------------------------------------
         // View
         //---------------------------------------
-        private CasioButton mSendWatchButton;
+        private DordarioButton mSendWatchButton;
         private LoadingOverlay mLoadingOverlay;
         private DordarioLabel mTimeLabel;
-        private CasioTimePickerView4 mPickerView;
+        private DordarioTimePickerView4 mPickerView;
         /// <summary>
         /// Formatting with en-US keeps the digits ASCII whatever the device locale is.
         /// </summary>
@@ -83,7 +83,7 @@ namespace DORRAVAN
                 mWatch = BLEManager.Instance.ConnectingWatch;
                 // These two models use the Roboto family for non-Japanese text. All others use
                 // YuGothic.
-                mIsNonJapaneseFontFamily = ((mWatch.WatchModel == WatchModel.GA110) || (mWatch.WatchModel == WatchModel.GM110));
+                mIsNonJapaneseFontFamily = ((mWatch.WatchModel == WatchModel.GA_110) || (mWatch.WatchModel == WatchModel.GM_110));
             }
             else
             {
@@ -100,7 +100,7 @@ namespace DORRAVAN
                 { HeightRequest = 55, HorizontalOptions = LayoutOptions.FillAndExpand, BackgroundColor = theme.GetBackgroundColor(AppTheme.COLOR_CELL) };
             timeLabelWrapper.Children.Add(mTimeLabel);
 
-            mPickerView = new CasioTimePickerView4()
+            mPickerView = new DordarioTimePickerView4()
             {
                 AutomationId = "ATPicker_Time",
                 VerticalOptions = LayoutOptions.Center,
@@ -140,7 +140,7 @@ namespace DORRAVAN
                     {
                         AutomationId = "ATLabel_Description",
                         Text = DORRAVAN.Resx.AppResources.to_set_in_the_60,
-                        NonJapaneseFontFamily = mIsNonJapaneseFontFamily ? DordarioLabel.CasioLabelFontFamily.RobotoMedium : DordarioLabel.CasioLabelFontFamily.YuGothicM,
+                        NonJapaneseFontFamily = mIsNonJapaneseFontFamily ? DordarioLabel.DordarioLabelFontFamily.Roboto : DordarioLabel.DordarioLabelFontFamily.Default,
                         Margin = new Thickness(15,0,15,0),
                         HorizontalTextAlignment = TextAlignment.Center,
                         VerticalTextAlignment = TextAlignment.Center,
@@ -162,14 +162,14 @@ namespace DORRAVAN
             AbsoluteLayout.SetLayoutBounds(scrollView, new Rectangle(0, 0, 1, (App.Model.Navigation.ContentsArea.Height - 44 - TopMarginForPlatform())));
 
             // [送信ボタン]
-            mSendWatchButton = new CasioButton()
+            mSendWatchButton = new DordarioButton()
             {
                 AutomationId = "ATButton_Setting",
                 Style = SettingsStyle.SettingButtonStyle(),
                 Source = ImageOfSendWatch(theme, mWatch.WatchModel),
                 BackgroundColor = theme.GetBackgroundColor(AppTheme.COLOR_SEND_WATCH),
                 FontSize = 14,
-                NonJapaneseFontFamily = mIsNonJapaneseFontFamily ? DordarioLabel.CasioLabelFontFamily.RobotoMedium : DordarioLabel.CasioLabelFontFamily.YuGothicM,
+                NonJapaneseFontFamily = mIsNonJapaneseFontFamily ? DordarioLabel.DordarioLabelFontFamily.Roboto : DordarioLabel.DordarioLabelFontFamily.Default,
                 TextColor = theme.GetTextColor(AppTheme.COLOR_SEND_WATCH),
                 Text = DORRAVAN.Resx.AppResources.send_setting_to_watch,
             };
@@ -239,7 +239,7 @@ namespace DORRAVAN
                 return;
             }
 
-            if (e.Result == GattResult.SUCCESS)
+            if (e.Result == GattResult.Success)
             {
                 // Data passed in through the constructor takes precedence. The read result is
                 // parsed only when no data was supplied, so in that case the watch's bytes are not
@@ -298,7 +298,7 @@ namespace DORRAVAN
 
             bool isSucceeded = false;
 
-            if (e.Result == GattResult.SUCCESS)
+            if (e.Result == GattResult.Success)
             {
                 if (mTimerResultCallback != null)
                 {
@@ -320,7 +320,7 @@ namespace DORRAVAN
             }
 
             AdobeAnalytics.AdobeMobileAnalytics analytics = AdobeAnalytics.AdobeMobileAnalytics.Instance;
-            if (e.Result == GattResult.SUCCESS)
+            if (e.Result == GattResult.Success)
             {
                 // Analytics runs after the UI state update. Only the success path also records the
                 // timer-setting state.
@@ -397,7 +397,7 @@ namespace DORRAVAN
         /// </summary>
         /// <param name="aSendWatchButton">送信ボタン</param>
         /// <param name="aAnimFlag">アニメーションの制御をするフラグ</param>
-        public void ShowButtonAnimationFromPicker(CasioButton aSendWatchButton, bool aAnimFlag)
+        public void ShowButtonAnimationFromPicker(DordarioButton aSendWatchButton, bool aAnimFlag)
         {
             // False until the first successful read, so picker changes before then never animate.
             if (aAnimFlag == false)

@@ -392,7 +392,7 @@ namespace DORRAVAN
             }
             set
             {
-                if (State == DordarioContentPage.PageState.Present)
+                if (State == DordarioContentPage.PageState.Appeared)
                 {
                     Navigation.IsUserInteractionEnable = value;
                 }
@@ -425,10 +425,10 @@ namespace DORRAVAN
                 case WatchConstants.GattResult.Success:
                     ret = true;
                     break;
-                case WatchConstants.GattResult.Retry:
+                case WatchConstants.GattResult.Failed:
                     alertMessage = Resx.AppResources.retry;
                     break;
-                case WatchConstants.GattResult.Receiving:
+                case WatchConstants.GattResult.MovingHand:
                     alertMessage = Resx.AppResources.please_wait;
                     break;
             }
@@ -455,10 +455,10 @@ namespace DORRAVAN
                     alertMessage = Resx.AppResources.setting_completed;
                     ret = true;
                     break;
-                case WatchConstants.GattResult.Retry:
+                case WatchConstants.GattResult.Failed:
                     alertMessage = Resx.AppResources.unable_to_complete_setting;
                     break;
-                case WatchConstants.GattResult.Receiving:
+                case WatchConstants.GattResult.MovingHand:
                     alertMessage = Resx.AppResources.please_wait;
                     break;
             }
@@ -565,7 +565,7 @@ namespace DORRAVAN
 			string image = string.Empty;
 			switch (aWatchModel)
 			{
-			case WatchConstants.WatchModel.Bsr1000:
+			case WatchConstants.WatchModel.QXVQ6:
 				image = "cmn_cell_icon_watch";
 				break;
 			default:
@@ -580,7 +580,7 @@ namespace DORRAVAN
 			string image = string.Empty;
 			switch (aWatchModel)
 			{
-			case WatchConstants.WatchModel.Bsr1000:
+			case WatchConstants.WatchModel.QXVQ6:
 				image = aTheme.GetImageString(AppTheme.IMAGE_SEND_WATCH);
 				break;
 			default:
@@ -665,7 +665,7 @@ namespace DORRAVAN
 		/// ceil(3.1)=4 lines. Line spacing is subtracted first so extra spacing does not count as a
 		/// line.
 		/// </summary>
-		public static void FitFontSize(DordarioLabel aLabel, double aWidth, int aMaxLine, double aMinimumFontSize, bool aEllipsize)
+		public static void FitFontSize(DordarioLabel aLabel, double aWidth, int aMaxLine, double aMinimumFontSize, bool aEllipsize = false)
         {
             IDependencyUtils utils = DependencyService.Get<IDependencyUtils>();
             int lines = -1;

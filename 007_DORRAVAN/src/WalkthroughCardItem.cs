@@ -17,7 +17,7 @@ namespace DORRAVAN
         /// <summary>
         /// Pops the navigation page after aMillisecondsDelay without blocking the caller.
         /// </summary>
-        public static void DelayedPop(CasioNavigationPage aNavigation, int aMillisecondsDelay)
+        public static void DelayedPop(DordarioNavigationPage aNavigation, int aMillisecondsDelay)
         {
             Task.Run(async () =>
             {

@@ -21,7 +21,7 @@ namespace DORRAVAN {
 		private List<DordarioShapeView> mListProgressDotOn = new List<DordarioShapeView>();
 		private List<DordarioShapeView> mListProgressDotOff = new List<DordarioShapeView>();
 		private DordarioLabel mLabelNext;
-		public CasioCompoundControl mNextButton;
+		public DordarioCompoundControl mNextButton;
 		public bool isUx2;
 
 		private string mSwipeAnimationName = null;
@@ -100,7 +100,7 @@ namespace DORRAVAN {
 			double wLabelNext = utils.GetMeasureText (mLabelNext);
 			double hLabelNext = utils.GetHeight2 (mLabelNext);
 
-			mNextButton = new CasioCompoundControl {
+			mNextButton = new DordarioCompoundControl {
 				AutomationId = "ATButton_next",
 				Children = {
 					mLabelNext

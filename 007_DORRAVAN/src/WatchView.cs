@@ -263,15 +263,15 @@ namespace DORRAVAN
     {
       switch (aWatchModel)
       {
-        case WatchConstants.WatchModel.WATCH_MODEL_QXVQ6:
-          return new WatchViewQXVQ6(aWatchMode);
+        case WatchConstants.WatchModel.QXVQ6:
+          return new TimeFaceWatchView(aWatchMode);
 
-        case WatchConstants.WatchModel.WATCH_MODEL_QXUX2:
+        case WatchConstants.WatchModel.QXUX2:
           return new WatchViewQXUX2(aWatchMode);
 
         default:
           // Unknown models fall back to QXVQ6.
-          return new WatchViewQXVQ6(aWatchMode);  // デフォルトはQXVQ6
+          return new TimeFaceWatchView(aWatchMode);  // デフォルトはQXVQ6
       }
     }
 
@@ -725,7 +725,7 @@ namespace DORRAVAN
         var img2 = img;
         if (aPart.IsFlashHands)
         {
-          img2.ColorFilterMode = DordarioImage.FilterMode.RedForFlashingHands;
+          img2.ColorFilterMode = DordarioImage.FilterMode.SrcAtop;
         }
         return img2;
       }
@@ -886,7 +886,7 @@ namespace DORRAVAN
         WidthRequest = size,
         HeightRequest = size,
         Opacity = 0.0,
-        Shape = DordarioShapeView.ShapeType.Circle,
+        Shape = DordarioShapeView.ShapeType.Oval,
       };
       Children.Add(mWatchFaceFlash,
                 Constraint.RelativeToView(mWatchBody, delegate (RelativeLayout parent, View sibling)

@@ -72,9 +72,9 @@ namespace DORRAVAN
             {
                 switch (mCurrentWatchMode)
                 {
-                    case WatchMode.CasioMenu_WorldTimeTop:
+                    case WatchMode.DordarioMenu_WorldTimeTop:
                         return MY_SIZE;
-                    case WatchMode.CasioMenu_GuideTop:
+                    case WatchMode.DordarioMenu_GuideTop:
                         return MY_WIDTH_MINI;
                     case WatchMode.BtOnGuidance:
                         return MY_WIDTH_BLUETOOTH;
@@ -93,9 +93,9 @@ namespace DORRAVAN
             {
                 switch (mCurrentWatchMode)
                 {
-                    case WatchMode.CasioMenu_WorldTimeTop:
+                    case WatchMode.DordarioMenu_WorldTimeTop:
                         return MY_SIZE;
-                    case WatchMode.CasioMenu_GuideTop:
+                    case WatchMode.DordarioMenu_GuideTop:
                         return MY_HEIGHT_MINI;
                     case WatchMode.BtOnGuidance:
                         return MY_HEIGHT_BLUETOOTH;
@@ -373,16 +373,16 @@ namespace DORRAVAN
             InitWatchParts(mCurrentWatchMode);
             switch (mCurrentWatchMode)
             {
-                case WatchMode.CasioMenu_WorldTimeTop:
+                case WatchMode.DordarioMenu_WorldTimeTop:
                     // The world-time body uses Multiply filtering, so the white-with-alpha colour
                     // set by FlashFace fades it.
                     mWatchBody = new DordarioImage() { Source = GetImageSource(mParts_Face_Tokiji_WT), Opacity = mParts_Face_Tokiji_WT.Opacity };
                     AddChildrenOrigin(mParts_Face_Tokiji_WT, mWatchBody);
                     mWatchBody.ColorFilterMode = DordarioImage.FilterMode.Multiply;
                     mFlashingImages.Add(mWatchBody);
-                    InitWatch_forCasioMenu();
+                    InitWatch_forDordarioMenu();
                     break;
-                case WatchMode.CasioMenu_GuideTop:
+                case WatchMode.DordarioMenu_GuideTop:
                     InitWatch(mCurrentWatchMode);
                     break;
                 case WatchMode.AdjustHand:
@@ -454,7 +454,7 @@ namespace DORRAVAN
         {
             switch (aHandType)
             {
-                case HandType.AmPm:
+                case HandType.HomeTimeHour12:
                     {
                         // Hour 0 to 24. The value 24 is treated as AM, like 0.
                         int tmpHourValue = (int)(aValue + 0.5); //0 - 24
@@ -466,21 +466,20 @@ namespace DORRAVAN
                         ChangeDigitalPartImage(GetWatchDisplayMode(), DigitalPart.Hour, tmpHourValue);
                         break;
                     }
-                case HandType.HourDigital:
+                case HandType.HomeTimeHour24:
                     {
                         // Wraps at 24, so a value of 23.6 rounds to 24 and shows as 00.
                         int tmpHourValue = (int)(aValue + 0.5) % 24; //0 - 23
                         ChangeDigitalPartImage(GetWatchDisplayMode(), DigitalPart.Hour, tmpHourValue);
                         break;
                     }
-                case HandType.MinuteDigital:
+                case HandType.HomeTimeMinute:
                     {
                         int tmpMinuteValue = (int)(aValue + 0.5) % 60; //0 - 59
                         ChangeDigitalPartImage(GetWatchDisplayMode(), DigitalPart.Minute, tmpMinuteValue);
                         break;
                     }
-                case HandType.SecondDigital:
-                case HandType.MainSecond:
+                case HandType.HomeTimeSecond:
                     {
                         // Both second hand types drive the digital second slots. The value wraps
                         // at 60.
@@ -524,14 +523,14 @@ namespace DORRAVAN
         /// Only acts on a view built for the world-time screen. Views built for other modes ignore
         /// the call.
         /// </summary>
-        internal override void ChangeCasioMenuMode(WatchMode aWatchMode)
+        internal override void ChangeDordarioMenuMode(WatchMode aWatchMode)
         {
             // レイヤー処理は実装しない
-            if (mCurrentWatchMode != WatchMode.CasioMenu_WorldTimeTop)
+            if (mCurrentWatchMode != WatchMode.DordarioMenu_WorldTimeTop)
             {
                 return;
             }
-            Log.Debug("", "WatchViewQXUX2.ChangeCasioMenuMode({0})", aWatchMode);
+            Log.Debug("", "WatchViewQXUX2.ChangeDordarioMenuMode({0})", aWatchMode);
             mCurrentWatchDisplayMode = aWatchMode;
             ChangePartsVisibleProperty(aWatchMode);
 
@@ -619,9 +618,9 @@ namespace DORRAVAN
         /// the hand set is registered under the world-time mode so GetHandMap can find it in
         /// Update.
         /// </summary>
-        protected override void InitWatch_forCasioMenu()
+        protected override void InitWatch_forDordarioMenu()
         {
-            mCurrentWatchDisplayMode = WatchMode.CasioMenu_WorldTimeTop;
+            mCurrentWatchDisplayMode = WatchMode.DordarioMenu_WorldTimeTop;
             CreateParts(mCurrentWatchDisplayMode, mFace_LCD_Panel);
             CreatePartsFromList(mCurrentWatchDisplayMode, mFace_LCD_Digital);
             View tmpHandHour = CreateParts(mCurrentWatchDisplayMode, mHand_HomeTimeHour12);
@@ -818,12 +817,12 @@ namespace DORRAVAN
             switch (aWatchMode)
             {
                 #region CasioMenu_WT
-                case WatchMode.CasioMenu_WorldTimeTop:
-                    mFace_LCD_Panel.Add(WatchMode.CasioMenu_WorldTimeTop, mParts_Face_LCD_Window);
+                case WatchMode.DordarioMenu_WorldTimeTop:
+                    mFace_LCD_Panel.Add(WatchMode.DordarioMenu_WorldTimeTop, mParts_Face_LCD_Window);
                     // The world-time hands are stored under the home-time hand dictionaries. That
                     // lets the shared home-time hand code drive them from the world-time view.
-                    mHand_HomeTimeHour12.Add(WatchMode.CasioMenu_WorldTimeTop, mParts_Hand_WorldTimeHour12);
-                    mHand_HomeTimeMinute.Add(WatchMode.CasioMenu_WorldTimeTop, mParts_Hand_WorldTimeMinute);
+                    mHand_HomeTimeHour12.Add(WatchMode.DordarioMenu_WorldTimeTop, mParts_Hand_WorldTimeHour12);
+                    mHand_HomeTimeMinute.Add(WatchMode.DordarioMenu_WorldTimeTop, mParts_Hand_WorldTimeMinute);
                     break;
                 #endregion
                 #region AdjustHand

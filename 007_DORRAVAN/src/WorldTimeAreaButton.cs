@@ -4,13 +4,15 @@ using BraroVex;
 
 namespace DORRAVAN
 {
-    class WorldTimeAreaButton : CasioCompoundControl
+    class WorldTimeAreaButton : DordarioCompoundControl
     {
         #region メンバ
+        public const double HEIGHT = 60;
+        public const double HEIGHT_V2 = 50;
 		private int mIndexForAutomationId = -1;
         private DordarioLabel mLabelCity;
         private DordarioLabel mLabelCountry;
-        private CasioCheckboxContainer mCheckFavorite;
+        private DordarioCheckboxContainer mCheckFavorite;
 
 		public event EventHandler Checked;
 
@@ -74,9 +76,9 @@ namespace DORRAVAN
 			};
 			favoriteImg.AbsoluteLayoutInParent(.5, .5);
 
-			mCheckFavorite = new CasioCheckboxContainer
+			mCheckFavorite = new DordarioCheckboxContainer
 			{
-				StateMode = CheckBoxMode.NoAutoState,
+				StateMode = CheckBoxMode.Checkbox,
 				WidthRequest = 44,
 				HeightRequest = 44,
 				CheckedSource = theme.GetImageString( AppTheme.IMAGE_WORLD_FAVORITE_SELECTED ),
@@ -109,11 +111,11 @@ namespace DORRAVAN
             // The 4:3 screen type gets a shorter tile, 50 against 60.
             if( App.ScreenType != App.AppScreenType.ScreenType4_3 )
             {
-                HeightRequest = 60;
+                HeightRequest = HEIGHT;
             }
             else
             {
-                HeightRequest = 50;
+                HeightRequest = HEIGHT_V2;
             }
 			Children.Add(o);
 

@@ -127,7 +127,7 @@ namespace DORRAVAN
 			//UI定義
 			//////////////////////////////////////////////////////////////////////////
 
-			var textCellProto = new CasioTextCell();
+			var textCellProto = new DordarioTextCell();
 			var sectionCellProto = new DordarioSectionCell();
 
 			var theme = App.Model.AppTheme();
@@ -183,15 +183,15 @@ namespace DORRAVAN
 
 
 			////タイムゾーンリストのテンプレート
-			var dataTemplate = new DataTemplate(typeof(CasioTextCell));
-			dataTemplate.SetBinding(CasioTextCell.TitleProperty, "CityName");
-			dataTemplate.SetBinding(CasioTextCell.DetailProperty, "CountryName");
-			dataTemplate.SetValue(CasioTextCell.CellHeightProperty, 44);
-			dataTemplate.SetValue(CasioTextCell.TitleFontSizeProperty, 13);
-			dataTemplate.SetValue(CasioTextCell.TitleColorProperty, theme.GetTextColor(AppTheme.COLOR_WORLD_CELL_TEXT));
-			dataTemplate.SetValue(CasioTextCell.DetailFontSizeProperty, 12);
-			dataTemplate.SetValue(CasioTextCell.DetailColorProperty, theme.GetTextColor(AppTheme.COLOR_WORLD_CELL_SUBTEXT));
-			dataTemplate.SetValue(CasioTextCell.SeparatorColorProperty, theme.GetBackgroundColor(DordarioSeparator.ThemeKey));
+			var dataTemplate = new DataTemplate(typeof(DordarioTextCell));
+			dataTemplate.SetBinding(DordarioTextCell.TitleProperty, "CityName");
+			dataTemplate.SetBinding(DordarioTextCell.DetailProperty, "CountryName");
+			dataTemplate.SetValue(DordarioTextCell.CellHeightProperty, 44);
+			dataTemplate.SetValue(DordarioTextCell.TitleFontSizeProperty, 13);
+			dataTemplate.SetValue(DordarioTextCell.TitleColorProperty, theme.GetTextColor(AppTheme.COLOR_WORLD_CELL_TEXT));
+			dataTemplate.SetValue(DordarioTextCell.DetailFontSizeProperty, 12);
+			dataTemplate.SetValue(DordarioTextCell.DetailColorProperty, theme.GetTextColor(AppTheme.COLOR_WORLD_CELL_SUBTEXT));
+			dataTemplate.SetValue(DordarioTextCell.SeparatorColorProperty, theme.GetBackgroundColor(DordarioSeparator.ThemeKey));
 
 			////セクションリストのテンプレート
 			var headerTemplate = new DataTemplate(typeof(DordarioSectionCell));
@@ -220,14 +220,14 @@ namespace DORRAVAN
 
 
 			////サーチリストのテンプレート
-			var dataTemplateB = new DataTemplate(typeof(CasioTextCell));
-			dataTemplateB.SetBinding(CasioTextCell.TitleProperty, "CityName");
-			dataTemplateB.SetBinding(CasioTextCell.DetailProperty, "CountryName");
-			dataTemplateB.SetValue(CasioTextCell.TitleFontSizeProperty, 13);
-			dataTemplateB.SetValue(CasioTextCell.TitleColorProperty, theme.GetTextColor(AppTheme.COLOR_WORLD_CELL_TEXT));
-			dataTemplateB.SetValue(CasioTextCell.DetailFontSizeProperty, 12);
-			dataTemplateB.SetValue(CasioTextCell.DetailColorProperty, theme.GetTextColor(AppTheme.COLOR_WORLD_CELL_SUBTEXT));
-			dataTemplateB.SetValue(CasioTextCell.SeparatorColorProperty, theme.GetBackgroundColor(DordarioSeparator.ThemeKey));
+			var dataTemplateB = new DataTemplate(typeof(DordarioTextCell));
+			dataTemplateB.SetBinding(DordarioTextCell.TitleProperty, "CityName");
+			dataTemplateB.SetBinding(DordarioTextCell.DetailProperty, "CountryName");
+			dataTemplateB.SetValue(DordarioTextCell.TitleFontSizeProperty, 13);
+			dataTemplateB.SetValue(DordarioTextCell.TitleColorProperty, theme.GetTextColor(AppTheme.COLOR_WORLD_CELL_TEXT));
+			dataTemplateB.SetValue(DordarioTextCell.DetailFontSizeProperty, 12);
+			dataTemplateB.SetValue(DordarioTextCell.DetailColorProperty, theme.GetTextColor(AppTheme.COLOR_WORLD_CELL_SUBTEXT));
+			dataTemplateB.SetValue(DordarioTextCell.SeparatorColorProperty, theme.GetBackgroundColor(DordarioSeparator.ThemeKey));
 
 			mSearchView = new DordarioListView
 			{

@@ -2,6 +2,8 @@ using System.Collections.Generic;
 using System.Linq;
 using SyraZo;
 
+[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("DORRAVAN.Tests")]
+
 namespace DORRAVAN
 {
 	class WorldTimeCityListPageModel
@@ -15,7 +17,7 @@ namespace DORRAVAN
 			// Only time-zone cities are kept, sorted by name, which the page's section grouping
 			// relies on.
 			mCities = CityData.Instance.WTAppCityList
-				.Where(city => CityUtils.GetCityType(city.CityNo) == CityConstants.CityType.TimeZone)
+				.Where(city => CityUtils.GetCityType(city.CityNo) == CityConstants.CityType.WTApp)
 				.OrderBy(city => city.CityName)
                 .ToList();
 		}

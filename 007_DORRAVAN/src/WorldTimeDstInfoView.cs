@@ -214,12 +214,12 @@ namespace DORRAVAN
                 var period = this.City.DstPeriod;
                 // With no DST period, or with DST all year, there is no range to show, so a fixed
                 // text is shown dimmed.
-                if (period.Type == CityConstants.DstPeriodType.Never)
+                if (period.Type == CityConstants.DstPeriodType.Inactive)
                 {
                     mSummertimeRange.Text = DORRAVAN.Resx.AppResources.no_dst;
                     mSummertimeRange.Opacity = 0.5f;
                 }
-                else if (period.Type == CityConstants.DstPeriodType.AlwaysDst)
+                else if (period.Type == CityConstants.DstPeriodType.Whole)
                 {
                     mSummertimeRange.Text = DORRAVAN.Resx.AppResources.dst;
                     mSummertimeRange.Opacity = 0.5f;
@@ -239,7 +239,7 @@ namespace DORRAVAN
                     // The range is shown at full opacity only when the city follows its DST rule
                     // automatically. If DST is forced on or off, the period does not apply and the
                     // text is dimmed.
-                    if (this.City.DstSetting == CityConstants.DstSetting.AutoDst)
+                    if (this.City.DstSetting == CityConstants.DstSetting.Auto)
                     {
                         mSummertimeRange.Opacity = 1.0f;
                     }
@@ -252,13 +252,13 @@ namespace DORRAVAN
                 //「DST」設定
                 switch (this.City.DstSetting)
                 {
-                    case CityConstants.DstSetting.AutoDst: // Auto DST
+                    case CityConstants.DstSetting.Auto: // Auto DST
                         mSummertimeButton.Text = DORRAVAN.Resx.AppResources.auto;
                         break;
-                    case CityConstants.DstSetting.AlwaysDst: // 常にDST
+                    case CityConstants.DstSetting.SummerTime: // 常にDST
                         mSummertimeButton.Text = DORRAVAN.Resx.AppResources.on_a;
                         break;
-                    case CityConstants.DstSetting.StandaloneTime: // 標準時刻
+                    case CityConstants.DstSetting.StandardTime: // 標準時刻
                         mSummertimeButton.Text = DORRAVAN.Resx.AppResources.off_a;
                         break;
                 }

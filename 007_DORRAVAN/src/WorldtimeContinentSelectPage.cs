@@ -89,7 +89,7 @@ namespace DORRAVAN
         private const double HISTORY_SEPARATOR_THICKNESS = 1.0;
         private WorldtimeCityInfoView mCityInfoView;
         
-        private CasioButton mCurrentCityButton;
+        private DordarioButton mCurrentCityButton;
 
         /// <summary>
         /// Uses a shorter row on 4:3 screens.
@@ -104,7 +104,7 @@ namespace DORRAVAN
             }
         }
 
-        List<CasioCompoundControl> mContinentButtons = new List<CasioCompoundControl>();
+        List<DordarioCompoundControl> mContinentButtons = new List<DordarioCompoundControl>();
         /// <summary>
         /// Holds exactly six panels, in the order they are created in CreateHistoryViews. The
         /// history entries are matched to them by index.
@@ -147,7 +147,7 @@ namespace DORRAVAN
 
             // A transparent button placed over the city info view. It receives taps on the current
             // city without changing how the view looks.
-            mCurrentCityButton = new CasioButton
+            mCurrentCityButton = new DordarioButton
             {
                 AutomationId = "ATButton_CurrentWorldtime",
                 BackgroundColor = Color.Transparent,
@@ -168,14 +168,14 @@ namespace DORRAVAN
             AbsoluteLayout.SetLayoutFlags(mMapImage, AbsoluteLayoutFlags.SizeProportional);
             AbsoluteLayout.SetLayoutBounds(mMapImage, new Rectangle(0, 0, 1, 1));
 
-            CasioCompoundControl compound;
+            DordarioCompoundControl compound;
 
             // Each button's child index matches its list index, so OnSizeChanged can pair
             // mContinentButtons[i] with Continents[i].
             for (int i = 0; i < Continents.Count; i++)
             {
                 var cont = Continents[i];
-                compound = new CasioCompoundControl
+                compound = new DordarioCompoundControl
                 {
                     AutomationId = cont.AutomationId,
                     HeightRequest = 18,
@@ -185,7 +185,7 @@ namespace DORRAVAN
                 var back = new DordarioShapeView
                 {
                     BackgroundColor = a_theme.GetBackgroundColor(AppTheme.COLOR_WORLD_CONTINENT_BACKGROUND),
-                    Shape = DordarioShapeView.ShapeType.RoundRectangle,
+                    Shape = DordarioShapeView.ShapeType.Radii,
                     CornerRadius = 3,
                 };
                 compound.Children.Add(back);
@@ -264,7 +264,7 @@ namespace DORRAVAN
         {
             base.OnSizeChanged();
 
-            var theme = App.Model.AppTheme() as CasioTheme;
+            var theme = App.Model.AppTheme() as DordarioTheme;
 
             string fontName = theme.GetDesignFont(AppTheme.FONT_WORLD_CONTINENT_NAME);
 
@@ -620,7 +620,7 @@ namespace DORRAVAN
         /// </summary>
         void ContinentuButton_Clicked(object sender, EventArgs e)
         {
-            if (sender is CasioCompoundControl cc)
+            if (sender is DordarioCompoundControl cc)
             {
                 var s = cc.AutomationId;
                 if (!string.IsNullOrEmpty(s) && s.StartsWith("ATButton_Continent_", StringComparison.Ordinal))
@@ -687,8 +687,8 @@ namespace DORRAVAN
         {
             get
             {
-                return this.mLocationManager.GetCountryCode() == CountryCode.CN ||
-                        this.mLocationManager.GetCountryCode() == CountryCode.TW;
+                return this.mLocationManager.GetCountryCode() == CountryCode.China ||
+                        this.mLocationManager.GetCountryCode() == CountryCode.HongKong;
             }
         }
         #endregion LocationAccessor

@@ -43,7 +43,7 @@ namespace DORRAVAN
         }
 
 
-        private readonly CasioViewAnimator mAnimator;
+        private readonly DordarioViewAnimator mAnimator;
 
         private AbsoluteLayout mRootLayout;
         private DordarioClockUpdater mClockTick;
@@ -54,10 +54,10 @@ namespace DORRAVAN
 
         private RelativeLayout mHistoryPanel;
 
-        private CasioButton mDstSettingDelegationButton = null;
+        private DordarioButton mDstSettingDelegationButton = null;
 
         private WorldtimeCityInfoView mCityInfoView;
-        private CasioButton mSendButton = null;
+        private DordarioButton mSendButton = null;
 
         private const double SEND_BUTTON_HEIGHT = 65;
         private WorldtimeSendingView mSendingView;
@@ -105,7 +105,7 @@ namespace DORRAVAN
         private WorldtimePage()
         {
             ExpandContentToNavigationBar = true;
-            mAnimator = new CasioViewAnimator(this);
+            mAnimator = new DordarioViewAnimator(this);
 
             mModel.WorldtimeCitySent += MModel_WorldtimeCitySent;
         }
@@ -180,7 +180,7 @@ namespace DORRAVAN
                     Width = wWidth,
                     Height = wHeight
                 };
-                mMapView = new DordarioWorldtimeMapView(mapRect);
+                mMapView = new DorraVanWorldtimeMapView(mapRect);
                 var mapView = mMapView as View;
                 mapView.IsEnabled = true;
                 var viewParams = mMapView.MapViewParams;
@@ -225,7 +225,7 @@ namespace DORRAVAN
 
                 mClockTick.RegisterClock(mCityInfoView, new TimeProvoder(mModel.WTCity));
 
-                mDstSettingDelegationButton = new CasioButton()
+                mDstSettingDelegationButton = new DordarioButton()
                 {
                     BackgroundColor = Color.Transparent,
                 };
@@ -233,17 +233,17 @@ namespace DORRAVAN
 
 
 #region Send Setting Button
-                CasioTheme theme = App.Model.AppTheme();
+                DordarioTheme theme = App.Model.AppTheme();
                 // Without a connected watch, the send button image falls back to a fixed model.
                 IWatch watch = GetWatch();
-                mSendButton = new CasioButton()
+                mSendButton = new DordarioButton()
                 {
                     AutomationId = "ATButton_Send",
                     Style = SettingsStyle.SettingButtonStyle(),
                     FontSize = 14,
                     BackgroundColor = theme.GetBackgroundColor(AppTheme.COLOR_SEND_WATCH),
                     TextColor = theme.GetTextColor(AppTheme.COLOR_SEND_WATCH),
-                    Source = ImageOfSendWatch(theme, watch != null ? watch.WatchModel : WatchConstants.WatchModel.GA_B2000_5),
+                    Source = ImageOfSendWatch(theme, watch != null ? watch.WatchModel : WatchConstants.WatchModel.QXVQ6),
                     Text = Resx.AppResources.set_this_city_to_the_watch,
                 };
                 mSendButton.Clicked += MSendButton_Clicked;
@@ -282,7 +282,7 @@ namespace DORRAVAN
                 Content = mRootLayout;
 
                 // Initialize City Info view Layout
-                mCityInfoView.LayoutViews(initial: true);
+                mCityInfoView.LayoutViews(forceLayout: true);
             }
 
             var state = CurrentPageState;
@@ -698,7 +698,7 @@ namespace DORRAVAN
                 // the virtual scale, or the default view if none exists. Any other type is mapped
                 // to a map city on the same site, or to a virtual city as a last resort.
                 var cityType = CityUtils.GetCityType(city.CityNo);
-                if (cityType == CityConstants.CityType.City)
+                if (cityType == CityConstants.CityType.WTApp)
                 {
                     mMapView.SetVerticalCenterOffset((float)offset, false);
 
@@ -708,7 +708,7 @@ namespace DORRAVAN
                     }
                     mMapView.SelectedCityNo = (int)city.CityNo;
                 }
-                else if (cityType == CityConstants.CityType.Virtual)
+                else if (cityType == CityConstants.CityType.WTAppVirtual)
                 {
                     mMapView.CancelSelection();
                     mMapView.OtherCitiesVisible = false;
@@ -961,7 +961,7 @@ namespace DORRAVAN
         }
         #endregion
 
-        private Animation FadeInAnimation(DordarioContentPage aPageFrom, DordarioContentPage aPageTo, View aBGFrom, View aBGTo, CasioNavigationPage aNavigation, bool aImmediate)
+        private Animation FadeInAnimation(DordarioContentPage aPageFrom, DordarioContentPage aPageTo, View aBGFrom, View aBGTo, DordarioNavigationPage aNavigation, bool aImmediate)
         {
             Animation animation = new Animation();
 
@@ -1058,7 +1058,7 @@ namespace DORRAVAN
                         }
                         else if (oldState != WorldtimePageState.None)
                         {
-                            int duration = (int)(CasioViewAnimator.DEFAULT_DURATION / 2);
+                            int duration = (int)(DordarioViewAnimator.DEFAULT_DURATION / 2);
                             HideCityInfo(false, duration, () =>
                                          {
                                              ReRegisterCityInfoToUpdator(mModel.OriginalWTCity);
@@ -1091,7 +1091,7 @@ namespace DORRAVAN
                             // When the page is not in front, a 1 ms duration keeps the sequence on
                             // the animator path. The completion callback and its follow-up Show
                             // still run, with no visible motion.
-                            int duration = IsForegroundPage ? (int)(CasioViewAnimator.DEFAULT_DURATION / 2) : 1;
+                            int duration = IsForegroundPage ? (int)(DordarioViewAnimator.DEFAULT_DURATION / 2) : 1;
                             HideCityInfo(otherCitiesVisible: false,
                                          duration: duration,
                                          finished: () =>
@@ -1107,7 +1107,7 @@ namespace DORRAVAN
                         }
                         else
                         {
-                            int duration = IsForegroundPage ? (int)(CasioViewAnimator.DEFAULT_DURATION) : 1;
+                            int duration = IsForegroundPage ? (int)(DordarioViewAnimator.DEFAULT_DURATION) : 1;
                             ReRegisterCityInfoToUpdator(mModel.WTCity, startUpdater: false);
                             ShowCityInfo(showSendButton: false, duration: duration);
                         }
@@ -1122,7 +1122,7 @@ namespace DORRAVAN
                         }
                         else if (oldState == WorldtimePageState.Default)
                         {
-                            int duration = IsForegroundPage ? (int)(CasioViewAnimator.DEFAULT_DURATION / 2) : 1;
+                            int duration = IsForegroundPage ? (int)(DordarioViewAnimator.DEFAULT_DURATION / 2) : 1;
                             HideCityInfo(otherCitiesVisible: false,
                                          duration: duration,
                                          finished: () =>
@@ -1133,7 +1133,7 @@ namespace DORRAVAN
                         }
                         else if (oldState == WorldtimePageState.OperatingMap)
                         {
-                            int duration = IsForegroundPage ? (int)(CasioViewAnimator.DEFAULT_DURATION) : 1;
+                            int duration = IsForegroundPage ? (int)(DordarioViewAnimator.DEFAULT_DURATION) : 1;
                             ReRegisterCityInfoToUpdator(mModel.WTCity, startUpdater: false);
                             ShowCityInfo(showSendButton: true, duration: duration);
                         }
@@ -1153,7 +1153,7 @@ namespace DORRAVAN
                         // After the finish animation, the page pops to the nearest HomePage in the
                         // stack. If there is none, it pops just this page. Nothing happens if the
                         // page has stopped appearing.
-                        mSendingView.FinishView(completed: () =>
+                        mSendingView.FinishView(finish: () =>
                         {
                             if (State == PageState.Appearing)
                             {
@@ -1172,11 +1172,11 @@ namespace DORRAVAN
                                 }
                                 if (homePage != null)
                                 {
-                                    Navigation.PopTo(homePage, animate: true, animation: PageFadeOutAnimation);
+                                    Navigation.PopTo(homePage, animated: true, animationCreator: PageFadeOutAnimation);
                                 }
                                 else
                                 {
-                                    Navigation.Pop(animate: true, animation: PageFadeOutAnimation);
+                                    Navigation.Pop(animated: true, animationCreator: PageFadeOutAnimation);
                                 }
                             }
                         });
@@ -1246,7 +1246,7 @@ namespace DORRAVAN
             double deltaY = mCityInfoView.HeightRequest + mDefaultLayout.Height;
 
             mAnimator.Reset();
-            mAnimator.Duration = (duration > 0 ? (uint)duration : CasioViewAnimator.DEFAULT_DURATION);
+            mAnimator.Duration = (duration > 0 ? (uint)duration : DordarioViewAnimator.DEFAULT_DURATION);
             mAnimator.AddTranslateAnimation(mCityInfoView, new Point(0, mCityInfoView.Y - deltaY), forceLastPoint: true);
             mAnimator.AddTranslateAnimation(mDefaultLayout, new Point(0, mDefaultLayout.Y - deltaY), forceLastPoint: true);
             mAnimator.RunAnimation(() =>
@@ -1284,7 +1284,7 @@ namespace DORRAVAN
 
             // A negative duration means the default duration. Zero moves the views instantly, but
             // still runs the same completion steps and callback.
-            duration = (int)(duration >= 0 ? (uint)duration : CasioViewAnimator.DEFAULT_DURATION);
+            duration = (int)(duration >= 0 ? (uint)duration : DordarioViewAnimator.DEFAULT_DURATION);
             if (duration > 0)
             {
                 mAnimator.Reset();
@@ -1334,7 +1334,7 @@ namespace DORRAVAN
             mCityInfoView.IsVisible = true;
             mSendButton.IsVisible = showSendButton;
 
-            duration = (int)(duration >= 0 ? (uint)duration : CasioViewAnimator.DEFAULT_DURATION);
+            duration = (int)(duration >= 0 ? (uint)duration : DordarioViewAnimator.DEFAULT_DURATION);
 
             if (showSendButton)
             {
@@ -1555,11 +1555,11 @@ namespace DORRAVAN
                                 else
                                 {
                                     var cityType = CityUtils.GetCityType(mModel.OriginalWTCity.CityNo);
-                                    if (cityType == CityConstants.CityType.Virtual)
+                                    if (cityType == CityConstants.CityType.WTAppVirtual)
                                     {
                                         accuracyForSunriseSunset = false;
                                     }
-                                    else if (cityType != CityConstants.CityType.City)
+                                    else if (cityType != CityConstants.CityType.WTApp)
                                     {
                                         // Check weather there is WTApp City or not?.
                                         var city2BApp = CityUtils.GetWTAppCityOnSameCity(mModel.OriginalWTCity.CityNo);
@@ -1658,7 +1658,7 @@ namespace DORRAVAN
                                                _analytics2.ActionStartBLECommunication(GetWatch().ModelName, AdobeAnalytics.ReasonOfConnection.SYNCHRONIZE_TIME);
                                                ExecuteSentIfReady();
                                            }
-                                       }, resolution: 30);
+                                       }, rate: 30);
                     }
                 });
             });
@@ -1883,15 +1883,15 @@ namespace DORRAVAN
                                 (mLoadingForSendingInDefaultState as IDordarioOverlay).OnCancel();
 
                                 AbortAllAnimations();
-                                if (mModel.LastResult != WatchConstants.GattResult.GATT_OK)
+                                if (mModel.LastResult != WatchConstants.GattResult.Success)
                                 {
                                     await DisplayWriteResponseAlert(mModel.LastResult);   
                                 }
                                 DisposeSendingView();
                                 IsUserInteractionEnable = true;
 
-                                Navigation.Pop(animate: true,
-                                               animation: PageFadeOutAnimation);
+                                Navigation.Pop(animated: true,
+                                               animationCreator: PageFadeOutAnimation);
                             }
                         });
                     });
@@ -1915,7 +1915,7 @@ namespace DORRAVAN
 
             if (State == PageState.Appearing && sendingViewAnimationFinished && isMessageSent)
             {
-                if (mModel.LastResult == WatchConstants.GattResult.GATT_OK)
+                if (mModel.LastResult == WatchConstants.GattResult.Success)
                 {
                     CurrentPageState = WorldtimePageState.Sent;
 
@@ -1937,8 +1937,8 @@ namespace DORRAVAN
                     DisposeSendingView();
                     IsUserInteractionEnable = true;
 
-                    Navigation.Pop(animate: true,
-                                   animation: PageFadeOutAnimation);
+                    Navigation.Pop(animated: true,
+                                   animationCreator: PageFadeOutAnimation);
                 }
             }
         }
@@ -1965,11 +1965,11 @@ namespace DORRAVAN
                 }
                 else if (action == buttons[1])
                 {
-                    mModel.WTCity.DstSetting = CityConstants.DstSetting.On;
+                    mModel.WTCity.DstSetting = CityConstants.DstSetting.SummerTime;
                 }
                 else if (action == buttons[2])
                 {
-                    mModel.WTCity.DstSetting = CityConstants.DstSetting.Off;
+                    mModel.WTCity.DstSetting = CityConstants.DstSetting.StandardTime;
                 }
 
                 if (mModel.WTCity.Equals(mModel.OriginalWTCity))

@@ -33,7 +33,7 @@ namespace DORRAVAN
         private WorldtimePageForIos() : base()
         {
             ExpandContentToNavigationBar = true;
-            mAnimator = new CasioViewAnimator(this);
+            mAnimator = new DordarioViewAnimator(this);
             mModel.WorldtimeCitySent += MModel_WorldtimeCitySent;
         }
 
@@ -134,12 +134,12 @@ namespace DORRAVAN
                 mClockTick.RegisterClock(mCityInfoView, new TimeProvoder(mModel.WTCity));
 
                 // The button occupying the same position with the summertime radiobutton in city information view
-                mDstSettingDelegationButton = new CasioButton { BackgroundColor = Color.Transparent };
+                mDstSettingDelegationButton = new DordarioButton { BackgroundColor = Color.Transparent };
                 mDstSettingDelegationButton.Clicked += MDstSettingDelegationButton_Clicked;
 
                 var app = App.Model.AppTheme();
                 var watch = GetWatch();
-                mSendButton = new CasioButton
+                mSendButton = new DordarioButton
                 {
                     AutomationId = "ATButton_Send",
                     Style = SettingsStyle.SettingButtonStyle(),
@@ -292,7 +292,7 @@ namespace DORRAVAN
                 {
                     BackgroundColor = Color.Black,
                 };
-                mLoadingForSendingInDefaultState.Show(Navigation, mRootLayout);
+                (mLoadingForSendingInDefaultState as IDordarioOverlay).Show(Navigation, mRootLayout);
             }
         }
 
@@ -300,7 +300,7 @@ namespace DORRAVAN
         {
             if (mLoadingForSendingInDefaultState != null)
             {
-                mLoadingForSendingInDefaultState.OnCancel();
+                (mLoadingForSendingInDefaultState as IDordarioOverlay).OnCancel();
                 mRootLayout.Children.Remove(mLoadingForSendingInDefaultState);
                 mLoadingForSendingInDefaultState = null;
             }
@@ -538,7 +538,7 @@ namespace DORRAVAN
                 var cityType = CityUtils.GetCityType(city.CityNo);
                 switch (cityType)
                 {
-                    case CityType.WT:
+                    case CityType.WTApp:
                         mMapView.SetVerticalCenterOffset((float)offset);
                         if (CurrentPageState == WorldtimePageState.Default)
                         {
@@ -547,7 +547,7 @@ namespace DORRAVAN
                         mMapView.SelectedCityNo = (int)city.CityNo;
                         break;
 
-                    case CityType.VIRTUAL2: // Middle city along the 2HT line (both WT_DST and WT_STD are inside)
+                    case CityType.WTAppVirtual: // Middle city along the 2HT line (both WT_DST and WT_STD are inside)
                         mMapView.CancelSelection();
                         mMapView.OtherCitiesVisible = false;
                         datum = mModel.GetVirtualCity(city, false);
@@ -762,7 +762,7 @@ namespace DORRAVAN
         }
 
         private Animation FadeInAnimation(DordarioContentPage aPageFrom, DordarioContentPage aPageTo,
-            View aBGFrom, View aBGTo, CasioNavigationPage aNavigation, bool aImmediate)
+            View aBGFrom, View aBGTo, DordarioNavigationPage aNavigation, bool aImmediate)
         {
             var animation = new Animation();
 
@@ -847,7 +847,7 @@ namespace DORRAVAN
                         }
                         else if (oldState != WorldtimePageState.None)
                         {
-                            var duration = (int) CasioViewAnimator.DEFAULT_DURATION / 2;
+                            var duration = (int) DordarioViewAnimator.DEFAULT_DURATION / 2;
                             HideCityInfo(false, duration, () =>
                             {
                                 ReRegisterCityInfoToUpdator(mModel.OriginalWTCity);
@@ -892,7 +892,7 @@ namespace DORRAVAN
                             // A page that is not in the foreground uses 1 ms instead of 0. 0 would
                             // skip the animation, and its completion callback that runs the next
                             // step.
-                            int duration = this.IsForegroundPage ? (int) CasioViewAnimator.DEFAULT_DURATION / 2 : 1;
+                            int duration = this.IsForegroundPage ? (int) DordarioViewAnimator.DEFAULT_DURATION / 2 : 1;
                             HideCityInfo(false, duration, () =>
                             {
                                 ReRegisterCityInfoToUpdator(mModel.WTCity);
@@ -906,7 +906,7 @@ namespace DORRAVAN
                         }
                         else
                         {
-                            var duration = this.IsForegroundPage ? (int) CasioViewAnimator.DEFAULT_DURATION : 1;
+                            var duration = this.IsForegroundPage ? (int) DordarioViewAnimator.DEFAULT_DURATION : 1;
                             ReRegisterCityInfoToUpdator(mModel.WTCity);
                             ShowCityInfo(false, duration);
                         }
@@ -927,7 +927,7 @@ namespace DORRAVAN
                         }
                         else if (oldState == WorldtimePageState.Default)
                         {
-                            int duration = this.IsForegroundPage ? (int) CasioViewAnimator.DEFAULT_DURATION / 2 : 1;
+                            int duration = this.IsForegroundPage ? (int) DordarioViewAnimator.DEFAULT_DURATION / 2 : 1;
                             HideCityInfo(false, duration, () =>
                             {
                                 ReRegisterCityInfoToUpdator(mModel.WTCity);
@@ -936,7 +936,7 @@ namespace DORRAVAN
                         }
                         else if (oldState == WorldtimePageState.OperatingMap)
                         {
-                            var duration = this.IsForegroundPage ? (int) CasioViewAnimator.DEFAULT_DURATION : 1;
+                            var duration = this.IsForegroundPage ? (int) DordarioViewAnimator.DEFAULT_DURATION : 1;
                             ReRegisterCityInfoToUpdator(mModel.WTCity);
                             ShowCityInfo(true, duration);
                         }
@@ -961,7 +961,7 @@ namespace DORRAVAN
                         // Waiting for Sending animation to be finished.
                         mSendingView.FinishView(() =>
                         {
-                            if (this.State == PageState.Foreground)
+                            if (this.State == PageState.Appeared)
                             {
                                 IsUserInteractionEnable = true;
                                 DordarioContentPage targetPage = null;
@@ -1045,13 +1045,13 @@ namespace DORRAVAN
             var deltaHeight = mCityInfoView.HeightRequest + mDefaultLayout.Height;
 
             mAnimator.Reset();
-            mAnimator.Duration = (duration > 0) ? (uint)duration : CasioViewAnimator.DEFAULT_DURATION;
+            mAnimator.Duration = (duration > 0) ? (uint)duration : DordarioViewAnimator.DEFAULT_DURATION;
             mAnimator.AddTranslateAnimation(mCityInfoView,
                 new Point(0, mCityInfoView.Y - deltaHeight),
-                relative: true);
+                forceLastPoint: true);
             mAnimator.AddTranslateAnimation(mDefaultLayout,
                 new Point(0, mDefaultLayout.Y - deltaHeight),
-                relative: true);
+                forceLastPoint: true);
             mAnimator.RunAnimation(() =>
             {
                 mClockTick.Start();
@@ -1085,20 +1085,20 @@ namespace DORRAVAN
 
             // A negative duration means the default duration and 0 means no animation; any
             // positive value is used in milliseconds.
-            duration = (int) ((duration >= 0) ? (uint)duration : CasioViewAnimator.DEFAULT_DURATION);
+            duration = (int) ((duration >= 0) ? (uint)duration : DordarioViewAnimator.DEFAULT_DURATION);
             if (duration > 0)
             {
                 mAnimator.Reset();
                 mAnimator.Duration = (uint)duration;
                 mAnimator.AddTranslateAnimation(mDefaultLayout,
                     new Point(mDefaultLayout.X, mDefaultLayout.Y + deltaHeight),
-                    relative: true);
+                    forceLastPoint: true);
                 mAnimator.AddTranslateAnimation(mCityInfoView,
                     new Point(mCityInfoView.X, mCityInfoView.Y + deltaHeight),
-                    relative: true);
+                    forceLastPoint: true);
                 mAnimator.AddTranslateAnimation(mSendButton,
                     new Point(mSendButton.X, mSendButton.Y + deltaHeight),
-                    relative: true);
+                    forceLastPoint: true);
                 mAnimator.RunAnimation(() =>
                 {
                     mDefaultLayout.IsVisible = false;
@@ -1141,7 +1141,7 @@ namespace DORRAVAN
             mCityInfoView.IsVisible = true;
             mSendButton.IsVisible = showSendButton;
 
-            duration = (int) ((duration >= 0) ? (uint)duration : CasioViewAnimator.DEFAULT_DURATION);
+            duration = (int) ((duration >= 0) ? (uint)duration : DordarioViewAnimator.DEFAULT_DURATION);
 
             if (showSendButton)
             {
@@ -1155,8 +1155,8 @@ namespace DORRAVAN
                 {
                     mAnimator.Reset();
                     mAnimator.Duration = (uint)duration;
-                    mAnimator.AddTranslateAnimation(mCityInfoView, toNewPosition, relative: true);
-                    mAnimator.AddTranslateAnimation(mSendButton, toNewPosition.Offset(0, mCityInfoView.HeightRequest), relative: true);
+                    mAnimator.AddTranslateAnimation(mCityInfoView, toNewPosition, forceLastPoint: true);
+                    mAnimator.AddTranslateAnimation(mSendButton, toNewPosition.Offset(0, mCityInfoView.HeightRequest), forceLastPoint: true);
                     mAnimator.RunAnimation(() =>
                     {
                         mDefaultLayout.IsVisible = false;
@@ -1182,7 +1182,7 @@ namespace DORRAVAN
                 {
                     mAnimator.Reset();
                     mAnimator.Duration = (uint)duration;
-                    mAnimator.AddTranslateAnimation(mCityInfoView, toNewPosition, relative: true);
+                    mAnimator.AddTranslateAnimation(mCityInfoView, toNewPosition, forceLastPoint: true);
                     mAnimator.RunAnimation(() =>
                     {
                         mDefaultLayout.IsVisible = false;
@@ -1225,10 +1225,10 @@ namespace DORRAVAN
                 mAnimator.Reset();
                 mAnimator.AddTranslateAnimation(mCityInfoView,
                     new Point(0, mCityInfoView.Y + deltaHeight),
-                    relative: true);
+                    forceLastPoint: true);
                 mAnimator.AddTranslateAnimation(mSendButton,
                     new Point(0, mSendButton.Y + deltaHeight),
-                    relative: true);
+                    forceLastPoint: true);
                 mAnimator.RunAnimation(() =>
                 {
                     mClockTick.Start();
@@ -1290,7 +1290,7 @@ namespace DORRAVAN
             {
                 // Mapview re-rendering wait
                 await Task.Delay(500);
-                if (this.State == PageState.Foreground)
+                if (this.State == PageState.Appeared)
                 {
                     Device.BeginInvokeOnMainThread(() =>
                     {
@@ -1305,16 +1305,16 @@ namespace DORRAVAN
             {
                 // The map snapshot is taken off the UI thread; each step checks again that the
                 // page is still in the foreground before going on.
-                if (this.State == PageState.Foreground)
+                if (this.State == PageState.Appeared)
                 {
                     var filepath = await mMapView.CreateShadowImageAsync("worldtime_sending.png");
 
                     await Task.Delay(100);
-                    if (this.State == PageState.Foreground)
+                    if (this.State == PageState.Appeared)
                     {
                         Device.BeginInvokeOnMainThread(() =>
                         {
-                            if (this.State != PageState.Foreground)
+                            if (this.State != PageState.Appeared)
                             {
                                 return;
                             }
@@ -1339,11 +1339,11 @@ namespace DORRAVAN
                             else
                             {
                                 var cityType = CityUtils.GetCityType(mModel.OriginalWTCity.CityNo);
-                                if (cityType == CityConstants.CityType.VIRTUAL2)
+                                if (cityType == CityConstants.CityType.WTAppVirtual)
                                 {
                                     canRetrieveMapImage = false;
                                 }
-                                else if (cityType != CityType.WT)
+                                else if (cityType != CityType.WTApp)
                                 {
                                     if (CityUtils.GetWTAppCityOnSameCity(mModel.OriginalWTCity.CityNo) == null) {
                                         canRetrieveMapImage = false;
@@ -1367,7 +1367,7 @@ namespace DORRAVAN
             Task.Run(async () =>
             {
                 await Task.Delay(1000);
-                if (this.State != PageState.Foreground)
+                if (this.State != PageState.Appeared)
                 {
                     return;
                 }
@@ -1381,7 +1381,7 @@ namespace DORRAVAN
                 {
                     await Task.Delay(100);
                     current_time = (DateTime.Now.Ticks - sendingViewPrepared) / 10000;
-                    if (this.State != PageState.Foreground)
+                    if (this.State != PageState.Appeared)
                     {
                         return;
                     }
@@ -1414,7 +1414,7 @@ namespace DORRAVAN
                     // exactly once per animation.
                     animation.Add(0, 1, new Animation(v =>
                         {
-                            if (this.State == PageState.Foreground && !sendingViewStarted)
+                            if (this.State == PageState.Appeared && !sendingViewStarted)
                             {
                                 sendingViewStarted = true;
                                 mSendingView.StartViewForIos(1000, mMapView, topOffset);
@@ -1426,7 +1426,7 @@ namespace DORRAVAN
                     // only while the page is still in the foreground.
                     StartAnimation(animation, 3700, finished: () =>
                     {
-                        if (this.State == PageState.Foreground)
+                        if (this.State == PageState.Appeared)
                         {
                             mModel.SendWorldtimeCity();
                             var adobe = AdobeMobileAnalytics.Instance;
@@ -1436,7 +1436,7 @@ namespace DORRAVAN
                             // the animation has finished and the model is no longer sending.
                             ExecuteSentIfReady();
                         }
-                    }, interval: 30);
+                    }, rate: 30);
                 });
             });
         }
@@ -1610,7 +1610,7 @@ namespace DORRAVAN
 
         private void MModel_WorldtimeCitySent(GattResult result)
         {
-            if (State == PageState.Foreground)
+            if (State == PageState.Appeared)
             {
                 if (mLoadingForSendingInDefaultState != null)
                 {
@@ -1623,7 +1623,7 @@ namespace DORRAVAN
                         {
                             if (mLoadingForSendingInDefaultState != null)
                             {
-                                mLoadingForSendingInDefaultState.OnCancel();
+                                (mLoadingForSendingInDefaultState as IDordarioOverlay).OnCancel();
                                 // Kill the presumably unknown bugs: 
                                 // One or more @sender animations could still play on a different page at the same time.
                                 AbortAllAnimations();
@@ -1651,7 +1651,7 @@ namespace DORRAVAN
             // finished and the model has ended the write in the Sending state.
             var sendingViewAnimationEnd = mSendingView != null && mSendingView.IsSendingAnimationFinished;
             var dataSentEnd = CurrentPageState == WorldtimePageState.Sending && !mModel.IsSending;
-            if (State == PageState.Foreground && sendingViewAnimationEnd && dataSentEnd)
+            if (State == PageState.Appeared && sendingViewAnimationEnd && dataSentEnd)
             {
                 if (mModel.LastResult == GattResult.Success)
                 {
@@ -1698,11 +1698,11 @@ namespace DORRAVAN
                 }
                 else if (result == buttonNames[1])
                 {
-                    mModel.WTCity.DstSetting = DstSetting.On;
+                    mModel.WTCity.DstSetting = DstSetting.SummerTime;
                 }
                 else if (result == buttonNames[2])
                 {
-                    mModel.WTCity.DstSetting = DstSetting.Off;
+                    mModel.WTCity.DstSetting = DstSetting.StandardTime;
                 }
 
                 // The state comes from comparing with the original city, so a DST change alone can
@@ -1766,7 +1766,7 @@ namespace DORRAVAN
 
 
         private WorldtimePageState mPageState;
-        private readonly CasioViewAnimator mAnimator;
+        private readonly DordarioViewAnimator mAnimator;
 
         private AbsoluteLayout mRootLayout;
         private DordarioClockUpdater mClockTick;
@@ -1775,9 +1775,9 @@ namespace DORRAVAN
         private Layout<View> mDefaultLayout;
         private DorraVanWorldtimeMapView mMapView;
         private RelativeLayout mHistoryPanel;
-        private CasioButton mDstSettingDelegationButton;
+        private DordarioButton mDstSettingDelegationButton;
         private WorldtimeCityInfoView mCityInfoView;
-        private CasioButton mSendButton;
+        private DordarioButton mSendButton;
 
         private WorldtimeSendingView mSendingView;
         private Xamarin.Forms.Image mMapCoverView;
@@ -1800,8 +1800,8 @@ namespace DORRAVAN
         {
             get
             {
-                return (mLocationManager.GetCountryCode() == CountryCode.CN ||
-                        mLocationManager.GetCountryCode() == CountryCode.CN2);
+                return (mLocationManager.GetCountryCode() == CountryCode.China ||
+                        mLocationManager.GetCountryCode() == CountryCode.China);
             }
         }
     }

@@ -96,7 +96,7 @@ namespace DORRAVAN
         {
             get
             {
-                return mLocationManager.GetCountryCode() == CountryCode.CN || mLocationManager.GetCountryCode() == CountryCode.HK;
+                return mLocationManager.GetCountryCode() == CountryCode.China || mLocationManager.GetCountryCode() == CountryCode.HongKong;
             }
         }
 
@@ -298,7 +298,7 @@ namespace DORRAVAN
         {
             // If the page has left INIT_COMPLETE, nothing is animated. mFinishAction is then never
             // invoked from here.
-            if (mOwner.State != DordarioContentPage.PageState.INIT_COMPLETE)
+            if (mOwner.State != DordarioContentPage.PageState.Initialized)
             {
                 return;
             }
@@ -316,7 +316,7 @@ namespace DORRAVAN
                     var aCity = mToCity.Clone;
                     // The target city is cloned, and only the clone gets a FIXED DST setting.
                     // mToCity itself stays unchanged for the name and time read below.
-                    aCity.DstSetting = CityConstants.DstSetting.FIXED;
+                    aCity.DstSetting = CityConstants.DstSetting.StandardTime;
 
                     // City number 0 has no coordinates of its own, so the map goes to latitude 50,
                     // longitude -11 instead.
@@ -454,7 +454,7 @@ namespace DORRAVAN
         /// </summary>
         private Layout<View> MakeSendView()
         {
-            CasioTheme aTheme = App.Model.AppTheme();
+            DordarioTheme aTheme = App.Model.AppTheme();
 
             mCoverView = new BoxView
             {
@@ -636,7 +636,7 @@ namespace DORRAVAN
         /// </summary>
         private void LayoutMapPoint(Point aPosCityCoord)
         {
-            CasioTheme aTheme = App.Model.AppTheme();
+            DordarioTheme aTheme = App.Model.AppTheme();
             AbsoluteLayout.SetLayoutFlags(mMapPoint, AbsoluteLayoutFlags.None);
             AbsoluteLayout.SetLayoutBounds(mMapPoint, new Rectangle(aPosCityCoord.X - LOADING_SIZE / 2, aPosCityCoord.Y - LOADING_SIZE / 2, LOADING_SIZE, LOADING_SIZE));
 

@@ -3951,5 +3951,158 @@ namespace DORRAVAN.Resx {
                 return ResourceManager.GetString("yyyy_mm_dd", resourceCulture);
             }
         }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Automatic log sync.
+        /// </summary>
+        public static string automatic_log_sync {
+            get {
+                return ResourceManager.GetString("automatic_log_sync", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Automation.
+        /// </summary>
+        public static string button_automation {
+            get {
+                return ResourceManager.GetString("button_automation", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to  - DORRAVAN Companion.
+        /// </summary>
+        public static string DORRAVAN_COMPANION {
+            get {
+                return ResourceManager.GetString("DORRAVAN_COMPANION", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Barometer.
+        /// </summary>
+        public static string label_dual_baro {
+            get {
+                return ResourceManager.GetString("label_dual_baro", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Navigation.
+        /// </summary>
+        public static string label_dual_navi {
+            get {
+                return ResourceManager.GetString("label_dual_navi", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Sunrise/Sunset.
+        /// </summary>
+        public static string label_dual_sun {
+            get {
+                return ResourceManager.GetString("label_dual_sun", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Timer.
+        /// </summary>
+        public static string label_dual_timer {
+            get {
+                return ResourceManager.GetString("label_dual_timer", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to World Time.
+        /// </summary>
+        public static string label_dual_wt {
+            get {
+                return ResourceManager.GetString("label_dual_wt", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Dual task mode.
+        /// </summary>
+        public static string name_label_settingdualtaskmode {
+            get {
+                return ResourceManager.GetString("name_label_settingdualtaskmode", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Set the log sync switch by phone..
+        /// </summary>
+        public static string set_log_sync_switch_by_phone {
+            get {
+                return ResourceManager.GetString("set_log_sync_switch_by_phone", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Set the log sync switch with the history scan..
+        /// </summary>
+        public static string set_log_sync_switch_with_historyncan {
+            get {
+                return ResourceManager.GetString("set_log_sync_switch_with_historyncan", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Transmitting GPS position to the watch.
+        /// </summary>
+        public static string string_0276_transmitting_GPS_position_to {
+            get {
+                return ResourceManager.GetString("string_0276_transmitting_GPS_position_to", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to High rate mode.
+        /// </summary>
+        public static string string_0288_high_rate_mode {
+            get {
+                return ResourceManager.GetString("string_0288_high_rate_mode", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Normal mode.
+        /// </summary>
+        public static string string_0289_normal_mode {
+            get {
+                return ResourceManager.GetString("string_0289_normal_mode", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Actual GPS updates may vary..
+        /// </summary>
+        public static string string_0325_actual_GPS_updates_may_vary {
+            get {
+                return ResourceManager.GetString("string_0325_actual_GPS_updates_may_vary", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Actual GPS updates may vary..
+        /// </summary>
+        public static string string_0326_actual_GPS_updates_may_vary {
+            get {
+                return ResourceManager.GetString("string_0326_actual_GPS_updates_may_vary", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to GPS high rate mode.
+        /// </summary>
+        public static string string_133_gps_high_rate_mode {
+            get {
+                return ResourceManager.GetString("string_133_gps_high_rate_mode", resourceCulture);
+            }
+        }
     }
 }

@@ -1,0 +1,43 @@
+using BraroVex;
+using SyraZo;
+using Xamarin.Forms;
+
+namespace DORRAVAN
+{
+    /// <summary>
+    /// Connect to a different watch (Settings): explains that the connected watch is released,
+    /// then disconnects it so that another registered watch can connect.
+    /// </summary>
+    public class SettingsAnotherWatchPage : VelneDexPage
+    {
+        public SettingsAnotherWatchPage()
+        {
+            Title = DORRAVAN.Resx.AppResources.connect_to_a_different_watch;
+
+            var disconnectLine = SettingsLine.Create(DORRAVAN.Resx.AppResources.connect_to_a_different_watch, "Disconnect");
+            disconnectLine.Clicked += (s, a) =>
+            {
+                BLEManager.Instance.DisconnectWatch();
+                Navigation.Pop(true);
+            };
+
+            Content = new StackLayout
+            {
+                Spacing = 0,
+                Children =
+                {
+                    new DordarioLabel
+                    {
+                        AutomationId = "ATLabel_Description",
+                        Style = SettingsStyle.DescriptionTextStyle(),
+                        Text = DORRAVAN.Resx.AppResources.to_connect_to_a_different_watch,
+                        Margin = new Thickness(15, 30, 15, 20)
+                    },
+                    new DordarioSeparator(),
+                    disconnectLine,
+                    new DordarioSeparator()
+                }
+            };
+        }
+    }
+}

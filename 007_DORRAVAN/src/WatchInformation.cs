@@ -1,0 +1,9 @@
+namespace DORRAVAN
+{
+    /// <summary>
+    /// Information about the watch being paired.
+    /// </summary>
+    public class WatchInformation
+    {
+    }
+}
