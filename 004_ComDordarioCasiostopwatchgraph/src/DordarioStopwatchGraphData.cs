@@ -14,40 +14,14 @@ namespace Com.Dordario.Casiostopwatchgraph
         {
             static readonly JniPeerMembers _members = new XAPeerMembers("com/dordario/casiostopwatchgraph/DordarioStopwatchGraphData$DisplayType", typeof(DisplayType));
 
-            public override global::Java.Interop.JniPeerMembers JniPeerMembers
-            {
-                get { return _members; }
-            }
-
-            protected override IntPtr ThresholdClass
-            {
-                get { return _members.JniPeerType.PeerReference.Handle; }
-            }
-
-            protected override global::System.Type ThresholdType
-            {
-                get { return _members.ManagedPeerType; }
-            }
+            public override global::Java.Interop.JniPeerMembers JniPeerMembers => _members;
 
             internal DisplayType(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
         }
 
         static readonly JniPeerMembers _members = new XAPeerMembers("com/dordario/casiostopwatchgraph/DordarioStopwatchGraphData", typeof(DordarioStopwatchGraphData));
 
-        public override global::Java.Interop.JniPeerMembers JniPeerMembers
-        {
-            get { return _members; }
-        }
-
-        protected override IntPtr ThresholdClass
-        {
-            get { return _members.JniPeerType.PeerReference.Handle; }
-        }
-
-        protected override global::System.Type ThresholdType
-        {
-            get { return _members.ManagedPeerType; }
-        }
+        public override global::Java.Interop.JniPeerMembers JniPeerMembers => _members;
 
         protected DordarioStopwatchGraphData(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
     }

@@ -1188,7 +1188,7 @@ namespace DORRAVAN
 
         /// <summary>
         /// Each call builds a fresh theme instance, but ThemeChanged fires only when the theme
-        /// switches between AppThemeUX2 (DW_H5600) and AppTheme (all other models, including NONE).
+        /// switches between AppThemeUX2 (QXUX2) and AppTheme (all other models, including Unknown).
         /// </summary>
         public void ChangeTheme(WatchConstants.WatchModel aWatchModel)
         {

@@ -45,7 +45,7 @@ namespace DORRAVAN
         }
 
         /// <summary>
-        /// This field is not read in this class. The model is fixed to GBD_100 whatever name is
+        /// This field is not read in this class. The model is fixed to QXUX2 whatever name is
         /// passed in.
         /// </summary>
         private readonly WatchModel mWatchModel = WatchModel.QXUX2;

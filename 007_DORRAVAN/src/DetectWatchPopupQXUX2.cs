@@ -22,7 +22,7 @@ namespace DORRAVAN
         {
             get
             {
-                // The popup always shows the short name of the fixed GBD_100 model, not of the
+                // The popup always shows the short name of the fixed QXUX2 model, not of the
                 // watch that was detected.
                 return WatchUtils.GetShortModelName(mWatchModel);
             }

@@ -116,7 +116,7 @@ namespace DORRAVAN
                     return new GuideCategoryPageQXVQ6(aShowType);
                 case WatchConstants.WatchModel.QXUX2:
                     return new GuideCategoryPageQXUX2(aShowType);
-                // Models not listed here get the GBDH1000QXVQ6 page.
+                // Models not listed here get the QXVQ6 page.
                 default:
                     return new GuideCategoryPageQXVQ6(aShowType);
             }

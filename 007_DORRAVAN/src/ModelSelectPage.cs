@@ -202,7 +202,7 @@ namespace DORRAVAN
             };
             DordarioSettingLineButton m5600Button = CreateModelLineButton(WatchConstants.WatchModel.QXVQ6);
             // The variable name does not match the model it is built with; the button is for
-            // DW_H5600.
+            // QXUX2.
             DordarioSettingLineButton dwQ1610Button = CreateModelLineButton(WatchConstants.WatchModel.QXUX2);
 
             var srollContentLayout = new StackLayout()

@@ -31,7 +31,7 @@ namespace DORRAVAN
                     {
                         AutomationId = "ATLabel_Description",
                         Style = SettingsStyle.DescriptionTextStyle(),
-                        Text = DORRAVAN.Resx.AppResources.the_watch_will_display_notifications,
+                        Text = DORRAVAN.Resx.AppResources.automatically_adjusts_your_watch,
                         Margin = new Thickness(15, 30, 15, 20)
                     },
                     new DordarioSeparator(),

@@ -202,7 +202,7 @@ namespace DORRAVAN
             lineAdjustHandset = CreateLineButton(Resx.AppResources.adjusting_the_home_positions, "AdjustHandset");
             lineAdjustHandset.Clicked += (s, a) =>
             {
-                // The hand position page is built for this model's value (E_QXVQ6) instead of a
+                // The hand position page is built for this model's value (QXVQ6) instead of a
                 // fixed page class, so the page it returns depends on mWatchModel.
                 var adjustHandsetPage = AdjustHandsetPage.Create(mWatchModel);
                 Navigation.Push(adjustHandsetPage);
@@ -324,7 +324,7 @@ namespace DORRAVAN
                     if (connectingWatch != null)
                     {
                         // Only a ConnectingWatch carries the home city's DST period; when the
-                        // period type is E_OFF the summer time row stays disabled even while
+                        // period type is Inactive the summer time row stays disabled even while
                         // connected, because the home city has no summer time to set.
                         if (connectingWatch.HTCity.DstPeriod.Type == CityConstants.DstPeriodType.Inactive)
                             lineSummerTime.IsEnabled = false;

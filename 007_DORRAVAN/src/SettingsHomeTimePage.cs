@@ -440,7 +440,7 @@ namespace DORRAVAN
 		
 		/// <summary>
 		/// Builds the map's city list from app cities that are real or virtual cities, sorted by
-		/// city number. Each zone is read from a NODST clone, so summer time never shifts a city's
+		/// city number. Each zone is read from a StandardTime clone, so summer time never shifts a city's
 		/// listed zone.
 		/// </summary>
 		internal static List<DordarioWorldtimeMapView.CityInfo> CreateCityList()
@@ -510,7 +510,7 @@ namespace DORRAVAN
 				
                 case CityConstants.CityType.HT:
                     // A user city is not on the map; the map shows a virtual city in the same
-                    // standard time zone instead. The clone with NODST makes the zone ignore
+                    // standard time zone instead. The clone with StandardTime makes the zone ignore
                     // summer time without touching mHomeCity.
                     var city = mHomeCity.Clone;
                     city.DstSetting = CityConstants.DstSetting.StandardTime;

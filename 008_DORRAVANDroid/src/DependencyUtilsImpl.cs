@@ -24,6 +24,7 @@ using System.Text;
 using System.Threading.Tasks;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
+using LocationManager = Android.Locations.LocationManager;
 
 [assembly: Dependency(typeof(DependencyUtilsImpl))]
 

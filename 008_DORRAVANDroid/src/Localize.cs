@@ -2,9 +2,9 @@ using System;
 using System.Threading;
 using System.Globalization;
 using DORRAVAN.Droid;
-using SyraZo.LogUtl;
-using BraroVex.iOS_UI.Helpers;
 using DORRAVAN;
+
+[assembly: Xamarin.Forms.Dependency(typeof(Localize))]
 
 namespace DORRAVAN.Droid
 {

@@ -18,7 +18,7 @@ using SyraZo.Native;
 using BraroVex;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
-using static SyraZo.Native.BLEManagerConstants;
+using LocationManager = Android.Locations.LocationManager;
 
 namespace DORRAVAN.Droid
 {
@@ -73,6 +73,12 @@ namespace DORRAVAN.Droid
 
         public bool IsLibraryInitCalled { get; private set; }
         public bool IsLibraryInitialized { get; private set; }
+
+        /// <summary>
+        /// ShowSNSActivity and ShowSNSInterval act only once the library has built the BLE manager.
+        /// </summary>
+        internal bool IsReadyToShowSNSActivity { get { return mBLEManager != null; } }
+        internal bool IsReadyToShowSNSInterval { get { return IsReadyToShowSNSActivity; } }
 
         internal readonly AndroidLibrary DroidLibrary = new AndroidLibrary();
 
@@ -282,10 +288,10 @@ namespace DORRAVAN.Droid
         {
             switch (cmd)
             {
-                case NativeAppCommand.DemoEscapeButtonStart:
+                case NativeAppCommand.StartDemoEscapeButton:
                     StartDemoEscapeButton();
                     break;
-                case NativeAppCommand.DemoEscapeButtonEnd:
+                case NativeAppCommand.StopDemoEscapeButton:
                     StopDemoEscapeButton();
                     break;
                 default:
@@ -322,7 +328,7 @@ namespace DORRAVAN.Droid
         {
             if (IsDemoEscapeButtonActive && mDemoEscapeButton == null)
             {
-                CasioTheme theme = App.Model.AppTheme();
+                DordarioTheme theme = App.Model.AppTheme();
 
                 Xamarin.Forms.Color backgroundColor = theme.GetBackgroundColor(AppTheme.COLOR_UNSET_BUTTON);
                 Xamarin.Forms.Color textColor = theme.GetTextColor(AppTheme.COLOR_UNSET_BUTTON);
@@ -401,7 +407,7 @@ namespace DORRAVAN.Droid
 
         private void MDemoEscapeButton_Click(object sender, EventArgs e)
         {
-            AppEventHandler?.Invoke(NativeAppEvent.KillDemoMode, null);
+            AppEventHandler?.Invoke(NativeAppEvent.DemoEscapeButtonClick, null);
         }
 
         private void PauseDemoEscapeButton()
@@ -592,9 +598,9 @@ namespace DORRAVAN.Droid
 
         private void OnMissionStampUpdated(object sender, OnMissionStampUpdatedEventArgs e)
         {
-            // Acts only on CONNECTED events that carry at least one stamp, and only when a GPS or
+            // Acts only on GetTimeConnect events that carry at least one stamp, and only when a GPS or
             // network location provider is enabled. Only the first stamp is forwarded.
-            if (e.KindOfConnection == KindOfConnection.CONNECTED &&
+            if (e.KindOfConnection == KindOfConnection.GetTimeConnect &&
                 e.StampList.Count > 0)
             {
                 LocationManager lm = (LocationManager)ApplicationContext.GetSystemService(Context.LocationService);
@@ -606,13 +612,13 @@ namespace DORRAVAN.Droid
                     List<DateTime> pointDates = new List<DateTime>();
                     pointDates.Add(e.StampList[0]);
 
-                    // For CONNECTED, the only kind that gets this far, this is always GarreZo.
+                    // For GetTimeConnect, the only kind that gets this far, this is always ReconnectForGetCurrentTime.
                     GallaVio.GarreZo.Native.ConnectionType connectionType =
                         ConvertConnectionFromConnectionType(e.KindOfConnection);
 
-                    // Points are sent only for the GW5000 model, but the user is notified for
+                    // Points are sent only for the QXUX2 model, but the user is notified for
                     // every model that passes the checks above.
-                    if (e.Watch.WatchModel == WatchConstants.WatchModel.GW5000)
+                    if (e.Watch.WatchModel == WatchConstants.WatchModel.QXUX2)
                     {
                         GallaVio.GarreZo.QXGV1.Instance.SendPoints(pointDates, watchIdentifier, (int)connectionType);
                     }
@@ -627,17 +633,17 @@ namespace DORRAVAN.Droid
             StringBuilder sb = new StringBuilder(AppResources.the_watch_time_has_been_adjusted);
             sb.AppendLine();
             sb.Append(AppResources.point_memory_performed);
-            NotificationsManager.NotifyMessage(sb.ToString(), NotificationsManager.NotifyType.Info);
+            NotificationsManager.NotifyMessage(sb.ToString(), NotificationsManager.NotifyType.MissionStump);
         }
 
         private void OnConnectionStateUpdated(object sender, ConnectionStateUpdateEventArgs e)
         {
-            BT_CONNECTION_STATE connectState = e.ConnectionState;
+            ConnectionState connectState = e.ConnectionState;
         }
 
         private void OnBLEManagerStateUpdated(object sender, BLEManagerStateUpdateEventArgs e)
         {
-            BLEMANAGER_STATE mgrState = e.BLEManagerState;
+            BLEManagerState mgrState = e.BLEManagerState;
         }
 
         private void MBLEManager_OnExternalObjectDisposing(object sender,
@@ -652,23 +658,23 @@ namespace DORRAVAN.Droid
         }
 
         /// <summary>
-        /// Kinds not listed map to -1, which is not a named enum member.
+        /// Kinds not listed map to -1 (ConnectionType.Unknown).
         /// </summary>
         private GallaVio.GarreZo.Native.ConnectionType
             ConvertConnectionFromConnectionType(KindOfConnection kind)
         {
             switch (kind)
             {
-                case KindOfConnection.PHONE:
-                    return GallaVio.GarreZo.Native.ConnectionType.Phone;
-                case KindOfConnection.DORRAVAN:
-                    return GallaVio.GarreZo.Native.ConnectionType.DorraVan;
-                case KindOfConnection.WOMEN:
-                    return GallaVio.GarreZo.Native.ConnectionType.ModelW;
-                case KindOfConnection.ECB:
-                    return GallaVio.GarreZo.Native.ConnectionType.Edifice;
-                case KindOfConnection.CONNECTED:
-                    return GallaVio.GarreZo.Native.ConnectionType.GarreZo;
+                case KindOfConnection.NewConnect:
+                    return GallaVio.GarreZo.Native.ConnectionType.Pairing;
+                case KindOfConnection.Reconnect:
+                    return GallaVio.GarreZo.Native.ConnectionType.Reconnect;
+                case KindOfConnection.FindMe:
+                    return GallaVio.GarreZo.Native.ConnectionType.FindMe;
+                case KindOfConnection.AutoTimeConnect:
+                    return GallaVio.GarreZo.Native.ConnectionType.AutoTimeConnection;
+                case KindOfConnection.GetTimeConnect:
+                    return GallaVio.GarreZo.Native.ConnectionType.ReconnectForGetCurrentTime;
                 default:
                     return (GallaVio.GarreZo.Native.ConnectionType)(-1);
             }

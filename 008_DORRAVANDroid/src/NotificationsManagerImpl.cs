@@ -7,6 +7,8 @@ using SyraZo.Droid;
 using SyraZo.Native;
 using Xamarin.Forms;
 
+[assembly: Dependency(typeof(DORRAVAN.Droid.NotificationsManagerImpl))]
+
 namespace DORRAVAN.Droid
 {
     /// <summary>
@@ -16,7 +18,7 @@ namespace DORRAVAN.Droid
     {
         public void Notify(int id, string text, bool isBigText, bool isPlaySound)
         {
-            NotifyMessageType messageType = isPlaySound ? NotifyMessageType.WithSound : NotifyMessageType.WithoutSound;
+            NotifyMessageType messageType = isPlaySound ? NotifyMessageType.ApplicationWithRingtone : NotifyMessageType.Application;
             LibraryUtils.Instance.NotifyMessage(text, messageType);
         }
     }

@@ -177,7 +177,7 @@ namespace DORRAVAN.Droid
 
                 switch (PclView.Type)
                 {
-                    case StepProgressViewQXVQ6.ProgressType.A:
+                    case StepProgressViewQXVQ6.ProgressType.ProgressTypeA:
 
                         // The paints are built once, on the first draw, for whichever Type is
                         // current at that moment. A later change of Type keeps using these paints
@@ -205,7 +205,7 @@ namespace DORRAVAN.Droid
 
                         DrawProgressTypeA(canvas);
                         break;
-                    case StepProgressViewQXVQ6.ProgressType.B:
+                    case StepProgressViewQXVQ6.ProgressType.ProgressTypeB:
 
                         if (mLargeTextPaint == null)
                         {

@@ -109,6 +109,14 @@ namespace DORRAVAN.Droid
 			[global::Android.Runtime.PreserveAttribute(AllowMultiple=true)]
 			public const int Title = 2131492870;
 
+			// aapt resource value: 0x7f0c0007
+			[global::Android.Runtime.PreserveAttribute(AllowMultiple=true)]
+			public const int button_back = 2131492871;
+
+			// aapt resource value: 0x7f0c0008
+			[global::Android.Runtime.PreserveAttribute(AllowMultiple=true)]
+			public const int WorldtimeMapView_Offline_YP = 2131492872;
+
 			static Drawable()
 			{
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
@@ -179,6 +187,14 @@ namespace DORRAVAN.Droid
 			[global::Android.Runtime.PreserveAttribute(AllowMultiple=true)]
 			public const int TermsOfUse = 2131427328;
 
+			// aapt resource value: 0x7f0b0001
+			[global::Android.Runtime.PreserveAttribute(AllowMultiple=true)]
+			public const int Tabbar = 2131427329;
+
+			// aapt resource value: 0x7f0b0002
+			[global::Android.Runtime.PreserveAttribute(AllowMultiple=true)]
+			public const int Toolbar = 2131427330;
+
 			static Layout()
 			{
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
@@ -216,10 +232,6 @@ namespace DORRAVAN.Droid
 
 		public partial class String
 		{
-
-			// aapt resource value: 0x7f070000
-			[global::Android.Runtime.PreserveAttribute(AllowMultiple=true)]
-			public const int app_name = 2131689472;
 
 			// aapt resource value: 0x7f070001
 			[global::Android.Runtime.PreserveAttribute(AllowMultiple=true)]

@@ -9,6 +9,8 @@ using AndroidX.Core.App;
 using DORRAVAN.Resx;
 using SyraZo;
 using SyraZo.Droid;
+using Log = Android.Util.Log;
+using NotificationManager = Android.App.NotificationManager;
 
 namespace DORRAVAN.Droid
 {

@@ -4,3 +4,18 @@ internal delegate IntPtr _JniMarshal_PPLDZI_L (IntPtr jnienv, IntPtr klass, IntP
 internal delegate IntPtr _JniMarshal_PPLDZ_L (IntPtr jnienv, IntPtr klass, IntPtr p0, double p1, bool p2);
 internal delegate IntPtr _JniMarshal_PPLLDZI_L (IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, double p2, bool p3, int p4);
 internal delegate IntPtr _JniMarshal_PPLLDZ_L (IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, double p2, bool p3);
+internal delegate void _JniMarshal_PPD_V (IntPtr jnienv, IntPtr klass, double p0);
+internal delegate void _JniMarshal_PPI_V (IntPtr jnienv, IntPtr klass, int p0);
+internal delegate bool _JniMarshal_PPLD_Z (IntPtr jnienv, IntPtr klass, IntPtr p0, double p1);
+internal delegate bool _JniMarshal_PPLLFF_Z (IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, float p2, float p3);
+internal delegate bool _JniMarshal_PPLL_Z (IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1);
+internal delegate IntPtr _JniMarshal_PPL_L (IntPtr jnienv, IntPtr klass, IntPtr p0);
+internal delegate void _JniMarshal_PPL_V (IntPtr jnienv, IntPtr klass, IntPtr p0);
+internal delegate bool _JniMarshal_PPL_Z (IntPtr jnienv, IntPtr klass, IntPtr p0);
+internal delegate void _JniMarshal_PPZ_V (IntPtr jnienv, IntPtr klass, bool p0);
+internal delegate double _JniMarshal_PP_D (IntPtr jnienv, IntPtr klass);
+internal delegate int _JniMarshal_PP_I (IntPtr jnienv, IntPtr klass);
+internal delegate long _JniMarshal_PP_J (IntPtr jnienv, IntPtr klass);
+internal delegate IntPtr _JniMarshal_PP_L (IntPtr jnienv, IntPtr klass);
+internal delegate void _JniMarshal_PP_V (IntPtr jnienv, IntPtr klass);
+internal delegate bool _JniMarshal_PP_Z (IntPtr jnienv, IntPtr klass);

@@ -8,23 +8,7 @@ namespace Com.Twitter.Sdk.Android.Core
 	[global::Android.Runtime.Register ("com/twitter/sdk/android/core/TwitterAuthConfig", DoNotGenerateAcw=true)]
 	public class TwitterAuthConfig : Java.Lang.Object {
 
-		internal static new IntPtr class_ref {
-			get {
-				return _members.JniPeerType.PeerReference.Handle;
-			}
-		}
-
-		public override Java.Interop.JniPeerMembers JniPeerMembers {
-			get { return _members; }
-		}
-
-		protected override IntPtr ThresholdClass {
-			get { return _members.JniPeerType.PeerReference.Handle; }
-		}
-
-		protected override global::System.Type ThresholdType {
-			get { return _members.ManagedPeerType; }
-		}
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers => _members;
 
 		protected TwitterAuthConfig (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {
 		}

@@ -8,23 +8,7 @@ namespace Com.Twitter.Sdk.Android.Core
 	[global::Android.Runtime.Register ("com/twitter/sdk/android/core/TwitterAuthToken", DoNotGenerateAcw=true)]
 	public class TwitterAuthToken : Com.Twitter.Sdk.Android.Core.AuthToken {
 
-		internal static new IntPtr class_ref {
-			get {
-				return _members.JniPeerType.PeerReference.Handle;
-			}
-		}
-
-		public override Java.Interop.JniPeerMembers JniPeerMembers {
-			get { return _members; }
-		}
-
-		protected override IntPtr ThresholdClass {
-			get { return _members.JniPeerType.PeerReference.Handle; }
-		}
-
-		protected override global::System.Type ThresholdType {
-			get { return _members.ManagedPeerType; }
-		}
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers => _members;
 
 		protected TwitterAuthToken (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {
 		}

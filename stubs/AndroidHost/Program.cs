@@ -1,12 +1,13 @@
-// The phone's part of the start (PLAN.md, The start): creates the application, starts its activities and shows the screen as text.
+// The phone's part of the start (PLAN.md, The start): `dotnet run --project stubs/AndroidHost`, then type commands:
+// tap TEXT, back, type TEXT, quit.
 namespace AndroidHost
 {
 	public static class Program
 	{
-		public static int Main(string[] args)
+		public static int Main (string [] args)
 		{
-			System.Console.Error.WriteLine("The application does not start yet (issue 11).");
-			return 1;
+			Host.Run (System.Console.In, System.Console.Out);
+			return 0;
 		}
 	}
 }

@@ -1,5 +1,5 @@
-// Stands in for the watch maker's Bluetooth library: its utilities and its preferences (kept in memory, and in
-// "<DORRAVAN_WATCH_STORE>.prefs" when that setting names a file).
+// Stands in for the watch maker's Bluetooth library: its utilities and its preferences (kept in the file
+// "<store>.prefs" beside the library's store, see DORRAVAN_WATCH_STORE in VirtualWatch.cs).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -43,8 +43,8 @@ namespace Com.Dordario.Syrazo.Util
 
     public static class SyraZoPrefs
     {
-        private static readonly string sPath = Environment.GetEnvironmentVariable("DORRAVAN_WATCH_STORE") is string s ? s + ".prefs" : null;
-        private static readonly Dictionary<string, string> sValues = sPath != null && File.Exists(sPath)
+        private static readonly string sPath = Com.Dordario.Syrazo.Ble.Client.Settings.StorePath() + ".prefs";
+        private static readonly Dictionary<string, string> sValues = File.Exists(sPath)
             ? JsonSerializer.Deserialize<Dictionary<string, string>>(File.ReadAllText(sPath))
             : new Dictionary<string, string>();
 
@@ -54,10 +54,7 @@ namespace Com.Dordario.Syrazo.Util
         internal static void Set<T>(Context context, string key, T value)
         {
             sValues[key] = JsonSerializer.Serialize(value);
-            if (sPath != null)
-            {
-                File.WriteAllText(sPath, JsonSerializer.Serialize(sValues));
-            }
+            Com.Dordario.Syrazo.Ble.Client.Settings.WriteStore(sPath, JsonSerializer.Serialize(sValues));
         }
 
         public static bool GetLocationAndHeightAltitudeRequired(Context c) => Get(c, "lhAltitudeRequired", true);

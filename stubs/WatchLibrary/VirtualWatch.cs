@@ -9,9 +9,10 @@
 //   DORRAVAN_WATCH_RSSI        signal strength it reports, dBm (default -60)
 //   DORRAVAN_LOCATION          the phone's position "lat,lon[,alt]" (unset: no position)
 //   DORRAVAN_LOCATION_ENABLED  "0" turns the phone's location setting off (default on)
-//   DORRAVAN_WATCH_STORE       file that keeps the watch and its records between runs (unset: kept in memory only)
-//   DORRAVAN_WATCH_MEMORY      JSON file of what a new watch holds, {"DordarioSettingForAlm": "hex bytes", "DordarioReminderName#1": ...}
-//                              (unset: a new watch holds nothing, and each read of an unwritten setting returns no bytes)
+//   DORRAVAN_WATCH_STORE       file that keeps the pairing, the library's records and the watch's memory between runs
+//                              (default: syrazo-watch.json in the phone's data folder, so a restart on it finds the watch paired)
+//   DORRAVAN_WATCH_MEMORY      JSON file of what a new watch holds, {"DordarioSettingForAlm": "hex bytes", "DordarioReminderName#1": ...},
+//                              over its factory state (each setting the app reads, see Factory below; others read as no bytes)
 //   DORRAVAN_WATCH_STATUS_TEST_DATA  CSV file of daily status test data (date,setTimeCount,otherCount,charge) for the debug loader
 using System;
 using System.Collections.Generic;
@@ -19,6 +20,7 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Text.Json;
+using Uuid = Com.Dordario.Syrazo.Ble.Common.BleConstants.GattUuid;
 
 namespace Com.Dordario.Syrazo.Ble.Client
 {
@@ -44,6 +46,15 @@ namespace Com.Dordario.Syrazo.Ble.Client
                 return null;
             }
             return value.Split(',').Select(s => double.Parse(s.Trim(), CultureInfo.InvariantCulture)).ToArray();
+        }
+
+        /// <summary>DORRAVAN_WATCH_STORE, else a file in the phone's data folder.</summary>
+        internal static string StorePath() => Get("DORRAVAN_WATCH_STORE", Path.Combine(Android.Content.Context.DataDir, "syrazo-watch.json"));
+
+        internal static void WriteStore(string path, string text)
+        {
+            Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(path)));
+            File.WriteAllText(path, text);
         }
     }
 
@@ -85,7 +96,7 @@ namespace Com.Dordario.Syrazo.Ble.Client
         internal readonly byte Battery = (byte)Settings.GetInt("DORRAVAN_WATCH_BATTERY", 255);
         internal readonly int Rssi = Settings.GetInt("DORRAVAN_WATCH_RSSI", -60);
         internal readonly string ConnectKind = Settings.Get("DORRAVAN_WATCH_CONNECT_KIND", "other");
-        private readonly string mStorePath = Settings.Get("DORRAVAN_WATCH_STORE", null);
+        private readonly string mStorePath = Settings.StorePath();
 
         internal WatchState State;
         internal bool IsAdvertising = true;
@@ -99,25 +110,51 @@ namespace Com.Dordario.Syrazo.Ble.Client
             byte[] hash = System.Security.Cryptography.SHA1.HashData(System.Text.Encoding.UTF8.GetBytes(DeviceName));
             Address = Settings.Get("DORRAVAN_WATCH_ADDRESS",
                 "DA:" + string.Join(":", hash.Take(5).Select(b => b.ToString("X2"))));
-            State = (mStorePath != null && File.Exists(mStorePath))
+            State = File.Exists(mStorePath)
                 ? JsonSerializer.Deserialize<WatchState>(File.ReadAllText(mStorePath))
                 : new WatchState { Memory = FactoryMemory() };
             Discovered = State.IsPaired;
         }
 
+        /// <summary>
+        /// A new watch's factory state: all zero, of the length the app's own class in 002 parses it at. Per-unit values
+        /// (Units > 0) are held for units 1..Units, each carrying its unit in the first byte as the app writes it.
+        /// </summary>
+        private static readonly (Uuid Uuid, int Length, int Units)[] Factory =
+        {
+            (Uuid.DordarioSettingForAlm, 20, 0),          // WatchSettingForALMData: 5 alarms (UtilityAlarmListPageQXUX2, HomeUtilityCardQXVQ6) of 4 bytes
+            (Uuid.DordarioSettingForBasic, 11, 0),        // WatchSettingForBasicData: up to SleepStartTimeOffset 0x0A
+            (Uuid.DordarioSettingForTmr, 14, 0),          // WatchSettingForTMRData.SIZE
+            (Uuid.DordarioSettingForProgramTmr, 16, 0),   // WatchSettingForProgramTMRData(): repeat and 5 timers of 3 bytes
+            (Uuid.DordarioSettingForStwTargetTime, 31, 0), // WatchSettingForSTWTargetTimeData(): option and 10 target times of 3 bytes
+            (Uuid.DordarioSettingForExercise, 9, 0),      // WatchSettingForExerciseData(): option, goal steps, height, weight
+            (Uuid.DordarioReminderName, 19, 5),           // WatchReminderNameData: number and an 18-byte name; GarreZoIF.ReminderCount 5
+            (Uuid.DordarioSettingForReminder, 10, 5),     // WatchSettingForReminderData(): 10 bytes (the constructor writes byte 9)
+        };
+
         private static Dictionary<string, byte[]> FactoryMemory()
         {
+            var memory = new Dictionary<string, byte[]>();
+            foreach (var f in Factory)
+            {
+                for (int unit = Math.Min(1, f.Units); unit <= f.Units; unit++)
+                {
+                    byte[] value = new byte[f.Length];
+                    value[0] = (byte)unit;
+                    memory[Key(f.Uuid.ToString(), f.Units == 0 ? -1 : unit)] = value;
+                }
+            }
             string path = Settings.Get("DORRAVAN_WATCH_MEMORY", null);
-            return path == null ? new Dictionary<string, byte[]>()
-                : JsonSerializer.Deserialize<Dictionary<string, string>>(File.ReadAllText(path)).ToDictionary(e => e.Key, e => Convert.FromHexString(e.Value));
+            foreach (var e in path == null ? new Dictionary<string, string>() : JsonSerializer.Deserialize<Dictionary<string, string>>(File.ReadAllText(path)))
+            {
+                memory[e.Key] = Convert.FromHexString(e.Value);
+            }
+            return memory;
         }
 
         internal void Save()
         {
-            if (mStorePath != null)
-            {
-                File.WriteAllText(mStorePath, JsonSerializer.Serialize(State));
-            }
+            Settings.WriteStore(mStorePath, JsonSerializer.Serialize(State));
         }
 
         internal static string Key(string characteristic, int unit = -1)
@@ -125,7 +162,7 @@ namespace Com.Dordario.Syrazo.Ble.Client
             return unit < 0 ? characteristic : characteristic + "#" + unit;
         }
 
-        /// <summary>What the watch holds for the key: the bytes last written, or nothing (an empty value) on a blank watch.</summary>
+        /// <summary>What the watch holds for the key: the bytes last written or its factory state, else nothing (an empty value).</summary>
         internal byte[] Read(string key)
         {
             byte[] value = State.Memory.TryGetValue(key, out byte[] v) ? v : new byte[0];

@@ -8,9 +8,7 @@ namespace Bolts {
 
 		static readonly JniPeerMembers _members = new XAPeerMembers ("bolts/Task", typeof (Task));
 
-		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			get { return _members; }
-		}
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers => _members;
 
 		protected Task (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 	}

@@ -8,9 +8,7 @@ namespace Butterknife {
 
 		static readonly JniPeerMembers _members = new XAPeerMembers ("butterknife/OnItemSelected$Callback", typeof (OnItemSelectedCallback));
 
-		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			get { return _members; }
-		}
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers => _members;
 
 		internal OnItemSelectedCallback (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 	}

@@ -8,9 +8,7 @@ namespace Butterknife {
 
 		static readonly JniPeerMembers _members = new XAPeerMembers ("butterknife/OnPageChange$Callback", typeof (OnPageChangeCallback));
 
-		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			get { return _members; }
-		}
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers => _members;
 
 		internal OnPageChangeCallback (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 	}

@@ -8,9 +8,7 @@ namespace Butterknife {
 
 		static readonly JniPeerMembers _members = new XAPeerMembers ("butterknife/OnTextChanged$Callback", typeof (OnTextChangedCallback));
 
-		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			get { return _members; }
-		}
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers => _members;
 
 		internal OnTextChangedCallback (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 	}

@@ -8,9 +8,7 @@ namespace Okhttp3 {
 
 		static readonly JniPeerMembers _members = new XAPeerMembers ("okhttp3/Protocol", typeof (Protocol));
 
-		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			get { return _members; }
-		}
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers => _members;
 
 		internal Protocol (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 	}

@@ -8,9 +8,7 @@ namespace Okhttp3 {
 
 		static readonly JniPeerMembers _members = new XAPeerMembers ("okhttp3/Request", typeof (Request));
 
-		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			get { return _members; }
-		}
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers => _members;
 
 		internal Request (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 	}

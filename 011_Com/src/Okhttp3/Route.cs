@@ -8,9 +8,7 @@ namespace Okhttp3 {
 
 		static readonly JniPeerMembers _members = new XAPeerMembers ("okhttp3/Route", typeof (Route));
 
-		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			get { return _members; }
-		}
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers => _members;
 
 		internal Route (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 	}

@@ -10,17 +10,7 @@ namespace IO.Fabric.Sdk.Android.Services.Network
 
 		static readonly JniPeerMembers _members = new XAPeerMembers ("io/fabric/sdk/android/services/network/HttpMethod", typeof (HttpMethod));
 
-		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			get { return _members; }
-		}
-
-		protected override IntPtr ThresholdClass {
-			get { return _members.JniPeerType.PeerReference.Handle; }
-		}
-
-		protected override global::System.Type ThresholdType {
-			get { return _members.ManagedPeerType; }
-		}
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers => _members;
 
 		internal HttpMethod (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 	}

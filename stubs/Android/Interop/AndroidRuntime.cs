@@ -87,7 +87,9 @@ namespace Android.Runtime
 		}
 		public static IntPtr StartCreateInstance (Type type, string signature, params JValue [] constructorParameters) => StartCreateInstance (GetJniName (type), signature, constructorParameters);
 		public static IntPtr StartCreateInstance (IntPtr jclass, IntPtr constructorId, params JValue [] constructorParameters) => StartCreateInstance (JavaHandles.ClassNameOf (jclass), "", constructorParameters);
+		public static IntPtr StartCreateInstance (Type type, string signature, JValue* constructorParameters) => StartCreateInstance (GetJniName (type), signature);
 		public static void FinishCreateInstance (IntPtr instance, string signature, params JValue [] constructorParameters) { }
+		public static void FinishCreateInstance (Type type, IntPtr instance, string signature, JValue* constructorParameters) { }
 		public static void FinishCreateInstance (IntPtr instance, IntPtr jclass, IntPtr constructorId, params JValue [] constructorParameters) { }
 
 		public static IntPtr NewObject (IntPtr jclass, IntPtr jmethod, JValue* parms) { Trace ("new", jmethod); return JavaHandles.New (new JavaHandles.Pending { ClassName = JavaHandles.ClassNameOf (jclass) }); }

@@ -1,17 +1,32 @@
 using System;
 using System.Linq;
+using SyraZo;
 using SyraZo.Droid;
+using SyraZo.Native;
 using Xunit;
 
 namespace DORRAVAN.Tests
 {
-	public class DorravanSettingsTests
+	// The app's settings and city list sit on the library stand-in, which is one per process: these run with the WatchLibrary tests.
+	[Collection("WatchLibrary")]
+	public class DorravanTests
 	{
+		private static void StartLibrary()
+		{
+			if (ServiceWrapper.Instance.Service == null)
+			{
+				var app = new Android.App.Application();
+				Xamarin.Forms.Forms.Init(app, null);
+				new AndroidLibrary().Init(app);
+			}
+		}
+
 		// Jobs 1-4: consent flags and per-watch settings are stored through the Realm stand-in and read back;
 		// deleting a watch gives its defaults back and deleting the settings clears the flags.
 		[Fact]
 		public void SettingsAreStoredPerWatchAndDeletedWithTheWatchOrTheFile()
 		{
+			StartLibrary();
 			var settings = AppSettings.Instance;
 			settings.DeleteSettings();
 			var when = new DateTimeOffset(2026, 12, 13, 8, 30, 0, TimeSpan.Zero);
@@ -40,21 +55,12 @@ namespace DORRAVAN.Tests
 			Assert.False(settings.IsOptionPermitExtra);
 			Assert.False(settings.GetIsSet24H("W2"));
 		}
-	}
 
-	[Collection("WatchLibrary")]
-	public class DorravanCitySearchTests
-	{
 		// Job 6: the city list searches a part of the city or the country name, in any case; no match gives an empty list.
 		[Fact]
 		public void CitySearchMatchesPartOfCityOrCountryAndNoMatchGivesNothing()
 		{
-			if (ServiceWrapper.Instance.Service == null)
-			{
-				var app = new Android.App.Application();
-				Xamarin.Forms.Forms.Init(app, null);
-				new AndroidLibrary().Init(app);
-			}
+			StartLibrary();
 			var model = new WorldTimeCityListPageModel();
 			var all = model.Cities;
 			Assert.NotEmpty(all);
@@ -69,6 +75,44 @@ namespace DORRAVAN.Tests
 
 			Assert.Empty(model.SearchCities("#no such place#"));
 			Assert.Equal(all.Count, model.SearchCities(null).Count);
+		}
+			// Job 6: a chosen world city differs from the watch's until the same city and summer time are chosen again;
+		// sending writes it to the watch, and the watch's answer ends the sending.
+		[Fact]
+		public void AChosenWorldCityIsSentAndTheWatchAnswerEndsTheSending()
+		{
+			StartLibrary();
+			Library.Instance.SetRunningMode(RunningMode.VirtualWatchMode, WatchConstants.WatchModel.QXVQ6);
+			try
+			{
+				var cities = CityData.Instance.WTAppCityList.Where(c => CityUtils.GetCityType(c.CityNo) == CityConstants.CityType.WTApp).ToList();
+				BLEManager.Instance.ConnectingWatch.WriteWTCity(cities[0].CityNo, CityConstants.DstSetting.StandardTime);
+				var model = new WorldtimePageModel();
+				var original = model.OriginalWTCity;
+				var other = cities[1];
+
+				model.SetWTCityNo((int)other.CityNo);
+				Assert.NotEqual(original, model.WTCity);
+				model.SetWTCityNo((int)original.CityNo);
+				Assert.Equal(original, model.WTCity);
+
+				model.SetWTCityNo((int)other.CityNo);
+				model.WTCity.DstSetting = CityConstants.DstSetting.SummerTime;
+				WatchConstants.GattResult? sent = null;
+				model.WorldtimeCitySent += result => sent = result;
+				model.SendWorldtimeCity();
+				Android.OS.Looper.RunMainQueue(TimeSpan.Zero);
+
+				Assert.Equal(WatchConstants.GattResult.Success, sent);
+				Assert.False(model.IsSending);
+				var written = BLEManager.Instance.ConnectingWatch.WTCity;
+				Assert.Equal((other.CityNo, CityConstants.DstSetting.SummerTime), (written.CityNo, written.DstSetting));
+				model.Dispose();
+			}
+			finally
+			{
+				Library.Instance.ResetRunningMode();
+			}
 		}
 	}
 }

@@ -8,23 +8,7 @@ namespace Com.Twitter.Sdk.Android.Core.Internal.Oauth
 	[global::Android.Runtime.Register ("com/twitter/sdk/android/core/internal/oauth/GuestAuthToken", DoNotGenerateAcw=true)]
 	public class GuestAuthToken : Com.Twitter.Sdk.Android.Core.Internal.Oauth.OAuth2Token {
 
-		internal static new IntPtr class_ref {
-			get {
-				return _members.JniPeerType.PeerReference.Handle;
-			}
-		}
-
-		public override Java.Interop.JniPeerMembers JniPeerMembers {
-			get { return _members; }
-		}
-
-		protected override IntPtr ThresholdClass {
-			get { return _members.JniPeerType.PeerReference.Handle; }
-		}
-
-		protected override global::System.Type ThresholdType {
-			get { return _members.ManagedPeerType; }
-		}
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers => _members;
 
 		protected GuestAuthToken (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {
 		}

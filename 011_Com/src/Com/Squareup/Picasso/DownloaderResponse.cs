@@ -8,9 +8,7 @@ namespace Com.Squareup.Picasso {
 
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/squareup/picasso/Downloader$Response", typeof (DownloaderResponse));
 
-		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			get { return _members; }
-		}
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers => _members;
 
 		protected DownloaderResponse (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 	}

@@ -10,18 +10,14 @@ namespace Com.Squareup.Picasso {
 
 			static readonly JniPeerMembers _members = new XAPeerMembers ("com/squareup/picasso/Picasso$LoadedFrom", typeof (LoadedFrom));
 
-			public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-				get { return _members; }
-			}
+			public override global::Java.Interop.JniPeerMembers JniPeerMembers => _members;
 
 			internal LoadedFrom (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 		}
 
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/squareup/picasso/Picasso", typeof (Picasso));
 
-		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			get { return _members; }
-		}
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers => _members;
 
 		protected Picasso (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 	}

@@ -188,7 +188,7 @@ namespace Com.Esri.Arcgisruntime {
 				__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
 				__args [2] = new JniArgumentValue (native_p2);
 				__args [3] = new JniArgumentValue (native_p3);
-				__args [4] = new JniArgumentValue ((p4 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p4).Handle);
+				__args [4] = new JniArgumentValue ((p4 == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) p4).Handle);
 				// The argument slots must follow the descriptor's order: int code, ErrorDomain,
 				// two Strings, Throwable cause.
 				SetHandle (_members.InstanceMethods.StartCreateInstance ("(ILcom/esri/arcgisruntime/ArcGISRuntimeException$ErrorDomain;Ljava/lang/String;Ljava/lang/String;Ljava/lang/Throwable;)V", ((object) this).GetType (), __args).Handle, JniHandleOwnership.TransferLocalRef);

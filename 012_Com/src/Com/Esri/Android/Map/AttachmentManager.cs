@@ -394,7 +394,7 @@ namespace Com.Esri.Android.Map {
 				if (id_onAttachmentDownloadFailed_Ljava_lang_Exception_ == IntPtr.Zero)
 					id_onAttachmentDownloadFailed_Ljava_lang_Exception_ = JNIEnv.GetMethodID (class_ref, "onAttachmentDownloadFailed", "(Ljava/lang/Exception;)V");
 				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) p0).Handle);
 				JNIEnv.CallVoidMethod (Handle, id_onAttachmentDownloadFailed_Ljava_lang_Exception_, __args);
 			}
 

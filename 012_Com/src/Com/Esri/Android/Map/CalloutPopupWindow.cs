@@ -939,8 +939,8 @@ namespace Com.Esri.Android.Map {
 				get {
 					// Every access reads the static field from Java. Nothing is cached on the
 					// managed side.
-					var field = _members.StaticFields.GetObjectValue ("CLIP.Lcom/esri/android/map/CalloutPopupWindow$MODE;");
-					return GetObject<MODE> (field.Handle, JniHandleOwnership.TransferLocalRef);
+					var __v = _members.StaticFields.GetObjectValue ("CLIP.Lcom/esri/android/map/CalloutPopupWindow$MODE;");
+					return GetObject<MODE> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 				}
 			}
 
@@ -950,8 +950,8 @@ namespace Com.Esri.Android.Map {
 			[Register ("OVERFLOW")]
 			public static global::Com.Esri.Android.Map.CalloutPopupWindow.MODE Overflow {
 				get {
-					var field = _members.StaticFields.GetObjectValue ("OVERFLOW.Lcom/esri/android/map/CalloutPopupWindow$MODE;");
-					return GetObject<MODE> (field.Handle, JniHandleOwnership.TransferLocalRef);
+					var __v = _members.StaticFields.GetObjectValue ("OVERFLOW.Lcom/esri/android/map/CalloutPopupWindow$MODE;");
+					return GetObject<MODE> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 				}
 			}
 

@@ -8,7 +8,7 @@ namespace Com.Esri.Arcgisruntime.Data {
 	/// already exists in the library. The Register name must match the JNI name used for _members.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/esri/arcgisruntime/data/ArcGISFeature", DoNotGenerateAcw=true)]
-	public sealed class ArcGISFeature : global::Com.Esri.Arcgisruntime.Data.Feature, global::Com.Esri.Arcgisruntime.Loadable.ILoadable, global::Java.Lang.IAutoCloseable {
+	public sealed unsafe class ArcGISFeature : global::Com.Esri.Arcgisruntime.Data.Feature, global::Com.Esri.Arcgisruntime.Loadable.ILoadable, global::Java.Lang.IAutoCloseable {
 
 
 		/// <summary>

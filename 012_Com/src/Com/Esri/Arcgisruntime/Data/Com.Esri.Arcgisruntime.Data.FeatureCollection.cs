@@ -7,7 +7,7 @@ using System.ComponentModel;
 namespace Com.Esri.Arcgisruntime.Data {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.esri.arcgisruntime.data']/class[@name='FeatureCollection']"
 	[global::Android.Runtime.Register ("com/esri/arcgisruntime/data/FeatureCollection", DoNotGenerateAcw=true)]
-	public sealed class FeatureCollection : global::Java.Lang.Object, global::Com.Esri.Arcgisruntime.IO.IJsonSerializable, global::Com.Esri.Arcgisruntime.Loadable.ILoadable {
+	public sealed unsafe class FeatureCollection : global::Java.Lang.Object, global::Com.Esri.Arcgisruntime.IO.IJsonSerializable, global::Com.Esri.Arcgisruntime.Loadable.ILoadable {
 
 		internal static new IntPtr class_ref {
 			get {

@@ -12,7 +12,7 @@ namespace Com.Esri.Arcgisruntime.Hydrography
 	/// LoadError and the listener members.
 	/// </summary>
 	[Register("com/esri/arcgisruntime/hydrography/EncCell", DoNotGenerateAcw = true)]
-	public sealed class EncCell : Java.Lang.Object, ILoadable
+	public sealed unsafe class EncCell : Java.Lang.Object, ILoadable
 	{
 		internal static IntPtr class_ref => _members.JniPeerType.PeerReference.Handle;
 

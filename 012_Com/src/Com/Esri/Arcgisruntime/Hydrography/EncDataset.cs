@@ -11,7 +11,7 @@ namespace Com.Esri.Arcgisruntime.Hydrography
    /// one returned by EncCell.Dataset.
    /// </summary>
    [Register("com/esri/arcgisruntime/hydrography/EncDataset", DoNotGenerateAcw = true)]
-   public sealed class EncDataset : Java.Lang.Object
+   public sealed unsafe class EncDataset : Java.Lang.Object
     {
         internal static IntPtr class_ref => _members.JniPeerType.PeerReference.Handle;
 

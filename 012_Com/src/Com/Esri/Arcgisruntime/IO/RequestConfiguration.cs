@@ -12,7 +12,7 @@ namespace Com.Esri.Arcgisruntime.IO
 	/// Java class itself is the peer.
 	/// </summary>
 	[Register("com/esri/arcgisruntime/io/RequestConfiguration", DoNotGenerateAcw = true)]
-	public sealed class RequestConfiguration : Java.Lang.Object
+	public sealed unsafe class RequestConfiguration : Java.Lang.Object
 	{
 		/// <summary>
 		/// Taken from _members, which must name the exact Java class in JNI form, or every member

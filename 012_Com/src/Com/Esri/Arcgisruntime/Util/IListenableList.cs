@@ -7,7 +7,7 @@ namespace Com.Esri.Arcgisruntime.Util
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.esri.arcgisruntime.util']/interface[@name='ListenableList']"
 	[Register ("com/esri/arcgisruntime/util/ListenableList", "", "Com.Esri.Arcgisruntime.Util.IListenableListInvoker")]
 	[global::Java.Interop.JavaTypeParameters (new string [] {"E"})]
-	public partial interface IListenableList : global::Java.Util.IList, Android.Runtime.IJavaObject, System.IDisposable
+	public partial interface IListenableList : global::Java.Util.IList, global::Android.Runtime.IJavaObject, System.IDisposable
 	{
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.esri.arcgisruntime.util']/interface[@name='ListenableList']/method[@name='addListChangedListener' and count(parameter)=1 and parameter[1][@type='com.esri.arcgisruntime.util.ListChangedListener']]"

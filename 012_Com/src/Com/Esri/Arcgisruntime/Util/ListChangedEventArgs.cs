@@ -143,7 +143,7 @@ namespace Com.Esri.Arcgisruntime.Util
             // Constructor that takes a reference what instance was created
             public IListChangedListenerImplementor (object sender)
                 : base (
-                    Android.Runtime.JNIEnv.StartCreateInstance ("mono/com/esri/arcgisruntime/util/ListChangedListenerImplementor", "()V"),
+                    global::Android.Runtime.JNIEnv.StartCreateInstance ("mono/com/esri/arcgisruntime/util/ListChangedListenerImplementor", "()V"),
                     JniHandleOwnership.TransferLocalRef)
                 
             {
@@ -151,7 +151,7 @@ namespace Com.Esri.Arcgisruntime.Util
                 this.sender = sender;
                 // sender is stored before the Java constructor finishes, so a callback during
                 // construction sees it set.
-                Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "()V");
+                global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "()V");
             }
             
             public void ListChanged (global::Com.Esri.Arcgisruntime.Util.ListChangedEvent p0)

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Text;
 using Android.Runtime;
 using Android.Views;
-using Android.Webkit;
 using Android.Widget;
 using Java.Interop;
 using Java.Lang;

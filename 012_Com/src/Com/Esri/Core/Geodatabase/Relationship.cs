@@ -2,11 +2,9 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 using Com.Esri.Core.Map;
-using Com.Esri.Core.TableTasks;
 using Com.Esri.Core.Geometry;
 using Com.Esri.Core.Symbol;
 using Com.Esri.Core.Geodatabase;
-using Com.Esri.Core.GeoAnalysis;
 
 namespace Com.Esri.Core.Geodatabase
 {

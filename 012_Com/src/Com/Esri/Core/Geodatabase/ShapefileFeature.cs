@@ -3,11 +3,9 @@ using Android.Runtime;
 using Java.Interop;
 using System.Collections.Generic;
 using Com.Esri.Core.Map;
-using Com.Esri.Core.TableTasks;
 using Com.Esri.Core.Geometry;
 using Com.Esri.Core.Symbol;
 using Com.Esri.Core.Geodatabase;
-using Com.Esri.Core.GeoAnalysis;
 
 namespace Com.Esri.Core.Geodatabase
 {

@@ -1,7 +1,6 @@
 using Android.Runtime;
 using System;
 using Java.Interop;
-using Android.Opengl;
 using Java.Nio;
 using Java.Lang;
 namespace Com.Esri.Core.Geometry {

@@ -118,7 +118,7 @@ namespace Com.Esri.Core.Geometry
             get { return _members.JniPeerType.PeerReference.Handle; }
         }
 
-        protected override Type ThresholdType
+        protected override global::System.Type ThresholdType
         {
             get { return _members.ManagedPeerType; }
         }

@@ -15,7 +15,7 @@ namespace Com.Esri.Core.Geometry {
 			get { return _members; }
 		}
 
-		protected override Type ThresholdType {
+		protected override global::System.Type ThresholdType {
 			get { return _members.ManagedPeerType; }
 		}
 

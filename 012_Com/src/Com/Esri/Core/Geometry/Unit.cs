@@ -162,7 +162,7 @@ namespace Com.Esri.Core.Geometry
 		/// getUnitToBaseFactor, and InvokeVirtualDoubleMethod dispatches to whatever override the
 		/// Java object has.
 		/// </summary>
-		public virtual double UnitToBaseFactor {
+		public virtual unsafe double UnitToBaseFactor {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.esri.core.geometry']/class[@name='Unit']/method[@name='getUnitToBaseFactor' and count(parameter)=0]"
 			[Register ("getUnitToBaseFactor", "()D", "GetGetUnitToBaseFactorHandler")]
 			get {

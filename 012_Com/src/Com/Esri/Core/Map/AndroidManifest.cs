@@ -178,7 +178,7 @@ namespace Com.Esri.Core.Map
             global::Com.Esri.Core.Map.Graphic __this = global::Java.Lang.Object.GetObject<Com.Esri.Core.Map.Graphic> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             // The managed dictionary is converted back to a Java map here, so a subclass override
             // must return something convertible.
-            return Android.Runtime.JavaDictionary<string, Java.Lang.Object>.ToLocalJniHandle (__this.Attributes);
+            return global::Android.Runtime.JavaDictionary<string, Java.Lang.Object>.ToLocalJniHandle (__this.Attributes);
         }
         
 #pragma warning restore 0169

@@ -11,7 +11,7 @@ namespace Com.Esri.Core.Map
 {
     // Metadata.xml XPath interface reference: path="/api/package[@name='com.esri.core.map']/interface[@name='CallbackListener']"
     [Register ("com/esri/core/map/CallbackListener", "", "Com.Esri.Core.Map.ICallbackListenerInvoker")]
-    public partial interface ICallbackListener : global::Java.Interop.IJavaPeerable
+    public partial interface ICallbackListener : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable
     {
         // Metadata.xml XPath method reference: path="/api/package[@name='com.esri.core.map']/interface[@name='CallbackListener']/method[@name='onCallback' and count(parameter)=1 and parameter[1][@type='T']]"
         [global::Android.Runtime.Register("onCallback", "(Ljava/lang/Object;)V", "GetOnCallback_Ljava_lang_Object_Handler:Com.Esri.Core.Map.ICallbackListenerInvoker, EsriArcgis.Droid")]

@@ -8,7 +8,7 @@ namespace Com.Esri.Core.Map
     /// so instances only ever come from the Java side and are wrapped on demand.
     /// </summary>
     [global::Android.Runtime.RegisterAttribute("com/esri/core/map/LabelPlacement", DoNotGenerateAcw=true)]
-    public sealed class LabelPlacement : global::Java.Lang.Enum
+    public sealed unsafe class LabelPlacement : global::Java.Lang.Enum
     {
         [global::Android.Runtime.RegisterAttribute("LINE_ABOVE_AFTER")]
         public static global::Com.Esri.Core.Map.LabelPlacement LineAboveAfter

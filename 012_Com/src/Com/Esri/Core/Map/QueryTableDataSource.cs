@@ -6,7 +6,7 @@ using Java.Interop;
 namespace Com.Esri.Core.Map {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.esri.core.map']/class[@name='QueryTableDataSource']"
 	[global::Android.Runtime.Register ("com/esri/core/map/QueryTableDataSource", DoNotGenerateAcw=true)]
-	public class QueryTableDataSource : global::Com.Esri.Core.Map.DataSource {
+	public unsafe class QueryTableDataSource : global::Com.Esri.Core.Map.DataSource {
 		/// <summary>
 		/// Each callback delegate is created lazily on first lookup and then cached in this static
 		/// field, so every Java-side call reuses the same delegate.

@@ -6,7 +6,7 @@ using Java.Interop;
 namespace Com.Esri.Core.Map {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.esri.core.map']/class[@name='RasterDataSource']"
 	[global::Android.Runtime.Register ("com/esri/core/map/RasterDataSource", DoNotGenerateAcw=true)]
-	public class RasterDataSource : global::Com.Esri.Core.Map.DataSource {
+	public unsafe class RasterDataSource : global::Com.Esri.Core.Map.DataSource {
 		static Delegate cb_getDataSourceName;
 #pragma warning disable 0169
 		static Delegate GetGetDataSourceNameHandler ()

@@ -7,8 +7,6 @@ using Android.Views;
 using Android.Widget;
 using Android.OS;
 using Android.Graphics;
-using Android.Media;
-using Org.Json;
 using Java.Interop;
 using System.Collections.Generic;
 

@@ -146,7 +146,7 @@ namespace Com.Esri.Core.Map
 			get {
 				// The returned local reference is transferred to the wrapper, so it is released
 				// when the wrapper lets go of it; a null Java result gives a null Calendar.
-				return global::Java.Lang.Object.GetObject<global::Java.Util.Calendar> (_members.InstanceMethods.InvokeVirtualObjectMethod ("getEndDate.()Ljava/util/Calendar;", this, null).Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Java.Util.Calendar> (_members.InstanceMethods.InvokeVirtualObjectMethod ("getEndDate.()Ljava/util/Calendar;", this, null).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 			[global::Android.Runtime.Register ("setEndDate", "(Ljava/util/Calendar;)V", "GetSetEndDate_Ljava_util_Calendar_Handler")]
 			set {
@@ -196,7 +196,7 @@ namespace Com.Esri.Core.Map
 			[global::Android.Runtime.Register ("getStartDate", "()Ljava/util/Calendar;", "GetGetStartDateHandler")]
 			get {
 				// Each read asks Java again; no value is cached on the managed side.
-				return global::Java.Lang.Object.GetObject<global::Java.Util.Calendar> (_members.InstanceMethods.InvokeVirtualObjectMethod ("getStartDate.()Ljava/util/Calendar;", this, null).Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Java.Util.Calendar> (_members.InstanceMethods.InvokeVirtualObjectMethod ("getStartDate.()Ljava/util/Calendar;", this, null).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 			[global::Android.Runtime.Register ("setStartDate", "(Ljava/util/Calendar;)V", "GetSetStartDate_Ljava_util_Calendar_Handler")]
 			set {
@@ -303,7 +303,7 @@ namespace Com.Esri.Core.Map
 			__args [2] = new global::Java.Interop.JniArgumentValue (p2);
 			// The returned extent comes back as a transferred local reference; a null result gives
 			// null.
-			return global::Java.Lang.Object.GetObject<global::Com.Esri.Core.Map.TimeExtent> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Esri.Core.Map.TimeExtent> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 		}
 
 		static global::System.Delegate cb_offset_IIII;
@@ -331,7 +331,7 @@ namespace Com.Esri.Core.Map
 			__args [1] = new global::Java.Interop.JniArgumentValue (p1);
 			__args [2] = new global::Java.Interop.JniArgumentValue (p2);
 			__args [3] = new global::Java.Interop.JniArgumentValue (p3);
-			return global::Java.Lang.Object.GetObject<global::Com.Esri.Core.Map.TimeExtent> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Esri.Core.Map.TimeExtent> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 		}
 
 		static global::System.Delegate cb_offset_IIIIIII;
@@ -365,7 +365,7 @@ namespace Com.Esri.Core.Map
 			__args [4] = new global::Java.Interop.JniArgumentValue (p4);
 			__args [5] = new global::Java.Interop.JniArgumentValue (p5);
 			__args [6] = new global::Java.Interop.JniArgumentValue (p6);
-			return global::Java.Lang.Object.GetObject<global::Com.Esri.Core.Map.TimeExtent> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Esri.Core.Map.TimeExtent> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 		}
 	}
 }

@@ -79,7 +79,7 @@ namespace Com.Esri.Core.Map
 			get {
 				// The Java string is copied into a managed string and its local reference
 				// released; a null Java string gives null.
-				return global::Android.Runtime.JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod ("getEndTimeField.()Ljava/lang/String;", this, null).Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod ("getEndTimeField.()Ljava/lang/String;", this, null).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -108,7 +108,7 @@ namespace Com.Esri.Core.Map
 			get {
 				// Returns the Java object behind the options, so changes made through it act on
 				// the same Java instance.
-				return global::Java.Lang.Object.GetObject<global::Com.Esri.Core.Map.TimeOptions> (_members.InstanceMethods.InvokeVirtualObjectMethod ("getExportOptions.()Lcom/esri/core/map/TimeOptions;", this, null).Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Esri.Core.Map.TimeOptions> (_members.InstanceMethods.InvokeVirtualObjectMethod ("getExportOptions.()Lcom/esri/core/map/TimeOptions;", this, null).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -131,7 +131,7 @@ namespace Com.Esri.Core.Map
 		public virtual unsafe string StartTimeField {
 			[global::Android.Runtime.Register ("getStartTimeField", "()Ljava/lang/String;", "GetGetStartTimeFieldHandler")]
 			get {
-				return global::Android.Runtime.JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod ("getStartTimeField.()Ljava/lang/String;", this, null).Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod ("getStartTimeField.()Ljava/lang/String;", this, null).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -156,7 +156,7 @@ namespace Com.Esri.Core.Map
 			get {
 				// Wraps the Java TimeExtent that the TimeInfo returns; reading it twice may give
 				// two managed wrappers for the same Java object.
-				return global::Java.Lang.Object.GetObject<global::Com.Esri.Core.Map.TimeExtent> (_members.InstanceMethods.InvokeVirtualObjectMethod ("getTimeExtent.()Lcom/esri/core/map/TimeExtent;", this, null).Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Esri.Core.Map.TimeExtent> (_members.InstanceMethods.InvokeVirtualObjectMethod ("getTimeExtent.()Lcom/esri/core/map/TimeExtent;", this, null).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -208,7 +208,7 @@ namespace Com.Esri.Core.Map
 			get {
 				// The "$" in TimeOptions$Units is the JNI form of the nested Java class; writing
 				// "." would not find the method.
-				return global::Java.Lang.Object.GetObject<global::Com.Esri.Core.Map.TimeOptions.Units> (_members.InstanceMethods.InvokeVirtualObjectMethod ("getTimeIntervalUnits.()Lcom/esri/core/map/TimeOptions$Units;", this, null).Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Esri.Core.Map.TimeOptions.Units> (_members.InstanceMethods.InvokeVirtualObjectMethod ("getTimeIntervalUnits.()Lcom/esri/core/map/TimeOptions$Units;", this, null).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -231,7 +231,7 @@ namespace Com.Esri.Core.Map
 			[global::Android.Runtime.Register ("getTimeReference", "()Lcom/esri/core/map/TimeReference;", "GetGetTimeReferenceHandler")]
 			get {
 				// Returns the Java TimeReference object, or null when Java returns null.
-				return global::Java.Lang.Object.GetObject<global::Com.Esri.Core.Map.TimeReference> (_members.InstanceMethods.InvokeVirtualObjectMethod ("getTimeReference.()Lcom/esri/core/map/TimeReference;", this, null).Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Esri.Core.Map.TimeReference> (_members.InstanceMethods.InvokeVirtualObjectMethod ("getTimeReference.()Lcom/esri/core/map/TimeReference;", this, null).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -255,7 +255,7 @@ namespace Com.Esri.Core.Map
 			[global::Android.Runtime.Register ("getTrackIdField", "()Ljava/lang/String;", "GetGetTrackIdFieldHandler")]
 			get {
 				// Copied into a managed string; a null Java value gives null.
-				return global::Android.Runtime.JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod ("getTrackIdField.()Ljava/lang/String;", this, null).Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod ("getTrackIdField.()Ljava/lang/String;", this, null).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 		}
 	}

@@ -3,12 +3,12 @@
             namespace Com.Esri.Core.Map {
         
                 using System;
-                using Android.Runtime;
+                using global::Android.Runtime;
                 using Java.Interop;
         	
                 // Metadata.xml XPath class reference: path="/api/package[@name='com.esri.core.map']/class[@name='LayerRelationship']"
                 [global::Android.Runtime.Register("com/esri/core/map/LayerRelationship", DoNotGenerateAcw=true)]
-                public class LayerRelationship : global::Java.Lang.Object {
+                public unsafe class LayerRelationship : global::Java.Lang.Object {
         			// Metadata.xml XPath class reference: path="/api/package[@name='com.esri.core.map']/class[@name='LayerRelationship$Cardinality']"
                     [global::Android.Runtime.Register("com/esri/core/map/LayerRelationship$Cardinality", DoNotGenerateAcw=true)]
                     public sealed class Cardinality : global::Java.Lang.Enum {
@@ -421,12 +421,12 @@
             namespace Com.Esri.Core.Map {
         
                 using System;
-                using Android.Runtime;
+                using global::Android.Runtime;
                 using Java.Interop;
         	
                 // Metadata.xml XPath class reference: path="/api/package[@name='com.esri.core.map']/class[@name='LayerSource']"
                 [global::Android.Runtime.Register("com/esri/core/map/LayerSource", DoNotGenerateAcw=true)]
-                public abstract class LayerSource : global::Java.Lang.Object {
+                public abstract unsafe class LayerSource : global::Java.Lang.Object {
         
                     static Delegate cb_getType;
                     static Delegate cb_toJson;

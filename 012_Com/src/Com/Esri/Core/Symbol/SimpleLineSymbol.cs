@@ -76,7 +76,7 @@ namespace Com.Esri.Core.Symbol {
 			const string __id = "toJson.()Ljava/lang/String;";
 			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
 			// The Java string is copied into a managed string and its local reference is released.
-			return Android.Runtime.JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Android.Runtime.JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 		[global::Android.Runtime.Register (".ctor", "(Lcom/esri/core/symbol/SimpleLineSymbol;)V", "")]
@@ -247,7 +247,7 @@ namespace Com.Esri.Core.Symbol {
 			{
 				// The managed string is copied into a Java string whose local reference has to be
 				// freed, which the finally block does even if the Java call throws.
-				IntPtr native_p0 = Android.Runtime.JNIEnv.NewString (p0);
+				IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
 				try {
 					var __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (native_p0);
@@ -264,7 +264,7 @@ namespace Com.Esri.Core.Symbol {
 			[global::Android.Runtime.RegisterAttribute ("valueOf", "(Ljava/lang/String;)Lcom/esri/core/symbol/SimpleLineSymbol$STYLE;", "")]
 			public static unsafe global::Com.Esri.Core.Symbol.SimpleLineSymbol.STYLE ValueOf (string p0)
 			{
-				IntPtr native_p0 = Android.Runtime.JNIEnv.NewString (p0);
+				IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
 				try {
 					var __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (native_p0);

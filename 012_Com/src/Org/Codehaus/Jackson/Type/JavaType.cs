@@ -512,7 +512,6 @@ namespace Org.Codehaus.Jackson.Type {
 		/// The Java getter is generic in T, but the type is erased across the bridge. Callers
 		/// receive a Java.Lang.Object and must convert it to the handler type themselves.
 		/// </summary>
-		[global::Java.Interop.JavaTypeParameters (new string [] {"T"})]
 		public virtual unsafe global::Java.Lang.Object TypeHandler {
 			// Metadata.xml XPath method reference: path="/api/package[@name='org.codehaus.jackson.type']/class[@name='JavaType']/method[@name='getTypeHandler' and count(parameter)=0]"
 			[Register ("getTypeHandler", "()Ljava/lang/Object;", "GetGetTypeHandlerHandler")]
@@ -561,7 +560,6 @@ namespace Org.Codehaus.Jackson.Type {
 		}
 #pragma warning restore 0169
 
-		[global::Java.Interop.JavaTypeParameters (new string [] {"T"})]
 		public virtual unsafe global::Java.Lang.Object ValueHandler {
 			// Metadata.xml XPath method reference: path="/api/package[@name='org.codehaus.jackson.type']/class[@name='JavaType']/method[@name='getValueHandler' and count(parameter)=0]"
 			[Register ("getValueHandler", "()Ljava/lang/Object;", "GetGetValueHandlerHandler")]

@@ -8,9 +8,7 @@ namespace Com.Github.Mikephil.Charting.Components {
 
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/github/mikephil/charting/components/AxisBase", typeof (AxisBase));
 
-		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			get { return _members; }
-		}
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers => _members;
 
 		protected AxisBase (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 	}

@@ -8,9 +8,7 @@ namespace Com.Github.Mikephil.Charting.Highlight {
 
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/github/mikephil/charting/highlight/Highlight", typeof (Highlight));
 
-		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			get { return _members; }
-		}
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers => _members;
 
 		protected Highlight (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 	}

@@ -14,7 +14,7 @@ namespace Com.Esri.Android.Map.Ags
     /// com/esri/android/map/ags/ArcGISDynamicMapServiceLayer
     /// </java-name>
     [global::Android.Runtime.Register("com/esri/android/map/ags/ArcGISDynamicMapServiceLayer", DoNotGenerateAcw=true)]
-    public class ArcGISDynamicMapServiceLayer : global::Com.Esri.Android.Map.Ags.DynamicLayer, global::Com.Esri.Core.Map.ITimeAwareLayer
+    public class ArcGISDynamicMapServiceLayer : global::Com.Esri.Android.Map.DynamicLayer, global::Com.Esri.Core.Map.ITimeAwareLayer
     {
         /// <summary>
         /// Each cb_ field caches the delegate that lets Java call a managed override. The handler

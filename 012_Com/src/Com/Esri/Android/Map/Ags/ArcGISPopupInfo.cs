@@ -64,7 +64,7 @@ namespace Com.Esri.Android.Map.Ags {
 				// The new local reference is handed to SetHandle with TransferLocalRef, so the
 				// object takes ownership of it. This handle must be set before
 				// FinishCreateInstance runs, because that call operates on this.
-				SetHandle (((global::Java.Lang.Object) __r).Handle, JniHandleOwnership.TransferLocalRef);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 			} finally {
 			}

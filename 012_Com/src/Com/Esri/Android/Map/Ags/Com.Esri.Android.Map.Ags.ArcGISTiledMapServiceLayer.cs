@@ -6,7 +6,7 @@ namespace Com.Esri.Android.Map.Ags {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.esri.android.map.ags']/class[@name='ArcGISTiledMapServiceLayer']"
 	[global::Android.Runtime.Register ("com/esri/android/map/ags/ArcGISTiledMapServiceLayer", DoNotGenerateAcw=true)]
-	public class ArcGISTiledMapServiceLayer : global::Com.Esri.Android.Map.Ags.TiledServiceLayer {
+	public class ArcGISTiledMapServiceLayer : global::Com.Esri.Android.Map.TiledServiceLayer {
 		internal static IntPtr class_ref {
 			get {
 				return _members.JniPeerType.PeerReference.Handle;

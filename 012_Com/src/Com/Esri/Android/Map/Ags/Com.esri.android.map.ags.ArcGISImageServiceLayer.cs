@@ -10,7 +10,7 @@ namespace Com.Esri.Android.Map.Ags {
 	/// class already exists in the SDK jar.
 	/// </summary>
 	[global::Android.Runtime.RegisterAttribute ("com/esri/android/map/ags/ArcGISImageServiceLayer", DoNotGenerateAcw=true)]
-	public class ArcGISImageServiceLayer : global::Com.Esri.Android.Map.Ags.DynamicLayer, global::Com.Esri.Core.Map.ITimeAwareLayer {
+	public class ArcGISImageServiceLayer : global::Com.Esri.Android.Map.DynamicLayer, global::Com.Esri.Core.Map.ITimeAwareLayer {
 		internal static new IntPtr class_ref {
 			get {
 				return _members.JniPeerType.PeerReference.Handle;

@@ -64,7 +64,6 @@ namespace Com.Esri.Android.Map.Bing {
 			return cb_getImageHeight;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static int n_GetImageHeight (IntPtr jnienv, IntPtr native__this)
 		{
 			// The Java caller keeps ownership of its reference here, so the wrapper is only looked
@@ -97,7 +96,6 @@ namespace Com.Esri.Android.Map.Bing {
 			return cb_getImageUrl;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static IntPtr n_GetImageUrl (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Esri.Android.Map.Bing.BingMapsResult __this = global::Java.Lang.Object.GetObject<global::Com.Esri.Android.Map.Bing.BingMapsResult> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -126,7 +124,6 @@ namespace Com.Esri.Android.Map.Bing {
 			return cb_getImageWidth;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static int n_GetImageWidth (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Esri.Android.Map.Bing.BingMapsResult __this = global::Java.Lang.Object.GetObject<global::Com.Esri.Android.Map.Bing.BingMapsResult> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -151,7 +148,6 @@ namespace Com.Esri.Android.Map.Bing {
 			return cb_getVintageEnd;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static IntPtr n_GetVintageEnd (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Esri.Android.Map.Bing.BingMapsResult __this = global::Java.Lang.Object.GetObject<global::Com.Esri.Android.Map.Bing.BingMapsResult> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -180,7 +176,6 @@ namespace Com.Esri.Android.Map.Bing {
 			return cb_getVintageStart;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static IntPtr n_GetVintageStart (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Esri.Android.Map.Bing.BingMapsResult __this = global::Java.Lang.Object.GetObject<global::Com.Esri.Android.Map.Bing.BingMapsResult> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -205,7 +200,6 @@ namespace Com.Esri.Android.Map.Bing {
 			return cb_getZoomMax;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static int n_GetZoomMax (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Esri.Android.Map.Bing.BingMapsResult __this = global::Java.Lang.Object.GetObject<global::Com.Esri.Android.Map.Bing.BingMapsResult> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -234,7 +228,6 @@ namespace Com.Esri.Android.Map.Bing {
 			return cb_getZoomMin;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static int n_GetZoomMin (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Esri.Android.Map.Bing.BingMapsResult __this = global::Java.Lang.Object.GetObject<global::Com.Esri.Android.Map.Bing.BingMapsResult> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -259,7 +252,6 @@ namespace Com.Esri.Android.Map.Bing {
 			return cb_getImageUrlSubdomains;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static IntPtr n_GetImageUrlSubdomains (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Esri.Android.Map.Bing.BingMapsResult __this = global::Java.Lang.Object.GetObject<global::Com.Esri.Android.Map.Bing.BingMapsResult> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);

@@ -91,14 +91,14 @@ namespace Com.Esri.Arcgisruntime.Mapping.Popup
                 // SetFeatureTypeChangedListener, and later subscribers are only added to its
                 // Handler. The implementor is held through a weak reference, so this wrapper alone
                 // does not keep it alive.
-                EventHelper.AddEventHandler(ref weak_implementor_SetFeatureTypeChangedListener, __CreateIFeatureTypeChangedListenerImplementor, SetFeatureTypeChangedListener, __h => __h.Handler += value);
+                EventHelper.AddEventHandler<IFeatureTypeChangedListener, IFeatureTypeChangedListenerImplementor>(ref weak_implementor_SetFeatureTypeChangedListener, __CreateIFeatureTypeChangedListenerImplementor, SetFeatureTypeChangedListener, __h => __h.Handler += value);
             }
             remove
             {
                 // The Java listener is cleared by setting it to null only once the last managed
                 // handler is gone (__IsEmpty). Removing a handler that was never added leaves the
                 // registration in place.
-                EventHelper.RemoveEventHandler(ref weak_implementor_SetFeatureTypeChangedListener, global::Com.Esri.Arcgisruntime.Mapping.Popup.IFeatureTypeChangedListenerImplementor.__IsEmpty, __v =>
+                EventHelper.RemoveEventHandler<IFeatureTypeChangedListener, IFeatureTypeChangedListenerImplementor>(ref weak_implementor_SetFeatureTypeChangedListener, global::Com.Esri.Arcgisruntime.Mapping.Popup.IFeatureTypeChangedListenerImplementor.__IsEmpty, __v =>
                 {
                     SetFeatureTypeChangedListener(null);
                 }
@@ -117,11 +117,11 @@ namespace Com.Esri.Arcgisruntime.Mapping.Popup
             {
                 // Same single-listener scheme as FeatureTypeChanged, using its own weak slot and
                 // setter. The two events are registered independently.
-                EventHelper.AddEventHandler(ref weak_implementor_SetGeoElementValidityChangedListener, __CreateIGeoElementValidityChangedListenerImplementor, SetGeoElementValidityChangedListener, __h => __h.Handler += value);
+                EventHelper.AddEventHandler<IGeoElementValidityChangedListener, IGeoElementValidityChangedListenerImplementor>(ref weak_implementor_SetGeoElementValidityChangedListener, __CreateIGeoElementValidityChangedListenerImplementor, SetGeoElementValidityChangedListener, __h => __h.Handler += value);
             }
             remove
             {
-                EventHelper.RemoveEventHandler(ref weak_implementor_SetGeoElementValidityChangedListener, global::Com.Esri.Arcgisruntime.Mapping.Popup.IGeoElementValidityChangedListenerImplementor.__IsEmpty, __v =>
+                EventHelper.RemoveEventHandler<IGeoElementValidityChangedListener, IGeoElementValidityChangedListenerImplementor>(ref weak_implementor_SetGeoElementValidityChangedListener, global::Com.Esri.Arcgisruntime.Mapping.Popup.IGeoElementValidityChangedListenerImplementor.__IsEmpty, __v =>
                 {
                     SetGeoElementValidityChangedListener(null);
                 }

@@ -11,7 +11,7 @@ namespace Com.Esri.Arcgisruntime.Mapping.View
     /// </summary><para tool="javadoc-to-mdoc">An event that is emitted when the GeoView's DrawStatus changes.</para>
     /// <since version="100.4.0">1.0.0</since>
     [global::Android.Runtime.Register("com/esri/arcgisruntime/mapping/view/DrawStatusChangedEvent", DoNotGenerateAcw = true)]
-    public sealed partial class DrawStatusChangedEvent : global::Java.Util.EventObject
+    public sealed unsafe partial class DrawStatusChangedEvent : global::Java.Util.EventObject
     {
         /// <summary>
         /// Gets the draw status.

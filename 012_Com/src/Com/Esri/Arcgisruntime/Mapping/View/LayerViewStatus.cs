@@ -21,7 +21,6 @@ namespace Com.Esri.Arcgisruntime.Mapping.View {
 		}
 
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
 			get { return _members; }
 		}
@@ -31,13 +30,11 @@ namespace Com.Esri.Arcgisruntime.Mapping.View {
 		/// dispatched.
 		/// </summary>
 		protected override IntPtr ThresholdClass {
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
 			get { return _members.JniPeerType.PeerReference.Handle; }
 		}
 
 		protected override global::System.Type ThresholdType {
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
 			get { return _members.ManagedPeerType; }
 		}

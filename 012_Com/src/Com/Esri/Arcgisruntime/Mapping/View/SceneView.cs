@@ -7,7 +7,7 @@ using Java.Lang;
 namespace Com.Esri.Arcgisruntime.Mapping.View {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.esri.arcgisruntime.mapping.view']/class[@name='SceneView']"
 	[global::Android.Runtime.Register ("com/esri/arcgisruntime/mapping/view/SceneView", DoNotGenerateAcw=true)]
-	public sealed partial class SceneView : global::Com.Esri.Arcgisruntime.Mapping.View.GeoView {
+	public sealed unsafe partial class SceneView : global::Com.Esri.Arcgisruntime.Mapping.View.GeoView {
 
 		/// <summary>
 		/// Handle of the Java class com/esri/arcgisruntime/mapping/view/SceneView. It is resolved

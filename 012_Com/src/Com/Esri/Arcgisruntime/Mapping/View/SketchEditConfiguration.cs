@@ -13,7 +13,7 @@ namespace Com.Esri.Arcgisruntime.Mapping.View {
 	/// each property reads or writes it through JNI with nothing cached here.
 	/// </summary>
 	[Register ("com/esri/arcgisruntime/mapping/view/SketchEditConfiguration", DoNotGenerateAcw=true)]
-	public sealed class SketchEditConfiguration : Java.Lang.Object {
+	public sealed unsafe class SketchEditConfiguration : Java.Lang.Object {
 
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/esri/arcgisruntime/mapping/view/SketchEditConfiguration", typeof (SketchEditConfiguration));
 
@@ -97,7 +97,7 @@ namespace Com.Esri.Arcgisruntime.Mapping.View {
 			[Register ("getVertexEditMode", "()Lcom/esri/arcgisruntime/mapping/view/SketchEditConfiguration$SketchVertexEditMode;", "")] get {
 				// The returned local reference is handed to the wrapper, which owns it from then
 				// on.
-				return Java.Lang.Object.GetObject<Com.Esri.Arcgisruntime.Mapping.View.SketchEditConfiguration.SketchVertexEditMode> (_members.InstanceMethods.InvokeAbstractObjectMethod ("getVertexEditMode.()Lcom/esri/arcgisruntime/mapping/view/SketchEditConfiguration$SketchVertexEditMode;", this, null).Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return Java.Lang.Object.GetObject<Com.Esri.Arcgisruntime.Mapping.View.SketchEditConfiguration.SketchVertexEditMode> (_members.InstanceMethods.InvokeAbstractObjectMethod ("getVertexEditMode.()Lcom/esri/arcgisruntime/mapping/view/SketchEditConfiguration$SketchVertexEditMode;", this, null).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 			[Register ("setVertexEditMode", "(Lcom/esri/arcgisruntime/mapping/view/SketchEditConfiguration$SketchVertexEditMode;)V", "")] set {
 				// A null value reaches Java as a null reference. Whether that is accepted is up to

@@ -2,7 +2,7 @@
 
 	namespace Com.Esri.Arcgisruntime.Ogc.Kml {
 		using System;
-		using Android.Runtime;
+		using global::Android.Runtime;
 		using Java.Interop;
 
 		/// <summary>

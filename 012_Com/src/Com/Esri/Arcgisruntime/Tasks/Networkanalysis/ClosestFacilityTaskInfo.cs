@@ -10,7 +10,7 @@ namespace Com.Esri.Arcgisruntime.Tasks.Networkanalysis {
 	/// from emitting a Java-side wrapper, because the Java class already exists.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/esri/arcgisruntime/tasks/networkanalysis/ClosestFacilityTaskInfo", DoNotGenerateAcw=true)]
-	public sealed class ClosestFacilityTaskInfo : global::Java.Lang.Object {
+	public sealed unsafe class ClosestFacilityTaskInfo : global::Java.Lang.Object {
 		/// <summary>
 		/// Raw JNI handle of the Java class, looked up through _members. "new" hides the base
 		/// member of the same name.

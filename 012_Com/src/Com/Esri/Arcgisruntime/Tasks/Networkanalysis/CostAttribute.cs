@@ -9,7 +9,7 @@ namespace Com.Esri.Arcgisruntime.Tasks.Networkanalysis {
 	/// example through ClosestFacilityTaskInfo.CostAttributes.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/esri/arcgisruntime/tasks/networkanalysis/CostAttribute", DoNotGenerateAcw=true)]
-	public sealed class CostAttribute : global::Java.Lang.Object {
+	public sealed unsafe class CostAttribute : global::Java.Lang.Object {
 		internal static new IntPtr class_ref {
 			get {
 				return _members.JniPeerType.PeerReference.Handle; 

@@ -9,7 +9,7 @@ namespace Com.Esri.Arcgisruntime.Tasks.Networkanalysis {
 	/// from DirectionManeuver.DirectionEvents.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/esri/arcgisruntime/tasks/networkanalysis/DirectionEvent", DoNotGenerateAcw=true)]
-	public sealed class DirectionEvent : global::Java.Lang.Object {
+	public sealed unsafe class DirectionEvent : global::Java.Lang.Object {
 		internal static new IntPtr class_ref {
 			get {
 				return _members.JniPeerType.PeerReference.Handle; 

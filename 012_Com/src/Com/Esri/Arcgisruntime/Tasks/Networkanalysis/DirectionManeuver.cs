@@ -9,7 +9,7 @@ namespace Com.Esri.Arcgisruntime.Tasks.Networkanalysis {
 	/// instances are only produced by Java, and each getter crosses into Java on every read.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/esri/arcgisruntime/tasks/networkanalysis/DirectionManeuver", DoNotGenerateAcw=true)]
-	public sealed class DirectionManeuver : global::Java.Lang.Object {
+	public sealed unsafe class DirectionManeuver : global::Java.Lang.Object {
 		internal static new IntPtr class_ref {
 			get {
 				return _members.JniPeerType.PeerReference.Handle; 

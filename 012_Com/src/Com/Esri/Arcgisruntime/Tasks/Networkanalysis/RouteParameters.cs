@@ -11,7 +11,7 @@ namespace Com.Esri.Arcgisruntime.Tasks.Networkanalysis
     /// behind Handle; this class holds no fields of its own, so every read goes to Java and
     /// reflects the current Java value. Sealed, so no managed subclass can override these members.
     /// </summary>
-    [Android.Runtime.RegisterAttribute ("com/esri/arcgisruntime/tasks/networkanalysis/RouteParameters", DoNotGenerateAcw=true)]
+    [global::Android.Runtime.RegisterAttribute ("com/esri/arcgisruntime/tasks/networkanalysis/RouteParameters", DoNotGenerateAcw=true)]
     public sealed class RouteParameters : global::Java.Lang.Object {
 	/// <summary>
 	/// This is the peer member table, keyed on the JNI class name. The string must match the

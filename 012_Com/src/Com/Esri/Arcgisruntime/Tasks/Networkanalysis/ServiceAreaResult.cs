@@ -64,7 +64,7 @@ namespace Com.Esri.Arcgisruntime.Tasks.Networkanalysis
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
 				// FromJniHandle takes over the local reference through TransferLocalRef, so it is
 				// not deleted here.
-				return Android.Runtime.JavaList<global::Com.Esri.Arcgisruntime.Tasks.Networkanalysis.ServiceAreaFacility>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JavaList<global::Com.Esri.Arcgisruntime.Tasks.Networkanalysis.ServiceAreaFacility>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -76,7 +76,7 @@ namespace Com.Esri.Arcgisruntime.Tasks.Networkanalysis
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
 				// Elements are exposed as managed strings. The list reference passes to the
 				// wrapper in the same way as the other list getters.
-				return Android.Runtime.JavaList<string>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JavaList<string>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -86,7 +86,7 @@ namespace Com.Esri.Arcgisruntime.Tasks.Networkanalysis
 			get {
 				const string __id = "getPointBarriers.()Ljava/util/List;";
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
-				return Android.Runtime.JavaList<global::Com.Esri.Arcgisruntime.Tasks.Networkanalysis.PointBarrier>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JavaList<global::Com.Esri.Arcgisruntime.Tasks.Networkanalysis.PointBarrier>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -96,7 +96,7 @@ namespace Com.Esri.Arcgisruntime.Tasks.Networkanalysis
 			get {
 				const string __id = "getPolygonBarriers.()Ljava/util/List;";
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
-				return Android.Runtime.JavaList<global::Com.Esri.Arcgisruntime.Tasks.Networkanalysis.PolygonBarrier>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JavaList<global::Com.Esri.Arcgisruntime.Tasks.Networkanalysis.PolygonBarrier>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -106,7 +106,7 @@ namespace Com.Esri.Arcgisruntime.Tasks.Networkanalysis
 			get {
 				const string __id = "getPolylineBarriers.()Ljava/util/List;";
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
-				return Android.Runtime.JavaList<global::Com.Esri.Arcgisruntime.Tasks.Networkanalysis.PolylineBarrier>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JavaList<global::Com.Esri.Arcgisruntime.Tasks.Networkanalysis.PolylineBarrier>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -122,7 +122,7 @@ namespace Com.Esri.Arcgisruntime.Tasks.Networkanalysis
 			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
 			// The element type given to JavaList must match what the Java list holds. Ownership of
 			// the returned reference passes to the wrapper.
-			return Android.Runtime.JavaList<global::Com.Esri.Arcgisruntime.Tasks.Networkanalysis.ServiceAreaPolygon>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Android.Runtime.JavaList<global::Com.Esri.Arcgisruntime.Tasks.Networkanalysis.ServiceAreaPolygon>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.esri.arcgisruntime.tasks.networkanalysis']/class[@name='ServiceAreaResult']/method[@name='getResultPolylines' and count(parameter)=1 and parameter[1][@type='int']]"
@@ -135,7 +135,7 @@ namespace Com.Esri.Arcgisruntime.Tasks.Networkanalysis
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (p0);
 			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-			return Android.Runtime.JavaList<global::Com.Esri.Arcgisruntime.Tasks.Networkanalysis.ServiceAreaPolyline>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Android.Runtime.JavaList<global::Com.Esri.Arcgisruntime.Tasks.Networkanalysis.ServiceAreaPolyline>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 	}

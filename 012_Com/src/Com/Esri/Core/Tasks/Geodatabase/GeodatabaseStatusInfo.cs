@@ -9,7 +9,7 @@ namespace Com.Esri.Core.Tasks.Geodatabase
 {
     // Metadata.xml XPath class reference: path="/api/package[@name='com.esri.core.tasks.geodatabase']/class[@name='GeodatabaseStatusInfo']"
 	[global::Android.Runtime.Register("com/esri/core/tasks/geodatabase/GeodatabaseStatusInfo", DoNotGenerateAcw=true)]
-	public class GeodatabaseStatusInfo : global::Java.Lang.Object
+	public unsafe class GeodatabaseStatusInfo : global::Java.Lang.Object
 	{
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.esri.core.tasks.geodatabase']/class[@name='GeodatabaseStatusInfo']/class[@name='ResponseType']"
@@ -819,7 +819,7 @@ namespace Com.Esri.Core.Tasks.Geodatabase
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			// A null exception is passed to the Java constructor as a Java null, IntPtr.Zero, not
 			// as an error.
-			__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) p0).Handle);
 			// Start, SetHandle and Finish must run in this order. The managed peer has to own the
 			// new Java reference before the Java constructor body runs, so that any virtual call
 			// made during construction reaches this object.

@@ -1,6 +1,6 @@
 using System;
 using Android.Runtime;
-using Com.Esri.Core.Internal.Tasks.PollingHelper;
+using static Com.Esri.Core.Internal.Tasks.PollingHelper;
 using Java.Interop;
 using Java.Lang;
 using Java.Util.Concurrent;

@@ -6,7 +6,7 @@ namespace Com.Esri.Core.Tasks.NA
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.esri.core.tasks.na']/class[@name='ClosestFacilityParameters']"
 	[global::Android.Runtime.Register ("com/esri/core/tasks/na/ClosestFacilityParameters", DoNotGenerateAcw=true)]
-	public class ClosestFacilityParameters : global::Com.Esri.Core.Tasks.NA.NAParameters {
+	public unsafe class ClosestFacilityParameters : global::Com.Esri.Core.Tasks.NA.NAParameters {
 		/// <summary>
 		/// All JNI lookups for this class go through this one table, keyed by the Java class name.
 		/// Renaming the Java path here without also changing the Register attribute breaks the

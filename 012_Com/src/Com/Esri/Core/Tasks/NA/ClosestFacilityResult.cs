@@ -10,7 +10,7 @@ namespace Com.Esri.Core.Tasks.NA
 	/// Wraps the results from a given ClosestFacilityTask.
 	/// </summary>
 	[Register("com/esri/core/tasks/na/ClosestFacilityResult", DoNotGenerateAcw = true)]
-	public class ClosestFacilityResult : NAResult
+	public unsafe class ClosestFacilityResult : NAResult
 	{
 		/// <summary>
 		/// One peer-member table per Java class; every property and method below resolves its JNI
@@ -66,7 +66,7 @@ namespace Com.Esri.Core.Tasks.NA
 			var self = Java.Lang.Object.GetObject<ClosestFacilityResult>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// Marshals the managed list back to a new local reference that Java takes ownership
 			// of.
-			return Android.Runtime.JavaList<Route>.ToLocalJniHandle(self.Routes);
+			return global::Android.Runtime.JavaList<Route>.ToLocalJniHandle(self.Routes);
 		}
 
 		/// <summary>
@@ -79,7 +79,7 @@ namespace Com.Esri.Core.Tasks.NA
 			{
 				// TransferLocalRef hands the returned local reference to the wrapper, which frees
 				// it; reusing the handle afterwards would touch a deleted reference.
-				return Android.Runtime.JavaList<Route>.FromJniHandle(_members.InstanceMethods.InvokeVirtualObjectMethod("getRoutes.()Ljava/util/List;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JavaList<Route>.FromJniHandle(_members.InstanceMethods.InvokeVirtualObjectMethod("getRoutes.()Ljava/util/List;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 

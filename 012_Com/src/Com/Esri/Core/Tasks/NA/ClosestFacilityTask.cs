@@ -16,7 +16,7 @@ namespace Com.Esri.Core.Tasks.NA
 	/// invoked.
 	/// </summary>
 	[Register("com/esri/core/tasks/na/ClosestFacilityTask", DoNotGenerateAcw = true)]
-	public class ClosestFacilityTask : Java.Lang.Object
+	public unsafe class ClosestFacilityTask : Java.Lang.Object
     {
 		/// <summary>
 		/// Shared JNI lookup table for this class; its name must stay in step with the Register

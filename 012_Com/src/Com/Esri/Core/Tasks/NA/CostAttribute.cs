@@ -9,7 +9,7 @@ namespace Com.Esri.Core.Tasks.NA
 	/// A cost attribute of the network analysis service.
 	/// </summary>
 	[Register("com/esri/core/tasks/na/CostAttribute", DoNotGenerateAcw = true)]
-	public class CostAttribute : Java.Lang.Object
+	public unsafe class CostAttribute : Java.Lang.Object
 	{
 		/// <summary>
 		/// JNI lookup table for CostAttribute; shared by all wrappers of this Java type.
@@ -60,7 +60,7 @@ namespace Com.Esri.Core.Tasks.NA
 		private static IntPtr n_GetParameters(IntPtr jnienv, IntPtr native__this)
 		{
 			var self = GetObject<CostAttribute>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			return Android.Runtime.JavaList<AttributeParameter>.ToLocalJniHandle(self.Parameters);
+			return global::Android.Runtime.JavaList<AttributeParameter>.ToLocalJniHandle(self.Parameters);
 		}
 
 		/// <summary>
@@ -75,7 +75,7 @@ namespace Com.Esri.Core.Tasks.NA
 			{
                 // The list wraps the Java list rather than copying it, so edits to it act on the
                 // Java object that a later solve reads.
-                return Android.Runtime.JavaList<AttributeParameter>.FromJniHandle(_members.InstanceMethods.InvokeVirtualObjectMethod("getParameters.()Ljava/util/List;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+                return global::Android.Runtime.JavaList<AttributeParameter>.FromJniHandle(_members.InstanceMethods.InvokeVirtualObjectMethod("getParameters.()Ljava/util/List;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
             }
 		}
 

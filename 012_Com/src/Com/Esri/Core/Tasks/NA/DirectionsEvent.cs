@@ -11,7 +11,7 @@ namespace Com.Esri.Core.Tasks.NA
 	/// A segment of the result route.
 	/// </summary>
 	[Register("com/esri/core/tasks/na/DirectionsEvent", DoNotGenerateAcw = true)]
-	public class DirectionsEvent : Java.Lang.Object
+	public unsafe class DirectionsEvent : Java.Lang.Object
 	{
 		/// <summary>
 		/// JNI lookup table for DirectionsEvent; the Register name must match.
@@ -73,7 +73,7 @@ namespace Com.Esri.Core.Tasks.NA
 		private static IntPtr n_GetDirectionsStrings(IntPtr jnienv, IntPtr native__this)
 		{
 			var self = GetObject<DirectionsEvent>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			return Android.Runtime.JavaList<DirectionsString>.ToLocalJniHandle(self.DirectionsStrings);
+			return global::Android.Runtime.JavaList<DirectionsString>.ToLocalJniHandle(self.DirectionsStrings);
 		}
 
 		/// <summary>
@@ -88,7 +88,7 @@ namespace Com.Esri.Core.Tasks.NA
 			{
 				// Each read returns a new wrapper over the Java list; it is not cached between
 				// calls.
-				return Android.Runtime.JavaList<DirectionsString>.FromJniHandle(_members.InstanceMethods.InvokeVirtualObjectMethod("getDirectionsStrings.()Ljava/util/List;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JavaList<DirectionsString>.FromJniHandle(_members.InstanceMethods.InvokeVirtualObjectMethod("getDirectionsStrings.()Ljava/util/List;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 

@@ -86,7 +86,7 @@ namespace Com.Esri.Core.Tasks.Ags.Find
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
 				// The returned local reference is transferred and released during conversion. A
 				// null Java string comes back as a null managed string.
-				return Android.Runtime.JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.esri.core.tasks.ags.find']/class[@name='FindParameters']/method[@name='setGdbVersion' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 			[Register ("setGdbVersion", "(Ljava/lang/String;)V", "GetSetGdbVersion_Ljava_lang_String_Handler")]
@@ -521,7 +521,7 @@ namespace Com.Esri.Core.Tasks.Ags.Find
 			get {
 				const string __id = "getSearchText.()Ljava/lang/String;";
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return Android.Runtime.JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.esri.core.tasks.ags.find']/class[@name='FindParameters']/method[@name='setSearchText' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 			[Register ("setSearchText", "(Ljava/lang/String;)V", "GetSetSearchText_Ljava_lang_String_Handler")]

@@ -102,7 +102,7 @@ namespace Com.Esri.Core.Tasks.Ags.Find
         {
             // A null string from the managed side becomes a null Java string; the new local
             // reference belongs to the Java caller.
-            return Android.Runtime.JNIEnv.NewString(Java.Lang.Object.GetObject<Com.Esri.Core.Tasks.Ags.Find.FindResult>(jnienv, native__this, JniHandleOwnership.DoNotTransfer).DisplayFieldName);
+            return global::Android.Runtime.JNIEnv.NewString(Java.Lang.Object.GetObject<Com.Esri.Core.Tasks.Ags.Find.FindResult>(jnienv, native__this, JniHandleOwnership.DoNotTransfer).DisplayFieldName);
         }
 #pragma warning restore 0169
 
@@ -113,7 +113,7 @@ namespace Com.Esri.Core.Tasks.Ags.Find
             {
                 // The returned local reference is read into a managed string and then released; a
                 // Java null gives null.
-                return Android.Runtime.JNIEnv.GetString(_members.InstanceMethods.InvokeVirtualObjectMethod("getDisplayFieldName.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+                return global::Android.Runtime.JNIEnv.GetString(_members.InstanceMethods.InvokeVirtualObjectMethod("getDisplayFieldName.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
             }
         }
 
@@ -128,7 +128,7 @@ namespace Com.Esri.Core.Tasks.Ags.Find
 
         static IntPtr n_GetFoundFieldName(IntPtr jnienv, IntPtr native__this)
         {
-            return Android.Runtime.JNIEnv.NewString(Java.Lang.Object.GetObject<Com.Esri.Core.Tasks.Ags.Find.FindResult>(jnienv, native__this, JniHandleOwnership.DoNotTransfer).FoundFieldName);
+            return global::Android.Runtime.JNIEnv.NewString(Java.Lang.Object.GetObject<Com.Esri.Core.Tasks.Ags.Find.FindResult>(jnienv, native__this, JniHandleOwnership.DoNotTransfer).FoundFieldName);
         }
 #pragma warning restore 0169
 
@@ -137,7 +137,7 @@ namespace Com.Esri.Core.Tasks.Ags.Find
             [Register("getFoundFieldName", "()Ljava/lang/String;", "GetGetFoundFieldNameHandler")]
             get
             {
-                return Android.Runtime.JNIEnv.GetString(_members.InstanceMethods.InvokeVirtualObjectMethod("getFoundFieldName.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+                return global::Android.Runtime.JNIEnv.GetString(_members.InstanceMethods.InvokeVirtualObjectMethod("getFoundFieldName.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
             }
         }
 
@@ -152,7 +152,7 @@ namespace Com.Esri.Core.Tasks.Ags.Find
 
         static IntPtr n_GetGeometry(IntPtr jnienv, IntPtr native__this)
         {
-            return Android.Runtime.JNIEnv.ToLocalJniHandle(Java.Lang.Object.GetObject<Com.Esri.Core.Tasks.Ags.Find.FindResult>(jnienv, native__this, JniHandleOwnership.DoNotTransfer).Geometry);
+            return global::Android.Runtime.JNIEnv.ToLocalJniHandle(Java.Lang.Object.GetObject<Com.Esri.Core.Tasks.Ags.Find.FindResult>(jnienv, native__this, JniHandleOwnership.DoNotTransfer).Geometry);
         }
 #pragma warning restore 0169
 
@@ -178,7 +178,7 @@ namespace Com.Esri.Core.Tasks.Ags.Find
 
         static IntPtr n_GetGeometryType(IntPtr jnienv, IntPtr native__this)
         {
-            return Android.Runtime.JNIEnv.ToLocalJniHandle(Java.Lang.Object.GetObject<Com.Esri.Core.Tasks.Ags.Find.FindResult>(jnienv, native__this, JniHandleOwnership.DoNotTransfer).GeometryType);
+            return global::Android.Runtime.JNIEnv.ToLocalJniHandle(Java.Lang.Object.GetObject<Com.Esri.Core.Tasks.Ags.Find.FindResult>(jnienv, native__this, JniHandleOwnership.DoNotTransfer).GeometryType);
         }
 #pragma warning restore 0169
 
@@ -235,7 +235,7 @@ namespace Com.Esri.Core.Tasks.Ags.Find
 
         static IntPtr n_GetLayerName(IntPtr jnienv, IntPtr native__this)
         {
-            return Android.Runtime.JNIEnv.NewString(Java.Lang.Object.GetObject<Com.Esri.Core.Tasks.Ags.Find.FindResult>(jnienv, native__this, JniHandleOwnership.DoNotTransfer).LayerName);
+            return global::Android.Runtime.JNIEnv.NewString(Java.Lang.Object.GetObject<Com.Esri.Core.Tasks.Ags.Find.FindResult>(jnienv, native__this, JniHandleOwnership.DoNotTransfer).LayerName);
         }
 #pragma warning restore 0169
 
@@ -244,7 +244,7 @@ namespace Com.Esri.Core.Tasks.Ags.Find
             [Register("getLayerName", "()Ljava/lang/String;", "GetGetLayerNameHandler")]
             get
             {
-                return Android.Runtime.JNIEnv.GetString(_members.InstanceMethods.InvokeVirtualObjectMethod("getLayerName.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+                return global::Android.Runtime.JNIEnv.GetString(_members.InstanceMethods.InvokeVirtualObjectMethod("getLayerName.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
             }
         }
 
@@ -259,7 +259,7 @@ namespace Com.Esri.Core.Tasks.Ags.Find
 
         static IntPtr n_GetValue(IntPtr jnienv, IntPtr native__this)
         {
-            return Android.Runtime.JNIEnv.NewString(Java.Lang.Object.GetObject<Com.Esri.Core.Tasks.Ags.Find.FindResult>(jnienv, native__this, JniHandleOwnership.DoNotTransfer).Value);
+            return global::Android.Runtime.JNIEnv.NewString(Java.Lang.Object.GetObject<Com.Esri.Core.Tasks.Ags.Find.FindResult>(jnienv, native__this, JniHandleOwnership.DoNotTransfer).Value);
         }
 #pragma warning restore 0169
 
@@ -268,7 +268,7 @@ namespace Com.Esri.Core.Tasks.Ags.Find
             [Register("getValue", "()Ljava/lang/String;", "GetGetValueHandler")]
             get
             {
-                return Android.Runtime.JNIEnv.GetString(_members.InstanceMethods.InvokeVirtualObjectMethod("getValue.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+                return global::Android.Runtime.JNIEnv.GetString(_members.InstanceMethods.InvokeVirtualObjectMethod("getValue.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
             }
         }
 

@@ -33,7 +33,7 @@ namespace Com.Esri.Core.Tasks.Ags.Find
             if (Handle != IntPtr.Zero)
                 return;
 
-            var native_p0 = Android.Runtime.JNIEnv.NewString(p0);
+            var native_p0 = global::Android.Runtime.JNIEnv.NewString(p0);
             try
             {
                 // Stack-allocated argument array; it is valid only inside this method, which is
@@ -50,7 +50,7 @@ namespace Com.Esri.Core.Tasks.Ags.Find
             {
                 // Runs even if creation throws, so the string reference never piles up in the
                 // thread's local-reference table.
-                Android.Runtime.JNIEnv.DeleteLocalRef(native_p0);
+                global::Android.Runtime.JNIEnv.DeleteLocalRef(native_p0);
             }
         }
 
@@ -60,7 +60,7 @@ namespace Com.Esri.Core.Tasks.Ags.Find
             if (Handle != IntPtr.Zero)
                 return;
 
-            var native_p0 = Android.Runtime.JNIEnv.NewString(p0);
+            var native_p0 = global::Android.Runtime.JNIEnv.NewString(p0);
             try
             {
                 Java.Interop.JniArgumentValue* __args = stackalloc Java.Interop.JniArgumentValue[2];
@@ -75,7 +75,7 @@ namespace Com.Esri.Core.Tasks.Ags.Find
             }
             finally
             {
-                Android.Runtime.JNIEnv.DeleteLocalRef(native_p0);
+                global::Android.Runtime.JNIEnv.DeleteLocalRef(native_p0);
             }
         }
 

@@ -8,9 +8,7 @@ namespace Com.Dordario.Babygconnected.Ext.Gsquad.Domain.Model {
 
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/dordario/babygconnected/ext/gsquad/domain/model/ActivityMonthModel", typeof (ActivityMonthModel));
 
-		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			get { return _members; }
-		}
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers => _members;
 
 		protected ActivityMonthModel (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 	}

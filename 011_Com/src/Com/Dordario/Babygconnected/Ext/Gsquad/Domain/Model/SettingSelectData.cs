@@ -8,9 +8,7 @@ namespace Com.Dordario.Babygconnected.Ext.Gsquad.Domain.Model {
 
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/dordario/babygconnected/ext/gsquad/domain/model/SettingSelectData", typeof (SettingSelectData));
 
-		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			get { return _members; }
-		}
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers => _members;
 
 		protected SettingSelectData (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 	}

@@ -10,18 +10,14 @@ namespace Com.Dordario.Babygconnected.Ext.Gsquad.Presentation.View.Stopwatch.Det
 
 			static readonly JniPeerMembers _members = new XAPeerMembers ("com/dordario/babygconnected/ext/gsquad/presentation/view/stopwatch/detail/StopwatchDetailListAdapter$DisplayItem", typeof (DisplayItem));
 
-			public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-				get { return _members; }
-			}
+			public override global::Java.Interop.JniPeerMembers JniPeerMembers => _members;
 
 			protected DisplayItem (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 		}
 
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/dordario/babygconnected/ext/gsquad/presentation/view/stopwatch/detail/StopwatchDetailListAdapter", typeof (StopwatchDetailListAdapter));
 
-		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			get { return _members; }
-		}
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers => _members;
 
 		protected StopwatchDetailListAdapter (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 	}

@@ -10,17 +10,7 @@ namespace Com.Dordario.Babygconnected.Ext.Qxgv1.Data.Datasource.Timeplace.List
 	{
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/dordario/babygconnected/ext/qxgv1/data/datasource/timeplace/list/GVWTimePlacePointListSource", typeof (GVWTimePlacePointListSource));
 
-		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			get { return _members; }
-		}
-
-		protected override IntPtr ThresholdClass {
-			get { return _members.JniPeerType.PeerReference.Handle; }
-		}
-
-		protected override global::System.Type ThresholdType {
-			get { return _members.ManagedPeerType; }
-		}
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers => _members;
 
 		protected GVWTimePlacePointListSource (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 	}

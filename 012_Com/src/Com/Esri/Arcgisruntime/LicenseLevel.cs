@@ -1,0 +1,14 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Esri.Arcgisruntime {
+	[global::Android.Runtime.Register ("com/esri/arcgisruntime/LicenseLevel", DoNotGenerateAcw=true)]
+	public sealed class LicenseLevel : global::Java.Lang.Enum {
+
+		internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/esri/arcgisruntime/LicenseLevel", typeof (LicenseLevel));
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers => _members;
+
+		internal LicenseLevel (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}

@@ -1,0 +1,203 @@
+// The phone's part of the start (PLAN.md, The start): it creates the application the program declares with [Application]
+// and calls OnCreate, taps the launcher icon (the activity marked MainLauncher, which starts MainActivity the way Android
+// does), runs the main-thread queue, shows the screen as text and carries out the user's commands. Nothing more.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using Android.App;
+using Android.OS;
+using Xamarin.Forms;
+using Xamarin.Forms.Platform.Android;
+
+namespace AndroidHost
+{
+	public static class Host
+	{
+		static readonly TimeSpan Idle = TimeSpan.FromMilliseconds (300);
+
+		// Creates the application and starts its launcher activity; returns once the screen has settled.
+		public static void Start ()
+		{
+			var app = Assembly.Load ("DORRAVAN.Droid").GetTypes ()
+				.First (t => typeof (Android.App.Application).IsAssignableFrom (t) && t.GetCustomAttribute<ApplicationAttribute> () != null);
+			new Handler (Looper.MainLooper).Post (() => {
+				// As Xamarin.Android does, through the (handle, ownership) constructor when the class has one.
+				var handleCtor = app.GetConstructor (new [] { typeof (IntPtr), typeof (Android.Runtime.JniHandleOwnership) });
+				var application = handleCtor != null
+					? (Android.App.Application) handleCtor.Invoke (new object [] { IntPtr.Zero, Android.Runtime.JniHandleOwnership.DoNotTransfer })
+					: (Android.App.Application) Activator.CreateInstance (app);
+				application.OnCreate ();
+				Phone.Launch ();
+			});
+			Settle ();
+		}
+
+		// Runs the main queue until it has stayed empty for a moment.
+		public static void Settle ()
+		{
+			while (Looper.RunMainQueue (Idle) > 0) { }
+		}
+
+		// The visible texts of the page on top, then of the overlays and alerts over it, one per line.
+		public static List<string> Screen ()
+		{
+			var lines = new List<string> ();
+			var page = HeadlessScreen.CurrentPage;
+			if (page != null)
+				Texts (page, lines);
+			foreach (var alert in HeadlessScreen.Alerts) {
+				lines.AddRange (new [] { alert.Title, alert.Message }.Where (t => !string.IsNullOrEmpty (t)));
+				lines.AddRange (alert.Buttons);
+			}
+			return lines;
+		}
+
+		static void Texts (Element element, List<string> lines)
+		{
+			if (element is VisualElement v && (!v.IsVisible || v.Opacity <= 0))
+				return;
+			var text = Text (element);
+			if (!string.IsNullOrEmpty (text))
+				lines.Add (text);
+			foreach (var child in LogicalChildren (element))
+				Texts (child, lines);
+		}
+
+		static string Text (Element element)
+		{
+			switch (element) {
+			case Label l: return l.FormattedText?.ToString () ?? l.Text;
+			case Button b: return b.Text;
+			case InputView i: return i.GetValue (Entry.TextProperty) as string ?? (i as Entry)?.Placeholder;
+			case Switch s: return s.IsToggled ? "[on]" : "[off]";
+			default: return null;
+			}
+		}
+
+		static IEnumerable<Element> LogicalChildren (Element element)
+		{
+			if (element is ListView list)
+				return list.TemplatedItems.Cast<Element> ();
+			return ((IElementController) element).LogicalChildren;
+		}
+
+		// Carries out one command; returns false for `quit`.
+		public static bool Do (string command)
+		{
+			command = command.Trim ();
+			var verb = command.Split (' ') [0];
+			var arg = command.Length > verb.Length ? command.Substring (verb.Length + 1).Trim () : "";
+			switch (verb) {
+			case "quit":
+				return false;
+			case "back":
+				var alert = HeadlessScreen.Alerts.LastOrDefault ();
+				if (alert != null)
+					HeadlessScreen.Answer (alert, null);
+				else
+					Phone.Back ();
+				break;
+			case "tap":
+				var until = DateTime.Now.AddSeconds (10);
+				while (!Shows (arg) && DateTime.Now < until)
+					Looper.RunMainQueue (TimeSpan.FromMilliseconds (100));
+				if (!Tap (arg))
+					Console.Error.WriteLine ("nothing on screen shows \"" + arg + "\"");
+				break;
+			case "type":
+				var entry = Find (HeadlessScreen.CurrentPage, e => e is InputView).LastOrDefault ();
+				if (entry != null)
+					entry.SetValue (Entry.TextProperty, arg);
+				else
+					Console.Error.WriteLine ("no entry on screen");
+				break;
+			default:
+				Console.Error.WriteLine ("commands: tap TEXT, back, type TEXT, quit");
+				break;
+			}
+			Settle ();
+			return true;
+		}
+
+		static bool Shows (string text) => Screen ().Any (line => line.Contains (text));
+
+		static bool Tap (string text)
+		{
+			var alert = HeadlessScreen.Alerts.LastOrDefault ();
+			if (alert != null)
+				return HeadlessScreen.Answer (alert, alert.Buttons.FirstOrDefault (b => b == text) ?? alert.Buttons.FirstOrDefault (b => b.Contains (text)));
+			var page = HeadlessScreen.CurrentPage;
+			var target = Find (page, e => Text (e) == text).LastOrDefault () ?? Find (page, e => Text (e)?.Contains (text) == true).LastOrDefault ();
+			for (var e = target; e != null; e = e.Parent) {
+				switch (e) {
+				case Button b:
+					((IButtonController) b).SendClicked ();
+					return true;
+				case Switch s:
+					s.IsToggled = !s.IsToggled;
+					return true;
+				case Cell c when c.Parent is ListView list:
+					var index = list.TemplatedItems.GetGlobalIndexOfItem (c.BindingContext);
+					list.NotifyRowTapped (index, c);
+					return true;
+				case View view when view.GestureRecognizers.OfType<TapGestureRecognizer> ().Any ():
+					foreach (var tap in view.GestureRecognizers.OfType<TapGestureRecognizer> ().ToArray ())
+						tap.SendTapped (view);
+					return true;
+				}
+			}
+			return false;
+		}
+
+		static IEnumerable<Element> Find (Element element, Func<Element, bool> match)
+		{
+			if (element == null || element is VisualElement v && (!v.IsVisible || v.Opacity <= 0))
+				yield break;
+			if (match (element))
+				yield return element;
+			foreach (var child in LogicalChildren (element))
+				foreach (var e in Find (child, match))
+					yield return e;
+		}
+
+		// The start program: start, then show the screen after each change and carry out the commands read from the input
+		// until `quit` or its end. The main queue keeps running while the user is idle, so timers and animations go on.
+		public static void Run (TextReader input, TextWriter output)
+		{
+			var commands = new System.Collections.Concurrent.BlockingCollection<string> ();
+			new System.Threading.Thread (() => {
+				string line;
+				while ((line = input.ReadLine ()) != null)
+					commands.Add (line);
+				commands.CompleteAdding ();
+			}) { IsBackground = true }.Start ();
+			Start ();
+			var shown = "";
+			void Show ()
+			{
+				var now = string.Join (Environment.NewLine, Screen ());
+				if (now != shown)
+					output.WriteLine ("----" + Environment.NewLine + now);
+				shown = now;
+				output.Flush ();
+			}
+			while (true) {
+				Looper.RunMainQueue (Idle);
+				Show ();
+				if (commands.TryTake (out var command)) {
+					if (command.Trim ().Length > 0 && !Do (command))
+						break;
+				} else if (commands.IsCompleted)
+					break;
+			}
+			var activities = Phone.Activities.Reverse ().ToArray ();
+			new Handler (Looper.MainLooper).Post (() => {
+				foreach (var a in activities)
+					a.Finish ();
+			});
+			Settle ();
+		}
+	}
+}
