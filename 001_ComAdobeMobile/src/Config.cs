@@ -9,22 +9,7 @@ namespace Com.Adobe.Mobile
 	public sealed partial class Config : global::Java.Lang.Object {
 
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/adobe/mobile/Config", typeof (Config));
-
-		internal static IntPtr class_ref {
-			get { return _members.JniPeerType.PeerReference.Handle; }
-		}
-
-		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			get { return _members; }
-		}
-
-		protected override IntPtr ThresholdClass {
-			get { return _members.JniPeerType.PeerReference.Handle; }
-		}
-
-		protected override global::System.Type ThresholdType {
-			get { return _members.ManagedPeerType; }
-		}
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers => _members;
 
 		internal Config (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{

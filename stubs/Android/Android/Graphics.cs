@@ -337,9 +337,16 @@ namespace Android.Graphics
 			public Bitmap.Config InPreferredConfig;
 		}
 
-		// Resource images are not on this machine: a resource decodes to no bitmap. Files decode if written by Bitmap.Compress.
-		public static Bitmap DecodeResource (Resources res, int id) => null;
-		public static Bitmap DecodeResource (Resources res, int id, Options opts) => null;
+		// Resource images are the placeholders Resources finds; files decode if written as Bitmap.Compress writes them.
+		public static Bitmap DecodeResource (Resources res, int id)
+		{
+			try {
+				return res.Image (id);
+			} catch (Resources.NotFoundException) {
+				return null;
+			}
+		}
+		public static Bitmap DecodeResource (Resources res, int id, Options opts) => DecodeResource (res, id);
 		public static Bitmap DecodeFile (string pathName) => File.Exists (pathName) ? DecodeStream (File.OpenRead (pathName)) : null;
 		public static Bitmap DecodeFile (string pathName, Options opts) => DecodeFile (pathName);
 		public static Bitmap DecodeStream (Stream stream) { using (stream) return Bitmap.Read (stream); }

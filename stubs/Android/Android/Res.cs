@@ -70,7 +70,10 @@ namespace Android.Content.Res
 
 		// String resources are not compiled into this machine's program: a string resource reads as its name.
 		public string GetString (int id) => GetResourceEntryName (id);
-		public Drawable GetDrawable (int id) { GetResourceEntryName (id); return new Drawable (); }
+
+		// An image resource is the file res/drawable/<name>.bmp beside the program where one is there (a placeholder), else none.
+		internal Android.Graphics.Bitmap Image (int id) => Android.Graphics.BitmapFactory.DecodeFile (Path.Combine (AppContext.BaseDirectory, "res", "drawable", GetResourceEntryName (id) + ".bmp"));
+		public Drawable GetDrawable (int id) => Image (id) is Android.Graphics.Bitmap b ? new BitmapDrawable (b) : new Drawable ();
 		public Drawable GetDrawable (int id, Theme theme) => GetDrawable (id);
 		public Drawable GetDrawableForDensity (int id, int density) => GetDrawable (id);
 		public int GetDimensionPixelSize (int id) => 0;

@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
+using Com.Dordario.Syrazo.Ble.Client;
 using SyraZo;
 using SyraZo.Droid;
 using SyraZo.Native;
@@ -167,6 +169,60 @@ namespace DORRAVAN.Tests
 
             Assert.Equal(new[] { UpdateResult.Updated, UpdateResult.AlreadyUpToDate }, results);
             Assert.Equal("dst_version.txt", Assert.Single(manager.GetVersionInfoList(AirData.Map, WatchConstants.WatchModel.QXVQ6)).FileName);
+        }
+
+        private class Reads : RemoteDordarioWatchFeaturesService.RemoteWatchFeatureServiceListenerBase
+        {
+            public readonly List<byte[]> Values = new List<byte[]>();
+            public override void OnReadSettingForALM(int status, byte[] value) => Values.Add(value);
+            public override void OnReadReminderName(int status, byte[] value) => Values.Add(value);
+            public override void OnReadSettingForReminder(int status, byte[] value) => Values.Add(value);
+        }
+
+        // Jobs 3, 9, 16: a new watch holds what the app's parsers read; the pairing and the watch's memory are kept in the
+        // phone's data folder, so a second start on it finds the watch registered and reconnects it.
+        [Fact]
+        public void NewWatchHoldsWhatTheAppParses_AndARestartOnTheSameStoreReconnects()
+        {
+            StartUnpaired();
+            string oldStore = Environment.GetEnvironmentVariable("DORRAVAN_WATCH_STORE"), oldData = Environment.GetEnvironmentVariable("DORRAVAN_DATA_DIR");
+            Environment.SetEnvironmentVariable("DORRAVAN_WATCH_STORE", null);
+            Environment.SetEnvironmentVariable("DORRAVAN_DATA_DIR", Path.Combine(Path.GetTempPath(), "watchlib-" + Guid.NewGuid().ToString("N")));
+            try
+            {
+                var first = new GattClientService();
+                first.StartScan();
+                first.Connect(first.AndUpdateWatchInfoList.Single().Device);
+                var reads = new Reads();
+                first.DordarioWatchFeaturesService.AddListener(reads);
+                first.DordarioWatchFeaturesService.ReadDordarioSettingForALM();
+                first.DordarioWatchFeaturesService.ReadDordarioReminderName(3);
+                first.DordarioWatchFeaturesService.ReadDordarioSettingForReminder(3);
+
+                var alarms = new WatchSettingForALMData(reads.Values[0]);
+                Assert.Equal(AlarmCondition.Off, alarms.GetAlarmInfo(5).AlarmCondition);
+                var name = new WatchReminderNameData(reads.Values[1]);
+                var setting = new WatchSettingForReminderData(reads.Values[2]);
+                Assert.Equal(3, name.ReminderNo);
+                Assert.False(name.ValidData || setting.ValidData);
+
+                alarms.SetAlarmInfo(5, new AlarmInfo { AlarmCondition = AlarmCondition.Daily, Hour = 6, Minute = 45 });
+                first.DordarioWatchFeaturesService.WriteDordarioSettingForALM(alarms.Value);
+                first.DisconnectCompatible();
+
+                var second = new GattClientService();
+                Assert.Single(second.AndUpdateWatchInfoList);
+                second.StartScan();
+                Assert.Equal(GattClientService.StateConnected, second.GetConnectionState());
+                second.DordarioWatchFeaturesService.AddListener(reads);
+                second.DordarioWatchFeaturesService.ReadDordarioSettingForALM();
+                Assert.Equal(alarms.Value, reads.Values[3]);
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("DORRAVAN_WATCH_STORE", oldStore);
+                Environment.SetEnvironmentVariable("DORRAVAN_DATA_DIR", oldData);
+            }
         }
     }
 }

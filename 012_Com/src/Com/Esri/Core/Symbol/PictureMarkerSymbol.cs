@@ -8,24 +8,7 @@ namespace Com.Esri.Core.Symbol {
 	public class PictureMarkerSymbol : global::Com.Esri.Core.Symbol.MarkerSymbol {
 
 		internal new static readonly JniPeerMembers _members = new XAPeerMembers ("com/esri/core/symbol/PictureMarkerSymbol", typeof (PictureMarkerSymbol));
-
-		internal new static IntPtr class_ref {
-			get {
-				return _members.JniPeerType.PeerReference.Handle;
-			}
-		}
-
-		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			get { return _members; }
-		}
-
-		protected override IntPtr ThresholdClass {
-			get { return _members.JniPeerType.PeerReference.Handle; }
-		}
-
-		protected override global::System.Type ThresholdType {
-			get { return _members.ManagedPeerType; }
-		}
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers => _members;
 
 		protected PictureMarkerSymbol (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 

@@ -1,45 +1,13 @@
 using System;
 using Android.Runtime;
-using Java.Interop;
 
 namespace Com.Esri.Arcgisruntime.Ogc.Kml
 {
-	public class IconUpdatedEventArgs : global::System.EventArgs
-	{
-		public IconUpdatedEventArgs (global::Com.Esri.Arcgisruntime.Ogc.Kml.IconUpdatedEvent p0)
-		{
-			this.p0 = p0;
-		}
-		global::Com.Esri.Arcgisruntime.Ogc.Kml.IconUpdatedEvent p0;
-		public global::Com.Esri.Arcgisruntime.Ogc.Kml.IconUpdatedEvent P0 {
-			get { return p0; }
-		}
-	}
+	public class IconUpdatedEventArgs : global::Com.Esri.ListenerEventArgs<global::Com.Esri.Arcgisruntime.Ogc.Kml.IconUpdatedEvent> { public IconUpdatedEventArgs (global::Com.Esri.Arcgisruntime.Ogc.Kml.IconUpdatedEvent p0) : base (p0) {} }
 
 	[global::Android.Runtime.Register ("mono/com/esri/arcgisruntime/ogc/kml/IconUpdatedListenerImplementor")]
-	internal sealed class IIconUpdatedListenerImplementor : global::Java.Lang.Object, global::Com.Esri.Arcgisruntime.Ogc.Kml.IIconUpdatedListener {
-		object sender;
-
-		public IIconUpdatedListenerImplementor (object sender)
-			: base (
-				global::Android.Runtime.JNIEnv.StartCreateInstance ("mono/com/esri/arcgisruntime/ogc/kml/IconUpdatedListenerImplementor", "()V"),
-				JniHandleOwnership.TransferLocalRef)
-		{
-			global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V");
-			this.sender = sender;
-		}
-
-		public global::System.EventHandler<global::Com.Esri.Arcgisruntime.Ogc.Kml.IconUpdatedEventArgs> Handler;
-		public void OnIconUpdated (global::Com.Esri.Arcgisruntime.Ogc.Kml.IconUpdatedEvent p0)
-		{
-			var __h = Handler;
-			if (__h != null)
-				__h (sender, new global::Com.Esri.Arcgisruntime.Ogc.Kml.IconUpdatedEventArgs (p0));
-		}
-
-		internal static bool __IsEmpty (global::Com.Esri.Arcgisruntime.Ogc.Kml.IIconUpdatedListenerImplementor value)
-		{
-			return value.Handler == null;
-		}
+	internal sealed class IIconUpdatedListenerImplementor : global::Com.Esri.ListenerImplementor<IconUpdatedEventArgs>, IIconUpdatedListener {
+		public IIconUpdatedListenerImplementor (object sender) : base ("mono/com/esri/arcgisruntime/ogc/kml/IconUpdatedListenerImplementor", sender) {}
+		public void OnIconUpdated (global::Com.Esri.Arcgisruntime.Ogc.Kml.IconUpdatedEvent p0) => Raise (new IconUpdatedEventArgs (p0));
 	}
 }
