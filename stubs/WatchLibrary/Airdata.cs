@@ -125,6 +125,7 @@ namespace Com.Dordario.Syrazo.Airdata.Dstinfo
         internal static readonly CityInfo[] Cities =
         {
             new CityInfo(65532, "UTC", "", "", "UTC", 51.48, 0.0, 0, "Etc/UTC", 0, 0, 0, CityInfo.CityType.Utc),
+            new CityInfo(0, "UTC", "", "", "UTC", 0.0, 0.0, 0, "Etc/UTC", 0, 0, 0), // city 0: the app's world-time zone with no city, and its fallback clock
             new CityInfo(1, "Honolulu", "United States", "US", "HONOLULU", 21.31, -157.86, 1, "Pacific/Honolulu", -600, 0, 0),
             new CityInfo(2, "Los Angeles", "United States", "US", "LOS ANGELES", 34.05, -118.24, 2, "America/Los_Angeles", -480, 60, DstRule.US),
             new CityInfo(3, "New York", "United States", "US", "NEW YORK", 40.71, -74.01, 2, "America/New_York", -300, 60, DstRule.US),

@@ -266,21 +266,27 @@ namespace Android.App
 			Application?.Each (c => c.OnActivityCreated (this, state));
 		}
 
+		bool resumed;
+
 		internal void Resume ()
 		{
-			if (IsFinishing)
+			if (IsFinishing || resumed)
 				return;
 			if (IsStopped) {
 				OnStart ();
 				Application?.Each (c => c.OnActivityStarted (this));
 				IsStopped = false;
 			}
+			resumed = true;
 			OnResume ();
 			Application?.Each (c => c.OnActivityResumed (this));
 		}
 
 		internal void Pause ()
 		{
+			if (!resumed)
+				return;
+			resumed = false;
 			OnPause ();
 			Application?.Each (c => c.OnActivityPaused (this));
 		}
@@ -313,10 +319,8 @@ namespace Android.App
 				return;
 			IsFinishing = true;
 			Looper.MainLooper.Post (() => {
-				if (!IsStopped) {
-					Pause ();
-					Stop ();
-				}
+				Pause ();
+				Stop ();
 				Phone.Finished (this);
 				IsDestroyed = true;
 				OnDestroy ();

@@ -83,6 +83,7 @@ namespace DORRAVAN.Tests
 			using (var realm = Realm.GetInstance(config)) {
 				Assert.Empty(realm.All<Flag>());
 			}
+			Directory.Delete(Path.GetDirectoryName(config.DatabasePath), true);
 		}
 
 		[Fact]
@@ -118,6 +119,7 @@ namespace DORRAVAN.Tests
 				Assert.True(realm.All<Watch>().First().IsFirstTimeWalkThrough);
 			}
 			Assert.Equal(1, calls);
+			Directory.Delete(Path.GetDirectoryName(path), true);
 		}
 	}
 }
