@@ -48,8 +48,10 @@ namespace Android.OS
 			}
 		}
 
-		// The start program's loop: runs the main queue until it stays empty for `idle`.
-		public static int RunMainQueue (TimeSpan idle) => MainLooper.RunPending (idle);
+		// For the start program: waits up to `wait` for work, runs the main queue until it is empty for a moment, and returns
+		// how many items ran. A running animation or repeating timer posts again and again, as on a phone, so a caller
+		// waiting for a quiet queue needs a bound of its own.
+		public static int RunMainQueue (TimeSpan wait) => MainLooper.RunPending (wait);
 
 		public static Looper MyLooper () => MainLooper.IsCurrentThread ? MainLooper : null;
 
