@@ -34,10 +34,12 @@ namespace AndroidHost
 			Settle ();
 		}
 
-		// Runs the main queue until it has stayed empty for a moment.
+		// Runs the main queue until it has stayed empty for a moment, or for a few seconds at most (an endless animation
+		// keeps it busy, as it would keep a phone busy).
 		public static void Settle ()
 		{
-			while (Looper.RunMainQueue (Idle) > 0) { }
+			var until = DateTime.Now.AddSeconds (3);
+			while (Looper.RunMainQueue (Idle) > 0 && DateTime.Now < until) { }
 		}
 
 		// The visible texts of the page on top, then of the overlays and alerts over it, one per line.

@@ -18,7 +18,6 @@ namespace DORRAVAN.Tests
     public class WatchLibraryTests
     {
         private static readonly object Gate = new object();
-        private static bool sInitialized;
 
         private static void Pump()
         {
@@ -29,12 +28,11 @@ namespace DORRAVAN.Tests
         {
             lock (Gate)
             {
-                if (!sInitialized)
+                if (ServiceWrapper.Instance.Service == null)
                 {
                     var app = new Android.App.Application();
                     Xamarin.Forms.Forms.Init(app, null);
                     new AndroidLibrary().Init(app);
-                    sInitialized = true;
                 }
             }
             var service = ServiceWrapper.Instance.Service;
