@@ -15,11 +15,12 @@ namespace GallaVio.Droid.CountryCheck
     public static class JavaConvert
     {
         /// <summary>
-        /// DateTime to java.util.Date (milliseconds since 1970 UTC); a DateTime of unspecified kind is taken as local time.
+        /// DateTime to java.util.Date (milliseconds since 1970 UTC); a DateTime of unspecified kind is taken as local time,
+        /// and default(DateTime) (a date never set) goes as null.
         /// </summary>
         public static Java.Util.Date ToJava(DateTime date)
         {
-            return new Java.Util.Date(new DateTimeOffset(date).ToUnixTimeMilliseconds());
+            return date == default(DateTime) ? null : new Java.Util.Date(new DateTimeOffset(date).ToUnixTimeMilliseconds());
         }
 
         /// <summary>
