@@ -121,6 +121,7 @@ namespace SyraZo
                         if (mReadReminderCount <= ReminderCount)
                         {
                             ReadReminder(mReadReminderCount);
+                            return;
                         }
                     }
                     // After the fifth pair the count becomes 6 and the full list is delivered.

@@ -177,8 +177,8 @@ namespace DORRAVAN.Tests
 			log = Log(() => java.RequestReminderSettingList());
 			Assert.Contains("onReminderSettingListResults", log);
 			Assert.Contains("showReminderSetting", Log(() => GallaVio.GarreZo.QXGV1.Instance.ShowReminderSetting(GallaVioUtils.ConvertWatchName(WatchConstants.WatchModel.QXUX2))));
-			// Last: with the reminders in the library's cache 002's GarreZoIF raises the list more than once (see 002_SyraZo.md).
-			var third = lists.Last().Single(r => r.ReminderNameData.ReminderNo == 3);
+			Assert.Single(lists);
+			var third = lists[0].Single(r => r.ReminderNameData.ReminderNo == 3);
 			Assert.Equal(title, third.ReminderNameData.ReminderNameBinary.Take(3));
 			Assert.True(third.SettingForReminderData.IsReminderOn && third.SettingForReminderData.IsWeeklyMondayOn && third.SettingForReminderData.IsWeeklyWednesdayOn);
 		}
