@@ -140,6 +140,7 @@ namespace Com.Dordario.Syrazo.Application
             public static readonly WatchDataType Course = new WatchDataType("Course");
             public static readonly WatchDataType Split = new WatchDataType("Split");
             public static readonly WatchDataType SplitSingle = new WatchDataType("SplitSingle");
+            public static readonly WatchDataType Exercise = new WatchDataType("Exercise");
 
             public string Name { get; }
 

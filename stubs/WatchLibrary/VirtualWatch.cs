@@ -12,7 +12,8 @@
 //   DORRAVAN_WATCH_STORE       file that keeps the pairing, the library's records and the watch's memory between runs
 //                              (default: syrazo-watch.json in the phone's data folder, so a restart on it finds the watch paired)
 //   DORRAVAN_WATCH_MEMORY      JSON file of what a new watch holds, {"DordarioSettingForAlm": "hex bytes", "DordarioReminderName#1": ...},
-//                              over its factory state (each setting the app reads, see Factory below; others read as no bytes)
+//                              over its factory state (each setting the app reads, see Factory below; others read as no bytes);
+//                              an entry named as a kind of watch data ("Split" stopwatch log, "Exercise" step data) is a data file it holds
 //   DORRAVAN_WATCH_STATUS_TEST_DATA  CSV file of daily status test data (date,setTimeCount,otherCount,charge) for the debug loader
 using System;
 using System.Collections.Generic;
@@ -20,7 +21,10 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Text.Json;
+using Com.Dordario.Syrazo.Application;
 using Uuid = Com.Dordario.Syrazo.Ble.Common.BleConstants.GattUuid;
+
+[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("DORRAVAN.Tests")]
 
 namespace Com.Dordario.Syrazo.Ble.Client
 {
@@ -112,7 +116,7 @@ namespace Com.Dordario.Syrazo.Ble.Client
                 "DA:" + string.Join(":", hash.Take(5).Select(b => b.ToString("X2"))));
             State = File.Exists(mStorePath)
                 ? JsonSerializer.Deserialize<WatchState>(File.ReadAllText(mStorePath))
-                : new WatchState { Memory = FactoryMemory() };
+                : FactoryState();
             Discovered = State.IsPaired;
         }
 
@@ -132,9 +136,10 @@ namespace Com.Dordario.Syrazo.Ble.Client
             (Uuid.DordarioSettingForReminder, 10, 5),     // WatchSettingForReminderData(): 10 bytes (the constructor writes byte 9)
         };
 
-        private static Dictionary<string, byte[]> FactoryMemory()
+        private static WatchState FactoryState()
         {
-            var memory = new Dictionary<string, byte[]>();
+            var state = new WatchState();
+            var memory = state.Memory;
             foreach (var f in Factory)
             {
                 for (int unit = Math.Min(1, f.Units); unit <= f.Units; unit++)
@@ -147,9 +152,10 @@ namespace Com.Dordario.Syrazo.Ble.Client
             string path = Settings.Get("DORRAVAN_WATCH_MEMORY", null);
             foreach (var e in path == null ? new Dictionary<string, string>() : JsonSerializer.Deserialize<Dictionary<string, string>>(File.ReadAllText(path)))
             {
-                memory[e.Key] = Convert.FromHexString(e.Value);
+                bool dataFile = typeof(WatchDataManager.WatchDataType).GetField(e.Key) != null;
+                (dataFile ? state.DataFiles : memory)[e.Key] = Convert.FromHexString(e.Value);
             }
-            return memory;
+            return state;
         }
 
         internal void Save()
