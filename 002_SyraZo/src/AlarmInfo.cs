@@ -1,9 +1,10 @@
 namespace SyraZo
 {
     /// <summary>
-    /// One alarm of WatchSettingForALMData.
+    /// One alarm of WatchSettingForALMData. A value: the alarm pages edit a copy of the alarm read
+    /// and compare it with the original.
     /// </summary>
-    public class AlarmInfo
+    public struct AlarmInfo
     {
         public AlarmCondition AlarmCondition { get; set; }
 

@@ -368,6 +368,10 @@ namespace SyraZo
             {
                 mConnectingWatch.TimeAdjustmentHistoriesImpl.Clear();
                 mConnectingWatch.TimeAdjustmentHistoriesImpl.AddRange(histories);
+                // The library keeps a connected watch's histories on its record too.
+                VirtualRegisteredWatch registered = GetVirtualRegisteredWatch(mConnectingWatch.Identifier);
+                registered?.TimeAdjustmentHistoriesImpl.Clear();
+                registered?.TimeAdjustmentHistoriesImpl.AddRange(histories);
             }
         }
 

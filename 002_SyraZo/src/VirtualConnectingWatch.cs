@@ -16,6 +16,7 @@ namespace SyraZo
         private readonly Dictionary<WatchConstants.GattTarget, byte[]> mValues = new Dictionary<WatchConstants.GattTarget, byte[]>();
         private uint mWTCityNo = CityConstants.CITYNO_CURRENT_POS;
         private CityConstants.DstSetting mWTDstSetting = CityConstants.DstSetting.Auto;
+        private bool mHandSetIndication;
 
         public VirtualConnectingWatch(string identifier, WatchConstants.WatchModel watchModel)
         {
@@ -83,7 +84,8 @@ namespace SyraZo
         {
             byte[] value;
             mValues.TryGetValue(target, out value);
-            OnUpdatedResponse(this, new UpdatedResponseEventArgs { Result = GattResultForCallback, Target = target, Value = value });
+            // A target never written answers an empty block: nothing set.
+            OnUpdatedResponse(this, new UpdatedResponseEventArgs { Result = GattResultForCallback, Target = target, Value = value ?? new byte[0] });
         }
 
         public override void WriteCharacteristic(WatchConstants.GattTarget target, byte[] value)
@@ -93,10 +95,17 @@ namespace SyraZo
                 mValues[target] = value;
             }
             OnWriteResponse(this, new WriteResponseEventArgs { Result = GattResultForCallback, Target = target });
+            // While indicated, the hand-set commands the watch carries out (moving to a position, searching) are answered with the value.
+            var command = target == WatchConstants.GattTarget.HandSetSetting && value.Length > 0 ? (Internal.HandSetCommandId)value[0] : Internal.HandSetCommandId.Result;
+            if (mHandSetIndication && (command == Internal.HandSetCommandId.SendSetPosition || command == Internal.HandSetCommandId.StartEachAutomaticSearch || command == Internal.HandSetCommandId.StartAllAutomaticSearch))
+            {
+                OnUpdatedResponse(this, new UpdatedResponseEventArgs { Result = GattResultForCallback, Target = target, Value = value });
+            }
         }
 
         public override void WriteEnabledCCCDescriptor(WatchConstants.GattTarget target, bool enabled)
         {
+            mHandSetIndication = target == WatchConstants.GattTarget.HandSetSetting ? enabled : mHandSetIndication;
             OnWriteCCCResponse(this, new WriteResponseEventArgs { Result = GattResultForCallback, Target = target });
         }
 

@@ -36,7 +36,8 @@ namespace SyraZo
         public override List<ConnectionHistory> ConnectionHistories => new List<ConnectionHistory>();
         public override uint BatteryLogLatest => (uint)WatchConstants.BatteryLevel.Level1;
         public override uint[] BatteryLogHistories => new uint[0];
-        public override List<string> TimeAdjustmentHistories => new List<string>();
+        public List<string> TimeAdjustmentHistoriesImpl { get; } = new List<string>();
+        public override List<string> TimeAdjustmentHistories => TimeAdjustmentHistoriesImpl;
         public override DateTime LastUpdatedTime => mFirstPairingDate;
         public override uint ConnectedOrder => ConnectedOrderImpl;
         public override DateTime FirstPairingDate => mFirstPairingDate;

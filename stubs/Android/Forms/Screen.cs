@@ -101,9 +101,13 @@ namespace Xamarin.Forms.Platform.Android
 			if (!Forms.IsInitialized)
 				return;
 			var now = Paused ? new Page [0] : Chain ();
-			foreach (var p in now)
-				foreach (var e in new [] { p }.Concat (((IElementController) p).Descendants ()).OfType<VisualElement> ())
-					e.IsPlatformEnabled = true;
+			foreach (var p in now) {
+				if (!attached.TryGetValue (p, out _)) {
+					attached.Add (p, null);
+					p.DescendantAdded += (sender, e) => Enable (e.Element);
+				}
+				Enable (p);
+			}
 			var size = Device.Info.ScaledScreenSize;
 			if (now.Length > 0 && (now [0].Width != size.Width || now [0].Height != size.Height))
 				now [0].Layout (new Rectangle (0, 0, size.Width, size.Height));
@@ -115,6 +119,16 @@ namespace Xamarin.Forms.Platform.Android
 				p.SendAppearing ();
 			foreach (var p in now)
 				AttachRenderers (p);
+		}
+
+		// As a phone attaches a renderer to a view when it is added (within the same layout pass), an element added under a
+		// page that has been shown is bound to the platform at once.
+		static readonly ConditionalWeakTable<Page, object> attached = new ConditionalWeakTable<Page, object> ();
+
+		static void Enable (Element root)
+		{
+			foreach (var e in new [] { root }.Concat (((IElementController) root).Descendants ()).OfType<VisualElement> ())
+				e.IsPlatformEnabled = true;
 		}
 
 		static void AttachRenderers (Element root)
