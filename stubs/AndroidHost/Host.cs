@@ -32,6 +32,11 @@ namespace AndroidHost
 				Phone.Launch ();
 			});
 			Settle ();
+			// The splash screen shows no text: wait, as a user does, for the first screen that does.
+			var until = DateTime.Now.AddSeconds (10);
+			while (Screen ().Count == 0 && DateTime.Now < until)
+				Looper.RunMainQueue (TimeSpan.FromMilliseconds (100));
+			Settle ();
 		}
 
 		// Runs the main queue until it has stayed empty for a moment, or for a few seconds at most (an endless animation
