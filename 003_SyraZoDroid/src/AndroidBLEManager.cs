@@ -393,18 +393,18 @@ namespace SyraZo.Droid
         }
 
         /// <summary>
-        /// GBX100 always passes; the GMW_B5000 family passes only for connection kind 4 on a
-        /// reconnection; every other model is filtered out.
+        /// QXVQ6 always passes; QXUX2 passes only for connection kind 4 on a reconnection; every
+        /// other model is filtered out.
         /// </summary>
         private static bool IsEnableOnMissionStampUpdated(WatchConstants.WatchModel watchModel, int wfsBlefKindsOfConnection, bool isNewConnect)
         {
-            if (watchModel == WatchConstants.WatchModel.GBX_100)
+            if (watchModel == WatchConstants.WatchModel.QXVQ6)
             {//g-squad
                 return true;
             }
 
             //G-SHOCKモデル
-            if ((watchModel == WatchConstants.WatchModel.GMW_B5000) || (watchModel == WatchConstants.WatchModel.GMW_B5000TFC) || (watchModel == WatchConstants.WatchModel.GMW_B5000TFC_TO))
+            if (watchModel == WatchConstants.WatchModel.QXUX2)
             {
                 //KindOfConnectionがOTHERかつ新規接続でないこと
                 if ((wfsBlefKindsOfConnection == /*KindsOfConnection.OTHER*/4) && (isNewConnect == false))

@@ -131,6 +131,7 @@ namespace SyraZo.Droid
             Tuple.Create(WatchData.CourseDataAndPOI, NativeWatchDataType.Course),
             Tuple.Create(WatchData.Split, NativeWatchDataType.Split),
             Tuple.Create(WatchData.SplitSingle, NativeWatchDataType.SplitSingle),
+            Tuple.Create(WatchData.Exercise, NativeWatchDataType.Exercise),
         };
 
         /// <summary>The library's kind of watch data, or null for a kind the library does not transfer.</summary>

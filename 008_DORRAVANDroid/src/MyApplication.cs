@@ -598,9 +598,9 @@ namespace DORRAVAN.Droid
 
         private void OnMissionStampUpdated(object sender, OnMissionStampUpdatedEventArgs e)
         {
-            // Acts only on GetTimeConnect events that carry at least one stamp, and only when a GPS or
+            // Acts only on Reconnect events that carry at least one stamp, and only when a GPS or
             // network location provider is enabled. Only the first stamp is forwarded.
-            if (e.KindOfConnection == KindOfConnection.GetTimeConnect &&
+            if (e.KindOfConnection == KindOfConnection.Reconnect &&
                 e.StampList.Count > 0)
             {
                 LocationManager lm = (LocationManager)ApplicationContext.GetSystemService(Context.LocationService);
@@ -612,7 +612,7 @@ namespace DORRAVAN.Droid
                     List<DateTime> pointDates = new List<DateTime>();
                     pointDates.Add(e.StampList[0]);
 
-                    // For GetTimeConnect, the only kind that gets this far, this is always ReconnectForGetCurrentTime.
+                    // For Reconnect, the only kind that gets this far, this is always Reconnect.
                     GallaVio.GarreZo.Native.ConnectionType connectionType =
                         ConvertConnectionFromConnectionType(e.KindOfConnection);
 

@@ -136,8 +136,8 @@ namespace Com.Dordario.Syrazo.Airdata.Dstinfo
             new CityInfo(8, "Dubai", "United Arab Emirates", "AE", "DUBAI", 25.20, 55.27, 4, "Asia/Dubai", 240, 0, 0),
             new CityInfo(9, "Delhi", "India", "IN", "DELHI", 28.61, 77.21, 4, "Asia/Kolkata", 330, 0, 0),
             new CityInfo(10, "Beijing", "China", "CN", "BEIJING", 39.90, 116.41, 4, "Asia/Shanghai", 480, 0, 0),
-            new CityInfo(11, "Hong Kong", "Hong Kong", "HK", "HONG KONG", 22.32, 114.17, 4, "Asia/Hong_Kong", 480, 0, 0),
-            new CityInfo(12, "Tokyo", "Japan", "JP", "TOKYO", 35.68, 139.69, 4, "Asia/Tokyo", 540, 0, 0),
+            new CityInfo(202, "Hong Kong", "Hong Kong", "HK", "HONG KONG", 22.32, 114.17, 4, "Asia/Hong_Kong", 480, 0, 0),
+            new CityInfo(281, "Tokyo", "Japan", "JP", "TOKYO", 35.68, 139.69, 4, "Asia/Tokyo", 540, 0, 0), // 281 and 202: the app's home and world cities for a watch that holds none
             new CityInfo(13, "Sydney", "Australia", "AU", "SYDNEY", -33.87, 151.21, 5, "Australia/Sydney", 600, 60, DstRule.AU),
             new CityInfo(14, "Auckland", "New Zealand", "NZ", "AUCKLAND", -36.85, 174.76, 5, "Pacific/Auckland", 720, 60, DstRule.NZ),
         };

@@ -94,12 +94,16 @@ namespace Com.Dordario.Syrazo.Ble.Client
             }
         }
 
-        /// <summary>Starts the one service of the process (once) and hands its binder to the connection.</summary>
+        /// <summary>
+        /// Starts the one service of the process (once) and hands its binder to the connection. Once started, the service
+        /// reconnects a paired watch that advertises, as after a scan (posted, so the app has taken the connection first).
+        /// </summary>
         public static void BindService(Context context, IServiceConnection connection)
         {
             if (sService == null)
             {
                 sService = new GattClientService();
+                new Handler(Looper.MainLooper).Post(sService.TryReconnect);
             }
             connection.OnServiceConnected(new ComponentName("com.dordario.syrazo", "GattClientService"), new LocalBinder(sService));
         }
@@ -260,7 +264,7 @@ namespace Com.Dordario.Syrazo.Ble.Client
         /// <summary>
         /// Connecting, then pairing if the watch is new (failing as the settings say), then Connected with the kind of
         /// connection. On connecting the library sets the watch's time (a new watch also gets the phone's home city) and
-        /// records the connection.
+        /// records the connection; the watch then sends the step data it holds.
         /// </summary>
         private void ConnectWatch(int kind)
         {
@@ -293,7 +297,7 @@ namespace Com.Dordario.Syrazo.Ble.Client
             s.BatteryLog.Add(Watch.Battery);
             DateTime local = DateTimeOffset.FromUnixTimeMilliseconds(now).LocalDateTime;
             s.ConnectionHistory.Add(local.ToString("yyyy/MM/dd HH:mm:ss") + " connect kind=" + kind + (isNewConnect ? " new" : ""));
-            s.TimeSetHistory.Add(local.ToString("yyyy/MM/dd HH:mm:ss"));
+            s.TimeSetHistory.Insert(0, local.ToString("yyyy/MM/dd/HH:mm", System.Globalization.CultureInfo.InvariantCulture)); // newest first, the watch's form
             s.SetTimeLatest = now;
             s.AnalyticsLatest = now;
             s.ConnectLatest = now;
@@ -318,6 +322,10 @@ namespace Com.Dordario.Syrazo.Ble.Client
             {
                 l.OnFixedKindsOfConnection(WatchDevice, utc, kind, isNewConnect);
                 l.OnUpdateTimeConnectionLogHistory(WatchDevice, new List<Calendar> { utc }, kind, isNewConnect);
+            }
+            if (s.DataFiles.ContainsKey(WatchDataManager.WatchDataType.Exercise.Name))
+            {
+                TransmitFromWatch(WatchDataManager.WatchDataType.Exercise);
             }
             if (s.AirDataVersion != SyraZo.Instance.AirData.DstInfo.Version)
             {

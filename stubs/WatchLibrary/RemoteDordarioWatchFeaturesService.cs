@@ -77,12 +77,15 @@ namespace Com.Dordario.Syrazo.Ble.Client
         public void ReadDordarioSettingForCountDownAlarm(sbyte unit) { var v = Read(Uuid.DordarioSettingForCountDownAlarm, unit); Each(l => l.OnReadSettingForCountDownAlarm(GattSuccess, v)); }
         public void WriteDordarioSettingForCountDownAlarm(byte[] value) { WriteUnit(Uuid.DordarioSettingForCountDownAlarm, value); Each(l => l.OnWriteSettingForCountDownAlarm(GattSuccess)); }
 
-        /// <summary>Hand-set commands are stored; while indications are on, the watch indicates the hand-set value it now holds.</summary>
+        /// <summary>
+        /// Hand-set commands are stored; while indications are on, the watch indicates the hand-set value it now holds after a
+        /// command whose outcome it reports (first command SendSetPosition 0x08, or an automatic search 0x0A/0x0B).
+        /// </summary>
         public void WriteDordarioSettingForHandSet(byte[] value)
         {
             Write(Uuid.DordarioSettingForHandSet, value);
             Each(l => l.OnWriteSettingForHandSet(GattSuccess));
-            if (mHandSetIndication)
+            if (mHandSetIndication && value.Length > 0 && (value[0] == 0x08 || value[0] == 0x0A || value[0] == 0x0B))
             {
                 var v = Read(Uuid.DordarioSettingForHandSet);
                 Each(l => l.OnChangedWfsSettingForHandSet(v));

@@ -1,5 +1,5 @@
 // Stands in for the watch maker's Bluetooth library: home/world city reading and writing, and the watch-data transfers
-// (CEP and course files to the watch, logs and split data from it). The cities and data go into the virtual watch.
+// (CEP and course files to the watch, logs, split and step data from it). The cities and data go into the virtual watch.
 using System;
 using System.Collections.Generic;
 using System.IO;

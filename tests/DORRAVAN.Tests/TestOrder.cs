@@ -1,4 +1,26 @@
+using System.Collections.Generic;
+using System.Linq;
 using Xunit;
+using Xunit.Abstractions;
+using Xunit.Sdk;
 
-// The app runs on one phone: one main queue, one Xamarin.Forms platform, one virtual watch. Tests take turns on it.
+// The app runs on one phone: one main queue, one Xamarin.Forms platform, one virtual watch. Tests take turns on it, and
+// those that start the whole Android head in this process (Droid*) come last, since the app then stays alive and reacts to
+// the watch's events.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
+[assembly: TestCollectionOrderer("DORRAVAN.Tests.AppLast", "DORRAVAN.Tests")]
+[assembly: TestCaseOrderer("DORRAVAN.Tests.AppLast", "DORRAVAN.Tests")]
+
+namespace DORRAVAN.Tests
+{
+	public class AppLast : ITestCollectionOrderer, ITestCaseOrderer
+	{
+		static int Rank (string name) => name.Contains ("Droid") ? 1 : 0;
+
+		public IEnumerable<ITestCollection> OrderTestCollections (IEnumerable<ITestCollection> collections) =>
+			collections.OrderBy (c => Rank (c.DisplayName)).ThenBy (c => c.DisplayName);
+
+		public IEnumerable<TTestCase> OrderTestCases<TTestCase> (IEnumerable<TTestCase> testCases) where TTestCase : ITestCase =>
+			testCases.OrderBy (t => Rank (t.TestMethod.TestClass.Class.Name)).ThenBy (t => t.TestMethod.TestClass.Class.Name).ThenBy (t => t.DisplayName);
+	}
+}

@@ -87,6 +87,14 @@ namespace DORRAVAN.Tests
 
 		private static T Observer<T>() where T : class => Xamarin.Forms.DependencyService.Get<T>();
 
+		// What the watch sends, as a data file it holds (what DORRAVAN_WATCH_MEMORY gives a new watch); null takes it away.
+		private static void WatchHolds(string kind, byte[] data)
+		{
+			var watch = ServiceWrapper.Instance.Service.Watch;
+			if (data == null) watch.State.DataFiles.Remove(kind); else watch.State.DataFiles[kind] = data;
+			watch.Save();
+		}
+
 		// Job 11: the interval-timer request writes the five "MM:SS" items and the repeat count; an item that is not "MM:SS" goes as 00:00.
 		[Fact]
 		public void IntervalTimerRequest_WritesItemsAndRepeat_AndAnswersTheJavaSide()
@@ -106,7 +114,8 @@ namespace DORRAVAN.Tests
 			Assert.Equal(new[] { "01:30/1", "00:45/2", "10:05/1", "02:00/2", "00:00/1" }, items);
 		}
 
-		// Job 12: the stopwatch target request writes the targets ("HH:MM:SS"); an imported log is handed to the Java side.
+		// Job 12: the stopwatch target request writes the targets ("HH:MM:SS"); the log import hands the watch's log to the Java side,
+		// and a watch with no log gives none.
 		[Fact]
 		public void StopWatchTargetRequest_WritesTargets_AndLogImportReachesTheJavaSide()
 		{
@@ -121,17 +130,36 @@ namespace DORRAVAN.Tests
 			var times = new uint[] { 1, 2, 3, 10 }.Select(written.GetSTWTargetTimeInfo).Select(t => $"{t.Hour:00}:{t.Minute:00}:{t.Second:00}");
 			Assert.Equal(new[] { "01:02:03", "00:10:00", "00:00:00", "09:59:59" }, times);
 
-			var split = new GallaVio.DorraVan.Native.SplitData { SplitNo = 1, SplitDate = "00,01,02,03" };
-			var record = new GallaVio.DorraVan.Native.StopWatchLogData { StartDate = DateTime.Now, SplitList = new List<GallaVio.DorraVan.Native.SplitData> { split } };
 			var qxvq6 = GallaVio.DorraVan.QXVQ6.Instance;
 			log = Log(() => { qxvq6.ShowStopWatchSetting(watch.Identifier); qxvq6.ShowStopWatchLogConnectDialog(watch.Identifier); });
-			log += Log(() => qxvq6.SendStopWatchLogData(new List<GallaVio.DorraVan.Native.StopWatchLogData> { record }, watch.Identifier));
 			Assert.Contains("showStopWatchSetting", log);
 			Assert.Contains("showStopwatchLogConnectDialog", log);
+
+			// As HomeStopWatchSubCardQXVQ6 imports: a record started 2026-12-13 09:30 (BCD), its start entry and splits 1 and 2 of
+			// 6 bytes (number, hour, minute, second, 1/100 s).
+			var logs = new List<WatchDataForSplit>();
+			StepTrackerIF.Instance.OnSendStopWatchLogData += (s, e) => logs.Add(e.WatchDataForSplit);
+			WatchHolds("Split", Convert.FromHexString("FA2612130930" + "000000000000" + "000100010203" + "000200023050"));
+			try
+			{
+				log = Log(() => WatchDataManager.Instance.StartWatchDataTransmit(watch.Identifier, WatchData.Split, (string)null));
+			}
+			finally
+			{
+				WatchHolds("Split", null);
+			}
 			Assert.Contains("sendStopWatchLogData", log);
+			var imported = Assert.Single(Assert.Single(logs).RecordList);
+			Assert.Equal(new DateTime(2026, 12, 13, 9, 30, 0), imported.StartDate);
+			Assert.Equal(new[] { "1 62030", "2 150500" }, imported.SplitList.Select(p => p.SplitNum + " " + p.SplitTimeInMills));
+
+			log = Log(() => WatchDataManager.Instance.StartWatchDataTransmit(watch.Identifier, WatchData.Split, (string)null));
+			Assert.DoesNotContain("sendStopWatchLogData", log);
+			Assert.Single(logs);
 		}
 
-		// Job 13: the profile request writes goal steps, height and weight; step data is handed to the Java side.
+		// Job 13: the profile request writes goal steps, height and weight; the step data the watch holds is sent on connecting and
+		// handed to the Java side.
 		[Fact]
 		public void ProfileRequest_WritesExerciseSetting_AndStepDataReachesTheJavaSide()
 		{
@@ -143,12 +171,29 @@ namespace DORRAVAN.Tests
 			var written = new WatchSettingForExerciseData(Read(watch, WatchConstants.GattTarget.ExerciseSetting));
 			Assert.Equal(new uint[] { 12000, 172, 64 }, new[] { written.GoalStep, written.Height, written.Weight });
 
-			var hours = new List<GallaVio.DorraVan.Native.ExerciseHourLog> { new GallaVio.DorraVan.Native.ExerciseHourLog { Step0 = 120, Exercise = 1 } };
-			var days = new List<GallaVio.DorraVan.Native.ExerciseDailyLog> { new GallaVio.DorraVan.Native.ExerciseDailyLog { StepDaily = 8000 } };
 			log = Log(() => GallaVio.DorraVan.QXVQ6.Instance.ShowProfileSetting(watch.Identifier));
-			log += Log(() => GallaVio.DorraVan.QXVQ6.Instance.SendStepTrackerDataResults(hours, days, watch.Identifier));
 			Assert.Contains("showProfileSetting", log);
+
+			// WatchDataForExercise's layout: 120 steps in the first quarter of the first half hour, exercise 1 in it, 8000 steps on day 1.
+			var data = new byte[0x02A8];
+			data[0] = 120;
+			data[0x01E0] = 1;
+			BitConverter.GetBytes(8000).CopyTo(data, 0x0270);
+			var steps = new List<WatchDataForExercise>();
+			StepTrackerIF.Instance.OnSendStepTrackerDataResults += (s, e) => steps.Add(e.WatchDataForExercise);
+			WatchHolds("Exercise", data);
+			try
+			{
+				log = Log(() => { BLEManager.Instance.DisconnectWatch(); Pump(); Connect(); });
+			}
+			finally
+			{
+				WatchHolds("Exercise", null);
+			}
 			Assert.Contains("sendStepTrackerDataResults", log);
+			var sent = Assert.Single(steps);
+			Assert.Equal(new long[] { 120, 1 }, new[] { sent.HalfAnHourLogList[0].Step0, sent.HalfAnHourLogList[0].Exercise });
+			Assert.Equal(8000L, sent.DailyLogList[0].Step);
 		}
 
 		// Job 16: a reminder with an id outside 1..5 or a negative setting is refused without a write; a valid one is written and the

@@ -31,5 +31,29 @@ namespace DORRAVAN.Tests
 			Assert.Contains (AppResources.please_select_the_model, screens.Last ());
 			Assert.DoesNotContain (screens, s => Shows (s, AppResources.terms_of_use));
 		}
+
+		// Job 3: model select -> the model -> the guidance page finds the virtual watch -> its detect popup -> register -> the
+		// app connects and stores the watch -> the model's home page (after its first-time walkthrough), connected; a restart
+		// reconnects.
+		[Theory]
+		[InlineData ("DORDARIO QXVQ6", "QXVQ6", "skip")]
+		[InlineData ("DORDARIO QXUX2", "QXUX2", "START")]
+		public void PairAndConnectAWatch (string deviceName, string model, string walkthroughButton)
+		{
+			using var app = new AppRun ();
+			app.Settings ["DORRAVAN_WATCH_NAME"] = deviceName;
+			var leave = walkthroughButton == "skip" ? AppResources.skip : walkthroughButton;
+			var screens = app.Run (UnlockTerms.Concat (new [] { "tap " + AppResources.agree_to_all_and_continue, "tap " + AppResources.agree_and_continue,
+				"tap " + model, "tap " + AppResources.register_the_watch_to_the_app, "tap " + leave, "tap " + AppResources.connected }).ToArray ());
+			Assert.Contains (screens, s => Shows (s, AppResources.a_new_watch_was_found) && s.Contains (model));
+			Assert.Contains (screens, s => s.Contains (AppResources.connected));
+			Assert.Contains ("AppSettings.AddWatchInfo(", app.Log);
+			Assert.Contains ("Kind=NewConnect, State=Connected", app.Log);
+
+			// A restart reconnects to the stored watch and shows its home page.
+			screens = app.Run ("tap " + AppResources.connected);
+			Assert.Contains (screens, s => s.Contains (AppResources.connected));
+			Assert.DoesNotContain (screens, s => Shows (s, AppResources.please_select_the_model));
+		}
 	}
 }

@@ -89,6 +89,25 @@ namespace DORRAVAN.Tests
             Assert.Equal(new[] { WatchConstants.GattResult.Failed }, results);
         }
 
+        // Job 15: each connection's time is a mission stamp for the app's step-tracker watch (QXVQ6); for its time & place watch
+        // (QXUX2) only on a reconnection of kind other.
+        [Fact]
+        public void ConnectionsOfTheAppsWatches_RaiseMissionStamps()
+        {
+            var ble = StartUnpaired();
+            var stamps = new List<string>();
+            ble.OnMissionStampUpdated += (s, e) => stamps.Add(e.KindOfConnection + " " + e.StampList.Count);
+            var watch = Connect(ble, new List<string>());
+            ble.DisconnectWatch();
+            Pump();
+            ble.ConnectWatch(watch.Identifier);
+            Pump();
+            ble.DisconnectWatch();
+            Pump();
+
+            Assert.Equal(watch.WatchModel == WatchConstants.WatchModel.QXUX2 ? new[] { "Reconnect 1" } : new[] { "NewConnect 1", "Reconnect 1" }, stamps);
+        }
+
         [Fact]
         public void SettingsWrittenThroughConnectingWatch_ReadBackEqual()
         {
