@@ -128,7 +128,7 @@ namespace AndroidHost
 			return true;
 		}
 
-		static bool Shows (string text) => Screen ().Any (line => line.Contains (text));
+		static bool Shows (string text) => Screen ().Any (line => line.Contains (text)) || Find (HeadlessScreen.CurrentPage, e => (e as VisualElement)?.AutomationId == text).Any ();
 
 		static bool Tap (string text)
 		{
@@ -136,7 +136,8 @@ namespace AndroidHost
 			if (alert != null)
 				return HeadlessScreen.Answer (alert, alert.Buttons.FirstOrDefault (b => b == text) ?? alert.Buttons.FirstOrDefault (b => b.Contains (text)));
 			var page = HeadlessScreen.CurrentPage;
-			var target = Find (page, e => Text (e) == text).LastOrDefault () ?? Find (page, e => Text (e)?.Contains (text) == true).LastOrDefault ();
+			var target = Find (page, e => Text (e) == text).LastOrDefault () ?? Find (page, e => Text (e)?.Contains (text) == true).LastOrDefault ()
+				?? Find (page, e => (e as VisualElement)?.AutomationId == text).LastOrDefault ();  // an image-only button, by its accessibility name
 			for (var e = target; e != null; e = e.Parent) {
 				switch (e) {
 				case Button b:
