@@ -46,13 +46,7 @@ namespace DORRAVAN
                     Spacing = 0,
                     Children =
                     {
-                        new DordarioLabel
-                        {
-                            AutomationId = "ATLabel_Description",
-                            Style = SettingsStyle.DescriptionTextStyle(),
-                            Text = DORRAVAN.Resx.AppResources.i_agree_that_dordario_uses_my_personal_data_related_to_use_of_this_app_and_connected_watch,
-                            Margin = new Thickness(15, 30, 15, 20),
-                        },
+                        SettingsLine.Description(DORRAVAN.Resx.AppResources.i_agree_that_dordario_uses_my_personal_data_related_to_use_of_this_app_and_connected_watch),
                         new DordarioSeparator(),
                         CreateOptionLine(DORRAVAN.Resx.AppResources.i_agree_that_dordario_may_analyze_the_operating_status_of_the_app, mAnalyzeSwitch),
                         new DordarioSeparator { Style = SettingsStyle.SettingLineSeparatorStyle() },

@@ -26,13 +26,7 @@ namespace DORRAVAN
                 Spacing = 0,
                 Children =
                 {
-                    new DordarioLabel
-                    {
-                        AutomationId = "ATLabel_Description",
-                        Style = SettingsStyle.DescriptionTextStyle(),
-                        Text = DORRAVAN.Resx.AppResources.to_connect_to_a_different_watch,
-                        Margin = new Thickness(15, 30, 15, 20)
-                    },
+                    SettingsLine.Description(DORRAVAN.Resx.AppResources.to_connect_to_a_different_watch),
                     new DordarioSeparator(),
                     disconnectLine,
                     new DordarioSeparator()

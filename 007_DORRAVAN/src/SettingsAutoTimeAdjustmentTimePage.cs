@@ -20,13 +20,7 @@ namespace DORRAVAN
             base.OnAppearingStarted();
 
             var layout = new StackLayout { Spacing = 0 };
-            layout.Children.Add(new DordarioLabel
-            {
-                AutomationId = "ATLabel_Description",
-                Style = SettingsStyle.DescriptionTextStyle(),
-                Text = DORRAVAN.Resx.AppResources.the_watch_checks_if_the_auto_time_adjustment_function_is_working_normally_and_notifies_you_accordingly,
-                Margin = new Thickness(15, 30, 15, 20)
-            });
+            layout.Children.Add(SettingsLine.Description(DORRAVAN.Resx.AppResources.the_watch_checks_if_the_auto_time_adjustment_function_is_working_normally_and_notifies_you_accordingly));
             foreach (var watch in BLEManager.Instance.RegisteredWatches)
             {
                 layout.Children.Add(new DordarioLabel { Style = SettingsStyle.SettingGroupTitleStyle(), Text = watch.NickName });

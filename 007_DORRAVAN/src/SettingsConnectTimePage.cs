@@ -27,13 +27,7 @@ namespace DORRAVAN
                 Spacing = 0,
                 Children =
                 {
-                    new DordarioLabel
-                    {
-                        AutomationId = "ATLabel_Description",
-                        Style = SettingsStyle.DescriptionTextStyle(),
-                        Text = DORRAVAN.Resx.AppResources.automatically_adjusts_your_watch,
-                        Margin = new Thickness(15, 30, 15, 20)
-                    },
+                    SettingsLine.Description(DORRAVAN.Resx.AppResources.automatically_adjusts_your_watch),
                     new DordarioSeparator(),
                     new DordarioLabel
                     {

@@ -22,13 +22,7 @@ namespace DORRAVAN
             base.OnAppearingStarted();
 
             var layout = new StackLayout { Spacing = 0 };
-            layout.Children.Add(new DordarioLabel
-            {
-                AutomationId = "ATLabel_Description",
-                Style = SettingsStyle.DescriptionTextStyle(),
-                Text = DORRAVAN.Resx.AppResources.to_show_the_demo_mode,
-                Margin = new Thickness(15, 30, 15, 20)
-            });
+            layout.Children.Add(SettingsLine.Description(DORRAVAN.Resx.AppResources.to_show_the_demo_mode));
             layout.Children.Add(new DordarioSeparator());
             foreach (var model in DEMO_MODELS)
             {

@@ -37,5 +37,19 @@ namespace DORRAVAN
             lineButton.Children.Add(layout);
             return lineButton;
         }
+
+        /// <summary>
+        /// 設定画面の先頭に置く説明文。
+        /// </summary>
+        internal static DordarioLabel Description(string aText)
+        {
+            return new DordarioLabel
+            {
+                AutomationId = "ATLabel_Description",
+                Style = SettingsStyle.DescriptionTextStyle(),
+                Text = aText,
+                Margin = new Thickness(15, 30, 15, 20)
+            };
+        }
     }
 }

@@ -20,13 +20,7 @@ namespace DORRAVAN
             base.OnAppearingStarted();
 
             var layout = new StackLayout { Spacing = 0 };
-            layout.Children.Add(new DordarioLabel
-            {
-                AutomationId = "ATLabel_Description",
-                Style = SettingsStyle.DescriptionTextStyle(),
-                Text = DORRAVAN.Resx.AppResources.this_obtains_the_time_accurately,
-                Margin = new Thickness(15, 30, 15, 20)
-            });
+            layout.Children.Add(SettingsLine.Description(DORRAVAN.Resx.AppResources.this_obtains_the_time_accurately));
             layout.Children.Add(new DordarioLabel { Style = SettingsStyle.SettingGroupTitleStyle(), Text = DORRAVAN.Resx.AppResources.time_adjustment_history });
             layout.Children.Add(new DordarioSeparator());
             var watch = BLEManager.Instance.ConnectingWatch;
