@@ -27,7 +27,7 @@ namespace DORRAVAN.Tests
 			}
 			else if (!Phone.Activities.OfType<MainActivity> ().Any ()) {
 				// Another test made and created the application already: only the launcher tap is left.
-				new Handler (Looper.MainLooper).Post (Phone.Launch);
+				new Handler (Looper.MainLooper).Post (() => Phone.Launch ());
 				Host.Settle ();
 			}
 			for (int i = 0; i < 50 && !(Phone.CurrentActivity is MainActivity); i++)
