@@ -17,8 +17,9 @@ namespace AndroidHost
 	{
 		static readonly TimeSpan Idle = TimeSpan.FromMilliseconds (300);
 
-		// Creates the application and starts its launcher activity; returns once the screen has settled.
-		public static void Start ()
+		// Creates the application and starts its launcher activity (opened with `link` when one is given); returns once the
+		// screen has settled.
+		public static void Start (string link = null)
 		{
 			var app = Assembly.Load ("DORRAVAN.Droid").GetTypes ()
 				.First (t => typeof (Android.App.Application).IsAssignableFrom (t) && t.GetCustomAttribute<ApplicationAttribute> () != null);
@@ -29,7 +30,7 @@ namespace AndroidHost
 					? (Android.App.Application) handleCtor.Invoke (new object [] { IntPtr.Zero, Android.Runtime.JniHandleOwnership.DoNotTransfer })
 					: (Android.App.Application) Activator.CreateInstance (app);
 				application.OnCreate ();
-				Phone.Launch ();
+				Phone.Launch (link);
 			});
 			Settle ();
 			// The splash screen shows no text: wait, as a user does, for the first screen that does.
@@ -47,19 +48,45 @@ namespace AndroidHost
 			while (Looper.RunMainQueue (Idle) > 0 && DateTime.Now < until) { }
 		}
 
-		// The visible texts of the page on top, then of the overlays and alerts over it, one per line.
+		static NotificationManager Notifications => (NotificationManager) Phone.GetSystemService (Android.Content.Context.NotificationService);
+
+		// The visible texts of the page on top, then of the overlays and alerts over it, one per line; then the notifications
+		// posted, a line each.
 		public static List<string> Screen ()
 		{
 			var lines = new List<string> ();
 			var page = HeadlessScreen.CurrentPage;
 			if (page != null)
 				Texts (page, lines);
+			foreach (var view in Overlays ().OfType<Android.Widget.TextView> ())
+				lines.Add (view.Text);
 			foreach (var alert in HeadlessScreen.Alerts) {
 				lines.AddRange (new [] { alert.Title, alert.Message }.Where (t => !string.IsNullOrEmpty (t)));
 				lines.AddRange (alert.Buttons);
 			}
+			lock (Notifications.Posted)
+				lines.AddRange (Notifications.Posted.Values.Select (n => "notification: " + Notice (n)));
 			return lines;
 		}
+
+		// The views added over every window (WindowManager.AddView) and the visible views inside them.
+		static List<Android.Views.View> Overlays ()
+		{
+			var views = new List<Android.Views.View> ();
+			void Add (Android.Views.View v)
+			{
+				if (v.Visibility != Android.Views.ViewStates.Visible)
+					return;
+				views.Add (v);
+				for (int i = 0; i < (v as Android.Views.ViewGroup)?.ChildCount; i++)
+					Add (((Android.Views.ViewGroup) v).GetChildAt (i));
+			}
+			foreach (var v in ((Android.Views.WindowManager) Phone.GetSystemService (Android.Content.Context.WindowService)).Overlays.ToArray ())
+				Add (v);
+			return views;
+		}
+
+		static string Notice (Notification n) => (n.Title + " / " + n.Text).Replace ("\r", "").Replace ('\n', ' ');
 
 		static void Texts (Element element, List<string> lines)
 		{
@@ -79,6 +106,8 @@ namespace AndroidHost
 			case Button b: return b.Text;
 			case InputView i: return i.GetValue (Entry.TextProperty) as string ?? (i as Entry)?.Placeholder;
 			case Switch s: return s.IsToggled ? "[on]" : "[off]";
+			case Slider s: return "[slider " + s.Value.ToString (System.Globalization.CultureInfo.InvariantCulture) + "]";
+			case View v when v.GetType ().GetProperty ("IsChecked")?.GetValue (v) is true: return "[x]";
 			default: return null;
 			}
 		}
@@ -113,28 +142,58 @@ namespace AndroidHost
 				if (!Tap (arg))
 					Console.Error.WriteLine ("nothing on screen shows \"" + arg + "\"");
 				break;
+			case "wait":
+				// The phone is left until its clock shows HH:MM: the alarms due by then go off (the clock itself is not moved).
+				var now = DateTime.Now;
+				var at = now.Date + TimeSpan.Parse (arg);
+				var fired = ((AlarmManager) Phone.GetSystemService (Android.Content.Context.AlarmService))
+					.Fire (new DateTimeOffset (at > now ? at : at.AddDays (1)).ToUnixTimeMilliseconds ());
+				Console.Error.WriteLine (fired + " alarm(s) went off");
+				break;
+			case "bluetooth":
+				// The user switches the phone's Bluetooth on or off (quick settings).
+				if (arg == "off")
+					Android.Bluetooth.BluetoothAdapter.DefaultAdapter.Disable ();
+				else
+					Android.Bluetooth.BluetoothAdapter.DefaultAdapter.Enable ();
+				break;
 			case "type":
-				var entry = Find (HeadlessScreen.CurrentPage, e => e is InputView).LastOrDefault ();
-				if (entry != null)
+				// Into the entry on screen; else a time picker (a view with a TimeSpan Time) takes H:MM or H:MM:SS, a slider a number.
+				var entry = Find (HeadlessScreen.CurrentPage, e => e is InputView || e is Slider || e.GetType ().GetProperty ("Time")?.PropertyType == typeof (TimeSpan)).LastOrDefault ();
+				if (entry is InputView)
 					entry.SetValue (Entry.TextProperty, arg);
+				else if (entry is Slider slider)
+					slider.Value = double.Parse (arg, System.Globalization.CultureInfo.InvariantCulture);
+				else if (entry != null)
+					entry.GetType ().GetProperty ("Time").SetValue (entry, TimeSpan.Parse (arg));
 				else
 					Console.Error.WriteLine ("no entry on screen");
 				break;
 			default:
-				Console.Error.WriteLine ("commands: tap TEXT, back, type TEXT, quit");
+				Console.Error.WriteLine ("commands: tap TEXT, back, type TEXT, wait HH:MM, bluetooth on|off, quit");
 				break;
 			}
 			Settle ();
 			return true;
 		}
 
-		static bool Shows (string text) => Screen ().Any (line => line.Contains (text)) || Find (HeadlessScreen.CurrentPage, e => (e as VisualElement)?.AutomationId == text).Any ();
+		static bool Shows (string text) => Screen ().Any (line => line.Contains (text)) || Overlays ().Any (v => v.ContentDescription == text) || Find (HeadlessScreen.CurrentPage, e => (e as VisualElement)?.AutomationId == text).Any ();
 
 		static bool Tap (string text)
 		{
 			var alert = HeadlessScreen.Alerts.LastOrDefault ();
 			if (alert != null)
 				return HeadlessScreen.Answer (alert, alert.Buttons.FirstOrDefault (b => b == text) ?? alert.Buttons.FirstOrDefault (b => b.Contains (text)));
+			int? notice;
+			lock (Notifications.Posted)
+				notice = Notifications.Posted.Where (n => Notice (n.Value).Contains (text)).Select (n => (int?) n.Key).FirstOrDefault ();
+			if (notice != null)
+				return Notifications.Tap (notice.Value);
+			// The overlays lie over the page.
+			var overlay = Overlays ().LastOrDefault (v => v.ContentDescription == text || (v as Android.Widget.TextView)?.Text?.Contains (text) == true);
+			for (var v = overlay; v != null; v = v.Parent as Android.Views.View)
+				if (v.PerformClick ())
+					return true;
 			var page = HeadlessScreen.CurrentPage;
 			var target = Find (page, e => Text (e) == text).LastOrDefault () ?? Find (page, e => Text (e)?.Contains (text) == true).LastOrDefault ()
 				?? Find (page, e => (e as VisualElement)?.AutomationId == text).LastOrDefault ();  // an image-only button, by its accessibility name
@@ -172,7 +231,7 @@ namespace AndroidHost
 
 		// The start program: start, then show the screen after each change and carry out the commands read from the input
 		// until `quit` or its end. The main queue keeps running while the user is idle, so timers and animations go on.
-		public static void Run (TextReader input, TextWriter output)
+		public static void Run (TextReader input, TextWriter output, string link = null)
 		{
 			var commands = new System.Collections.Concurrent.BlockingCollection<string> ();
 			new System.Threading.Thread (() => {
@@ -181,7 +240,7 @@ namespace AndroidHost
 					commands.Add (line);
 				commands.CompleteAdding ();
 			}) { IsBackground = true }.Start ();
-			Start ();
+			Start (link);
 			var shown = "";
 			void Show ()
 			{

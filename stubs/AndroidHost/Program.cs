@@ -1,12 +1,12 @@
 // The phone's part of the start (PLAN.md, The start): `dotnet run --project stubs/AndroidHost`, then type commands:
-// tap TEXT, back, type TEXT, quit.
+// tap TEXT, back, type TEXT, wait HH:MM, bluetooth on|off, quit. An argument is a link that the app is opened with.
 namespace AndroidHost
 {
 	public static class Program
 	{
 		public static int Main (string [] args)
 		{
-			Host.Run (System.Console.In, System.Console.Out);
+			Host.Run (System.Console.In, System.Console.Out, args.Length > 0 ? args [0] : null);
 			return 0;
 		}
 	}

@@ -184,11 +184,13 @@ namespace Android.App
 		}
 
 		// The launcher's tap on the app icon: starts the activity marked MainLauncher in the application's assembly.
-		public static void Launch ()
+		// The launcher icon, or a link the app is opened with (`link`: the intent's data, as when a user opens a shared link).
+		public static void Launch (string link = null)
 		{
 			var type = Application.GetType ().Assembly.GetTypes ().First (t => typeof (Activity).IsAssignableFrom (t)
 				&& ((ActivityAttribute) Attribute.GetCustomAttribute (t, typeof (ActivityAttribute)))?.MainLauncher == true);
-			Application.StartActivity (new Intent (Application, type).SetAction (Intent.ActionMain));
+			var intent = new Intent (Application, type).SetAction (link == null ? Intent.ActionMain : Intent.ActionView);
+			Application.StartActivity (link == null ? intent : intent.SetData (Android.Net.Uri.Parse (link)));
 		}
 
 		// The phone's back button: the top activity's OnBackPressed.

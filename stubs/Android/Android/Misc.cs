@@ -302,12 +302,25 @@ namespace Android.Bluetooth
 		public override string ToString () => Address;
 	}
 
-	// The phone's Bluetooth radio: on unless DORRAVAN_BLUETOOTH=off. Devices are named by the watch stand-in.
+	// The phone's Bluetooth radio: on unless DORRAVAN_BLUETOOTH=off or the user switches it (Enable, Disable). Devices are named
+	// by the watch stand-in.
 	public sealed partial class BluetoothAdapter : Java.Lang.Object
 	{
 		readonly Dictionary<string, BluetoothDevice> devices = new Dictionary<string, BluetoothDevice> ();
 		public static BluetoothAdapter DefaultAdapter { get; } = new BluetoothAdapter ();
-		public bool IsEnabled => Environment.GetEnvironmentVariable ("DORRAVAN_BLUETOOTH") != "off";
+		public bool IsEnabled { get; private set; } = Environment.GetEnvironmentVariable ("DORRAVAN_BLUETOOTH") != "off";
+		// The system's state-change broadcast (STATE_OFF 10, STATE_ON 12), as the Bluetooth library on the phone receives it.
+		public static event Action<int> StateChanged;
+		public bool Enable () => Switch (true);
+		public bool Disable () => Switch (false);
+		bool Switch (bool on)
+		{
+			if (IsEnabled != on) {
+				IsEnabled = on;
+				Android.OS.Looper.MainLooper.Post (() => StateChanged?.Invoke (on ? 12 : 10));
+			}
+			return true;
+		}
 		public BluetoothDevice GetRemoteDevice (string address)
 		{
 			lock (devices) {

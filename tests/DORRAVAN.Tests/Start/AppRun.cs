@@ -12,11 +12,17 @@ namespace DORRAVAN.Tests
 		public string DataDir { get; } = Path.Combine (Path.GetTempPath (), "dorravan-test-" + Guid.NewGuid ().ToString ("N"));
 		public Dictionary<string, string> Settings { get; } = new Dictionary<string, string> ();
 
+		// A link that the app is opened with (the start program's argument), or none.
+		public string Link { get; set; }
+
 		public List<List<string>> Run (params string [] commands)
 		{
-			var start = new ProcessStartInfo ("dotnet", Path.Combine (AppContext.BaseDirectory, "AndroidHost.dll")) {
+			var start = new ProcessStartInfo ("dotnet") {
 				RedirectStandardInput = true, RedirectStandardOutput = true, RedirectStandardError = true, UseShellExecute = false,
 			};
+			start.ArgumentList.Add (Path.Combine (AppContext.BaseDirectory, "AndroidHost.dll"));
+			if (Link != null)
+				start.ArgumentList.Add (Link);
 			start.Environment ["DORRAVAN_DATA_DIR"] = DataDir;
 			foreach (var s in Settings)
 				start.Environment [s.Key] = s.Value;
