@@ -85,7 +85,8 @@ namespace SyraZo
         {
             manager.OnBLEManagerStateUpdated += (sender, args) => { if (mBLEManager == manager) OnBLEManagerStateUpdated(this, args); };
             manager.OnWatchDiscovered += (sender, args) => { if (mBLEManager == manager) OnWatchDiscovered(this, args); };
-            manager.OnConnectionStateUpdated += (sender, args) => { if (mBLEManager == manager) OnConnectionStateUpdated(this, args); };
+            // A real watch's connection is forwarded in demo mode too: the app leaves demo mode on it.
+            manager.OnConnectionStateUpdated += (sender, args) => { if (mBLEManager == manager || manager == mNativeBLEManager) OnConnectionStateUpdated(this, args); };
             manager.OnConnectionWaited += (sender, args) => { if (mBLEManager == manager) OnConnectionWaited(this, args); };
             manager.OnAirDataUpdateAsked += (sender, args) => { if (mBLEManager == manager) OnAirDataUpdateAsked(this, args); };
             manager.OnAirDataCannotUpdated += (sender, args) => { if (mBLEManager == manager) OnAirDataCannotUpdated(this, args); };

@@ -37,16 +37,20 @@ namespace SyraZo.Droid
         }
 
         /// <summary>
-        /// Updated when any of the kinds was downloaded anew, otherwise already up to date.
+        /// Failed when a download could not reach the server, else updated when any of the kinds was downloaded anew, otherwise
+        /// already up to date.
         /// </summary>
         public void StartUpdate(HashSet<AirData> airDatas)
         {
             bool updated = false;
+            bool failed = false;
             foreach (AirData airData in airDatas)
             {
-                updated |= AirDataUpdater.Update(mServiceWrapper.Service, NativeConverter.GetNativeAirData(airData)) == AirDataUpdater.Updated;
+                int result = AirDataUpdater.Update(mServiceWrapper.Service, NativeConverter.GetNativeAirData(airData));
+                updated |= result == AirDataUpdater.Updated;
+                failed |= result == AirDataUpdater.Failed;
             }
-            var args = new AirDataUpdateEventArgs { UpdateResult = updated ? UpdateResult.Updated : UpdateResult.AlreadyUpToDate };
+            var args = new AirDataUpdateEventArgs { UpdateResult = failed ? UpdateResult.Failed : updated ? UpdateResult.Updated : UpdateResult.AlreadyUpToDate };
             Xamarin.Forms.Device.BeginInvokeOnMainThread(() => OnDataUpdated(this, args));
         }
 

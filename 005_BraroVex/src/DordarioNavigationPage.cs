@@ -413,10 +413,6 @@ namespace BraroVex
 				view.IsVisible = false;
 				mPageLayer.Children.Insert(childIndex++, view);
 			}
-			if (Width > 0)
-			{
-				aEntry.Page.RequestSetSize(Width, Height);
-			}
 		}
 
 		private void Detach(Entry aEntry)
@@ -542,10 +538,19 @@ namespace BraroVex
 			mRunningFinish = finish;
 
 			aFrom?.Page.StartDisappearing();
+			// A page gets its size once it has started appearing (pages build their content there), as a layout pass does.
+			bool isFirstAppearance = aTo.Page.State == DordarioContentPage.PageState.Unknown;
+			// The navigation bar is shown before the page appears, so a page that hides it while appearing keeps it hidden; the
+			// content after, since showing it lays it out and pages give their views their data while appearing.
+			aTo.Page.NavigationBar.Content.IsVisible = true;
 			aTo.Page.StartAppearing();
-			foreach (View view in Views(aTo))
+			foreach (View view in Views(aTo).Where(view => view != aTo.Page.NavigationBar.Content))
 			{
 				view.IsVisible = true;
+			}
+			if (isFirstAppearance && Width > 0)
+			{
+				aTo.Page.RequestSetSize(Width, Height);
 			}
 			SetStatusBarBackgroundVisible(aTo.Page.StatusBarBackgroundVisible);
 

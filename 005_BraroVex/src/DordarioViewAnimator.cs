@@ -35,11 +35,13 @@ namespace BraroVex
 		{
 			Rectangle from = aView.Bounds;
 			Rectangle to = new Rectangle(aTo, from.Size);
-			mAnimation.Add(0, 1, new Animation(v => aView.Layout(new Rectangle(
+			// In an AbsoluteLayout the view's layout bounds move, so the parent's next layout pass keeps it where it was moved.
+			Action<Rectangle> place = aView.Parent is AbsoluteLayout ? (Action<Rectangle>)(r => AbsoluteLayout.SetLayoutBounds(aView, r)) : aView.Layout;
+			mAnimation.Add(0, 1, new Animation(v => place(new Rectangle(
 				from.X + (to.X - from.X) * v, from.Y + (to.Y - from.Y) * v, from.Width, from.Height)), 0, 1, Easing.CubicOut));
 			if (forceLastPoint)
 			{
-				mLastPoints.Add(() => aView.Layout(to));
+				mLastPoints.Add(() => place(to));
 			}
 		}
 

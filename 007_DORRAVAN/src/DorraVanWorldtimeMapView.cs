@@ -11,7 +11,7 @@ namespace DORRAVAN
     /// Forms-side world-time map that sorts cities by number range and relays taps, drags and zooms
     /// from the platform implementation to events.
     /// </summary>
-    public class DorraVanWorldtimeMapView : Xamarin.Forms.View, IDisposable, IDorraVanWorldtimeMapViewImplementationDelegate, IWorldtimeMapView
+    public class DorraVanWorldtimeMapView : Xamarin.Forms.View, IDisposable, IDorraVanWorldtimeMapViewImplementationDelegate, IWorldtimeMapView, IDordarioShadowableView
     {
         public int VisibleCityGroup
         {

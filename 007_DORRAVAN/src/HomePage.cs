@@ -462,6 +462,10 @@ namespace DORRAVAN
         */
         void SelectItem(object sender, EventArgs e)
         {
+            // Hidden first: a push without animation ends at once, and the page it replaces is then
+            // already disposed (no Navigation).
+            Navigation.HideOverlay(mBtOnOverlay);
+
             // A null selection means the user chose to add a watch, so the model selection page is
             // opened with the theme reset to an unknown model.
             if (mBtOnOverlay.SelectWatch != null)
@@ -482,8 +486,6 @@ namespace DORRAVAN
                 Navigation.Push(modelSelect, AppModel.CreateBackgroundView());
 
             }
-
-            Navigation.HideOverlay(mBtOnOverlay);
         }
 
         public override void ShowBtOffPopup()

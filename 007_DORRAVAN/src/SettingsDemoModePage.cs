@@ -27,11 +27,34 @@ namespace DORRAVAN
             foreach (var model in DEMO_MODELS)
             {
                 var line = SettingsLine.Create(WatchUtils.GetModelName(model), "Model_" + model);
-                line.Clicked += (s, a) => App.Model.RequestDemoMode(model);
+                line.Clicked += (s, a) => RequestDemoMode(model);
                 layout.Children.Add(line);
                 layout.Children.Add(new DordarioSeparator());
             }
             Content = new ScrollView { Content = layout };
+        }
+
+        /// <summary>
+        /// The demo escape button is drawn over other apps: without that permission the phone's
+        /// permission page is opened first, and demo mode starts if it was granted there.
+        /// </summary>
+        private void RequestDemoMode(WatchConstants.WatchModel model)
+        {
+            IDependencyUtils utils = DependencyService.Get<IDependencyUtils>();
+            if (utils.IsEnableLunchDemoModePage())
+            {
+                App.Model.RequestDemoMode(model);
+            }
+            else
+            {
+                utils.LunchPermissionPageForDemoMode(() =>
+                {
+                    if (utils.IsEnableLunchDemoModePage())
+                    {
+                        App.Model.RequestDemoMode(model);
+                    }
+                });
+            }
         }
 
         protected override void OnDisappearingFinished()

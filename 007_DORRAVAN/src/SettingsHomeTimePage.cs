@@ -355,12 +355,12 @@ namespace DORRAVAN
 
         private	void SendButton_Clicked(object aSender, System.EventArgs aArg)
 		{
+			// Display to loading overlay (first: the watch's answer may come before the write returns)
+            Log.Debug("", "SettingsHomeTimePage.SendButton_Clicked() : call to TransitViewMode(Sending)");
+            TransitViewMode(DisplayMode.Sending);
 			// Send a settings to a watch here.
 			mWatch.WriteHTCityDstSetting(mHomeCity.DstSetting);
             Log.Debug("", "SettingsHomeTimePage.SendButton_Clicked() : call to mWatch.WriteHTCityDstSetting()");
-			// Display to loading overlay
-            Log.Debug("", "SettingsHomeTimePage.SendButton_Clicked() : call to TransitViewMode(Sending)");
-            TransitViewMode(DisplayMode.Sending);
 		}
 
 		private void OnSendingCompleted(object aSender, WriteResponseEventArgs aArg)

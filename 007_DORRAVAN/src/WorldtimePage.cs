@@ -1155,7 +1155,7 @@ namespace DORRAVAN
                         // page has stopped appearing.
                         mSendingView.FinishView(finish: () =>
                         {
-                            if (State == PageState.Appearing)
+                            if (State == PageState.Appeared)
                             {
                                 IsUserInteractionEnable = true;
                                 DordarioContentPage homePage = null;
@@ -1500,7 +1500,7 @@ namespace DORRAVAN
                 // Runs on the UI thread because it changes view opacity and map position.
                 Device.BeginInvokeOnMainThread( () =>
                 {
-                    if (State == PageState.Appearing)
+                    if (State == PageState.Appeared)
                     {
 #region Prepare for the animating SendfingView
                         mapView.Opacity = 0;
@@ -1517,7 +1517,7 @@ namespace DORRAVAN
 
                 Device.BeginInvokeOnMainThread( async () =>
                 {
-                    if (State == PageState.Appearing)
+                    if (State == PageState.Appeared)
                     {
 #region WorldtimeSendingView
                         // The snapshot lets the real map be hidden and moved behind it without a
@@ -1528,7 +1528,7 @@ namespace DORRAVAN
                         var sendingViewFilePath = sendingViewFilePathTask.Result;
 
                         await Task.Delay(100);
-                        if (State == PageState.Appearing)
+                        if (State == PageState.Appeared)
                         {
                             Device.BeginInvokeOnMainThread( () =>
                             {
@@ -1589,7 +1589,7 @@ namespace DORRAVAN
 
                 Device.BeginInvokeOnMainThread( () =>
                 {
-                    if (State == PageState.Appearing)
+                    if (State == PageState.Appeared)
                     {
 #region Animation Start
                         mMapView.CancelSelection();
@@ -1630,7 +1630,7 @@ namespace DORRAVAN
                         // frame, so the flag makes StartView run just once.
                         anim.Add(0, 1, new Animation((double v) =>
                                                      {
-                                                         if (State == PageState.Appearing)
+                                                         if (State == PageState.Appeared)
                                                          {
                                                              if (!sendingViewStarted)
                                                              {
@@ -1644,7 +1644,7 @@ namespace DORRAVAN
                         StartAnimation(anim, 3700 + 0,
                                        finished: () =>
                                        {
-                                           if (State == PageState.Appearing)
+                                           if (State == PageState.Appeared)
                                            {
                                                // The write to the watch starts only after the
                                                // animation ends. ExecuteSentIfReady is also called
@@ -1865,7 +1865,7 @@ namespace DORRAVAN
         /// </summary>
         private void MModel_WorldtimeCitySent(WatchConstants.GattResult result)
         {
-            if (State == PageState.Appearing)
+            if (State == PageState.Appeared)
             {
                 if (mLoadingForSendingInDefaultState != null)
                 {
@@ -1913,7 +1913,7 @@ namespace DORRAVAN
             var sendingViewAnimationFinished = mSendingView != null && mSendingView.IsSendingAnimationFinished;
             var isMessageSent = CurrentPageState == WorldtimePageState.Sending && !mModel.IsSending;
 
-            if (State == PageState.Appearing && sendingViewAnimationFinished && isMessageSent)
+            if (State == PageState.Appeared && sendingViewAnimationFinished && isMessageSent)
             {
                 if (mModel.LastResult == WatchConstants.GattResult.Success)
                 {

@@ -296,9 +296,9 @@ namespace DORRAVAN
         /// </summary>
         private void FinishAnimation()
         {
-            // If the page has left INIT_COMPLETE, nothing is animated. mFinishAction is then never
+            // If the page is no longer shown, nothing is animated. mFinishAction is then never
             // invoked from here.
-            if (mOwner.State != DordarioContentPage.PageState.Initialized)
+            if (mOwner.State != DordarioContentPage.PageState.Appeared)
             {
                 return;
             }

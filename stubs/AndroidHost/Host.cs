@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Text.RegularExpressions;
 using Android.App;
 using Android.OS;
 using Xamarin.Forms;
@@ -106,6 +107,8 @@ namespace AndroidHost
 			case Button b: return b.Text;
 			case InputView i: return i.GetValue (Entry.TextProperty) as string ?? (i as Entry)?.Placeholder;
 			case Switch s: return s.IsToggled ? "[on]" : "[off]";
+			case WebView w:  // a page's text without its tags, or the address it shows
+				return w.Source is HtmlWebViewSource html ? Regex.Replace (Regex.Replace (html.Html ?? "", "<[^>]*>", " "), "\\s+", " ").Trim () : (w.Source as UrlWebViewSource)?.Url;
 			case Slider s: return "[slider " + s.Value.ToString (System.Globalization.CultureInfo.InvariantCulture) + "]";
 			case View v when v.GetType ().GetProperty ("IsChecked")?.GetValue (v) is true: return "[x]";
 			default: return null;
@@ -136,18 +139,23 @@ namespace AndroidHost
 					Phone.Back ();
 				break;
 			case "tap":
+			case "hold":
+				// `hold TEXT MS` presses TEXT for MS milliseconds before letting go.
+				var held = verb == "hold" ? int.Parse (arg.Substring (arg.LastIndexOf (' ') + 1)) : -1;
+				var text = held < 0 ? arg : arg.Substring (0, arg.LastIndexOf (' '));
 				var until = DateTime.Now.AddSeconds (10);
-				while (!Shows (arg) && DateTime.Now < until)
+				Func<bool> tap;
+				while ((tap = Target (text, held)) == null && DateTime.Now < until)
 					Looper.RunMainQueue (TimeSpan.FromMilliseconds (100));
-				if (!Tap (arg))
-					Console.Error.WriteLine ("nothing on screen shows \"" + arg + "\"");
+				if (tap == null || !tap ())
+					Console.Error.WriteLine ("nothing on screen shows \"" + text + "\"");
 				break;
 			case "wait":
 				// The phone is left until its clock shows HH:MM: the alarms due by then go off (the clock itself is not moved).
 				var now = DateTime.Now;
 				var at = now.Date + TimeSpan.Parse (arg);
 				var fired = ((AlarmManager) Phone.GetSystemService (Android.Content.Context.AlarmService))
-					.Fire (new DateTimeOffset (at > now ? at : at.AddDays (1)).ToUnixTimeMilliseconds ());
+					.Fire (new DateTimeOffset (at > now ? at : at.AddDays (1)).ToUnixTimeMilliseconds () + 59999);  // to the minute's end
 				Console.Error.WriteLine (fired + " alarm(s) went off");
 				break;
 			case "bluetooth":
@@ -170,52 +178,110 @@ namespace AndroidHost
 					Console.Error.WriteLine ("no entry on screen");
 				break;
 			default:
-				Console.Error.WriteLine ("commands: tap TEXT, back, type TEXT, wait HH:MM, bluetooth on|off, quit");
+				Console.Error.WriteLine ("commands: tap TEXT, hold TEXT MS, back, type TEXT, wait HH:MM, bluetooth on|off, quit");
 				break;
 			}
 			Settle ();
 			return true;
 		}
 
-		static bool Shows (string text) => Screen ().Any (line => line.Contains (text)) || Overlays ().Any (v => v.ContentDescription == text) || Find (HeadlessScreen.CurrentPage, e => (e as VisualElement)?.AutomationId == text).Any ();
-
-		static bool Tap (string text)
+		// What a tap on TEXT does, or null while nothing on screen takes it: an element under input locked for an animation
+		// (InputTransparent) takes no touch, as on a phone.
+		static Func<bool> Target (string text, int held)
 		{
 			var alert = HeadlessScreen.Alerts.LastOrDefault ();
 			if (alert != null)
-				return HeadlessScreen.Answer (alert, alert.Buttons.FirstOrDefault (b => b == text) ?? alert.Buttons.FirstOrDefault (b => b.Contains (text)));
+				return () => HeadlessScreen.Answer (alert, alert.Buttons.FirstOrDefault (b => b == text) ?? alert.Buttons.FirstOrDefault (b => b.Contains (text)));
 			int? notice;
 			lock (Notifications.Posted)
 				notice = Notifications.Posted.Where (n => Notice (n.Value).Contains (text)).Select (n => (int?) n.Key).FirstOrDefault ();
 			if (notice != null)
-				return Notifications.Tap (notice.Value);
+				return () => Notifications.Tap (notice.Value);
 			// The overlays lie over the page.
 			var overlay = Overlays ().LastOrDefault (v => v.ContentDescription == text || (v as Android.Widget.TextView)?.Text?.Contains (text) == true);
-			for (var v = overlay; v != null; v = v.Parent as Android.Views.View)
-				if (v.PerformClick ())
-					return true;
+			if (overlay != null)
+				return () => {
+					for (var v = overlay; v != null; v = v.Parent as Android.Views.View)
+						if (v.PerformClick ())
+							return true;
+					return false;
+				};
 			var page = HeadlessScreen.CurrentPage;
 			var target = Find (page, e => Text (e) == text).LastOrDefault () ?? Find (page, e => Text (e)?.Contains (text) == true).LastOrDefault ()
 				?? Find (page, e => (e as VisualElement)?.AutomationId == text).LastOrDefault ();  // an image-only button, by its accessibility name
-			for (var e = target; e != null; e = e.Parent) {
-				switch (e) {
-				case Button b:
-					((IButtonController) b).SendClicked ();
-					return true;
-				case Switch s:
-					s.IsToggled = !s.IsToggled;
-					return true;
-				case Cell c when c.Parent is ListView list:
-					var index = list.TemplatedItems.GetGlobalIndexOfItem (c.BindingContext);
-					list.NotifyRowTapped (index, c);
-					return true;
-				case View view when view.GestureRecognizers.OfType<TapGestureRecognizer> ().Any ():
-					foreach (var tap in view.GestureRecognizers.OfType<TapGestureRecognizer> ().ToArray ())
-						tap.SendTapped (view);
-					return true;
-				}
+			var handler = Handler (target);
+			if ((handler == null || Locked (handler)) && target is VisualElement shown) {
+				// A view that takes no touch passes it to what lies under it at that place: the topmost that takes one.
+				var at = Place (shown).Center;
+				var under = Find (page, e => e is VisualElement v && Handler (e) == e && !Locked (e) && Place (v).Contains (at)).LastOrDefault ();
+				if (under == null && handler == null && !Locked (shown))
+					return () => false;  // shown, and nothing takes a tap there
+				handler = under;
 			}
+			if (handler == null)
+				return null;
+			var down = handler.GetType ().GetMethod ("OnDown", Type.EmptyTypes);
+			if (held >= 0 && down != null) {
+				// A press held: the control's own down and release.
+				return () => {
+					down.Invoke (handler, null);
+					var end = DateTime.Now.AddMilliseconds (held);
+					while (DateTime.Now < end)
+						Looper.RunMainQueue (TimeSpan.FromMilliseconds (10));
+					handler.GetType ().GetMethod ("OnClicked", Type.EmptyTypes).Invoke (handler, null);
+					return true;
+				};
+			}
+			return () => Press (handler);
+		}
+
+		// Input locked for an animation, or a view that lets touches through (InputTransparent, on it or on a layout above it).
+		static bool Locked (Element element)
+		{
+			for (var e = element; e != null; e = e.Parent)
+				if (e is VisualElement v && v.InputTransparent && (e == element || (e as Layout)?.CascadeInputTransparent != false))
+					return true;
 			return false;
+		}
+
+		// Where a view stands on the screen: its bounds moved by its own translation and by its parents' places.
+		static Rectangle Place (VisualElement view)
+		{
+			var r = view.Bounds.Offset (view.TranslationX, view.TranslationY);
+			for (var p = view.Parent as VisualElement; p != null; p = p.Parent as VisualElement)
+				r = r.Offset (p.X + p.TranslationX, p.Y + p.TranslationY);
+			return r;
+		}
+
+		// The element that takes a tap on `target`: itself or the nearest of its parents that reacts to one.
+		static Element Handler (Element target)
+		{
+			for (var e = target; e != null; e = e.Parent)
+				if (e is Button || e is Switch || e is Cell && e.Parent is ListView || e is View view && view.GestureRecognizers.OfType<TapGestureRecognizer> ().Any ())
+					return e;
+			return null;
+		}
+
+		static bool Press (Element e)
+		{
+			switch (e) {
+			case Button b:
+				((IButtonController) b).SendClicked ();
+				break;
+			case Switch s:
+				s.IsToggled = !s.IsToggled;
+				break;
+			case Cell c:
+				var list = (ListView) c.Parent;
+				list.NotifyRowTapped (list.TemplatedItems.GetGlobalIndexOfItem (c.BindingContext), c);
+				break;
+			default:
+				var view = (View) e;
+				foreach (var tap in view.GestureRecognizers.OfType<TapGestureRecognizer> ().ToArray ())
+					tap.SendTapped (view);
+				break;
+			}
+			return true;
 		}
 
 		static IEnumerable<Element> Find (Element element, Func<Element, bool> match)

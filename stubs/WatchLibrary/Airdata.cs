@@ -140,6 +140,7 @@ namespace Com.Dordario.Syrazo.Airdata.Dstinfo
             new CityInfo(281, "Tokyo", "Japan", "JP", "TOKYO", 35.68, 139.69, 4, "Asia/Tokyo", 540, 0, 0), // 281 and 202: the app's home and world cities for a watch that holds none
             new CityInfo(13, "Sydney", "Australia", "AU", "SYDNEY", -33.87, 151.21, 5, "Australia/Sydney", 600, 60, DstRule.AU),
             new CityInfo(14, "Auckland", "New Zealand", "NZ", "AUCKLAND", -36.85, 174.76, 5, "Pacific/Auckland", 720, 60, DstRule.NZ),
+            new CityInfo(9000, "UTC+0", "", "", "UTC+0", 0.0, 0.0, 0, "Etc/UTC", 0, 0, 0), // 9000-9999: virtual cities, the map's point of a zone (here UTC+0) for a city that has none
         };
     }
 

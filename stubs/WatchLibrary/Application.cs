@@ -63,24 +63,26 @@ namespace Com.Dordario.Syrazo.Application
         }
     }
 
-    /// <summary>The library's record of the watch, live over the virtual watch's state.</summary>
+    /// <summary>The library's record of a watch, live over the virtual watch's state (or over the stored record of a watch that is away).</summary>
     public class WatchInfo : Java.Lang.Object
     {
         private readonly GattClientService mService;
+        private readonly string mAwayAddress;
 
-        internal WatchInfo(GattClientService service)
+        internal WatchInfo(GattClientService service, string awayAddress = null)
         {
             mService = service;
-            RemoteValueCache = new RemoteValueCache(() => mService.Watch.State);
+            mAwayAddress = awayAddress;
+            RemoteValueCache = new RemoteValueCache(() => State);
         }
 
-        private WatchState State => mService.Watch.State;
+        private WatchState State => mAwayAddress == null ? mService.Watch.State : mService.Watch.Others[mAwayAddress];
 
-        public BluetoothDevice Device => mService.WatchDevice;
-        public string DeviceName => mService.Watch.DeviceName;
+        public BluetoothDevice Device => mAwayAddress == null ? mService.WatchDevice : BluetoothAdapter.DefaultAdapter.GetRemoteDevice(mAwayAddress);
+        public string DeviceName => mAwayAddress == null ? mService.Watch.DeviceName : State.DeviceName;
         public string Name { get => State.Name; set => State.Name = value; }
         public bool IsPaired => State.IsPaired;
-        public bool IsAdvertising => mService.Watch.IsAdvertising && mService.GetConnectionState() == GattClientService.StateDisconnected;
+        public bool IsAdvertising => mAwayAddress == null && mService.Watch.IsAdvertising && mService.GetConnectionState() == GattClientService.StateDisconnected;
         public int ConnectedOrder { get => State.ConnectedOrder; set => State.ConnectedOrder = value; }
         public int AutoConnectTime => State.AutoConnectTime;
         public IList<string> AutoConnectHistory => State.TimeSetHistory.ToList();

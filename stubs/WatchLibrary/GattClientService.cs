@@ -52,6 +52,9 @@ namespace Com.Dordario.Syrazo.Ble.Client
         internal readonly VirtualWatch Watch = new VirtualWatch();
         private WatchInfo mWatchInfo;
         private bool mReconnectStopped;
+        private int mAirDataAskedKind = -1;   // the kind of a connection held for the app's answer to the air-data question
+        private bool mAirDataAskedNewConnect;
+        private int mAirDataAsks;             // counts questions and answers, so a late time-out leaves a newer one alone
         private readonly List<IOnConnectionStateChangeListener> mConnectionListeners = new List<IOnConnectionStateChangeListener>();
         private readonly List<IOnExtraBleEventListener> mExtraListeners = new List<IOnExtraBleEventListener>();
         private readonly List<IOnRemoteRssiChangedListener> mRssiListeners = new List<IOnRemoteRssiChangedListener>();
@@ -77,6 +80,18 @@ namespace Com.Dordario.Syrazo.Ble.Client
             LocationAndHeightManager = new LocationAndHeightManager(this);
             CountryJudgmentServer = new CountryJudgmentServer(this);
             GtsServer = new Gts.GtsServer(() => mExtraListeners);
+            // The phone's Bluetooth switched by the user: off drops the link; the listeners hear of either change.
+            BluetoothAdapter.StateChanged += state =>
+            {
+                if (state == 10)
+                {
+                    DisconnectCompatible();
+                }
+                foreach (var l in mConnectionListeners.ToList())
+                {
+                    l.OnBluetoothStateChange(state);
+                }
+            };
         }
 
         public override IBinder OnBind(Intent intent)
@@ -121,10 +136,12 @@ namespace Com.Dordario.Syrazo.Ble.Client
 
         public int GetConnectionState() => Watch.ConnectionState;
 
+        /// <summary>The watch when found or paired, and the records of the paired watches that are away.</summary>
         public IList<WatchInfo> AndUpdateWatchInfoList =>
-            (Watch.Discovered || Watch.State.IsPaired) ? new List<WatchInfo> { mWatchInfo } : new List<WatchInfo>();
+            ((Watch.Discovered || Watch.State.IsPaired) ? new List<WatchInfo> { mWatchInfo } : new List<WatchInfo>())
+                .Concat(Watch.Others.Where(o => o.Value.IsPaired).Select(o => new WatchInfo(this, o.Key))).ToList();
 
-        public WatchInfo GetWatchInfo(BluetoothDevice device) => IsWatch(device) ? mWatchInfo : null;
+        public WatchInfo GetWatchInfo(BluetoothDevice device) => device == null ? null : AndUpdateWatchInfoList.FirstOrDefault(i => i.Device.Address == device.Address);
 
         public void SaveWatchInfo(WatchInfo watchInfo)
         {
@@ -134,6 +151,12 @@ namespace Com.Dordario.Syrazo.Ble.Client
         /// <summary>Forgets the pairing and the library's records of the watch; the watch keeps its own memory.</summary>
         public void DeleteWatchInfo(BluetoothDevice device)
         {
+            if (device != null && Watch.Others.TryGetValue(device.Address, out WatchState away))
+            {
+                Watch.Others[device.Address] = new WatchState { Memory = away.Memory, HTCityNo = away.HTCityNo, HTDst = away.HTDst, WTCityNo = away.WTCityNo, WTDst = away.WTDst, AirDataVersion = away.AirDataVersion };
+                Watch.Save();
+                return;
+            }
             if (!IsWatch(device))
             {
                 return;
@@ -264,7 +287,8 @@ namespace Com.Dordario.Syrazo.Ble.Client
         /// <summary>
         /// Connecting, then pairing if the watch is new (failing as the settings say), then Connected with the kind of
         /// connection. On connecting the library sets the watch's time (a new watch also gets the phone's home city) and
-        /// records the connection; the watch then sends the step data it holds.
+        /// records the connection; a watch holding older time-zone data than the library's is asked about first, and the
+        /// connection is reported once the app has answered (and the update is done); the watch then sends the step data it holds.
         /// </summary>
         private void ConnectWatch(int kind)
         {
@@ -281,6 +305,7 @@ namespace Com.Dordario.Syrazo.Ble.Client
             {
                 s.IsPaired = true;
                 s.Name = Watch.DeviceName;
+                s.DeviceName = Watch.DeviceName;
                 s.FirstPairing = now;
                 if (s.HTCityNo < 0)
                 {
@@ -293,7 +318,7 @@ namespace Com.Dordario.Syrazo.Ble.Client
             }
             Watch.IsAdvertising = false;
             Watch.Discovered = true;
-            s.ConnectedOrder = s.ConnectionHistory.Count + 1;
+            s.ConnectedOrder = Watch.Others.Values.Select(o => o.ConnectedOrder).Append(s.ConnectedOrder).Max() + 1;
             s.BatteryLog.Add(Watch.Battery);
             DateTime local = DateTimeOffset.FromUnixTimeMilliseconds(now).LocalDateTime;
             s.ConnectionHistory.Add(local.ToString("yyyy/MM/dd HH:mm:ss") + " connect kind=" + kind + (isNewConnect ? " new" : ""));
@@ -310,6 +335,28 @@ namespace Com.Dordario.Syrazo.Ble.Client
             Watch.Save();
             SyraZo.Instance.DBHelper.AddConnectionLog(mWatchInfo, "connect", kind);
 
+            // A store of an earlier stand-in recorded no version: that watch is not asked.
+            if (s.AirDataVersion != null && s.AirDataVersion != SyraZo.Instance.AirData.DstInfo.Version && AirDataUserInterfaces.Count > 0)
+            {
+                mAirDataAskedKind = kind;
+                mAirDataAskedNewConnect = isNewConnect;
+                foreach (var ui in AirDataUserInterfaces.ToList())
+                {
+                    ui.OnAirDataUpdateAsked(WatchDevice, AirData.Type.Dst);
+                }
+                // Unanswered (no screen heard it), the watch goes on after 30 s as if the answer were no.
+                int ask = ++mAirDataAsks;
+                new Handler(Looper.MainLooper).PostDelayed(() => NotifyAirDataUpdateAskResult(WatchDevice, AirData.Type.Dst, false, ask), 30000);
+                return;
+            }
+            FinishConnect(kind, isNewConnect);
+        }
+
+        private void FinishConnect(int kind, bool isNewConnect)
+        {
+            mAirDataAskedKind = -1;
+            WatchState s = Watch.State;
+            long now = Gts.TimeCorrectInfo.Instance.CurrentTimeMillis();
             DordarioWatchFeaturesService = new RemoteDordarioWatchFeaturesService(Watch);
             ImmediateAlertService = new ImmediateAlertService(Watch);
             ExtendConnectingServer = new ExtendConnectingServer(Watch);
@@ -327,13 +374,6 @@ namespace Com.Dordario.Syrazo.Ble.Client
             {
                 TransmitFromWatch(WatchDataManager.WatchDataType.Exercise);
             }
-            if (s.AirDataVersion != SyraZo.Instance.AirData.DstInfo.Version)
-            {
-                foreach (var ui in AirDataUserInterfaces.ToList())
-                {
-                    ui.OnAirDataUpdateAsked(WatchDevice, AirData.Type.Dst);
-                }
-            }
         }
 
         public void DisconnectCompatible()
@@ -343,6 +383,7 @@ namespace Com.Dordario.Syrazo.Ble.Client
                 return;
             }
             Watch.IsAdvertising = false;
+            mAirDataAskedKind = -1;
             DordarioWatchFeaturesService = null;
             ImmediateAlertService = null;
             ExtendConnectingServer = null;
@@ -367,19 +408,45 @@ namespace Com.Dordario.Syrazo.Ble.Client
             ReadyReadTxPower();
         }
 
-        /// <summary>The update writes the library's DST data version to the watch, reporting progress as it goes.</summary>
+        /// <summary>
+        /// The answer to the question asked while connecting: the update writes the library's DST data version to the watch,
+        /// reporting progress as it goes (a tenth each 200 ms); then the connection goes on.
+        /// </summary>
         public void NotifyAirDataUpdateAskResult(BluetoothDevice device, AirData.Type type, bool update)
         {
-            if (!update || !IsWatch(device) || Watch.ConnectionState != StateConnected)
+            NotifyAirDataUpdateAskResult(device, type, update, mAirDataAsks);
+        }
+
+        private void NotifyAirDataUpdateAskResult(BluetoothDevice device, AirData.Type type, bool update, int ask)
+        {
+            if (!IsWatch(device) || Watch.ConnectionState != StateConnecting || mAirDataAskedKind < 0 || ask != mAirDataAsks++)
             {
                 return;
             }
-            foreach (int progress in new[] { 0, 50, 100 })
+            if (update)
             {
-                foreach (var ui in AirDataUserInterfaces.ToList())
-                {
-                    ui.OnAirDataProgressUpdated(device, type, progress, false);
-                }
+                WriteAirData(device, type, 0);
+            }
+            else
+            {
+                FinishConnect(mAirDataAskedKind, mAirDataAskedNewConnect);
+            }
+        }
+
+        private void WriteAirData(BluetoothDevice device, AirData.Type type, int progress)
+        {
+            if (mAirDataAskedKind < 0)
+            {
+                return;
+            }
+            foreach (var ui in AirDataUserInterfaces.ToList())
+            {
+                ui.OnAirDataProgressUpdated(device, type, progress, false);
+            }
+            if (progress < 100)
+            {
+                new Handler(Looper.MainLooper).PostDelayed(() => WriteAirData(device, type, progress + 10), 200);
+                return;
             }
             Watch.State.AirDataVersion = SyraZo.Instance.AirData.DstInfo.Version;
             SyraZo.Instance.AirData.DstInfo.History.Add(new[] { Watch.State.AirDataVersion });
@@ -388,14 +455,20 @@ namespace Com.Dordario.Syrazo.Ble.Client
             {
                 ui.OnAirDataUpdateCompleted(device, type, true);
             }
+            FinishConnect(mAirDataAskedKind, mAirDataAskedNewConnect);
         }
 
+        /// <summary>Stops an update under way (the watch keeps its old data); the connection goes on.</summary>
         public void NotifyAirDataUpdateCancelRequest(BluetoothDevice device, AirData.Type type)
         {
             foreach (var ui in AirDataUserInterfaces.ToList())
             {
                 ui.OnAirDataProgressUpdated(device, type, 0, true);
                 ui.OnAirDataUpdateCompleted(device, type, false);
+            }
+            if (IsWatch(device) && mAirDataAskedKind >= 0)
+            {
+                FinishConnect(mAirDataAskedKind, mAirDataAskedNewConnect);
             }
         }
 

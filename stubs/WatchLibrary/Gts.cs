@@ -63,10 +63,16 @@ namespace Com.Dordario.Syrazo.Airdata
     {
         public const int AlreadyUpToDate = 0;
         public const int Updated = 1;
+        public const int Failed = -1;
         public const string VersionFileName = "dst_version.txt";
 
+        /// <summary>Failed when the phone is offline: the download cannot reach the server.</summary>
         public static int Update(Android.Content.Context context, AirData.Type type)
         {
+            if (((Android.Net.ConnectivityManager)context.GetSystemService(Android.Content.Context.ConnectivityService)).ActiveNetworkInfo == null)
+            {
+                return Failed;
+            }
             string version = Application.SyraZo.Instance.AirData.DstInfo.Version;
             if (GetDownloadedVersion(context, type) == version)
             {

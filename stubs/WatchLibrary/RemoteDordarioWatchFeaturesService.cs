@@ -79,7 +79,8 @@ namespace Com.Dordario.Syrazo.Ble.Client
 
         /// <summary>
         /// Hand-set commands are stored; while indications are on, the watch indicates the hand-set value it now holds after a
-        /// command whose outcome it reports (first command SendSetPosition 0x08, or an automatic search 0x0A/0x0B).
+        /// command whose outcome it reports (first command SendSetPosition 0x08, or an automatic search 0x0A/0x0B), once the
+        /// hand has moved (200 ms on).
         /// </summary>
         public void WriteDordarioSettingForHandSet(byte[] value)
         {
@@ -88,7 +89,7 @@ namespace Com.Dordario.Syrazo.Ble.Client
             if (mHandSetIndication && value.Length > 0 && (value[0] == 0x08 || value[0] == 0x0A || value[0] == 0x0B))
             {
                 var v = Read(Uuid.DordarioSettingForHandSet);
-                Each(l => l.OnChangedWfsSettingForHandSet(v));
+                new Android.OS.Handler(Android.OS.Looper.MainLooper).PostDelayed(() => Each(l => l.OnChangedWfsSettingForHandSet(v)), 200);
             }
         }
 

@@ -9,8 +9,12 @@
 //   DORRAVAN_WATCH_RSSI        signal strength it reports, dBm (default -60)
 //   DORRAVAN_LOCATION          the phone's position "lat,lon[,alt]" (unset: no position)
 //   DORRAVAN_LOCATION_ENABLED  "0" turns the phone's location setting off (default on)
-//   DORRAVAN_WATCH_STORE       file that keeps the pairing, the library's records and the watch's memory between runs
-//                              (default: syrazo-watch.json in the phone's data folder, so a restart on it finds the watch paired)
+//   DORRAVAN_WATCH_STORE       file that keeps the pairing, the library's records and the watch's memory between runs, each
+//                              watch's by its address (default: syrazo-watch.json in the phone's data folder, so a restart on it
+//                              finds the watch paired; a run with another name or address on it adds a second watch, and the
+//                              library keeps the first one's record while that watch is away)
+//   DORRAVAN_WATCH_AIRDATA     version of the time-zone (DST) data a new watch holds (default: the library's own, so nothing
+//                              is asked); any other value, e.g. "old", makes the library ask to update it while it connects
 //   DORRAVAN_WATCH_MEMORY      JSON file of what a new watch holds, {"DordarioSettingForAlm": "hex bytes", "DordarioReminderName#1": ...},
 //                              over its factory state (each setting the app reads, see Factory below; others read as no bytes);
 //                              an entry named as a kind of watch data ("Split" stopwatch log, "Exercise" step data) is a data file it holds
@@ -73,6 +77,7 @@ namespace Com.Dordario.Syrazo.Ble.Client
         public string AirDataVersion { get; set; }
 
         public bool IsPaired { get; set; }
+        public string DeviceName { get; set; }
         public string Name { get; set; }
         public int ConnectedOrder { get; set; }
         public List<byte> BatteryLog { get; set; } = new List<byte>();
@@ -103,6 +108,8 @@ namespace Com.Dordario.Syrazo.Ble.Client
         private readonly string mStorePath = Settings.StorePath();
 
         internal WatchState State;
+        /// <summary>The library's records of the other watches in the store, by address: those watches are away in this run.</summary>
+        internal readonly Dictionary<string, WatchState> Others;
         internal bool IsAdvertising = true;
         internal int ConnectionState;
         internal bool Discovered;
@@ -114,9 +121,11 @@ namespace Com.Dordario.Syrazo.Ble.Client
             byte[] hash = System.Security.Cryptography.SHA1.HashData(System.Text.Encoding.UTF8.GetBytes(DeviceName));
             Address = Settings.Get("DORRAVAN_WATCH_ADDRESS",
                 "DA:" + string.Join(":", hash.Take(5).Select(b => b.ToString("X2"))));
-            State = File.Exists(mStorePath)
-                ? JsonSerializer.Deserialize<WatchState>(File.ReadAllText(mStorePath))
-                : FactoryState();
+            JsonElement store = JsonDocument.Parse(File.Exists(mStorePath) ? File.ReadAllText(mStorePath) : "{}").RootElement;
+            Others = store.TryGetProperty("Memory", out _)  // a store of one watch, as earlier stand-ins wrote it: this watch's
+                ? new Dictionary<string, WatchState> { [Address] = store.Deserialize<WatchState>() }
+                : store.Deserialize<Dictionary<string, WatchState>>();
+            State = Others.Remove(Address, out WatchState state) ? state : FactoryState();
             Discovered = State.IsPaired;
         }
 
@@ -138,7 +147,7 @@ namespace Com.Dordario.Syrazo.Ble.Client
 
         private static WatchState FactoryState()
         {
-            var state = new WatchState();
+            var state = new WatchState { AirDataVersion = Settings.Get("DORRAVAN_WATCH_AIRDATA", SyraZo.Instance.AirData.DstInfo.Version) };
             var memory = state.Memory;
             foreach (var f in Factory)
             {
@@ -160,7 +169,7 @@ namespace Com.Dordario.Syrazo.Ble.Client
 
         internal void Save()
         {
-            Settings.WriteStore(mStorePath, JsonSerializer.Serialize(State));
+            Settings.WriteStore(mStorePath, JsonSerializer.Serialize(new Dictionary<string, WatchState>(Others) { [Address] = State }));
         }
 
         internal static string Key(string characteristic, int unit = -1)

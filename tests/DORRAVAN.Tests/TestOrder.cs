@@ -1,5 +1,8 @@
+using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
+using System.Runtime.CompilerServices;
 using Xunit;
 using Xunit.Abstractions;
 using Xunit.Sdk;
@@ -13,6 +16,17 @@ using Xunit.Sdk;
 
 namespace DORRAVAN.Tests
 {
+	static class NewPhone
+	{
+		// The phone of a test run starts with a data folder of its own, as a new phone does, not one an earlier run left.
+		[ModuleInitializer]
+		internal static void Init ()
+		{
+			if (Environment.GetEnvironmentVariable ("DORRAVAN_DATA_DIR") == null)
+				Environment.SetEnvironmentVariable ("DORRAVAN_DATA_DIR", Path.Combine (Path.GetTempPath (), "dorravan-tests-" + Guid.NewGuid ().ToString ("N")));
+		}
+	}
+
 	public class AppLast : ITestCollectionOrderer, ITestCaseOrderer
 	{
 		static int Rank (string name) => name.Contains ("Droid") ? 1 : 0;

@@ -99,9 +99,18 @@ namespace Android.OS
 		public Handler (Looper looper) { this.looper = looper; }
 		public Looper Looper => looper;
 		public bool Post (Action action) { looper.Post (action); return true; }
+		// The timers waiting to fire: a timer nothing refers to may be collected before it fires.
+		static readonly HashSet<Timer> pending = new HashSet<Timer> ();
 		public bool PostDelayed (Action action, long delayMillis)
 		{
-			new Timer (_ => looper.Post (action), null, delayMillis, Timeout.Infinite);
+			Timer timer = null;
+			lock (pending)
+				pending.Add (timer = new Timer (_ => {
+					lock (pending)
+						pending.Remove (timer);
+					looper.Post (action);
+				}, null, Timeout.Infinite, Timeout.Infinite));
+			timer.Change (delayMillis, Timeout.Infinite);
 			return true;
 		}
 		public void RemoveCallbacksAndMessages (Java.Lang.Object token) { }

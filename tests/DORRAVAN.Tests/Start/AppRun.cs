@@ -2,6 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
+using System.Text.Json;
+using DORRAVAN.Resx;
 
 namespace DORRAVAN.Tests
 {
@@ -44,6 +47,25 @@ namespace DORRAVAN.Tests
 				return screens;
 			}
 		}
+
+		// A first run past the terms: five taps on the cover, OK, agree to the terms, agree to the privacy notice.
+		public static readonly string [] PastTerms = Enumerable.Repeat ("tap " + AppResources.please_check_the_full_text, 5)
+			.Concat (new [] { "tap " + AppResources.ok, "tap " + AppResources.agree_to_all_and_continue, "tap " + AppResources.agree_and_continue }).ToArray ();
+
+		// A first run up to the model's home page, connected: past the terms, the model, register, leave the walkthrough.
+		public static string [] Pair (string model, string leaveWalkthrough) => PastTerms.Concat (new [] { "tap " + model,
+			"tap " + AppResources.register_the_watch_to_the_app, "tap " + leaveWalkthrough, "tap " + AppResources.connected }).ToArray ();
+
+		public static bool Shows (List<string> screen, string text) => screen.Any (line => line.Contains (text));
+
+		// What the paired virtual watch holds: its record in the data folder, and the bytes of one setting in its memory.
+		public JsonElement Watch ()
+		{
+			using var store = JsonDocument.Parse (File.ReadAllText (Path.Combine (DataDir, "syrazo-watch.json")));
+			return store.RootElement.EnumerateObject ().Single (w => w.Value.GetProperty ("IsPaired").GetBoolean ()).Value.Clone ();
+		}
+
+		public byte [] WatchMemory (string setting) => Watch ().GetProperty ("Memory").TryGetProperty (setting, out var bytes) ? bytes.GetBytesFromBase64 () : null;
 
 		// What the program wrote to the log (standard error, like logcat) in the last run.
 		public string Log { get; private set; }

@@ -1,0 +1,105 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text.RegularExpressions;
+using DORRAVAN.Resx;
+using SyraZo;
+using SyraZo.Droid;
+using SyraZo.Native;
+using Xunit;
+using static DORRAVAN.Tests.AppRun;
+
+namespace DORRAVAN.Tests
+{
+	// Job 23 (../shared/jobs.md), driven through the start program as a user drives it (Start/AppRun.cs).
+	public class DemoJobTests
+	{
+		// Job 23: Settings (no watch registered) -> DEMO -> a model: that model's home page with the virtual watch connected and
+		// the demo escape button over it; the button, and Back on Home, end demo mode (the virtual watch disconnects) and return
+		// to the demo page, and nothing is left registered. Once a real watch is connected, the DEMO row does not open.
+		[Fact]
+		public void DemoModeShowsTheModelsHomeUntilTheEscapeButtonOrBack ()
+		{
+			using var app = new AppRun ();
+			app.Settings ["DORRAVAN_WATCH_NAME"] = "DORDARIO QXVQ6";
+			var screens = app.Run (PastTerms.Concat (new [] { "tap ATNavigationButton_Right", "tap " + AppResources.demo_mode,
+				"tap QXVQ6", "tap " + AppResources.unset, "tap QXUX2", "back", "back", "back",
+				"tap QXVQ6", "tap " + AppResources.register_the_watch_to_the_app, "tap " + AppResources.skip, "tap " + AppResources.ok,
+				"tap ATNavigationButton_Right", "tap " + AppResources.demo_mode }).ToArray ());
+			bool demoPage (List<string> s) => Shows (s, AppResources.to_show_the_demo_mode) && !Shows (s, AppResources.unset);
+			int vq6 = screens.FindIndex (s => Shows (s, AppResources.profile_settings));
+			int ux2 = screens.FindIndex (s => Shows (s, AppResources.home_time_big));
+			Assert.True (vq6 > 0 && ux2 > vq6, "both demo home pages show, in turn");
+			Assert.True (demoPage (screens [vq6 - 1]));
+			foreach (int home in new [] { vq6, ux2 }) {
+				Assert.Contains (AppResources.connected, screens [home]);
+				Assert.Contains (AppResources.unset, screens [home]);
+				Assert.True (demoPage (screens [home + 1]));
+			}
+			Assert.Contains (AppResources.no_watch_is_currently_registered, screens [ux2 + 2]);
+			Assert.Equal (2, Regex.Matches (app.Log, "Kind=Unknown, State=Connected").Count);
+			Assert.Equal (2, Regex.Matches (app.Log, "Kind=Unknown, State=Disconnected").Count);
+
+			Assert.Contains ("Kind=NewConnect, State=Connected", app.Log);
+			Assert.Contains (AppResources.connected_watch, screens.Last ());
+			Assert.Contains (AppResources.demo_mode, screens.Last ());
+			Assert.False (Shows (screens.Last (), AppResources.to_show_the_demo_mode));
+		}
+	}
+
+	// Job 23's third way out, which the start program cannot reach (its virtual watch connects only when the phone scans, and
+	// demo mode scans with the demo manager): a real watch that connects while the demo runs reaches the app, whose
+	// AppModel leaves demo mode on its Connecting. In-process, on the library stand-in shared with the other watch tests.
+	[Collection ("WatchLibrary")]
+	public class DemoModeConnectionTests
+	{
+		static void RunUntil (Func<bool> done)
+		{
+			var end = DateTime.UtcNow.AddSeconds (5);
+			do
+				Android.OS.Looper.RunMainQueue (TimeSpan.FromMilliseconds (20));
+			while (!done () && DateTime.UtcNow < end);
+		}
+
+		[Fact]
+		public void ARealWatchConnectingInDemoModeReachesTheApp ()
+		{
+			if (ServiceWrapper.Instance.Service == null) {
+				var app = new Android.App.Application ();
+				Xamarin.Forms.Forms.Init (app, null);
+				new AndroidLibrary ().Init (app);
+			}
+			// The watch is registered (paired here if it is new) and then disconnected.
+			var ble = BLEManager.Instance;
+			string found = null;
+			EventHandler<WatchDiscoveredEventArgs> discovered = (s, e) => found = found ?? e.Watches.FirstOrDefault ()?.Identifier;
+			ble.OnWatchDiscovered += discovered;
+			ble.RequestReconnectRegisteredWatchesAndScanWatches ();
+			RunUntil (() => found != null || ble.ConnectingWatch != null);
+			ble.OnWatchDiscovered -= discovered;
+			if (ble.ConnectingWatch == null)
+				ble.ConnectWatch (found);
+			RunUntil (() => ble.ConnectingWatch != null);
+			var real = ble.ConnectingWatch.Identifier;
+			ble.DisconnectWatch ();
+			RunUntil (() => ble.ConnectingWatch == null);
+
+			var seen = new List<(string, ConnectionState)> ();
+			EventHandler<ConnectionStateUpdateEventArgs> updated = (s, e) => seen.Add ((e.Watch.Identifier, e.ConnectionState));
+			Library.Instance.SetRunningMode (RunningMode.VirtualWatchMode, WatchConstants.WatchModel.QXVQ6);
+			ble.OnConnectionStateUpdated += updated;
+			try {
+				ServiceWrapper.Instance.Service.StartScan ();  // the phone's library finds the registered watch again and reconnects it
+				RunUntil (() => seen.Contains ((real, ConnectionState.Connecting)));
+				Assert.Contains ((real, ConnectionState.Connecting), seen);
+			} finally {
+				ble.OnConnectionStateUpdated -= updated;
+				Library.Instance.ResetRunningMode ();
+				// The watch is left disconnected, as it was found.
+				RunUntil (() => ble.ConnectingWatch != null);
+				ble.DisconnectWatch ();
+				RunUntil (() => ble.ConnectingWatch == null);
+			}
+		}
+	}
+}

@@ -1,0 +1,105 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using DORRAVAN.Resx;
+using Xunit;
+using static DORRAVAN.Tests.AppRun;
+
+namespace DORRAVAN.Tests
+{
+	// Jobs 11-16 and 22 driven through the start program (Start/AppRun.cs). Their screens belong to the maker's absent Java
+	// library: what reaches it is read from the log, where the Java stand-in writes each call as class.method.signature.
+	public class WatchExtensionJobTests
+	{
+		static string Java (string receptor, string method) => "com/dordario/babygconnected/ext/" + receptor + "/xamarin/WatchIFReceptor." + method + ".(";
+
+		// What the virtual watch holds when it is first paired (DORRAVAN_WATCH_MEMORY).
+		static void WatchHolds (AppRun app, Dictionary<string, byte []> data)
+		{
+			Directory.CreateDirectory (app.DataDir);
+			var path = Path.Combine (app.DataDir, "watch-memory.json");
+			File.WriteAllText (path, System.Text.Json.JsonSerializer.Serialize (data.ToDictionary (d => d.Key, d => Convert.ToHexString (d.Value))));
+			app.Settings ["DORRAVAN_WATCH_MEMORY"] = path;
+		}
+
+		// Jobs 11-14 (QXVQ6): the step tracker card's buttons, the stopwatch and interval-timer sub-cards' buttons reach the Java
+		// screens; the step data and the stopwatch log the watch holds are handed on by the app's own QXVQ6IFController; the
+		// step reminder is switched on through its overlay, written to the watch and read back from it on the next start.
+		// Without a connection the step reminder asks for one and the log import shows the Java side's connect dialog.
+		[Fact]
+		public void QXVQ6Cards_ReachTheJavaSide_AndTheStepReminderIsWritten ()
+		{
+			using var app = new AppRun ();
+			app.Settings ["DORRAVAN_WATCH_NAME"] = "DORDARIO QXVQ6";
+			var steps = new byte [0x02A8];
+			steps [0] = 120;
+			WatchHolds (app, new Dictionary<string, byte []> {
+				["Exercise"] = steps,
+				["Split"] = Convert.FromHexString ("FA2612130930" + "000000000000" + "000100010203" + "000200023050"),
+			});
+			var screens = app.Run (Pair ("QXVQ6", AppResources.skip).Concat (new [] {
+				"tap " + AppResources.profile_settings, "tap ATButton_Cal", "tap ATButton_Share",
+				"tap ATNavigationButton_StepRem", "tap [off]", "tap " + AppResources.send_setting_to_watch, "tap " + AppResources.ok, "back",
+				"tap ATButton_HomeNavigationTab1", "tap " + AppResources.skip, "tap ATButton_SetUp", "tap ATButton_SWLog", "tap ATButton_LogImport",
+				"tap ATButton_Tab1", "tap " + AppResources.skip, "tap ATButton_Detail", "tap ATButton_AllInterval" }).ToArray ());
+			foreach (var call in new [] { "showProfileSetting", "showActivityCalendarData", "showStepTrackerShare", "sendStepTrackerDataResults",
+					"showStopWatchSetting", "showStopWatchLog", "sendStopWatchLogData", "showIntervalDetail", "showIntervalList" })
+				Assert.Contains (Java ("gsquad", call), app.Log);
+			// The app hands its observers to both Java libraries, and QXUX2IFController is registered as well: it sends the app
+			// date on each change of connection.
+			Assert.Contains (Java ("gsquad", "libraryInitialize"), app.Log);
+			Assert.Contains (Java ("qxgv1", "libraryInitialize"), app.Log);
+			Assert.Contains (Java ("qxgv1", "sendAppDate"), app.Log);
+			Assert.Contains (screens, s => Shows (s, AppResources.step_reminder) && Shows (s, "[off]"));
+			Assert.Contains (screens, s => Shows (s, AppResources.setting_completed));
+			Assert.DoesNotContain (AppResources.please_wait, screens.Last ());
+
+			// The next start reads the setting back from the watch.
+			screens = app.Run ("tap " + AppResources.profile_settings, "tap ATNavigationButton_StepRem");
+			Assert.Contains (screens, s => Shows (s, AppResources.step_reminder) && Shows (s, "[on]"));
+
+			app.Settings ["DORRAVAN_BLUETOOTH"] = "off";
+			screens = app.Run ("tap " + AppResources.profile_settings, "tap ATNavigationButton_StepRem", "back",
+				"tap ATButton_HomeNavigationTab1", "tap ATButton_LogImport");
+			Assert.Contains (screens, s => Shows (s, AppResources.this_operation_requires_connection_with_your_watch));
+			Assert.DoesNotContain (screens, s => Shows (s, AppResources.step_reminder));
+			Assert.Contains (Java ("gsquad", "showStopwatchLogConnectDialog"), app.Log);
+		}
+
+		// Job 22: a start whose link asks for the shared step tracker (watch=qxvq6&disp=1) opens the share page, which asks the
+		// Java side to decode the link; any other link is ignored.
+		[Fact]
+		public void SharedStepTrackerLink_OpensTheSharePage_OtherLinksAreIgnored ()
+		{
+			using var app = new AppRun ();
+			app.Run (PastTerms);
+			app.Link = "dorravan://share?watch=qxvq6&disp=1";
+			var screens = app.Run ("tap " + AppResources.share);
+			Assert.Contains (AppResources.share, screens.Last ());
+			Assert.Contains (Java ("gsquad", "decodeSNSData"), app.Log);
+
+			app.Link = "dorravan://share?watch=qxvq6&disp=2";
+			screens = app.Run ("tap " + AppResources.please_select_the_model);
+			Assert.Contains (AppResources.please_select_the_model, screens.Last ());
+			Assert.DoesNotContain ("decodeSNSData", app.Log);
+		}
+
+		// Jobs 15, 16 (QXUX2): time & place asks the Java side for its home-menu data with the app date; utility -> reminder
+		// opens the Java side's reminder setting; the point of a time adjustment on reconnecting is handed on.
+		[Fact]
+		public void QXUX2TimePlaceAndReminder_ReachTheJavaSide ()
+		{
+			using var app = new AppRun ();
+			app.Settings ["DORRAVAN_WATCH_NAME"] = "DORDARIO QXUX2";
+			app.Run (Pair ("QXUX2", AppResources.start_en).Concat (new [] {
+				"tap ATButton_HomeNavigationTab1", "tap SKIP", "tap ATButton_HomeNavigationTab2", "tap SKIP", "tap " + AppResources.reminder }).ToArray ());
+			foreach (var call in new [] { "sendAppDate", "execHomeMenuOnTP", "showReminderSetting" })
+				Assert.Contains (Java ("qxgv1", call), app.Log);
+
+			// The watch reconnects and adjusts its time: the point of that time goes on to the Java side.
+			app.Run ("tap " + AppResources.connected);
+			Assert.Contains (Java ("qxgv1", "sendPoints"), app.Log);
+		}
+	}
+}
