@@ -17,8 +17,7 @@ namespace DORRAVAN
             var disconnectLine = SettingsLine.Create(DORRAVAN.Resx.AppResources.connect_to_a_different_watch, "Disconnect");
             disconnectLine.Clicked += (s, a) =>
             {
-                BLEManager.Instance.DisconnectWatch();
-                Navigation.Pop(true);
+                App.Model.DisconnectWatchForAnotherWatch();
             };
 
             Content = new StackLayout
