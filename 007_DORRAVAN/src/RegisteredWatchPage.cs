@@ -1,4 +1,5 @@
 using BraroVex;
+using SyraZo;
 using Xamarin.Forms;
 
 namespace DORRAVAN
@@ -21,7 +22,8 @@ namespace DORRAVAN
             var button = new DordarioButton() { Text = "登録を解除する" };
             button.Clicked += (sender, e) =>
             {
-
+                App.Model.DeleteWatch(BLEManager.Instance.RegisteredWatches.Find(watch => watch.NickName == WatchName));
+                Navigation.Pop();
             };
             layout.Children.Add(button);
             return layout;

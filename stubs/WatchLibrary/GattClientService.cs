@@ -141,7 +141,8 @@ namespace Com.Dordario.Syrazo.Ble.Client
             ((Watch.Discovered || Watch.State.IsPaired) ? new List<WatchInfo> { mWatchInfo } : new List<WatchInfo>())
                 .Concat(Watch.Others.Where(o => o.Value.IsPaired).Select(o => new WatchInfo(this, o.Key))).ToList();
 
-        public WatchInfo GetWatchInfo(BluetoothDevice device) => device == null ? null : AndUpdateWatchInfoList.FirstOrDefault(i => i.Device.Address == device.Address);
+        /// <summary>The record of a watch in the list, or of the watch itself, which the library knows while it reports on it (as after a deletion).</summary>
+        public WatchInfo GetWatchInfo(BluetoothDevice device) => IsWatch(device) ? mWatchInfo : device == null ? null : AndUpdateWatchInfoList.FirstOrDefault(i => i.Device.Address == device.Address);
 
         public void SaveWatchInfo(WatchInfo watchInfo)
         {

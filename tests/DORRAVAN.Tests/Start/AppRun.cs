@@ -59,10 +59,13 @@ namespace DORRAVAN.Tests
 		public static bool Shows (List<string> screen, string text) => screen.Any (line => line.Contains (text));
 
 		// What the paired virtual watch holds: its record in the data folder, and the bytes of one setting in its memory.
-		public JsonElement Watch ()
+		public JsonElement Watch () => Store ().EnumerateObject ().Single (w => w.Value.GetProperty ("IsPaired").GetBoolean ()).Value;
+
+		// The virtual watch's records, one per watch address.
+		public JsonElement Store ()
 		{
 			using var store = JsonDocument.Parse (File.ReadAllText (Path.Combine (DataDir, "syrazo-watch.json")));
-			return store.RootElement.EnumerateObject ().Single (w => w.Value.GetProperty ("IsPaired").GetBoolean ()).Value.Clone ();
+			return store.RootElement.Clone ();
 		}
 
 		public byte [] WatchMemory (string setting) => Watch ().GetProperty ("Memory").TryGetProperty (setting, out var bytes) ? bytes.GetBytesFromBase64 () : null;
