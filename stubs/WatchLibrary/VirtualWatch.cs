@@ -122,9 +122,7 @@ namespace Com.Dordario.Syrazo.Ble.Client
             Address = Settings.Get("DORRAVAN_WATCH_ADDRESS",
                 "DA:" + string.Join(":", hash.Take(5).Select(b => b.ToString("X2"))));
             JsonElement store = JsonDocument.Parse(File.Exists(mStorePath) ? File.ReadAllText(mStorePath) : "{}").RootElement;
-            Others = store.TryGetProperty("Memory", out _)  // a store of one watch, as earlier stand-ins wrote it: this watch's
-                ? new Dictionary<string, WatchState> { [Address] = store.Deserialize<WatchState>() }
-                : store.Deserialize<Dictionary<string, WatchState>>();
+            Others = store.Deserialize<Dictionary<string, WatchState>>();
             State = Others.Remove(Address, out WatchState state) ? state : FactoryState();
             Discovered = State.IsPaired;
         }
