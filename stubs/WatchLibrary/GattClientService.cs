@@ -154,7 +154,7 @@ namespace Com.Dordario.Syrazo.Ble.Client
         {
             if (device != null && Watch.Others.TryGetValue(device.Address, out WatchState away))
             {
-                Watch.Others[device.Address] = new WatchState { Memory = away.Memory, HTCityNo = away.HTCityNo, HTDst = away.HTDst, WTCityNo = away.WTCityNo, WTDst = away.WTDst, AirDataVersion = away.AirDataVersion };
+                Watch.Others[device.Address] = away.Unpaired();
                 Watch.Save();
                 return;
             }
@@ -166,8 +166,7 @@ namespace Com.Dordario.Syrazo.Ble.Client
             {
                 DisconnectCompatible();
             }
-            WatchState old = Watch.State;
-            Watch.State = new WatchState { Memory = old.Memory, HTCityNo = old.HTCityNo, HTDst = old.HTDst, WTCityNo = old.WTCityNo, WTDst = old.WTDst, AirDataVersion = old.AirDataVersion };
+            Watch.State = Watch.State.Unpaired();
             Watch.Discovered = false;
             Watch.Save();
         }
@@ -336,8 +335,7 @@ namespace Com.Dordario.Syrazo.Ble.Client
             Watch.Save();
             SyraZo.Instance.DBHelper.AddConnectionLog(mWatchInfo, "connect", kind);
 
-            // A store of an earlier stand-in recorded no version: that watch is not asked.
-            if (s.AirDataVersion != null && s.AirDataVersion != SyraZo.Instance.AirData.DstInfo.Version && AirDataUserInterfaces.Count > 0)
+            if (s.AirDataVersion != SyraZo.Instance.AirData.DstInfo.Version && AirDataUserInterfaces.Count > 0)
             {
                 mAirDataAskedKind = kind;
                 mAirDataAskedNewConnect = isNewConnect;

@@ -91,6 +91,9 @@ namespace Com.Dordario.Syrazo.Ble.Client
         public Dictionary<string, byte[]> Cache { get; set; } = new Dictionary<string, byte[]>();
         public Dictionary<int, int[]> Status { get; set; } = new Dictionary<int, int[]>();
         public Dictionary<string, byte[]> DataFiles { get; set; } = new Dictionary<string, byte[]>();
+
+        /// <summary>What the watch keeps of itself once unpaired: its memory, cities and time-zone data, without the library's records.</summary>
+        internal WatchState Unpaired() => new WatchState { Memory = Memory, HTCityNo = HTCityNo, HTDst = HTDst, WTCityNo = WTCityNo, WTDst = WTDst, AirDataVersion = AirDataVersion };
     }
 
     /// <summary>
@@ -121,8 +124,7 @@ namespace Com.Dordario.Syrazo.Ble.Client
             byte[] hash = System.Security.Cryptography.SHA1.HashData(System.Text.Encoding.UTF8.GetBytes(DeviceName));
             Address = Settings.Get("DORRAVAN_WATCH_ADDRESS",
                 "DA:" + string.Join(":", hash.Take(5).Select(b => b.ToString("X2"))));
-            JsonElement store = JsonDocument.Parse(File.Exists(mStorePath) ? File.ReadAllText(mStorePath) : "{}").RootElement;
-            Others = store.Deserialize<Dictionary<string, WatchState>>();
+            Others = JsonSerializer.Deserialize<Dictionary<string, WatchState>>(File.Exists(mStorePath) ? File.ReadAllText(mStorePath) : "{}");
             State = Others.Remove(Address, out WatchState state) ? state : FactoryState();
             Discovered = State.IsPaired;
         }

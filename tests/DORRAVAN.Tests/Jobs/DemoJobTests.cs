@@ -53,36 +53,14 @@ namespace DORRAVAN.Tests
 	[Collection ("WatchLibrary")]
 	public class DemoModeConnectionTests
 	{
-		static void RunUntil (Func<bool> done)
-		{
-			var end = DateTime.UtcNow.AddSeconds (5);
-			do
-				Android.OS.Looper.RunMainQueue (TimeSpan.FromMilliseconds (20));
-			while (!done () && DateTime.UtcNow < end);
-		}
-
 		[Fact]
 		public void ARealWatchConnectingInDemoModeReachesTheApp ()
 		{
-			if (ServiceWrapper.Instance.Service == null) {
-				var app = new Android.App.Application ();
-				Xamarin.Forms.Forms.Init (app, null);
-				new AndroidLibrary ().Init (app);
-			}
 			// The watch is registered (paired here if it is new) and then disconnected.
 			var ble = BLEManager.Instance;
-			string found = null;
-			EventHandler<WatchDiscoveredEventArgs> discovered = (s, e) => found = found ?? e.Watches.FirstOrDefault ()?.Identifier;
-			ble.OnWatchDiscovered += discovered;
-			ble.RequestReconnectRegisteredWatchesAndScanWatches ();
-			RunUntil (() => found != null || ble.ConnectingWatch != null);
-			ble.OnWatchDiscovered -= discovered;
-			if (ble.ConnectingWatch == null)
-				ble.ConnectWatch (found);
-			RunUntil (() => ble.ConnectingWatch != null);
-			var real = ble.ConnectingWatch.Identifier;
+			var real = SyraZoJobsTests.Watch ().Identifier;
 			ble.DisconnectWatch ();
-			RunUntil (() => ble.ConnectingWatch == null);
+			SyraZoJobsTests.RunUntil (() => ble.ConnectingWatch == null);
 
 			var seen = new List<(string, ConnectionState)> ();
 			EventHandler<ConnectionStateUpdateEventArgs> updated = (s, e) => seen.Add ((e.Watch.Identifier, e.ConnectionState));
@@ -90,15 +68,15 @@ namespace DORRAVAN.Tests
 			ble.OnConnectionStateUpdated += updated;
 			try {
 				ServiceWrapper.Instance.Service.StartScan ();  // the phone's library finds the registered watch again and reconnects it
-				RunUntil (() => seen.Contains ((real, ConnectionState.Connecting)));
+				SyraZoJobsTests.RunUntil (() => seen.Contains ((real, ConnectionState.Connecting)));
 				Assert.Contains ((real, ConnectionState.Connecting), seen);
 			} finally {
 				ble.OnConnectionStateUpdated -= updated;
 				Library.Instance.ResetRunningMode ();
 				// The watch is left disconnected, as it was found.
-				RunUntil (() => ble.ConnectingWatch != null);
+				SyraZoJobsTests.RunUntil (() => ble.ConnectingWatch != null);
 				ble.DisconnectWatch ();
-				RunUntil (() => ble.ConnectingWatch == null);
+				SyraZoJobsTests.RunUntil (() => ble.ConnectingWatch == null);
 			}
 		}
 	}

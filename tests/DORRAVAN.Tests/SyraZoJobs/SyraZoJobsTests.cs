@@ -13,7 +13,7 @@ namespace DORRAVAN.Tests
     public class SyraZoJobsTests
     {
         // Runs the main queue (timers and animations included) until done, for at most five seconds.
-        private static void RunUntil(Func<bool> done)
+        internal static void RunUntil(Func<bool> done)
         {
             DateTime end = DateTime.UtcNow.AddSeconds(5);
             do
@@ -24,7 +24,7 @@ namespace DORRAVAN.Tests
         }
 
         // The library starts once a process (shared with the other watch tests); BLEManager connects the virtual watch.
-        private static ConnectingWatch Watch()
+        internal static ConnectingWatch Watch()
         {
             if (ServiceWrapper.Instance.Service == null)
             {
