@@ -7,6 +7,7 @@ using Android.Content;
 using Android.OS;
 using AndroidHost;
 using DORRAVAN.Droid;
+using DORRAVAN.Resx;
 using SyraZo;
 using Xunit;
 
@@ -19,10 +20,12 @@ namespace DORRAVAN.Tests
 		public MainActivity Main { get; }
 		public List<List<string>> ConnectScreens { get; } = new List<List<string>> ();
 
-		public DroidJobsPhone ()
+		// Starts the app in this process as the phone does (once: a later test only taps the launcher, or finds it running), and
+		// goes past the first-run terms if they show.
+		internal static MainActivity StartPastTerms ()
 		{
 			if (!(Phone.Application is MyApplication)) {
-				Environment.SetEnvironmentVariable ("DORRAVAN_DATA_DIR", System.IO.Path.Combine (System.IO.Path.GetTempPath (), "droidjobs-" + Guid.NewGuid ().ToString ("N")));
+				Environment.SetEnvironmentVariable ("DORRAVAN_DATA_DIR", System.IO.Path.Combine (System.IO.Path.GetTempPath (), "droid-" + Guid.NewGuid ().ToString ("N")));
 				Host.Start ();
 			}
 			else if (!Phone.Activities.OfType<MainActivity> ().Any ()) {
@@ -32,14 +35,17 @@ namespace DORRAVAN.Tests
 			}
 			for (int i = 0; i < 50 && !(Phone.CurrentActivity is MainActivity); i++)
 				Looper.RunMainQueue (TimeSpan.FromMilliseconds (100));
-			Main = (MainActivity) Phone.CurrentActivity;
-			for (int i = 0; i < 100 && !Host.Screen ().Any (l => l.Contains ("Please check") || l.Contains ("Please select the model")); i++)
+			for (int i = 0; i < 100 && Host.Screen ().Count == 0; i++)
 				Looper.RunMainQueue (TimeSpan.FromMilliseconds (100));
-			if (Host.Screen ().Any (l => l.Contains ("Please check"))) {
-				foreach (var c in new [] { "Please check", "Please check", "Please check", "Please check", "Please check", "OK", "All agree", "Agree and continue" })
-					Host.Do ("tap " + c);
-			}
+			if (Host.Screen ().Any (l => l.Contains (AppResources.please_check_the_full_text)))
+				foreach (var c in AppRun.PastTerms)
+					Host.Do (c);
+			return (MainActivity) Phone.CurrentActivity;
+		}
 
+		public DroidJobsPhone ()
+		{
+			Main = StartPastTerms ();
 			Main.AutoTest_SetRunningMode ("QXUX2");
 			Main.AutoTest_ConnectingWatch ("QXUX2", "W1");
 			Record ();

@@ -2,10 +2,8 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Text.Json.Nodes;
-using Android.App;
 using Android.OS;
 using AndroidHost;
-using DORRAVAN.Droid;
 using DORRAVAN.Resx;
 using GallaVio.Droid.CountryCheck;
 using Xamarin.Forms;
@@ -168,19 +166,7 @@ namespace DORRAVAN.Tests
 		[Fact]
 		public void JavaLibrarysAnswerDeletesTheDataAndShowsTheTerms ()
 		{
-			if (!(Phone.Application is MyApplication)) {
-				Environment.SetEnvironmentVariable ("DORRAVAN_DATA_DIR", Path.Combine (Path.GetTempPath (), "consent-" + Guid.NewGuid ().ToString ("N")));
-				Host.Start ();
-			}
-			else if (!Phone.Activities.OfType<MainActivity> ().Any ()) {
-				new Handler (Looper.MainLooper).Post (() => Phone.Launch ());
-				Host.Settle ();
-			}
-			for (int i = 0; i < 100 && Host.Screen ().Count == 0; i++)
-				Looper.RunMainQueue (TimeSpan.FromMilliseconds (100));
-			if (Host.Screen ().Any (l => l.Contains (AppResources.please_check_the_full_text)))
-				foreach (var c in PastTerms)
-					Host.Do (c);
+			DroidJobsPhone.StartPastTerms ();
 			Assert.True (AppSettings.Instance.IsEulaAgreed);
 
 			// No watch connected (the watch tests before this one may have left one connected on this phone).

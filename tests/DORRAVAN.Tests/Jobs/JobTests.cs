@@ -38,8 +38,7 @@ namespace DORRAVAN.Tests
 			using var app = new AppRun ();
 			app.Settings ["DORRAVAN_WATCH_NAME"] = deviceName;
 			var leave = walkthroughButton == "skip" ? AppResources.skip : walkthroughButton;
-			var screens = app.Run (PastTerms.Concat (new [] {
-				"tap " + model, "tap " + AppResources.register_the_watch_to_the_app, "tap " + leave, "tap " + AppResources.connected }).ToArray ());
+			var screens = app.Run (Pair (model, leave));
 			Assert.Contains (screens, s => Shows (s, AppResources.a_new_watch_was_found) && s.Contains (model));
 			Assert.Contains (screens, s => s.Contains (AppResources.connected));
 			Assert.Contains ("AppSettings.AddWatchInfo(", app.Log);
