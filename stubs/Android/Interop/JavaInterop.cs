@@ -1,6 +1,7 @@
 // Stands in for the phone: Java.Interop (peer members, references, argument values) with no JVM behind it. Every call into
-// Java returns the default value (one returning an object: a new object of the class its signature names) and is written
-// to the log as class, member and signature. Fields keep what is written to them.
+// Java is written to the log as class, member and signature; the stand-in of a library's Java class answers it (JavaClasses.cs),
+// else it returns the default value (one returning an object: a new object of the class its signature names). Fields keep
+// what is written to them.
 using System;
 using System.Collections.Generic;
 using Android.Runtime;
@@ -94,6 +95,20 @@ namespace Java.Interop
 
 		internal JniObjectReference Returned (string encodedMember) => new JniObjectReference (JavaHandles.Returned (encodedMember), JniObjectReferenceType.Local);
 
+		// A call into Java: written to the log, then answered by the Java class's stand-in (JavaClasses) or with Java's default.
+		internal T Call<T> (string what, string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
+		{
+			Trace (what, encodedMember);
+			return JavaClasses.TryInvoke (JniPeerTypeName, encodedMember, self, parameters, out var result) && result != null ? (T) result : default (T);
+		}
+
+		internal JniObjectReference CallObject (string what, string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
+		{
+			Trace (what, encodedMember);
+			return JavaClasses.TryInvoke (JniPeerTypeName, encodedMember, self, parameters, out var result)
+				? new JniObjectReference (JavaClasses.Handle (result), JniObjectReferenceType.Local) : Returned (encodedMember);
+		}
+
 		public sealed partial class JniInstanceMethods
 		{
 			readonly JniPeerMembers m;
@@ -108,28 +123,28 @@ namespace Java.Interop
 
 			public void FinishCreateInstance (string constructorSignature, IJavaPeerable self, JniArgumentValue* parameters) { }
 
-			public void InvokeVirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => m.Trace ("call", encodedMember);
-			public bool InvokeVirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { m.Trace ("call", encodedMember); return false; }
-			public int InvokeVirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { m.Trace ("call", encodedMember); return 0; }
-			public long InvokeVirtualInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { m.Trace ("call", encodedMember); return 0; }
-			public float InvokeVirtualSingleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { m.Trace ("call", encodedMember); return 0; }
-			public double InvokeVirtualDoubleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { m.Trace ("call", encodedMember); return 0; }
-			public JniObjectReference InvokeVirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { m.Trace ("call", encodedMember); return m.Returned (encodedMember); }
+			public void InvokeVirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => m.Call<object> ("call", encodedMember, self, parameters);
+			public bool InvokeVirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => m.Call<bool> ("call", encodedMember, self, parameters);
+			public int InvokeVirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => m.Call<int> ("call", encodedMember, self, parameters);
+			public long InvokeVirtualInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => m.Call<long> ("call", encodedMember, self, parameters);
+			public float InvokeVirtualSingleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => m.Call<float> ("call", encodedMember, self, parameters);
+			public double InvokeVirtualDoubleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => m.Call<double> ("call", encodedMember, self, parameters);
+			public JniObjectReference InvokeVirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => m.CallObject ("call", encodedMember, self, parameters);
 
-			public void InvokeAbstractVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => m.Trace ("call", encodedMember);
-			public bool InvokeAbstractBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { m.Trace ("call", encodedMember); return false; }
-			public sbyte InvokeAbstractSByteMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { m.Trace ("call", encodedMember); return 0; }
-			public int InvokeAbstractInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { m.Trace ("call", encodedMember); return 0; }
-			public long InvokeAbstractInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { m.Trace ("call", encodedMember); return 0; }
-			public float InvokeAbstractSingleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { m.Trace ("call", encodedMember); return 0; }
-			public double InvokeAbstractDoubleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { m.Trace ("call", encodedMember); return 0; }
-			public JniObjectReference InvokeAbstractObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { m.Trace ("call", encodedMember); return m.Returned (encodedMember); }
+			public void InvokeAbstractVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => m.Call<object> ("call", encodedMember, self, parameters);
+			public bool InvokeAbstractBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => m.Call<bool> ("call", encodedMember, self, parameters);
+			public sbyte InvokeAbstractSByteMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => m.Call<sbyte> ("call", encodedMember, self, parameters);
+			public int InvokeAbstractInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => m.Call<int> ("call", encodedMember, self, parameters);
+			public long InvokeAbstractInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => m.Call<long> ("call", encodedMember, self, parameters);
+			public float InvokeAbstractSingleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => m.Call<float> ("call", encodedMember, self, parameters);
+			public double InvokeAbstractDoubleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => m.Call<double> ("call", encodedMember, self, parameters);
+			public JniObjectReference InvokeAbstractObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => m.CallObject ("call", encodedMember, self, parameters);
 
-			public void InvokeNonvirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => m.Trace ("call", encodedMember);
-			public bool InvokeNonvirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { m.Trace ("call", encodedMember); return false; }
-			public int InvokeNonvirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { m.Trace ("call", encodedMember); return 0; }
-			public double InvokeNonvirtualDoubleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { m.Trace ("call", encodedMember); return 0; }
-			public JniObjectReference InvokeNonvirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { m.Trace ("call", encodedMember); return m.Returned (encodedMember); }
+			public void InvokeNonvirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => m.Call<object> ("call", encodedMember, self, parameters);
+			public bool InvokeNonvirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => m.Call<bool> ("call", encodedMember, self, parameters);
+			public int InvokeNonvirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => m.Call<int> ("call", encodedMember, self, parameters);
+			public double InvokeNonvirtualDoubleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => m.Call<double> ("call", encodedMember, self, parameters);
+			public JniObjectReference InvokeNonvirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => m.CallObject ("call", encodedMember, self, parameters);
 		}
 
 		public sealed partial class JniStaticMethods
@@ -137,13 +152,13 @@ namespace Java.Interop
 			readonly JniPeerMembers m;
 			internal JniStaticMethods (JniPeerMembers members) { m = members; }
 
-			public void InvokeVoidMethod (string encodedMember, JniArgumentValue* parameters) => m.Trace ("call static", encodedMember);
-			public bool InvokeBooleanMethod (string encodedMember, JniArgumentValue* parameters) { m.Trace ("call static", encodedMember); return false; }
-			public int InvokeInt32Method (string encodedMember, JniArgumentValue* parameters) { m.Trace ("call static", encodedMember); return 0; }
-			public long InvokeInt64Method (string encodedMember, JniArgumentValue* parameters) { m.Trace ("call static", encodedMember); return 0; }
-			public float InvokeSingleMethod (string encodedMember, JniArgumentValue* parameters) { m.Trace ("call static", encodedMember); return 0; }
-			public double InvokeDoubleMethod (string encodedMember, JniArgumentValue* parameters) { m.Trace ("call static", encodedMember); return 0; }
-			public JniObjectReference InvokeObjectMethod (string encodedMember, JniArgumentValue* parameters) { m.Trace ("call static", encodedMember); return m.Returned (encodedMember); }
+			public void InvokeVoidMethod (string encodedMember, JniArgumentValue* parameters) => m.Call<object> ("call static", encodedMember, null, parameters);
+			public bool InvokeBooleanMethod (string encodedMember, JniArgumentValue* parameters) => m.Call<bool> ("call static", encodedMember, null, parameters);
+			public int InvokeInt32Method (string encodedMember, JniArgumentValue* parameters) => m.Call<int> ("call static", encodedMember, null, parameters);
+			public long InvokeInt64Method (string encodedMember, JniArgumentValue* parameters) => m.Call<long> ("call static", encodedMember, null, parameters);
+			public float InvokeSingleMethod (string encodedMember, JniArgumentValue* parameters) => m.Call<float> ("call static", encodedMember, null, parameters);
+			public double InvokeDoubleMethod (string encodedMember, JniArgumentValue* parameters) => m.Call<double> ("call static", encodedMember, null, parameters);
+			public JniObjectReference InvokeObjectMethod (string encodedMember, JniArgumentValue* parameters) => m.CallObject ("call static", encodedMember, null, parameters);
 		}
 
 		// Fields keep what is written to them; an unwritten one reads as Java's default, except a static field of the class's
