@@ -12,7 +12,7 @@ using Qxgv1 = Com.Dordario.Babygconnected.Ext.Qxgv1.Xamarin.WatchIFReceptor;
 
 namespace DORRAVAN.Tests
 {
-	// Jobs 11-13, 15, 16, 2: the maker's Java screens are absent, so each test calls 010's observer methods as the Java library
+	// Jobs 11-13, 15, 16: the maker's Java screens are absent, so each test calls 010's observer methods as the Java library
 	// calls them and follows the request through 007's IFControllers and 002 to the virtual watch, and the answer back to the
 	// binding (its calls are written to the log by the Java stand-in).
 	[Collection("WatchLibrary")]
@@ -254,20 +254,6 @@ namespace DORRAVAN.Tests
 			var java = (Qxgv1.IEXTQxgv1WatchIFObserver)Observer<GallaVio.GarreZo.Native.IQXGV1>();
 			java.OnHomeMenuOnTPResults(2, new List<Qxgv1.TpPointData> { new Qxgv1.TpPointData { Id = 1, Title = "A", Date = new Java.Util.Date(0) } });
 			Assert.Equal(201, Assert.Single(relayed.Distinct()));
-		}
-
-		// Job 2: consent goes to the Java side through IPrivacy, and its database-clear answer comes back as Privacy's event.
-		[Fact]
-		public void ConsentWithdrawal_ReachesTheJavaSide_AndItsAnswerComesBack()
-		{
-			Connect();
-			var answers = new List<bool>();
-			GallaVio.Common.Privacy.Instance.OnSendGdprConsentResults += (s, e) => answers.Add(e.Results);
-			var log = Log(() => GallaVio.Common.Privacy.Instance.SendGdprConsent(new GallaVio.Common.Native.GdprConsentData { GdprConsent = false }));
-			Assert.Contains("sendGdprConsent", log);
-
-			((AndroidPrivacy)Observer<GallaVio.Common.Native.IPrivacy>()).SendDatabaseClearResults(true);
-			Assert.Equal(new[] { true }, answers);
 		}
 	}
 }

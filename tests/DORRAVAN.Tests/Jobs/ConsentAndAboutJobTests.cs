@@ -2,11 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Text.Json.Nodes;
-using Android.OS;
-using AndroidHost;
 using DORRAVAN.Resx;
-using GallaVio.Droid.CountryCheck;
-using Xamarin.Forms;
 using Xunit;
 using static DORRAVAN.Tests.AppRun;
 
@@ -62,25 +58,6 @@ namespace DORRAVAN.Tests
 			Assert.Contains (screens, s => s.Contains (AppResources.please_disconnect_from_the_watch_and_try_again));
 			Assert.Contains (AppResources.withdrawal_of_agreement_contents_service_suspension, screens.Last ());
 			Assert.DoesNotContain ("sendGdprConsent", app.Log);
-		}
-
-		// Jobs 5 and 2 with Bluetooth and network off: the reload cannot reach the server; the withdrawal is sent to the maker's Java
-		// privacy library (absent here, so its answer never comes and the page keeps waiting; DroidConsentWithdrawal answers in its
-		// place).
-		[Fact]
-		public void OfflineReloadCannotConnect_AndWithdrawalIsSentToTheJavaLibrary ()
-		{
-			app.Settings ["DORRAVAN_BLUETOOTH"] = "off";
-			app.Settings ["DORRAVAN_NETWORK"] = "off";
-			try {
-				var screens = app.Run (ToAbout.Concat (new [] { "tap ATButton_Reload", "tap " + AppResources.ok }).Concat (ToWithdraw).ToArray ());
-				Assert.Contains (screens, s => s.Contains (AppResources.cannot_connect_to_the_server));
-				Assert.Contains (AppResources.please_wait, screens.Last ());
-				Assert.Contains ("WatchIFReceptor.sendGdprConsent", app.Log);
-			} finally {
-				app.Settings.Remove ("DORRAVAN_BLUETOOTH");
-				app.Settings.Remove ("DORRAVAN_NETWORK");
-			}
 		}
 
 		// Job 21: Settings → help and the web site hand their addresses to the phone (after the site's OK); the guide card opens
@@ -139,6 +116,30 @@ namespace DORRAVAN.Tests
 					date ["Value"] = DateTime.UtcNow.AddDays (-9).ToString ("yyyy/MM/dd");
 			File.WriteAllText (path, db.ToJsonString ());
 		}
+
+		// Jobs 5 and 2 with Bluetooth and network off (last of this class: it deletes the app's data): the reload cannot reach the
+		// server; the withdrawal goes to the maker's Java privacy library, whose answer deletes the app's data and leaves the terms
+		// page alone; a new start shows the terms, and agreeing again leads on to the choice of model.
+		[Fact]
+		public void WithdrawalOffline_DeletesTheDataAndShowsTheTerms_AfterReloadCannotConnect ()
+		{
+			app.Settings ["DORRAVAN_BLUETOOTH"] = "off";
+			app.Settings ["DORRAVAN_NETWORK"] = "off";
+			try {
+				var screens = app.Run (ToAbout.Concat (new [] { "tap ATButton_Reload", "tap " + AppResources.ok }).Concat (ToWithdraw).ToArray ());
+				Assert.Contains (screens, s => s.Contains (AppResources.cannot_connect_to_the_server));
+				Assert.Contains (screens, s => s.Contains (AppResources.please_wait));
+				Assert.Equal (AppResources.terms_of_use, screens.Last ().First ());
+				Assert.Contains ("WatchIFReceptor.sendGdprConsent", app.Log);
+
+				screens = app.Run (PastTerms);
+				Assert.Equal (AppResources.terms_of_use, screens [0] [0]);
+				Assert.Contains (AppResources.please_select_the_model, screens.Last ());
+			} finally {
+				app.Settings.Remove ("DORRAVAN_BLUETOOTH");
+				app.Settings.Remove ("DORRAVAN_NETWORK");
+			}
+		}
 	}
 
 	// Job 21 on QXUX2: its first-run walkthrough, then the guide card's guide pages and the connection guide.
@@ -155,43 +156,6 @@ namespace DORRAVAN.Tests
 			Assert.Contains (screens, s => s.Contains (AppResources.guide_time_adjustment) && s.Contains (AppResources.guide));
 			Assert.Equal (AppResources.guide_connection, screens.Last ().Last ());
 			Assert.DoesNotContain ("nothing on screen shows", app.Log);
-		}
-	}
-
-	// Job 2's last step, in this process: the maker's Java privacy library is absent, so the test answers in its place
-	// (AndroidPrivacy.SendDatabaseClearResults, as the library calls its observer): the app's data is deleted and the terms page
-	// is the only page; agreeing again leads on.
-	public class DroidConsentWithdrawal
-	{
-		[Fact]
-		public void JavaLibrarysAnswerDeletesTheDataAndShowsTheTerms ()
-		{
-			DroidJobsPhone.StartPastTerms ();
-			Assert.True (AppSettings.Instance.IsEulaAgreed);
-
-			// No watch connected (the watch tests before this one may have left one connected on this phone).
-			new Handler (Looper.MainLooper).Post (SyraZo.BLEManager.Instance.DisconnectWatch);
-			Host.Settle ();
-			new Handler (Looper.MainLooper).Post (() => DORRAVAN.App.Model.Navigation.Push (new PrivacyNoticeWithdrawPage ()));
-			Host.Settle ();
-			Host.Do ("tap " + AppResources.agree_and_execute);
-			Assert.Contains (AppResources.please_wait, Host.Screen ());
-
-			((AndroidPrivacy) DependencyService.Get<GallaVio.Common.Native.IPrivacy> ()).SendDatabaseClearResults (true);
-			Host.Settle ();
-			Assert.Equal (AppResources.terms_of_use, Host.Screen ().First ());
-			Assert.Equal (1, DORRAVAN.App.Model.Navigation.CountPages);
-			Assert.False (AppSettings.Instance.IsEulaAgreed);
-
-			// A new start of the program on this phone's data shows the terms page.
-			using (var restart = new AppRun ()) {
-				restart.Settings ["DORRAVAN_DATA_DIR"] = Android.Content.Context.DataDir;
-				Assert.Equal (AppResources.terms_of_use, restart.Run () [0] [0]);
-			}
-
-			foreach (var c in PastTerms)
-				Host.Do (c);
-			Assert.True (AppSettings.Instance.IsEulaAgreed);
 		}
 	}
 }
