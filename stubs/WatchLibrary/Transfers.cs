@@ -129,9 +129,22 @@ namespace Com.Dordario.Syrazo.Ble.Client
             mService = service;
         }
 
+        /// <summary>The library's reason for a transfer that ends with nothing sent: the watch holds no such data.</summary>
+        private const int ReasonNoData = 4;
+
+        /// <summary>Receives the log the watch holds; asked for one it does not hold, the transfer ends unsuccessfully for want of data.</summary>
         public void StartDataTransfer(DataType dataType, TimeOutType timeOutType)
         {
-            mService.TransmitFromWatch(dataType == DataType.Split ? WatchDataManager.WatchDataType.Split : WatchDataManager.WatchDataType.SplitSingle);
+            var type = dataType == DataType.Split ? WatchDataManager.WatchDataType.Split : WatchDataManager.WatchDataType.SplitSingle;
+            if (mService.Watch.State.DataFiles.ContainsKey(type.Name))
+            {
+                mService.TransmitFromWatch(type);
+                return;
+            }
+            foreach (var ui in mService.WatchDataUserInterfaces.ToList())
+            {
+                ui.OnWatchDataTransmitCompleted(mService.WatchDevice, type, false, false, ReasonNoData, null);
+            }
         }
     }
 

@@ -153,9 +153,10 @@ namespace DORRAVAN.Tests
 			Assert.Equal(new DateTime(2026, 12, 13, 9, 30, 0), imported.StartDate);
 			Assert.Equal(new[] { "1 62030", "2 150500" }, imported.SplitList.Select(p => p.SplitNum + " " + p.SplitTimeInMills));
 
+			// With no log on the watch the transfer ends without data, and nothing is handed on.
 			log = Log(() => WatchDataManager.Instance.StartWatchDataTransmit(watch.Identifier, WatchData.Split, (string)null));
 			Assert.DoesNotContain("sendStopWatchLogData", log);
-			Assert.Single(logs);
+			Assert.Null(Assert.Single(logs.Skip(1)));
 		}
 
 		// Job 13: the profile request writes goal steps, height and weight; the step data the watch holds is sent on connecting and

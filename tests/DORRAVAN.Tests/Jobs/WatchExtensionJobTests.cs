@@ -26,19 +26,25 @@ namespace DORRAVAN.Tests
 		// Jobs 11-14 (QXVQ6): the step tracker card's buttons, the stopwatch and interval-timer sub-cards' buttons reach the Java
 		// screens; the step data and the stopwatch log the watch holds are handed on by the app's own QXVQ6IFController; the
 		// step reminder is switched on through its overlay, written to the watch and read back from it on the next start.
-		// Without a connection the step reminder asks for one and the log import shows the Java side's connect dialog.
+		// The step card shows the steps of the day on show, from the step data the Java side keeps. A log import with no log on
+		// the watch ends. Without a connection the step reminder asks for one and the log import shows the Java side's connect
+		// dialog.
 		[Fact]
 		public void QXVQ6Cards_ReachTheJavaSide_AndTheStepReminderIsWritten ()
 		{
 			using var app = new AppRun ();
 			app.Settings ["DORRAVAN_WATCH_NAME"] = "DORDARIO QXVQ6";
+			// The watch's step data holds 48 hours of five counts each, yesterday's then today's: 120 steps yesterday at 00:00,
+			// 200 + 34 today at 00:00.
 			var steps = new byte [0x02A8];
 			steps [0] = 120;
+			steps [24 * 10] = 200;
+			steps [24 * 10 + 2] = 34;
 			WatchHolds (app, new Dictionary<string, byte []> {
 				["Exercise"] = steps,
 				["Split"] = Convert.FromHexString ("FA2612130930" + "000000000000" + "000100010203" + "000200023050"),
 			});
-			var screens = app.Run (Pair ("QXVQ6", AppResources.skip).Concat (new [] {
+			var screens = app.Run (Pair ("QXVQ6", AppResources.skip).Concat (new [] { "tap ATButton_Prev",
 				"tap " + AppResources.profile_settings, "tap ATButton_Cal", "tap ATButton_Share",
 				"tap ATNavigationButton_StepRem", "tap [off]", "tap " + AppResources.send_setting_to_watch, "tap " + AppResources.ok, "back",
 				"tap ATButton_HomeNavigationTab1", "tap " + AppResources.skip, "tap ATButton_SetUp", "tap ATButton_SWLog", "tap ATButton_LogImport",
@@ -54,10 +60,22 @@ namespace DORRAVAN.Tests
 			Assert.Contains (screens, s => Shows (s, AppResources.step_reminder) && Shows (s, "[off]"));
 			Assert.Contains (screens, s => Shows (s, AppResources.setting_completed));
 			Assert.DoesNotContain (AppResources.please_wait, screens.Last ());
+			Assert.Contains (screens, s => Shows (s, AppResources.today_b) && Shows (s, "234 " + AppResources.steps_percent));
+			Assert.Contains (screens, s => Shows (s, AppResources.yesterday) && Shows (s, "120 " + AppResources.steps_percent));
 
-			// The next start reads the setting back from the watch.
-			screens = app.Run ("tap " + AppResources.profile_settings, "tap ATNavigationButton_StepRem");
+			// The next start reads the setting back from the watch. The watch's stopwatch log has been cleared on it: the import
+			// finds none and ends, with nothing handed on.
+			var store = Path.Combine (app.DataDir, "syrazo-watch.json");
+			var watches = System.Text.Json.Nodes.JsonNode.Parse (File.ReadAllText (store)).AsObject ();
+			foreach (var watch in watches)
+				watch.Value ["DataFiles"].AsObject ().Remove ("Split");
+			File.WriteAllText (store, watches.ToJsonString ());
+			screens = app.Run ("tap " + AppResources.profile_settings, "tap ATNavigationButton_StepRem", "back",
+				"tap ATButton_HomeNavigationTab1", "tap ATButton_LogImport");
 			Assert.Contains (screens, s => Shows (s, AppResources.step_reminder) && Shows (s, "[on]"));
+			Assert.Contains ("ActionLogImport", app.Log);
+			Assert.DoesNotContain (Java ("gsquad", "sendStopWatchLogData"), app.Log);
+			Assert.DoesNotContain (AppResources.please_wait, screens.Last ());
 
 			app.Settings ["DORRAVAN_BLUETOOTH"] = "off";
 			screens = app.Run ("tap " + AppResources.profile_settings, "tap ATNavigationButton_StepRem", "back",
@@ -78,6 +96,8 @@ namespace DORRAVAN.Tests
 			var screens = app.Run ("tap " + AppResources.share);
 			Assert.Contains (AppResources.share, screens.Last ());
 			Assert.Contains (Java ("gsquad", "decodeSNSData"), app.Log);
+			// The shared data is on the maker's server, which is not here: nothing is decoded and the page ends its wait.
+			Assert.DoesNotContain (AppResources.please_wait, screens.Last ());
 
 			app.Link = "dorravan://share?watch=qxvq6&disp=2";
 			screens = app.Run ("tap " + AppResources.please_select_the_model);
