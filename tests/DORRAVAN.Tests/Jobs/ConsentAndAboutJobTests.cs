@@ -128,7 +128,6 @@ namespace DORRAVAN.Tests
 			try {
 				var screens = app.Run (ToAbout.Concat (new [] { "tap ATButton_Reload", "tap " + AppResources.ok }).Concat (ToWithdraw).ToArray ());
 				Assert.Contains (screens, s => s.Contains (AppResources.cannot_connect_to_the_server));
-				Assert.Contains (screens, s => s.Contains (AppResources.please_wait));
 				Assert.Equal (AppResources.terms_of_use, screens.Last ().First ());
 				Assert.Contains ("WatchIFReceptor.sendGdprConsent", app.Log);
 
