@@ -162,7 +162,7 @@ namespace Java.Interop
 		}
 
 		// Fields keep what is written to them; an unwritten one reads as Java's default, except a static field of the class's
-		// own type (an enum constant, a singleton), which holds one object of its own.
+		// own type (an enum constant, a singleton), which holds one object of its own, wrapped by one peer that every read finds.
 		static readonly System.Collections.Concurrent.ConcurrentDictionary<string, object> fields = new System.Collections.Concurrent.ConcurrentDictionary<string, object> ();
 		internal static readonly System.Collections.Concurrent.ConcurrentDictionary<IntPtr, string> StaticFieldNames = new System.Collections.Concurrent.ConcurrentDictionary<IntPtr, string> ();
 
@@ -189,6 +189,7 @@ namespace Java.Interop
 					if (!fields.TryGetValue (key, out v)) {
 						var h = JavaHandles.New (new JavaHandles.Pending { ClassName = JniPeerTypeName });
 						StaticFieldNames [h] = encodedMember.Substring (0, encodedMember.IndexOf ('.'));
+						Java.Lang.Object.GetObject (h, JniHandleOwnership.DoNotTransfer, ManagedPeerType);
 						fields [key] = v = h;
 					}
 				}
