@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Text.RegularExpressions;
 using DORRAVAN.Resx;
 using Xunit;
 using static DORRAVAN.Tests.AppRun;
@@ -86,20 +87,24 @@ namespace DORRAVAN.Tests
 		}
 
 		// Jobs 15, 16 (QXUX2): time & place asks the Java side for its home-menu data with the app date; utility -> reminder
-		// opens the Java side's reminder setting; the point of a time adjustment on reconnecting is handed on.
+		// opens the Java side's reminder setting; the point of a time adjustment on reconnecting is handed on, and the Java
+		// side hands it back to the card.
 		[Fact]
 		public void QXUX2TimePlaceAndReminder_ReachTheJavaSide ()
 		{
 			using var app = new AppRun ();
 			app.Settings ["DORRAVAN_WATCH_NAME"] = "DORDARIO QXUX2";
-			app.Run (Pair ("QXUX2", AppResources.start_en).Concat (new [] {
+			var screens = app.Run (Pair ("QXUX2", AppResources.start_en).Concat (new [] {
 				"tap ATButton_HomeNavigationTab1", "tap SKIP", "tap ATButton_HomeNavigationTab2", "tap SKIP", "tap " + AppResources.reminder }).ToArray ());
 			foreach (var call in new [] { "sendAppDate", "execHomeMenuOnTP", "showReminderSetting" })
 				Assert.Contains (Java ("qxgv1", call), app.Log);
+			Assert.DoesNotContain (screens, s => Shows (s, "no title"));
 
-			// The watch reconnects and adjusts its time: the point of that time goes on to the Java side.
-			app.Run ("tap " + AppResources.connected);
+			// The watch reconnects and adjusts its time: the point of that time goes on to the Java side, which keeps it and
+			// hands it back to the time & place card (untitled, at its date).
+			screens = app.Run ("tap " + AppResources.connected, "tap ATButton_HomeNavigationTab1");
 			Assert.Contains (Java ("qxgv1", "sendPoints"), app.Log);
+			Assert.Contains (screens, s => s.SkipWhile (line => line != "no title").Skip (1).Take (1).Any (line => Regex.IsMatch (line, @"^[A-Z][a-z]{2}\.\d{2}\.\d{4} \d{1,2}:\d{2}$")));
 		}
 	}
 }
