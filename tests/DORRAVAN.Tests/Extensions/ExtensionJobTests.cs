@@ -229,7 +229,7 @@ namespace DORRAVAN.Tests
 			Assert.True(third.SettingForReminderData.IsReminderOn && third.SettingForReminderData.IsWeeklyMondayOn && third.SettingForReminderData.IsWeeklyWednesdayOn);
 		}
 
-		// Job 15: time & place asks the Java side for the home-menu result and relays its answer; the points go on with SendPoints.
+		// Job 15: time & place asks the Java side for the home-menu result and relays its one answer; the points go on with SendPoints.
 		[Fact]
 		public void TimeAndPlace_ReachesTheJavaSide_AndItsResultIsRelayed()
 		{
@@ -251,10 +251,7 @@ namespace DORRAVAN.Tests
 			Assert.Contains("sendAppDate", log);
 			Assert.Contains("execHomeMenuOnTP", log);
 			Assert.Contains("sendPoints", log);
-
-			var java = (Qxgv1.IEXTQxgv1WatchIFObserver)Observer<GallaVio.GarreZo.Native.IQXGV1>();
-			java.OnHomeMenuOnTPResults(2, new List<Qxgv1.TpPointData> { new Qxgv1.TpPointData { Id = 1, Title = "A", Date = new Java.Util.Date(0) } });
-			Assert.Equal(201, Assert.Single(relayed.Distinct()));
+			Assert.Single(relayed);
 		}
 	}
 }

@@ -119,7 +119,8 @@ namespace DORRAVAN.Tests
 
 		// Jobs 5 and 2 with Bluetooth and network off (last of this class: it deletes the app's data): the reload cannot reach the
 		// server; the withdrawal goes to the maker's Java privacy library, whose answer deletes the app's data and leaves the terms
-		// page alone; a new start shows the terms, and agreeing again leads on to the choice of model.
+		// page alone; a new start shows the terms, and agreeing again leads on to the home of the watch the library still knows, its
+		// walkthrough first.
 		[Fact]
 		public void WithdrawalOffline_DeletesTheDataAndShowsTheTerms_AfterReloadCannotConnect ()
 		{
@@ -133,7 +134,7 @@ namespace DORRAVAN.Tests
 
 				screens = app.Run (PastTerms);
 				Assert.Equal (AppResources.terms_of_use, screens [0] [0]);
-				Assert.Contains (AppResources.please_select_the_model, screens.Last ());
+				Assert.Contains (AppResources.skip, screens.Last ());
 			} finally {
 				app.Settings.Remove ("DORRAVAN_BLUETOOTH");
 				app.Settings.Remove ("DORRAVAN_NETWORK");
