@@ -15,7 +15,7 @@ namespace DORRAVAN.Tests
 
 		// Jobs 6 and 7, QXVQ6: the world-time card's swap is refused while the world city is the watch's UTC; the card ->
 		// continent -> city list: a search that matches nothing lists nothing, "Lon" lists London -> its page and map -> Send;
-		// the card reads London back. London again hides Send. Then the swap exchanges home and world city.
+		// the card reads London back. London again hides Send. Then the swap exchanges home and world city, and Settings opens.
 		[Fact]
 		public void ChooseAndSendAWorldCityThenSwapQXVQ6 ()
 		{
@@ -26,7 +26,8 @@ namespace DORRAVAN.Tests
 				"tap ATImage_Disclosure", "tap ATNavigationButton_Right", "type zzz", "type Lon", "tap London",
 				"tap " + AppResources.set_this_city_to_the_watch, "tap " + AppResources.world_time_was_set, "tap " + AppResources.home_time_big,
 				"tap ATImage_Disclosure", "tap ATNavigationButton_Right", "type Lon", "tap London", "back", "back",
-				"tap ATButton_Swap", "tap " + AppResources.send_setting_to_watch, "tap " + AppResources.home_time_big }).ToArray ());
+				"tap ATButton_Swap", "tap " + AppResources.send_setting_to_watch, "tap " + AppResources.home_time_big,
+				"tap ATNavigationButton_Right" }).ToArray ());
 			Assert.Contains (screens, s => Shows (s, AppResources.city_swapping_is_not));
 			Assert.Contains (screens, s => s.SequenceEqual (new [] { AppResources.city_en, AppResources.country_region_en, "zzz" }));
 			Assert.Contains (screens, s => Shows (s, "United Kingdom") && Shows (s, AppResources.set_this_city_to_the_watch));
@@ -35,7 +36,9 @@ namespace DORRAVAN.Tests
 			Assert.NotEqual (-1, sent);
 			Assert.Contains (screens.Skip (sent), s => Shows (s, "United Kingdom") && Shows (s, AppResources.summer_time_dst)
 				&& !Shows (s, AppResources.set_this_city_to_the_watch));
-			Assert.Equal (("London", "UTC"), (After (screens.Last (), AppResources.home_time_big), After (screens.Last (), AppResources.world_time_big)));
+			var home = screens.Last (s => s.Contains (AppResources.home_time_big));
+			Assert.Equal (("London", "UTC"), (After (home, AppResources.home_time_big), After (home, AppResources.world_time_big)));
+			Assert.Contains (AppResources.connected_watch, screens.Last ());
 			Assert.Equal (5, app.Watch ().GetProperty ("HTCityNo").GetInt32 ());
 		}
 
