@@ -94,7 +94,7 @@ namespace AndroidHost
 			if (element is VisualElement v && (!v.IsVisible || v.Opacity <= 0))
 				return;
 			var text = Text (element);
-			if (!string.IsNullOrEmpty (text))
+			if (!string.IsNullOrEmpty (text) && !Unseen (element))
 				lines.Add (text);
 			foreach (var child in LogicalChildren (element))
 				Texts (child, lines);
@@ -165,6 +165,27 @@ namespace AndroidHost
 				else
 					Android.Bluetooth.BluetoothAdapter.DefaultAdapter.Enable ();
 				break;
+			case "timezone":
+				// The user picks the phone's time zone (an IANA id) in the system settings: the clock shows it, and the system
+				// tells the apps with the time-zone-changed broadcast.
+				Environment.SetEnvironmentVariable ("TZ", arg);
+				TimeZoneInfo.ClearCachedData ();
+				Phone.SendBroadcast (Phone.Application, new Android.Content.Intent (Android.Content.Intent.ActionTimezoneChanged).PutExtra ("time-zone", arg));
+				break;
+			case "invoke":
+				// A UI test tool's backdoor: the exported method NAME of the activity on top, called on the main thread with ARG
+				// (split at spaces for a method that takes more than one); what it returns goes to the log.
+				var name = arg.Split (' ') [0];
+				var activity = Phone.CurrentActivity;
+				var method = activity?.GetType ().GetMethods ().FirstOrDefault (m => m.GetCustomAttribute<Java.Interop.ExportAttribute> () is Java.Interop.ExportAttribute e && (e.Name ?? m.Name) == name);
+				if (method == null) {
+					Console.Error.WriteLine ("the activity on top exports no method " + name);
+					break;
+				}
+				var given = arg.Length > name.Length ? arg.Substring (name.Length + 1).Split (' ', Math.Max (1, method.GetParameters ().Length)) : new string [0];
+				var args = method.GetParameters ().Select ((p, i) => i < given.Length ? Convert.ChangeType (given [i], p.ParameterType, System.Globalization.CultureInfo.InvariantCulture) : null).ToArray ();
+				new Handler (Looper.MainLooper).Post (() => Console.Error.WriteLine (name + " returned " + method.Invoke (activity, args)));
+				break;
 			case "type":
 				// Into the entry on screen; else a time picker (a view with a TimeSpan Time) takes H:MM or H:MM:SS, a slider a number.
 				var entry = Find (HeadlessScreen.CurrentPage, e => e is InputView || e is Slider || e.GetType ().GetProperty ("Time")?.PropertyType == typeof (TimeSpan)).LastOrDefault ();
@@ -178,7 +199,7 @@ namespace AndroidHost
 					Console.Error.WriteLine ("no entry on screen");
 				break;
 			default:
-				Console.Error.WriteLine ("commands: tap TEXT, hold TEXT MS, back, type TEXT, wait HH:MM, bluetooth on|off, quit");
+				Console.Error.WriteLine ("commands: tap TEXT, hold TEXT MS, back, type TEXT, wait HH:MM, bluetooth on|off, timezone ZONE, invoke NAME [ARG], quit");
 				break;
 			}
 			Settle ();
@@ -217,6 +238,11 @@ namespace AndroidHost
 				if (under == null && handler == null && !Locked (shown))
 					return () => false;  // shown, and nothing takes a tap there
 				handler = under;
+			} else if (handler is VisualElement pressed && pressed.Bounds.Width >= 0 && !Scrolls (pressed)) {
+				// A finger lands on what lies on top there: a view over it that takes touches takes the tap.
+				var at = Place (pressed).Intersect (new Rectangle (Point.Zero, Device.Info.ScaledScreenSize)).Center;
+				handler = Find (page, e => e is VisualElement v && Handler (e) == e && !Locked (e)).SkipWhile (e => e != pressed).Skip (1)
+					.LastOrDefault (e => !((IElementController) pressed).Descendants ().Contains (e) && Place ((VisualElement) e).Contains (at)) ?? pressed;
 			}
 			if (handler == null)
 				return null;
@@ -251,6 +277,26 @@ namespace AndroidHost
 			for (var p = view.Parent as VisualElement; p != null; p = p.Parent as VisualElement)
 				r = r.Offset (p.X + p.TranslationX, p.Y + p.TranslationY);
 			return r;
+		}
+
+		// What a finger neither sees nor reaches, left out of the screen and of taps: an element whose view that takes taps lies
+		// off the screen, where it stands (its translation and its parents' places included) being wholly outside. What a
+		// scroll view or list holds can be scrolled to, and a view not laid out yet has no place.
+		static bool Unseen (Element element) => Handler (element) is VisualElement view && OffScreen (view);
+
+		static bool OffScreen (VisualElement view)
+		{
+			var r = Place (view);
+			var screen = Device.Info.ScaledScreenSize;
+			return r.Width >= 0 && r.Height >= 0 && !Scrolls (view) && (r.Left >= screen.Width || r.Top >= screen.Height || r.Right < 0 || r.Bottom < 0);
+		}
+
+		static bool Scrolls (Element view)
+		{
+			for (var p = view.Parent; p != null; p = p.Parent)
+				if (p is ScrollView || p is ListView)
+					return true;
+			return false;
 		}
 
 		// The element that takes a tap on `target`: itself or the nearest of its parents that reacts to one.
@@ -288,7 +334,7 @@ namespace AndroidHost
 		{
 			if (element == null || element is VisualElement v && (!v.IsVisible || v.Opacity <= 0))
 				yield break;
-			if (match (element))
+			if (match (element) && !Unseen (element))
 				yield return element;
 			foreach (var child in LogicalChildren (element))
 				foreach (var e in Find (child, match))

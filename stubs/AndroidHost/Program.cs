@@ -1,5 +1,6 @@
 // The phone's part of the start (PLAN.md, The start): `dotnet run --project stubs/AndroidHost`, then type commands:
-// tap TEXT, hold TEXT MS, back, type TEXT, wait HH:MM, bluetooth on|off, quit. An argument is a link that the app is opened with.
+// tap TEXT, hold TEXT MS, back, type TEXT, wait HH:MM, bluetooth on|off, timezone ZONE, invoke NAME [ARG], quit. An argument
+// is a link that the app is opened with.
 namespace AndroidHost
 {
 	public static class Program

@@ -1,5 +1,6 @@
 // Stands in for the watch maker's Bluetooth library: its time service (GTS), which keeps the phone's time and time zone
-// for the watches and tells the listeners when the time was updated or the phone's time zone changed.
+// for the watches and tells the listeners when the time was updated or the phone's time zone changed (it hears of a change
+// through the phone's time-zone-changed broadcast).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -17,6 +18,22 @@ namespace Com.Dordario.Syrazo.Gts
         internal GtsServer(Func<IEnumerable<IOnExtraBleEventListener>> listeners)
         {
             mListeners = listeners;
+            // The phone's time zone changed (the system's broadcast): the service updates at once. It listens through the
+            // context the library was initialised with, so not before that.
+            Application.SyraZo.Instance.Context?.RegisterReceiver(new TimeZoneChangedReceiver(this),
+                new Android.Content.IntentFilter(Android.Content.Intent.ActionTimezoneChanged));
+        }
+
+        private class TimeZoneChangedReceiver : Android.Content.BroadcastReceiver
+        {
+            private readonly GtsServer mServer;
+
+            public TimeZoneChangedReceiver(GtsServer server)
+            {
+                mServer = server;
+            }
+
+            public override void OnReceive(Android.Content.Context context, Android.Content.Intent intent) => mServer.StartUpdate();
         }
 
         public bool Enabled { get; set; } = true;

@@ -173,11 +173,27 @@ namespace Android.App
 		// The service keeps running until it stops itself or is stopped.
 		public static void UnbindService (IServiceConnection conn) { }
 
+		// Receivers registered while the app runs (Context.RegisterReceiver), with the action each listens for.
+		static readonly List<(BroadcastReceiver Receiver, IntentFilter Filter)> registered = new List<(BroadcastReceiver, IntentFilter)> ();
+
+		public static Intent RegisterReceiver (BroadcastReceiver receiver, IntentFilter filter)
+		{
+			lock (registered) registered.Add ((receiver, filter));
+			return null;
+		}
+
+		// A broadcast naming a receiver class of the program reaches a new instance of it; one with an action reaches the
+		// receivers registered for that action.
 		public static void SendBroadcast (Context from, Intent intent)
 		{
 			var type = Target (intent);
 			if (type == null || !typeof (BroadcastReceiver).IsAssignableFrom (type)) {
-				lock (ExternalIntents) ExternalIntents.Add (intent);
+				BroadcastReceiver [] listening;
+				lock (registered) listening = registered.Where (r => type == null && r.Filter.Action == intent.Action).Select (r => r.Receiver).ToArray ();
+				foreach (var r in listening)
+					Looper.MainLooper.Post (() => r.OnReceive (Application ?? from, intent));
+				if (listening.Length == 0)
+					lock (ExternalIntents) ExternalIntents.Add (intent);
 				return;
 			}
 			Looper.MainLooper.Post (() => ((BroadcastReceiver) Activator.CreateInstance (type)).OnReceive (Application ?? from, intent));

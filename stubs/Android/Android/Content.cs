@@ -69,6 +69,7 @@ namespace Android.Content
 		public virtual ComponentName StartService (Intent service) => Phone.StartService (this, service);
 		public virtual bool StopService (Intent service) => Phone.StopService (service);
 		public virtual void SendBroadcast (Intent intent) => Phone.SendBroadcast (this, intent);
+		public virtual Intent RegisterReceiver (BroadcastReceiver receiver, IntentFilter filter) => Phone.RegisterReceiver (receiver, filter);
 		public virtual bool BindService (Intent service, IServiceConnection conn, Bind flags) => Phone.BindService (this, service, conn);
 		public virtual void UnbindService (IServiceConnection conn) => Phone.UnbindService (conn);
 
@@ -103,7 +104,7 @@ namespace Android.Content
 	public partial class Intent : Java.Lang.Object, IParcelable
 	{
 		public const string ActionView = "android.intent.action.VIEW", ActionPick = "android.intent.action.PICK", ActionSend = "android.intent.action.SEND",
-			ActionMain = "android.intent.action.MAIN";
+			ActionMain = "android.intent.action.MAIN", ActionTimezoneChanged = "android.intent.action.TIMEZONE_CHANGED";
 
 		readonly Dictionary<string, object> extras = new Dictionary<string, object> ();
 

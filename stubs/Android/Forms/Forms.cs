@@ -192,7 +192,8 @@ namespace Xamarin.Forms.Platform.Android
 		}
 	}
 
-	// Animation frames every 16 ms, each one run on the main queue (one pending at a time).
+	// Animation frames every 16 ms, each one run on the main queue (one pending at a time); none once the activity that loaded
+	// the app has been destroyed, as nothing of it is drawn any more.
 	sealed class HeadlessTicker : Ticker
 	{
 		Timer timer;
@@ -204,7 +205,8 @@ namespace Xamarin.Forms.Platform.Android
 				if (Interlocked.CompareExchange (ref pending, 1, 0) == 0)
 					Looper.MainLooper.Post (() => {
 						pending = 0;
-						SendSignals ();
+						if (!(FormsAppCompatActivity.Loader is { IsDestroyed: true }))
+							SendSignals ();
 					});
 			}, null, 16, 16);
 		}

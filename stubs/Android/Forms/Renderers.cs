@@ -254,9 +254,13 @@ namespace Xamarin.Forms.Platform.Android
 		public static int TabLayoutResource { get; set; }
 		public static int ToolbarResource { get; set; }
 
+		// The activity that loaded the app last.
+		internal static FormsAppCompatActivity Loader;
+
 		protected void LoadApplication (global::Xamarin.Forms.Application application)
 		{
 			this.application = application ?? throw new ArgumentNullException (nameof (application));
+			Loader = this;
 			global::Xamarin.Forms.Application.SetCurrentApplication (application);
 			HeadlessScreen.Refresh ();
 		}

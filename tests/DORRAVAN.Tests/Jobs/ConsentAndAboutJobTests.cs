@@ -101,7 +101,8 @@ namespace DORRAVAN.Tests
 
 		// Job 20: a week after the last check (the stored date set back, as a week passing leaves it) the daily 13:00 alarm runs
 		// TimeAdjustmentPushService, which posts the "working normally" notice (the watch set its time on connecting); tapping it
-		// opens the settings with the auto time adjustment check. On a start after 13:00 the app itself shows the check.
+		// opens the settings with the auto time adjustment check. On a start after 13:00 the app itself shows the check; a change
+		// of the phone's time zone then brings the app's time-zone alert.
 		[Fact]
 		public void TimeAdjustmentNoticeAndDialog ()
 		{
@@ -119,9 +120,11 @@ namespace DORRAVAN.Tests
 				WeekSinceLastCheck ();
 				// A zone where it is 14 o'clock.
 				app.Settings ["TZ"] = Zone (now.Hour - 14);
-				screens = app.Run ("tap " + AppResources.ok);
+				screens = app.Run ("tap " + AppResources.ok, "timezone Europe/Paris");
 				Assert.Contains (screens, s => s.Contains (AppResources.the_auto_time_adjustment_function_is_working_normally_on_all_registered_watches)
 					&& !s.Any (l => l.StartsWith ("notification: ")));
+				// The phone's time zone changed in its settings: the library's time service reports it and the app alerts.
+				Assert.Contains (AppResources.the_time_zone_was_changed, screens.Last ());
 			} finally {
 				app.Settings.Remove ("TZ");
 			}

@@ -16,14 +16,15 @@ namespace DORRAVAN.Tests
 	{
 		// Job 23: Settings (no watch registered) -> DEMO -> a model: that model's home page with the virtual watch connected and
 		// the demo escape button over it; the button, and Back on Home, end demo mode (the virtual watch disconnects) and return
-		// to the demo page, and nothing is left registered. Once a real watch is connected, the DEMO row does not open.
+		// to the demo page, and nothing is left registered. Once a real watch is connected, the DEMO row does not open. Job 24's
+		// hook AutoTest_RunningMode, called as a UI test tool calls it, reports the demo's running mode and then the normal one.
 		[Fact]
 		public void DemoModeShowsTheModelsHomeUntilTheEscapeButtonOrBack ()
 		{
 			using var app = new AppRun ();
 			app.Settings ["DORRAVAN_WATCH_NAME"] = "DORDARIO QXVQ6";
 			var screens = app.Run (PastTerms.Concat (new [] { "tap ATNavigationButton_Right", "tap " + AppResources.demo_mode,
-				"tap QXVQ6", "tap " + AppResources.unset, "tap QXUX2", "back", "back", "back",
+				"tap QXVQ6", "invoke AutoTest_RunningMode", "tap " + AppResources.unset, "tap QXUX2", "back", "invoke AutoTest_RunningMode", "back", "back",
 				"tap QXVQ6", "tap " + AppResources.register_the_watch_to_the_app, "tap " + AppResources.skip, "tap " + AppResources.ok,
 				"tap ATNavigationButton_Right", "tap " + AppResources.demo_mode }).ToArray ());
 			bool demoPage (List<string> s) => Shows (s, AppResources.to_show_the_demo_mode) && !Shows (s, AppResources.unset);
@@ -39,6 +40,8 @@ namespace DORRAVAN.Tests
 			Assert.Contains (AppResources.no_watch_is_currently_registered, screens [ux2 + 2]);
 			Assert.Equal (2, Regex.Matches (app.Log, "Kind=Unknown, State=Connected").Count);
 			Assert.Equal (2, Regex.Matches (app.Log, "Kind=Unknown, State=Disconnected").Count);
+			int demo = app.Log.IndexOf ("AutoTest_RunningMode returned VirtualWatchMode");
+			Assert.True (demo >= 0 && app.Log.IndexOf ("AutoTest_RunningMode returned Normal", demo) > demo);
 
 			Assert.Contains ("Kind=NewConnect, State=Connected", app.Log);
 			Assert.Contains (AppResources.connected_watch, screens.Last ());
