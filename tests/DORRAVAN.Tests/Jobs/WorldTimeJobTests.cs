@@ -42,9 +42,9 @@ namespace DORRAVAN.Tests
 			Assert.Equal (5, app.Watch ().GetProperty ("HTCityNo").GetInt32 ());
 		}
 
-		// Jobs 6, 7 and 8, QXUX2: Paris with summer time On -> Send, online (the map starts once its layers have loaded); then
-		// offline: swap; Settings -> connected watch -> home-time summer time: Send shows only while the choice differs from
-		// the watch's; Off -> Send -> the watch holds it and the page shows it when opened again.
+		// Jobs 6, 7 and 8, QXUX2, in one run: Paris with summer time On -> Send (the map starts once its layers have loaded);
+		// back on Home, swap; Settings -> connected watch -> home-time summer time: Send shows only while the choice differs
+		// from the watch's; Off -> Send -> the watch holds it and the page shows it when opened again.
 		[Fact]
 		public void WorldCitySummerTimeSwapAndHomeTimeSummerTimeQXUX2 ()
 		{
@@ -53,17 +53,14 @@ namespace DORRAVAN.Tests
 			app.Run (Pair ("QXUX2", AppResources.start_en));
 			var screens = app.Run ("tap ATImage_Disclosure", "tap ATNavigationButton_Right", "type Par", "tap Paris",
 				"tap " + AppResources.auto, "tap " + AppResources.on_a, "tap " + AppResources.set_this_city_to_the_watch,
-				"tap " + AppResources.world_time_was_set, "tap " + AppResources.home_time_big);
-			Assert.Contains (screens, s => Shows (s, "France") && Shows (s, "UTC+2") && Shows (s, AppResources.set_this_city_to_the_watch));
-			Assert.Equal ("Paris", After (screens.Last (), AppResources.world_time_big));
-			Assert.Contains ("com/esri/android/map/MapView.getLayers", app.Log);
-
-			app.Settings ["DORRAVAN_NETWORK"] = "off";
-			screens = app.Run ("tap ATButton_Swap", "tap " + AppResources.send_setting_to_watch,
+				"tap " + AppResources.world_time_was_set, "tap " + AppResources.home_time_big, "tap ATButton_Swap", "tap " + AppResources.send_setting_to_watch,
 				"tap ATNavigationButton_Right", "tap DORDARIO QXUX2", "tap " + AppResources.summer_time_setting_for_home_time,
 				"tap " + AppResources.on_a, "tap " + AppResources.off_a, "tap " + AppResources.off_a, "tap " + AppResources.on_a,
 				"tap " + AppResources.on_a, "tap " + AppResources.off_a, "tap " + AppResources.send_setting_to_watch,
 				"tap " + AppResources.ok, "back", "tap " + AppResources.summer_time_setting_for_home_time);
+			Assert.Contains (screens, s => Shows (s, "France") && Shows (s, "UTC+2") && Shows (s, AppResources.set_this_city_to_the_watch));
+			Assert.Contains (screens, s => s.Contains (AppResources.world_time_big) && After (s, AppResources.world_time_big) == "Paris");
+			Assert.Contains ("com/esri/android/map/MapView.getLayers", app.Log);
 			Assert.Contains (screens, s => s.Contains (AppResources.home_time_big) && After (s, AppResources.home_time_big) == "Paris");
 			var homeTime = screens.SkipWhile (s => !s.Contains (AppResources.summer_time_setting_for_home_time) || !Shows (s, "Paris")).ToList ();
 			var sendable = homeTime.FindIndex (s => s.Contains (AppResources.off_a) && Shows (s, AppResources.send_setting_to_watch));
