@@ -57,8 +57,9 @@ namespace Java.Interop
 			if (!classes.Value.TryGetValue (className, out var type))
 				return false;
 			var name = encodedMember.Substring (0, encodedMember.IndexOf ('.'));
+			var arity = Arity (encodedMember);
 			var method = type.GetMethods (BindingFlags.Public | BindingFlags.Static | BindingFlags.Instance)
-				.FirstOrDefault (m => string.Equals (m.Name, name, StringComparison.OrdinalIgnoreCase) && m.GetParameters ().Length == Arity (encodedMember));
+				.FirstOrDefault (m => string.Equals (m.Name, name, StringComparison.OrdinalIgnoreCase) && m.GetParameters ().Length == arity);
 			if (method == null)
 				return false;
 			var args = method.GetParameters ().Select ((p, n) => parameters [n].As (p.ParameterType)).ToArray ();
