@@ -121,7 +121,7 @@ namespace Java.Interop
 				return new JniObjectReference (JavaHandles.New (new JavaHandles.Pending { ClassName = m.JniPeerTypeName }), JniObjectReferenceType.Local);
 			}
 
-			public void FinishCreateInstance (string constructorSignature, IJavaPeerable self, JniArgumentValue* parameters) { }
+			public void FinishCreateInstance (string constructorSignature, IJavaPeerable self, JniArgumentValue* parameters) => JavaClasses.Construct (m.JniPeerTypeName, constructorSignature, self, parameters);
 
 			public void InvokeVirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => m.Call<object> ("call", encodedMember, self, parameters);
 			public bool InvokeVirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => m.Call<bool> ("call", encodedMember, self, parameters);

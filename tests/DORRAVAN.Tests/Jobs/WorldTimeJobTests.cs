@@ -42,7 +42,8 @@ namespace DORRAVAN.Tests
 			Assert.Equal (5, app.Watch ().GetProperty ("HTCityNo").GetInt32 ());
 		}
 
-		// Jobs 6, 7 and 8, QXUX2, in one run: Paris with summer time On -> Send (the map starts once its layers have loaded);
+		// Jobs 6, 7 and 8, QXUX2, in one run: Paris with summer time On -> Send (the map starts once its layers have loaded, and
+		// its renderer reads the map's points without an exception);
 		// back on Home, swap; Settings -> connected watch -> home-time summer time: Send shows only while the choice differs
 		// from the watch's; Off -> Send -> the watch holds it and the page shows it when opened again.
 		[Fact]
@@ -61,6 +62,7 @@ namespace DORRAVAN.Tests
 			Assert.Contains (screens, s => Shows (s, "France") && Shows (s, "UTC+2") && Shows (s, AppResources.set_this_city_to_the_watch));
 			Assert.Contains (screens, s => s.Contains (AppResources.world_time_big) && After (s, AppResources.world_time_big) == "Paris");
 			Assert.Contains ("com/esri/android/map/MapView.getLayers", app.Log);
+			Assert.DoesNotContain ("Exception", app.Log);
 			Assert.Contains (screens, s => s.Contains (AppResources.home_time_big) && After (s, AppResources.home_time_big) == "Paris");
 			var homeTime = screens.SkipWhile (s => !s.Contains (AppResources.summer_time_setting_for_home_time) || !Shows (s, "Paris")).ToList ();
 			var sendable = homeTime.FindIndex (s => s.Contains (AppResources.off_a) && Shows (s, AppResources.send_setting_to_watch));
