@@ -37,6 +37,10 @@ namespace SyraZo
 
         public void RequestRemiderSettingList()
         {
+            if (mConnectingWatch != null)
+            {
+                mConnectingWatch.OnUpdatedResponse -= OnUpdateResponse;
+            }
             mConnectingWatch = mBLEManager.ConnectingWatch;
             if (mConnectingWatch == null)
             {
