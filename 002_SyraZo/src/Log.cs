@@ -48,7 +48,7 @@ namespace SyraZo
 		{
 			// 渡された引数を利用して文字列を作成
 			// args が null の時は、DBログ出力で挿入の実行が２回発生する→メッセージをそのまま引き渡す
-			string buildMessage = args == null ? message : string.Format(message, args);
+			string buildMessage = args == null || args.Length == 0 ? message : string.Format(message, args);
 			sInstance.mLog.Warn(tag, buildMessage);
 		}
 
@@ -62,7 +62,7 @@ namespace SyraZo
 		{
 			// 渡された引数を利用して文字列を作成
 			// args が null の時は、DBログ出力で挿入の実行が２回発生する→メッセージをそのまま引き渡す
-			string buildMessage = args == null ? message : string.Format(message, args);
+			string buildMessage = args == null || args.Length == 0 ? message : string.Format(message, args);
 			sInstance.mLog.Error(tag, buildMessage);
 		}
 	}
