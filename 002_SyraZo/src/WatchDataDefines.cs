@@ -861,7 +861,7 @@ namespace SyraZo
                 if( TimeZoneOffset < Value.Length ) {
                     // Stored in units of 15. A byte of 36 reads as 540, and the setter divides
                     // back: 540 / 15 = 36. Values that are not multiples of 15 are truncated.
-                    return Value[TimeZoneOffset] * 15;
+                    return ((sbyte)Value[TimeZoneOffset]) * 15;
                 }
                 return 0;
             }
@@ -954,14 +954,14 @@ namespace SyraZo
         /// </summary>
         public DateTime DateTimeForCalcTideTime {
             get {
-                // Month must be 1–12 and day 1–31, and the stored year is read as an offset from
-                // 2000.
+                // Month must be 1–12 and day 1–31, and the stored year is the full year, as the
+                // setter writes it.
                 if( DayOnCalcTideTimeOffset < mValue.Length ) {
                     int year = (((int)mValue[YearOnCalcTideTimeOffset+1]) << 8) | (mValue[YearOnCalcTideTimeOffset+0] & 0xff);
                     int month = mValue[MonthOnCalcTideTimeOffset] & 0xff;
                     int day = mValue[DayOnCalcTideTimeOffset] & 0xff;
                     if( 1 <= year && 1 <= month && month <= 12 && 1 <= day && day <= 31 ) {
-                        return new DateTime( 2000 + year, month, day );
+                        return new DateTime( year, month, day );
                     }
                 }
                 // When the record is too short or holds no valid date, the current time of the HT
