@@ -67,7 +67,7 @@ namespace SyraZo
 
                     // Month/Dayの範囲チェック
                     if (smonth < 1 || smonth > 12
-                        || sday < 1 || sday > 31
+                        || sday < 1 || sday > DateTime.DaysInMonth(syear, smonth)
                         || shour < 0 || shour > 23
                         || sminute < 0 || sminute > 59
                         || ssecond < 0 || ssecond > 59)
@@ -76,7 +76,7 @@ namespace SyraZo
                         continue;
                     }
 
-                    // Day 1-31 is not checked against the month, so an impossible date throws
+                    // Day is checked against the month above, so the date is valid
                     // here.
                     var startDate = new DateTime(syear, smonth, sday, shour, sminute, ssecond);
 
@@ -89,7 +89,7 @@ namespace SyraZo
 
                     // Month/Dayの範囲チェック
                     if (emonth < 1 || emonth > 12
-                        || eday < 1 || eday > 31
+                        || eday < 1 || eday > DateTime.DaysInMonth(eyear, emonth)
                         || ehour < 0 || ehour > 23
                         || eminute < 0 || eminute > 59
                         || esecond < 0 || esecond > 59)
