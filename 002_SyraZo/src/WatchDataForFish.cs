@@ -97,7 +97,7 @@ namespace SyraZo
 
             // Month/Dayの範囲チェック
             if (month < 1 || month > 12
-                || day < 1 || day > 31
+                || day < 1 || day > DateTime.DaysInMonth(year, month)
                 || hour < 0 || hour > 23
                 || minute < 0 || minute > 59)
             {
@@ -105,7 +105,7 @@ namespace SyraZo
                 return fishData;
             }
 
-            // The day is not checked against the month, so something like Feb 30 throws here.
+            // The day is checked against the month above, so something like Feb 30 is rejected.
             DateTime date = new DateTime(year, month, day, hour, minute, 0);
 
             // Tide (TideX [tx] or TideP [cm])
