@@ -148,9 +148,10 @@ namespace SyraZo
 				if (checkRecord == record) {
 					deleteRecordFound = true;
 				} else if (deleteRecordFound) {
+					List<Record.Split> splitList = checkRecord.SplitList;
 					checkRecord.StartIndex -= count;
 					checkRecord.LastIndex -= count;
-					foreach (InternalRecord.InternalSplit split in checkRecord.SplitList) {
+					foreach (InternalRecord.InternalSplit split in splitList) {
 						split.StartIndex -= count;
 					}
 				}
