@@ -259,9 +259,10 @@ namespace SyraZo
 
                 if (!hasTarget) { continue; }
 
+                var splitList = record.AllSplitList;
                 record.StartIndex -= count;
                 record.LastIndex -= count;
-                foreach (var split in record.AllSplitList)
+                foreach (var split in splitList)
                 {
                     ((InternalRecord.InternalSplit)split).StartIndex -= count;
                 }
