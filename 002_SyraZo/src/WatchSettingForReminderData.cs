@@ -102,7 +102,7 @@ namespace SyraZo
                     int day = LibraryUtils.ToIntFromBCD(mValue[StartDayOffset]);
                     // Years are two BCD digits from 2000; a month or day outside range falls
                     // through to the home time date.
-                    if (1 <= month && month <= 12 && 1 <= day && day <= 31)
+                    if (1 <= month && month <= 12 && 1 <= day && day <= DateTime.DaysInMonth(2000 + year, month))
                     {
                         return new DateTime(2000 + year, month, day);
                     }
@@ -131,7 +131,7 @@ namespace SyraZo
                     int year = LibraryUtils.ToIntFromBCD(mValue[EndYearOffset]);
                     int month = LibraryUtils.ToIntFromBCD(mValue[EndMonthOffset]);
                     int day = LibraryUtils.ToIntFromBCD(mValue[EndDayOffset]);
-                    if (1 <= month && month <= 12 && 1 <= day && day <= 31)
+                    if (1 <= month && month <= 12 && 1 <= day && day <= DateTime.DaysInMonth(2000 + year, month))
                     {
                         return new DateTime(2000 + year, month, day);
                     }
