@@ -289,7 +289,7 @@ namespace SyraZo.Droid
                 }
 
                 mService = value;
-                if ( hasChanged )
+                if ( hasChanged && null != mService )
                 {
                     mLog.Debug( "SyraZo", "new service initialize." );
 
