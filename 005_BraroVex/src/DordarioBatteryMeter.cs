@@ -167,10 +167,12 @@ namespace BraroVex
 		{
 			get{ return this.mState;}
 			// Changing the state rebuilds all children. Segment images and shapes are recreated,
-			// and image sources already given to the segments are lost until the properties are
-			// set again.
+			// and the stored segment image sources are given to the new segments again.
 			set{ this.mState = value;
-				this.initialize();}
+				this.initialize();
+				this.LeftGageImage = this.mLeftGage;
+				this.CenterGageImage = this.mCenterGage;
+				this.RightGageImage = this.mRightGage;}
 		}
 
 		public enum MetterState
@@ -409,7 +411,7 @@ namespace BraroVex
 						mAnimationHandle = null;
 						// 終了時にまだ残量不足の場合は再度点滅
 						// stopBlinkAnimation()で repeatをfalseにしてる
-						if(mRepeat)
+						if(mRepeat && !arg2)
 						{
 							this.StartBlinkAnimationIfNecessary();
 						}
