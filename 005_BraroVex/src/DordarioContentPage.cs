@@ -68,9 +68,13 @@ namespace BraroVex
 		{
 			get { return mExpandContentToNavigationBar; }
 			set{ 
-				mExpandContentToNavigationBar = value;
 				if (mExpandContentToNavigationBar != value) {
-					RequestSetSize(Width, Height);
+					mExpandContentToNavigationBar = value;
+					// Before the page is pushed (Navigation unset) the value is only stored; the
+					// push lays the page out.
+					if (Navigation != null) {
+						RequestSetSize(Width, Height);
+					}
 				}
 			}
 		}
@@ -172,11 +176,11 @@ namespace BraroVex
 		}
 
 		/// <summary>
-		/// The finalizer runs the same cleanup as Dispose.
+		/// The finalizer queues the same cleanup as Dispose on the main thread.
 		/// </summary>
 		~DordarioContentPage()
 		{
-			Dispose();
+			Device.BeginInvokeOnMainThread(() => Dispose());
 		}
 
 		/// <summary>
@@ -187,6 +191,7 @@ namespace BraroVex
 			// Set first so lifecycle, sizing and animation calls arriving during teardown return
 			// early.
 			State = PageState.Disposed;
+			GC.SuppressFinalize(this);
 
 			UnregisterSharedWatchView();
 			UnregisterSharedWatchShadow();
@@ -611,6 +616,7 @@ namespace BraroVex
 			double 			aFinalYPos)
 		{
 			AbortAnimation (ANIMATION_HANDLE);
+			animations = new Animation();
 
 			// 開始位置を記録
 			var startX = aButton.TranslationX;
@@ -691,6 +697,7 @@ namespace BraroVex
 			double 			aFinalYPos)
 		{
 			AbortAnimation (ANIMATION_HANDLE);
+			animations = new Animation();
 
 			Action<double> animation = (double v) => {
 				// Scales from 0 up to 1, so the button moves from rest to the final offset.
