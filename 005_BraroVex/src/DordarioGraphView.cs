@@ -577,6 +577,7 @@ namespace BraroVex
                 // The dotted level marker sits 4.5 of 7 grid steps down from the top, about 84.9
                 // px. The label sits in the 10 px gap between the two dot segments.
                 var lineHeight = GRAPH_HEIGHT / 7 * 4.5;
+                mGraphEcoChargeLabel.IsVisible = true;
                 AbsoluteLayout.SetLayoutBounds(mGraphEcoChargeLine[0], new Rectangle(0, (graphTop + lineHeight), 15, 1));
                 AbsoluteLayout.SetLayoutBounds(mGraphEcoChargeLine[1], new Rectangle(EcoChargeLineLeft2, (graphTop + lineHeight), width - EcoChargeLineLeft2 - GRAPH_RIGHT_MARGINE, 1));
                 AbsoluteLayout.SetLayoutBounds(mGraphEcoChargeLabel, new Rectangle(EcoChargeLineLeft1, (graphTop + lineHeight - (labelHeight / 2)), AbsoluteLayout.AutoSize, AbsoluteLayout.AutoSize));
@@ -744,7 +745,7 @@ namespace BraroVex
         private void LayoutAdjustGraphFrame(double width, double height)
         {
             var dataStart = 0;
-            var dataEnd = mGraphData.Count;
+            var dataEnd = mMappedGraphData.Count;
             var graphLinePoints = new List<double>();
             double inter = 1;
             var isIntegralMode = true;
