@@ -60,6 +60,7 @@ public class DordarioHomeStatusGraphView : AbsoluteLayout, IControlProperty
         private DordarioGraphImage                         mGraphFrame         = new DordarioGraphImage();
         private DordarioImage                              mGraphTodayPoint    = new DordarioImage();
         private ImageSource                             mGraphMask;
+        private ImageSource                             mGraphSource;
         private int                                     mVerticalLineCount;
         private List<BoxView>                           mVerticalLines = new List<BoxView>();
         private List<DordarioLabel>                        mVerticalPeriodLabels = new List<DordarioLabel>();
@@ -79,6 +80,7 @@ public class DordarioHomeStatusGraphView : AbsoluteLayout, IControlProperty
         {
             set
             {
+                mGraphSource = value;
                 mGraph.Source = value;
             }
         }
@@ -192,6 +194,7 @@ public class DordarioHomeStatusGraphView : AbsoluteLayout, IControlProperty
                 MaskedAnimationMode = animationMode,
                 Offset = xOffset,
                 GraphData = mMappedGraphData,
+                Source = mGraphSource,
             };
 
             Children.Add(mGraph);
