@@ -552,7 +552,7 @@ namespace BraroVex
 					// A missing indicator colour key leaves the spinner at its default colour.
 					try{
 
-						mActivityIndicator.Color = mTheme.GetTextColor(ThemeIndicatorColor);
+						if (mTheme != null) mActivityIndicator.Color = mTheme.GetTextColor(ThemeIndicatorColor);
 					} catch (KeyNotFoundException){
 					}
 				} 
@@ -587,7 +587,7 @@ namespace BraroVex
 					// A theme without this key throws KeyNotFoundException. The search bar then
 					// keeps its default background.
 					try{
-						mSearchBar.SearchBackgroundColor = mTheme.GetBackgroundColor (ThemeSearchBackgroundColor);
+						if (mTheme != null) mSearchBar.SearchBackgroundColor = mTheme.GetBackgroundColor (ThemeSearchBackgroundColor);
 					} catch (KeyNotFoundException){
 					}
 
@@ -596,7 +596,7 @@ namespace BraroVex
 					// proportionally.
 					if(Device.RuntimePlatform == Device.iOS)
 					{
-						AbsoluteLayout.SetLayoutFlags (mSearchBar, AbsoluteLayoutFlags.WidthProportional);
+						AbsoluteLayout.SetLayoutFlags (mSearchBar, AbsoluteLayoutFlags.PositionProportional);
 						AbsoluteLayout.SetLayoutBounds(mSearchBar, new Rectangle(0, 0.5, Navigation.Content.Width, mNaviHeight - 10));
 					}
 					else{
@@ -772,6 +772,7 @@ namespace BraroVex
 						// A theme text for ThemeCancelTextKey takes priority. "Cancel" is used
 						// only when the theme is unset or returns null.
 						RightText = lCancelText ?? "Cancel";
+						RightButton.Clicked -= SearchBarCancel;
 						RightButton.Clicked += SearchBarCancel;
 
 						var lMargin = 25;
