@@ -6,8 +6,8 @@ namespace BraroVex
 	{
 		public static readonly BindableProperty IsHighLightProperty = BindableProperty.Create("IsHighLight", typeof(bool), typeof(ListView), true, BindingMode.OneWay, null, null, null, null, null);
 		/// <summary>
-		/// Plain auto-property; reads and writes do not go through IsHighLightProperty.
+		/// Reads and writes go through IsHighLightProperty.
 		/// </summary>
-		public bool IsHighLight { get; set; }
+		public bool IsHighLight { get { return (bool)GetValue(IsHighLightProperty); } set { SetValue(IsHighLightProperty, value); } }
 	}
 }
