@@ -173,12 +173,12 @@ namespace BraroVex
         }
 
 		/// <summary>
-		/// Dispose does not suppress finalization, so after an explicit Dispose this runs
-		/// StopMapView again. OnFinalizeMap subscribers can see more than one call.
+		/// Dispose suppresses finalization. This runs on the finalizer thread, so it does not
+		/// call StopMapView or raise OnFinalizeMap.
 		/// </summary>
 		~DordarioWorldtimeMapView()
 		{
-			Dispose();
+			Dispose(false);
 		}
 
 		public ViewParams MapViewParams
@@ -309,8 +309,17 @@ namespace BraroVex
 
 		public void Dispose()
 		{
-			StopMapView();
-			GC.Collect();
+			Dispose(true);
+			GC.SuppressFinalize(this);
+		}
+
+		private void Dispose(bool disposing)
+		{
+			if (disposing)
+			{
+				StopMapView();
+				GC.Collect();
+			}
 		}
 
 		public void CancelSelection()
