@@ -51,6 +51,13 @@ namespace BraroVex.Droid
 				UpdateImage();
 				mNativeView.UpdateShader();
 			}
+			else if (this.Element != null && mNativeView != null)
+			{
+				mNativeView.SetImage(null);
+				UpdateImage();
+				mNativeView.UpdateShader();
+				mNativeView.Invalidate();
+			}
 		}
 		protected override void OnElementPropertyChanged(object sender, PropertyChangedEventArgs e)
 		{
@@ -70,8 +77,7 @@ namespace BraroVex.Droid
 			}
 			else if (e.PropertyName == DordarioGradientView.ImageResourceProperty.PropertyName)
 			{
-				// Only the bitmap is replaced here; the shader is not rebuilt, so the new image
-				// shows after the next size change or gradient property change.
+				// Setting the bitmap rebuilds the shader, so the new image shows on the next draw.
 				UpdateImage();
 			}
 		}
@@ -133,6 +139,8 @@ namespace BraroVex.Droid
 				}
 
 				mImage = image;
+				UpdateShader();
+				Invalidate();
 			}
 
 			/// <summary>
