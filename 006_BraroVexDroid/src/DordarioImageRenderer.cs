@@ -21,6 +21,7 @@ namespace BraroVex.Droid
     private Android.Renderscripts.Allocation mBlurBufferOut;
     private Android.Renderscripts.ScriptIntrinsicBlur mScriptIntrinsicBlur;
     private string        mBlurSource               = "";
+    private bool          mSharedDrawable           = false;
     protected Bitmap      mOriginalImage            = null;
     private bool          mUseSmallImage            = false;
     private Android.Util.DisplayMetricsDensity mInDensity       = Android.Util.DisplayMetricsDensity.High;
@@ -203,6 +204,7 @@ namespace BraroVex.Droid
       {
         this.Control.SetBackground(null);
         this.Control.SetImageDrawable(drawable);
+        mSharedDrawable = true;
       }
     }
 
@@ -300,15 +302,23 @@ namespace BraroVex.Droid
               {
                 DetailWriteLine(string.Format("DordarioImageRenderer.BlurImage() call LoadImageAsync()"));
                 sourceBitmap = await handler.LoadImageAsync(element.Source, Context);
+                if (_isDisposed)
+                {
+                  sourceBitmap?.Dispose();
+                  return;
+                }
                 DetailWriteLine(string.Format("DordarioImageRenderer.BlurImage() return LoadImageAsync()"));
                 if (sourceBitmap != null)
                 {
                   DetailWriteLine(string.Format("DordarioImageRenderer.BlurImage() update image"));
 
                   // The RenderScript buffers are sized from the first bitmap of a source. They are
-                  // rebuilt only when the source string changes, so a new source always gets
-                  // buffers of its own size.
-                  if (mBlurSource != element.Source.ToString())
+                  // rebuilt when the source string or the bitmap size changes, so a new source
+                  // always gets buffers of its own size.
+                  if ((mBlurSource != element.Source.ToString()) ||
+                      (mBlurBufferIn == null) ||
+                      (mBlurBufferIn.Type.X != sourceBitmap.Width) ||
+                      (mBlurBufferIn.Type.Y != sourceBitmap.Height))
                   {
                     mBlurSource = element.Source.ToString();
                     InitBlur(sourceBitmap);
@@ -451,6 +461,12 @@ namespace BraroVex.Droid
     /// </summary>
     private void RecycleBitmap()
     {
+      // A drawable from resources shares its bitmap with the resource cache, so it is not recycled.
+      if (mSharedDrawable)
+      {
+        mSharedDrawable = false;
+        return;
+      }
       if (Control != null)
       {
         BitmapDrawable bitmapDrawable = Control.Drawable as BitmapDrawable;

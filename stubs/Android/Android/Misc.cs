@@ -247,11 +247,18 @@ namespace Android.Renderscripts
 
 	public partial class Element : Java.Lang.Object { }
 
+	public partial class Type : Java.Lang.Object
+	{
+		public int X { get; internal set; }
+		public int Y { get; internal set; }
+	}
+
 	// Holds a copy of a bitmap's pixels.
 	public partial class Allocation : Java.Lang.Object
 	{
 		internal Bitmap Pixels;
 		public Element Element { get; } = new Element ();
+		public Type Type => new Type { X = Pixels.Width, Y = Pixels.Height };
 		public static Allocation CreateFromBitmap (RenderScript rs, Bitmap b) => new Allocation { Pixels = Bitmap.CreateBitmap (b) };
 		public void CopyFrom (Bitmap b) => Pixels = Bitmap.CreateBitmap (b);
 		public void CopyTo (Bitmap b)
