@@ -68,7 +68,6 @@ namespace DORRAVAN
         protected AdjustHandsetPage()
         {
             Title = Resx.AppResources.adjusting_the_home_positions;
-            mBLEManager.OnConnectionStateUpdated += OnConnectionStateUpdated;
 
             // Any screen type other than 4:3 counts as oblong; subclasses read this to lay out
             // their view.
@@ -91,7 +90,7 @@ namespace DORRAVAN
 
         /// <summary>
         /// Runs on the finalizer thread. It drops the views and detaches this page from the shared
-        /// BLEManager event attached in the constructor.
+        /// BLEManager event attached in OnAppearingStarted.
         /// </summary>
         ~AdjustHandsetPage()
         {
@@ -112,6 +111,8 @@ namespace DORRAVAN
             Log.Debug("", "AdjustHandsetPage.OnAppearingStarted() : memory = {0}", GC.GetTotalMemory(false));
             base.OnAppearingStarted();
             mForeground = true;
+            mBLEManager.OnConnectionStateUpdated -= OnConnectionStateUpdated;
+            mBLEManager.OnConnectionStateUpdated += OnConnectionStateUpdated;
 
             // With no watch or no connection no model is created, and OnAppearingFinished then
             // sends the user to the home page.
@@ -185,6 +186,7 @@ namespace DORRAVAN
                 mModel.Close();
                 mPendingAPI = true;
             }
+            mBLEManager.OnConnectionStateUpdated -= OnConnectionStateUpdated;
 
             base.OnDisappearingFinished();
             Log.Debug("", "AdjustHandsetPage.OnDisappearingFinished() : memory = {0}", GC.GetTotalMemory(false));
