@@ -200,9 +200,9 @@ namespace DORRAVAN
 				return;
 			}));
 
-			// The fade runs from 1 down to 0, so wave 3 stays invisible before its growth starts
+			// Wave 3 fades in from 1100 to 1400 ms before its growth starts
 			// at 1400 ms and its fade-out at 1700 ms.
-			_anime.Add(1100.0 / PageAnimDuration, 1400.0 / PageAnimDuration, new Animation(o => mAnimatedWave3.Opacity = 1 - o, 0, 1, Easing.Linear, () => { mAnimatedWave3.Opacity = 0; return; } ));
+			_anime.Add(1100.0 / PageAnimDuration, 1400.0 / PageAnimDuration, new Animation(o => mAnimatedWave3.Opacity = o, 0, 1, Easing.Linear, () => { mAnimatedWave3.Opacity = 0; return; } ));
 
 			_anime.Add(1400.0 / PageAnimDuration, 2300.0 / PageAnimDuration, new Animation(o =>
 			{
