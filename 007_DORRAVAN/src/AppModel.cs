@@ -136,7 +136,10 @@ namespace DORRAVAN
 
                 mLocationManager.OnLocationManagerStateUpdated -= OnLocationManagerStateUpdated;
 
-                mNativeAppInterface.AppEventHandler -= MNativeAppInterface_AppEventHandler;
+                if (mNativeAppInterface != null)
+                {
+                    mNativeAppInterface.AppEventHandler -= MNativeAppInterface_AppEventHandler;
+                }
 
                 mAppTheme = null;
                 mNativeAppInterface = null;
@@ -527,7 +530,7 @@ namespace DORRAVAN
                     }
                     break;
                 case KindOfConnection.AutoTimeConnect:
-                    adobe.ActionFinishBLEConnection(AdobeAnalytics.KindOfConnection.DisconnectedAndConnected, true);
+                    adobe.ActionFinishBLEConnection(AdobeAnalytics.KindOfConnection.DisconnectedAndConnected, oneTimeOption);
                     UpdateDateTimeForWalkSteps();
                     break;
                 case KindOfConnection.GetTimeConnect:
@@ -947,7 +950,7 @@ namespace DORRAVAN
                     }
                     else
                     {
-                        VelneDexPage page = FindPage(typeof(PrivacyNoticeWithdrawPage));
+                        VelneDexPage page = FindPageRev(typeof(PrivacyNoticeWithdrawPage));
                         // While the privacy withdrawal page is busy, the disconnect does not
                         // navigate away from it.
                         if (page is PrivacyNoticeWithdrawPage && ((PrivacyNoticeWithdrawPage)page).IsBusy)
