@@ -463,8 +463,8 @@ namespace DORRAVAN
                 var subscriptions = realm.All<RealmInt>().Where(s => s.Id == key);
                 int num = subscriptions.Count(); // Trigger query
                 // The action has already stored a row under this key, so when the query is
-                // evaluated inside Write it can see that row; Add with update false then inserts a
-                // second object with the same Id, since Id is not declared as a primary key.
+                // evaluated inside Write it can see that row; the marker is then added only when
+                // no row exists, since Id is not declared as a primary key.
                 if (num <= 0) {
                     // The specified element does not exist.
                     action();
@@ -475,10 +475,11 @@ namespace DORRAVAN
                             Id = key,
                             Value = 0
                         };
-                        // GetIntValue reads First() among rows with this key, so which value wins
-                        // (the action's or this 0) follows store order and is not fixed by this
-                        // code.
-                        realm.Add(info, false);
+                        // Added only when the action stored no row, so GetIntValue reads the
+                        // action's value rather than this 0.
+                        if (subscriptions.Count() <= 0) {
+                            realm.Add(info, false);
+                        }
                         Log.Debug(string.Empty, "AppSettings.RunOnceIntValue({0}) executed", key);
                     });
                 }
