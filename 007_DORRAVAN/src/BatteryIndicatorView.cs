@@ -170,7 +170,7 @@ namespace DORRAVAN
 
                     // Loops by starting a new cycle from the finished callback until StopAnimation
                     // clears mRepeat.
-                    if (mRepeat)
+                    if (mRepeat && !arg2)
                     {
                         StartAnimationIfNecessary(aHandler);
                     }
