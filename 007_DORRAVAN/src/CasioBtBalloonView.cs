@@ -106,14 +106,13 @@ namespace DORRAVAN
                 // 10 - 30) / 2 = 11.75.
                 double left = (HeightRequest - (th - 1.5) - 10 - mh) / 2;
 
-                // YProportional is set, so these Y values are read as proportions of the free
-                // height and not as pixels.
-                SetLayoutFlags(mTitle, AbsoluteLayoutFlags.YProportional);
+                // Only the width is proportional, so these Y values are read as pixels.
+                SetLayoutFlags(mTitle, AbsoluteLayoutFlags.WidthProportional);
                 SetLayoutBounds(mTitle, new Rectangle(0, left, 1, AbsoluteLayout.AutoSize));
 
                 // The message starts 8.5 below the title's bottom edge.
                 double top = left + th + 8.5;
-                SetLayoutFlags(mMessage, AbsoluteLayoutFlags.YProportional);
+                SetLayoutFlags(mMessage, AbsoluteLayoutFlags.WidthProportional);
                 SetLayoutBounds(mMessage, new Rectangle(0, top, 1, AbsoluteLayout.AutoSize));
             }
 
