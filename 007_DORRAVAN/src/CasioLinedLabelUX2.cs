@@ -24,6 +24,9 @@ namespace DORRAVAN
 
         private string mText;
 
+        private Color? mTextColor;
+        private Color mLineColor = DefaultLineColor;
+
         public string Text
         {
             get { return mText; }
@@ -48,6 +51,7 @@ namespace DORRAVAN
             }
             set
             {
+                mTextColor = value;
                 foreach (var label in mLabels)
                 {
                     label.TextColor = value;
@@ -84,6 +88,7 @@ namespace DORRAVAN
             }
             set
             {
+                mLineColor = value;
                 foreach (var line in mLines)
                 {
                     line.BackgroundColor = value;
@@ -354,7 +359,7 @@ namespace DORRAVAN
             {
                 DordarioAnimatableImage line = new DordarioAnimatableImage(2, 2)
                 {
-                    BackgroundColor = DefaultLineColor
+                    BackgroundColor = mLineColor
                 };
                 mLines.Add(line);
                 Children.Add(line);
@@ -372,6 +377,10 @@ namespace DORRAVAN
             // Labels are added after the lines so they draw on top of them.
             foreach (var label in mLabels)
             {
+                if (mTextColor.HasValue)
+                {
+                    label.TextColor = mTextColor.Value;
+                }
                 Children.Add(label);
             }
 
