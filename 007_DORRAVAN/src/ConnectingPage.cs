@@ -260,7 +260,6 @@ namespace DORRAVAN
 
 			AbsoluteLayout.SetLayoutFlags(mLabelUpdatingAirData, AbsoluteLayoutFlags.XProportional);
             AbsoluteLayout.SetLayoutBounds(mLabelUpdatingAirData, new Rectangle(0.5, 63, AbsoluteLayout.AutoSize, AbsoluteLayout.AutoSize));
-			mLayoutAirData.Children.Add(mLabelUpdatingAirData);
 
 			var layout = new AbsoluteLayout
 			{
