@@ -10,7 +10,7 @@ namespace DORRAVAN
 		/// <summary>L#L-1.1.1.10</summary>
 		protected override void LayoutChildren(double x, double y, double width, double height)
 		{
-			double dy = 0;
+			double dy = y;
 
 			// Children stack top to bottom in Children order, and hidden children take no space.
 			for(int i = 0; i < Children.Count; i++)
@@ -37,7 +37,7 @@ namespace DORRAVAN
 					childHeight = child.Measure(width, double.PositiveInfinity, MeasureFlags.None).Request.Height;
 				}
 
-				double childWidth = Width - margin.Left - margin.Right;
+				double childWidth = width - margin.Left - margin.Right;
 				child.Layout(new Rectangle(x + margin.Left, dy + margin.Top, childWidth, childHeight));
 
 				// Increment element height with top and bottom margins
