@@ -239,8 +239,8 @@ namespace DORRAVAN
         public void Dispose()
         {
             StopMapView();
-            // MapViewImplementation must be non-null here, or this call throws.
-            MapViewImplementation.SetDelegate(null);
+            // MapViewImplementation may be null here, in which case this call is skipped.
+            MapViewImplementation?.SetDelegate(null);
             MapViewImplementation = null;
         }
 
