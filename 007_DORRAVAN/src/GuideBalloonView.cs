@@ -794,10 +794,10 @@ namespace DORRAVAN
 
                     // A label's WidthRequest is only ever lowered here, never reset. Calling
                     // SetWidth again with a wider value leaves an earlier narrowing in place.
-                    detail_width = GetLabelWidth(mDetail) + GetMarginWidth(mDetail) + TITLE_SPACING + ARROW_WIDTH + OUT_MARGIN;
+                    detail_width = GetLabelWidth(mDetail) + GetMarginWidth(mDetail) + TITLE_SPACING + ARROW_WIDTH + (OUT_MARGIN + OUT_MARGIN);
                     if (detail_width > balloon_width)
                     {
-                        mDetail.WidthRequest = balloon_width - GetMarginWidth(mDetail) - TITLE_SPACING - ARROW_WIDTH - OUT_MARGIN;
+                        mDetail.WidthRequest = balloon_width - GetMarginWidth(mDetail) - TITLE_SPACING - ARROW_WIDTH - (OUT_MARGIN + OUT_MARGIN);
                     }
                     break;
 
