@@ -308,8 +308,8 @@ namespace DORRAVAN
         {
             base.OnDisappearingStarted(isPageTransition);
 
-            // Mirrors the start condition in OnAppearingStarted.
-            if (!(Watch is ConnectingWatch))
+            // Stops the crossfade whenever a cycle is running, whatever the current watch is.
+            if (mRepeating)
             {
                 StopAnimation();
             }
