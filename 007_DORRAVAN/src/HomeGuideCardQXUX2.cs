@@ -402,7 +402,7 @@ namespace DORRAVAN
             // The event carries the connected watch's model name, read through Watch on each
             // appearance.
             analytics.TrackState(AdobeTrackState.Guide, new Dictionary<string, string> {
-                { "app_watch_model", Watch.ModelName }
+                { "app_watch_model", Watch?.ModelName }
             });
 
             // 接続完了後の画面に戻ってくる場合は、ボタン状態を調整する
