@@ -57,7 +57,7 @@ namespace DORRAVAN
         {
             // Vertical distance from this control's top to the label's top, for aligning other
             // views with the text.
-            get { return mLabel.Y - Y; }
+            get { return (mLabel.Parent is VisualElement container ? container.Y : 0) + mLabel.Y; }
         }
 
         public HomeGuideUsageButton(string aText)
