@@ -220,7 +220,7 @@ namespace DORRAVAN
             {
                 // When nothing is connected, the registered watch with the same identifier is
                 // used, then the last connected watch; either can be null.
-                watch = BLEManager.Instance.RegisteredWatches.Find(obj => obj.Identifier == Watch.Identifier);
+                watch = BLEManager.Instance.RegisteredWatches.Find(obj => Watch != null && obj.Identifier == Watch.Identifier);
                 if (watch == null)
                 {
                     watch = BLEManager.Instance.LastConnectedWatch;
@@ -449,7 +449,10 @@ namespace DORRAVAN
                 X = 0, Y = 0, Width = Navigation.ContentsArea.Width, Height = Navigation.ContentsArea.Height
             });
             mBtOnOverlay.ListRegisteredWatch = BLEManager.Instance.RegisteredWatches;
-            mBtOnOverlay.BehindWatch = Watch.Identifier;
+            if (Watch != null)
+            {
+                mBtOnOverlay.BehindWatch = Watch.Identifier;
+            }
             Navigation.ShowOverlay(mBtOnOverlay);
             // The handler is attached after the overlay is shown, before any item can be selected.
             mBtOnOverlay.ItemSelected += SelectItem;
