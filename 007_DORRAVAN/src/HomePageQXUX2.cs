@@ -484,8 +484,8 @@ namespace DORRAVAN
             // チュートリアル表示
             if (AppSettings.Instance.GetFirstTimeWalkThrough(Watch.Identifier))
             {
-                // Input is disabled here and re-enabled only after the walkthrough page is pushed.
-                // If the wait below times out, or the page is deactivated, input stays disabled.
+                // Input is disabled here and re-enabled once the wait below ends, after the
+                // walkthrough page is pushed when it is shown.
                 IsUserInteractionEnable = false;
                 Task.Run(async () =>
                 {
@@ -519,8 +519,15 @@ namespace DORRAVAN
                                 var page = new WalkthroughPageQXUX2(true);
                                 Navigation.Push(page, page.BackgroundView, false);
                                 AppSettings.Instance.SetFirstTimeWalkThrough(Watch.Identifier, false);
-                                IsUserInteractionEnable = true;
                             }
+                            IsUserInteractionEnable = true;
+                        });
+                    }
+                    else
+                    {
+                        Device.BeginInvokeOnMainThread(() =>
+                        {
+                            IsUserInteractionEnable = true;
                         });
                     }
                 });
