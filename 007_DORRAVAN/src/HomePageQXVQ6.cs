@@ -1009,10 +1009,17 @@ namespace DORRAVAN
                                 // time.
                                 AppSettings.Instance.SetFirstTimeWalkThroughStepTracker(
                                     Watch.Identifier, false);
-                                // Interaction was disabled before the wait started and is turned
-                                // back on here, after the push.
-                                IsUserInteractionEnable = true;
                             }
+                            // Interaction was disabled before the wait started and is turned
+                            // back on here, after any push.
+                            IsUserInteractionEnable = true;
+                        });
+                    }
+                    else
+                    {
+                        Device.BeginInvokeOnMainThread(() =>
+                        {
+                            IsUserInteractionEnable = true;
                         });
                     }
                 });
