@@ -207,10 +207,10 @@ namespace DORRAVAN
 
 			var tabLeftWidth = 71;
 
-			AbsoluteLayout.SetLayoutFlags(mTabButton[0], AbsoluteLayoutFlags.PositionProportional | AbsoluteLayoutFlags.SizeProportional);
+			AbsoluteLayout.SetLayoutFlags(mTabButton[0], AbsoluteLayoutFlags.PositionProportional);
 			AbsoluteLayout.SetLayoutBounds(mTabButton[0], new Rectangle(0, 0.5, tabLeftWidth, tabHeight));
 			var tabRightWidth = 40;
-			AbsoluteLayout.SetLayoutFlags(mTabButton[1], AbsoluteLayoutFlags.PositionProportional | AbsoluteLayoutFlags.SizeProportional);
+			AbsoluteLayout.SetLayoutFlags(mTabButton[1], AbsoluteLayoutFlags.PositionProportional);
 			AbsoluteLayout.SetLayoutBounds(mTabButton[1], new Rectangle(1, 0.5, tabRightWidth, tabHeight));
 
 			// 全領域の幅を50に固定すると左右のタブがつかないので、 25ほどあける
