@@ -228,9 +228,12 @@ namespace DORRAVAN
 			Log.Debug("", "HomeStopWatchSubCardQXVQ6.LayoutContents({0}, {1})", parentWidth, parentHeight);
 
 			base.LayoutContents(parentWidth, parentHeight);
-			// The display is reset to empty (-1 values) on every layout, so rows show "---" until
-			// fresh watch data arrives.
-			ClearData();
+			// The display is reset to empty (-1 values) on layout while no data has been read, so
+			// rows show "---" until fresh watch data arrives.
+			if (CardUIDataState != DataRetrievalState.DataRead)
+			{
+				ClearData();
+			}
 			OnUpdateDisplayData(false);
 
 			double horizontalPadding = 15;
