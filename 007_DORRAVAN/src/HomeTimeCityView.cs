@@ -301,9 +301,9 @@ namespace DORRAVAN
 			double timezoneSize = theme.GetSize (AppTheme.SIZE_WORLD_INFO_TIMEZONE);
             double heightTz = 12;
             // This puts the timezone text's baseline on the clock's baseline: clock bottom minus
-            // clock descent plus label descent, then up by the 12-unit indicator height. It relies
-            // on mClockView.Bounds from the previous layout pass.
-            double btmTz = (mClockView.Bounds.Bottom - desentH + desentTz) - heightTz;
+            // clock descent plus label descent, then up by the 12-unit indicator height. The clock
+            // bottom is taken from the new top and the measured hour height.
+            double btmTz = ((top3 + h1) - desentH + desentTz) - heightTz;
 			rect = new Rectangle (rect.Right + 15.0, btmTz, timezoneWidth, timezoneSize);
 			AbsoluteLayout.SetLayoutFlags (mTimezoneLabel, AbsoluteLayoutFlags.None);
 			AbsoluteLayout.SetLayoutBounds (mTimezoneLabel, rect);
@@ -329,9 +329,9 @@ namespace DORRAVAN
 			AbsoluteLayout.SetLayoutBounds(mSummertimeRange, rect);
 
 			var descent = mUtil.GetFontMetricsDescent(mSummertimeRange.DesignFont, mSummertimeRange.FontSize);
-            // The button's bottom is lined up with the range label's baseline. This reads Bounds,
-            // which is only current after a layout has run.
-            double top2 = (mSummertimeRange.Bounds.Bottom - descent) - BUTTON_HEIGHT;
+            // The button's bottom is lined up with the range label's baseline, taken from the new
+            // top and the measured label height.
+            double top2 = ((top + mUtil.GetHeight2(mSummertimeRange, -1.0)) - descent) - BUTTON_HEIGHT;
 			double left = WidthRequest - 15.0 - 75.0;
             rect = new Rectangle(left, top2, AbsoluteLayout.AutoSize, AbsoluteLayout.AutoSize);
             AbsoluteLayout.SetLayoutFlags(mSummertimeButton, AbsoluteLayoutFlags.None);
