@@ -98,8 +98,8 @@ namespace DORRAVAN
                 }
             );
             AbsoluteLayout.SetLayoutFlags(mInnerLayout, AbsoluteLayoutFlags.All);
-            // Width -1 with proportional flags leaves the arrow space after the 15 offset.
-            AbsoluteLayout.SetLayoutBounds(mInnerLayout, new Rectangle(15, 0, -1, 1));
+            // The inner layout fills the whole cell; the label margin supplies the side offsets.
+            AbsoluteLayout.SetLayoutBounds(mInnerLayout, new Rectangle(0, 0, 1, 1));
 
             AbsoluteLayout.SetLayoutFlags(mBaseView, AbsoluteLayoutFlags.All);
             AbsoluteLayout.SetLayoutBounds(mBaseView, new Rectangle(0, 0, 1, 1));
@@ -143,9 +143,12 @@ namespace DORRAVAN
                 mWatch = App.Model.ConnectingWatch as ConnectingWatch;
             }
 
-            // Every tap reloads from mAllSetting. This replaces any value the write callback
-            // stored earlier, unless mAllSetting.TMR is that same object.
-            loadWatchData();
+            // The first tap loads from mAllSetting. Later taps keep the value the write callback
+            // stored earlier.
+            if (mTMRData == null)
+            {
+                loadWatchData();
+            }
             
             // The callback replaces mTMRData with the data the watch accepted.
             Navigation.PushAsync(new UtilityTimerHMSPage(mTMRData, (WatchSettingForTMRData uploadTimerData) => mTMRData = uploadTimerData)); 
