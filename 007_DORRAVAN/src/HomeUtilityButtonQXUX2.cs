@@ -107,16 +107,16 @@ namespace DORRAVAN
             var captionHeight = helper.GetHeight2(Caption, captionWidthReq);
             //Label x co-ords
             var captionXPos = 10d;
-            // HeightProportional makes the Y of .5 proportional, so the caption is centred
+            // YProportional makes the Y of .5 proportional, so the caption is centred
             // vertically while X, width and height stay absolute.
             var captionBounds = new Rectangle(captionXPos, .5, captionWidthReq, captionHeight);
-            AbsoluteLayout.SetLayoutFlags(Caption, AbsoluteLayoutFlags.HeightProportional);
+            AbsoluteLayout.SetLayoutFlags(Caption, AbsoluteLayoutFlags.YProportional);
             AbsoluteLayout.SetLayoutBounds(Caption, captionBounds);
 
             //Selected Disclosure Icon
             var iconXPos = width - mDisclosureIcon.WidthRequest - 5;
             var iconBounds = new Rectangle(iconXPos, .5, mDisclosureIcon.WidthRequest, mDisclosureIcon.HeightRequest);
-            AbsoluteLayout.SetLayoutFlags(mDisclosureIcon, AbsoluteLayoutFlags.HeightProportional);
+            AbsoluteLayout.SetLayoutFlags(mDisclosureIcon, AbsoluteLayoutFlags.YProportional);
             AbsoluteLayout.SetLayoutBounds(mDisclosureIcon, iconBounds);
         }
 
