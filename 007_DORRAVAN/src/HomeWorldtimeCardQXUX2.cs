@@ -326,8 +326,7 @@ namespace DORRAVAN
 				City wtCity = null;
 				WatchConstants.BatteryLevel battery = WatchConstants.BatteryLevel.Unknown;
 
-				// This branch assumes the provider returns a watch, because watch.Identifier is
-				// read without a null check.
+				// The identifier is read only when the provider returns a watch.
 				if (mWatchProvider.GetWatch () is ConnectingWatch) {
 					var connectingWatch = mWatchProvider.GetWatch () as ConnectingWatch;
 					isConnected = true;
@@ -338,7 +337,7 @@ namespace DORRAVAN
 				} else {
 					var watch = mWatchProvider.GetWatch ();
 					isConnected = false;
-					is24H = AppSettings.Instance.GetIsSet24H (watch.Identifier);
+					is24H = watch != null && AppSettings.Instance.GetIsSet24H (watch.Identifier);
 					RegisteredWatch registeredWatch = watch as RegisteredWatch;
 					if (registeredWatch != null) {
 						htCity = registeredWatch.HTCity;
@@ -723,12 +722,16 @@ namespace DORRAVAN
 
 				if (mOverlay != null) {
 					var isSuccess = (e.Result == WatchConstants.GattResult.Success);
-					// The finish animation runs only after the overlay hides, whether the write
-					// succeeded or failed.
+					// The finish animation runs only after the overlay hides. A failed write runs
+					// the cancel animation instead.
 					mOverlay.RequestHide (() => {
 						CardNavigation.Owner.Navigation.HideOverlay (mOverlay);
 						mOverlay = null;
-						ExecuteSwapHtWtFinishAnimation ();
+						if (isSuccess) {
+							ExecuteSwapHtWtFinishAnimation ();
+						} else {
+							ExecuteSwapHtWtCancelAnimation ();
+						}
 					}, isSuccess);
 				}
 
@@ -851,8 +854,7 @@ namespace DORRAVAN
 					mWatchView.TranslationY = y;
 				}, mWatchView.TranslationY, watchOffset.Y, Easing.CubicOut, null));
 
-			// The clocks restart and user input is released only when a connected watch exists at
-			// completion.
+			// The clocks restart only when a connected watch exists at completion.
 			mSwapFinishAnimName = CardNavigation.Owner.StartAnimation (anims, duration, null, () => {
 				mSwapFinishAnimName = null;
 				mFadedInViews.Clear ();
@@ -866,17 +868,17 @@ namespace DORRAVAN
 					CardNavigation.RegisterClock (mHtInfoView, watch.HTCity);
 					CardNavigation.RegisterClock (mWtInfoView, watch.WTCity);
 					CardNavigation.StartClockUpdater ();
-
-					mHtCityForSwap = null;
-					mWtCityForSwap = null;
-					mMaskView.IsVisible = false;
-					mCancelButton.IsVisible = false;
-					mMessageLabel.IsVisible = false;
-					mMaskView.TranslationY = 0;
-
-					// Release user input
-					CardNavigation.Owner.IsUserInteractionEnable = true;
 				}
+
+				mHtCityForSwap = null;
+				mWtCityForSwap = null;
+				mMaskView.IsVisible = false;
+				mCancelButton.IsVisible = false;
+				mMessageLabel.IsVisible = false;
+				mMaskView.TranslationY = 0;
+
+				// Release user input
+				CardNavigation.Owner.IsUserInteractionEnable = true;
 			}, 30);
 		}
 
@@ -916,8 +918,8 @@ namespace DORRAVAN
 						sw.Stop ();
 						// The capture time shortens the cancel animation, up to a lower limit.
 						uint dt = Math.Min ((uint)sw.ElapsedMilliseconds, 700);
-						// If the capture returns no path, nothing below runs, and user input
-						// locked above stays locked.
+						// If the capture returns no path, the views are restored at once and user
+						// input is released.
 						uint duration = 1700 - dt;
 
 						var homePage = CardNavigation.Owner as HomePageQXUX2;
@@ -1020,6 +1022,9 @@ namespace DORRAVAN
 							CardNavigation.Owner.IsUserInteractionEnable = true;
 							mCancelView.IsVisible = false;
 						}, 20);
+					} else {
+						RevertViewsAfterSwapAnimation ();
+						CardNavigation.Owner.IsUserInteractionEnable = true;
 					}
 				});
 			});
@@ -1303,13 +1308,13 @@ namespace DORRAVAN
 			mWtInfoView.CityNameLabel.TextColor = HomeWorldtimeCityInfoViewQXUX2.WT_CITY_NAME_COLOR;
 			mWtInfoView.DateView.TranslationX = 0;
 			mWtInfoView.ClockView.TranslationX = 0;
-			mWtInfoView.SetCity (mHtCityForSwap);
+			mWtInfoView.SetCity (mWtCityForSwap);
 
 			mHtInfoView.CityNameLabel.TranslationX = 0;
 			mHtInfoView.CityNameLabel.TextColor = HomeWorldtimeCityInfoViewQXUX2.HT_CITY_NAME_COLOR;
 			mHtInfoView.DateView.TranslationX = 0;
 			mHtInfoView.ClockView.TranslationX = 0;
-			mHtInfoView.SetCity (mWtCityForSwap);
+			mHtInfoView.SetCity (mHtCityForSwap);
 
 			mWtInfoView.CityNameLabel.DesignFont = DordarioLabel.NOTO_SERIF_BOLD_ITALIC;
 			mHtInfoView.CityNameLabel.DesignFont = DordarioLabel.NOTO_SERIF_REGULAR;
