@@ -740,9 +740,12 @@ namespace DORRAVAN
             }
 
             AdobeMobileAnalytics analytics = AdobeMobileAnalytics.Instance;
-            // htCity and wtCity stay null when no watch is connected or registered, and CityName
-            // is then read from them directly.
-            analytics.ActionStartWorldTimeSetting(htCity.CityName, wtCity.CityName);
+            // htCity and wtCity stay null when no watch is connected or registered, and the
+            // tracking call is then skipped.
+            if (htCity != null && wtCity != null)
+            {
+                analytics.ActionStartWorldTimeSetting(htCity.CityName, wtCity.CityName);
+            }
 
             if (!IsInSwapCity)
             {
@@ -789,7 +792,10 @@ namespace DORRAVAN
 			}
 
 			AdobeMobileAnalytics analytics = AdobeMobileAnalytics.Instance;
-			analytics.ActionStartWorldTimeSwitching(htCity.CityName, wtCity.CityName);
+			if (htCity != null && wtCity != null)
+			{
+				analytics.ActionStartWorldTimeSwitching(htCity.CityName, wtCity.CityName);
+			}
 
 			// 時計と接続している場合には、地名切替ボタンタップ後の処理を続ける
 			var watch = mWatchProvider.GetWatch() as ConnectingWatch;
@@ -800,7 +806,7 @@ namespace DORRAVAN
                 {
                     await CardNavigation.Owner.DisplayAlert("", DORRAVAN.Resx.AppResources.city_swapping_is_not, DORRAVAN.Resx.AppResources.ok);
                 }
-                else if (!IsInSwapCity)
+                else if (!IsInSwapCity && htCity != null && wtCity != null)
                 {
                     // 時計と接続中の場合には、都市切替ボタンタップ後の処理を続ける
                     ExecuteSwapHtWtAnimation();
@@ -1010,8 +1016,8 @@ namespace DORRAVAN
 
                 // 時計の都市情報を更新
                 ConnectingWatch watch = mWatchProvider.GetWatch() as ConnectingWatch;
-                // Input stays disabled unless a connected watch is still present when the
-                // animation completes.
+                // The watch cities are applied only if a connected watch is still present when
+                // the animation completes.
                 if (watch != null)
                 {
                     mWatchView.AdjustHomeCity(watch.HTCity);
@@ -1020,19 +1026,19 @@ namespace DORRAVAN
                     CardNavigation.RegisterClock(mHtInfoView, watch.HTCity);
                     CardNavigation.RegisterClock(mWtInfoView, watch.WTCity);
                     CardNavigation.StartClockUpdater();
-
-                    // 世界時刻変更用の一時変数を初期化
-                    mHtCityForSwap = null;
-                    mWtCityForSwap = null;
-
-                    mMaskView.IsVisible = false;
-                    mCancelButton.IsVisible = false;
-                    mMessageLabel.IsVisible = false;
-                    mMaskView.TranslationY = 0;
-
-                    // 入力を有効に戻す
-                    CardNavigation.Owner.IsUserInteractionEnable = true;
                 }
+
+                // 世界時刻変更用の一時変数を初期化
+                mHtCityForSwap = null;
+                mWtCityForSwap = null;
+
+                mMaskView.IsVisible = false;
+                mCancelButton.IsVisible = false;
+                mMessageLabel.IsVisible = false;
+                mMaskView.TranslationY = 0;
+
+                // 入力を有効に戻す
+                CardNavigation.Owner.IsUserInteractionEnable = true;
             }, 30);
         }
 
