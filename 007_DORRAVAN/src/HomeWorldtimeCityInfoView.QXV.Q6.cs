@@ -227,7 +227,7 @@ namespace DORRAVAN
 
 			// Only moves the clock when its width changed, so a call with an unchanged width keeps
 			// the earlier x even if the container width changed.
-			if (this.mDigitalClockViewWidth != digClockWidth)
+			if (width >= 0 && this.mDigitalClockViewWidth != digClockWidth)
 			{
 				mDigitalClockViewWidth = digClockWidth;
 				var offsetXD = (width - digClockWidth) / 2;
