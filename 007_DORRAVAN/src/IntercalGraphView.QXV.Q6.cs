@@ -161,7 +161,7 @@ namespace DORRAVAN
 				allValue = 1;
 			}
 
-			uint minRate = 8;
+			uint minRate = Math.Min((uint)8, (uint)(100 / mItems.Count));
 
 			int minValueIndex;
 			do
