@@ -198,7 +198,7 @@ namespace DORRAVAN
             }
 
             // 最小値を割り当てる
-            uint minValue = 8;
+            uint minValue = Math.Min(8u, (uint)(100 / mItems.Count));
             int advance;
             do
             {
@@ -218,7 +218,7 @@ namespace DORRAVAN
                 if (advance != -1)
                 {
                     // Percent left for the items after the last raised one, once each slice up to
-                    // it gets 8.
+                    // it gets minValue.
                     uint newVT = (uint)(100 - minValue * (advance + 1));
                     uint sum = 0;
                     for (int i = advance + 1; i < mItems.Count; ++i)
