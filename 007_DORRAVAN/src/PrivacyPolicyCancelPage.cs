@@ -33,7 +33,7 @@ namespace DORRAVAN
 
         protected override void OnAppearingStarted()
         {
-            base.OnAppearingFinished();
+            base.OnAppearingStarted();
             NavigationBar.LeftButton.IsVisible = false;
             NavigationBar.BackgroundColor = Xamarin.Forms.Color.Transparent;
         }
