@@ -64,10 +64,10 @@ namespace DORRAVAN
             base.OnAppearingFinished();
 
             // On disconnect OnAppearingStarted skipped InitLayout, so nothing here may touch the
-            // layout; the page only leaves when no watch was ever captured.
+            // layout; the page leaves when no watch was ever captured or its layout was cleared.
             if (!App.Model.IsConnected)
             {
-                if(mWatch == null) App.Model.BackToHomePage();
+                if(mWatch == null || Content == null) App.Model.BackToHomePage();
                 return;
             }
 
@@ -198,6 +198,7 @@ namespace DORRAVAN
 
             // Reset so a rebuilt layout ignores selections until the next successful read.
             this.mAnimFlag = false;
+            this.mSettingButtonVisible = false;
 
             // The layout is rebuilt on each appearance by InitLayout, so dropping it here frees
             // the old controls.
