@@ -71,8 +71,8 @@ namespace DORRAVAN
 			if ( App.Model.IsConnected == false )
 			{
 				// A page already set up keeps its layout when the connection drops; only a page
-				// that never got a watch leaves.
-				if (mWatch == null)
+				// that never got a watch, or whose layout was cleared, leaves.
+				if (mWatch == null || Content == null)
 					App.Model.BackToHomePage(null, null, false);
 				return;
 			}
