@@ -438,7 +438,7 @@ namespace DORRAVAN
         private async Task HideLayoutAnimation(AbsoluteLayout aLayout)
         {
             //非同期処理
-            await Task.Run(() =>
+            await Device.InvokeOnMainThreadAsync(() =>
             {
                 // As in the show animation, this test only skips the animation when aLayout is
                 // null.
