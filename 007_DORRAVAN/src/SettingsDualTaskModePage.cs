@@ -116,13 +116,17 @@ namespace DORRAVAN
 
             mSendWatchButton.Clicked += (s, e) =>
             {
+                // mChangeMode is set only by the radio OnSelected handler, and mBasicData only by
+                // a successful read. Without a successful read there is nothing to send.
+                if (mBasicData == null)
+                {
+                    return;
+                }
+
                 // オーバレイを表示
                 mLoadingOverlay = new LoadingOverlay();
                 Navigation.ShowOverlay(mLoadingOverlay);
 
-                // mChangeMode is set only by the radio OnSelected handler, and mBasicData only by
-                // a successful read. The button is shown only after a selection that differs from
-                // the read mode, which keeps both set by the time this runs.
                 mBasicData.DualTaskMode = mChangeMode;
 
                 // WatchDataの更新コールバック
@@ -184,13 +188,9 @@ namespace DORRAVAN
             // 読み込み成功時に値を反映する
             if (e.Result == WatchConstants.GattResult.Success)
             {
-                // mBasicData is only built from the first successful read. Later reads on the same
-                // page instance keep the existing object and do not reload it from e.Value.
-                if (mBasicData == null)
-                {
-                    // WatchSettingForBasicDataを新規生成する
-                    mBasicData = new WatchSettingForBasicData(e.Value);
-                }
+                // mBasicData is rebuilt from e.Value on every successful read.
+                // WatchSettingForBasicDataを新規生成する
+                mBasicData = new WatchSettingForBasicData(e.Value);
 
                 // 選択値を取得する
                 mSelectMode = mBasicData.DualTaskMode;
