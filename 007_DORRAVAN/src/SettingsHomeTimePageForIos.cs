@@ -138,6 +138,7 @@ namespace DORRAVAN
             mMapView = new DorraVanWorldtimeMapView(contentArea)
             {
                 IsEnabled = false,
+                IsVisible = !IsChina,
             };
             mMapView.MapStarted += MapView_MapStarted;
             
