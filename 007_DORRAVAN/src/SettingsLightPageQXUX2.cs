@@ -115,6 +115,7 @@ namespace DORRAVAN
             {
                 // Without a connection no content is built; OnAppearingFinished then returns to
                 // the home page.
+                mWatch = null;
                 return;
             }
 
