@@ -65,6 +65,7 @@ namespace DORRAVAN
 			}
 			else
 			{
+				mWatch = null;
 				return;
 			}
 
@@ -221,8 +222,7 @@ namespace DORRAVAN
 
 			if (!App.Model.IsConnected)
 			{
-				// Only a page that never got a watch goes home. A page built on an earlier
-				// connection stays as it is.
+				// A page that got no watch on this appearance goes home.
 				if (mWatch == null)
 				{
 					App.Model.BackToHomePage(null, null, false);
