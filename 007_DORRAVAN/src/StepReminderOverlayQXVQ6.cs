@@ -172,9 +172,9 @@ namespace DORRAVAN
 				TextColor = lTheme.GetTextColor(AppTheme.COLOR_SEND_WATCH),
 				BackgroundColor = lTheme.GetBackgroundColor(AppTheme.COLOR_SEND_WATCH),
 			};
-			// Pushed down by the bottom margin, so the button starts hidden below the panel until
+			// Pushed down by its height plus the bottom margin, so the button starts hidden below the panel until
 			// SendButtonIfNeed shows it.
-			mSendWatchButton.TranslationY += DordarioNavigationPage.ContentsAreaMargin.Bottom;
+			mSendWatchButton.TranslationY += SEND_WATCH_HEIGHT + DordarioNavigationPage.ContentsAreaMargin.Bottom;
 			mAnimItemLayout.Children.Add(mSendWatchButton);
 			AbsoluteLayout.SetLayoutFlags(mSendWatchButton, AbsoluteLayoutFlags.WidthProportional);
 			AbsoluteLayout.SetLayoutBounds(mSendWatchButton, new Rectangle(0, mAnimItemHeight - SEND_WATCH_HEIGHT - DordarioNavigationPage.ContentsAreaMargin.Bottom, 1, AbsoluteLayout.AutoSize));
@@ -186,8 +186,8 @@ namespace DORRAVAN
 				ConnectingWatch lCW = mWatch as ConnectingWatch;
 				if (lCW != null)
 				{
-					// The chosen value goes into the shared setting object before the write, so
-					// the callback later sees it even on failure.
+					// The chosen value goes into the shared setting object before the write, and
+					// is put back to the confirmed value if the write fails.
 					mWatchSettingForExerciseData.EnableStepReminder = mChangeSwStatus;
 					// The handler is removed again in Watch_OnWriteResponse after the matching
 					// response, so one subscription is made per send.
@@ -307,6 +307,10 @@ namespace DORRAVAN
 				mWatchSettingForExerciseData.EnableStepReminder = mChangeSwStatus;
 				isSuccess = true;
 			}
+			else
+			{
+				mWatchSettingForExerciseData.EnableStepReminder = mSelectSwStatus;
+			}
 
 			AdobeMobileAnalytics lAna = AdobeMobileAnalytics.Instance;
 			if (e.Result == WatchConstants.GattResult.Success)
@@ -363,9 +367,9 @@ namespace DORRAVAN
 		}
 		private async Task ShowLayoutAnimation(AbsoluteLayout aLayout)
 		{
-			// The animation is built on a worker thread; each step sets Opacity and TranslationY
+			// The animation is built on the main thread; each step sets Opacity and TranslationY
 			// together, fading in while sliding up from mAnimItemHeight to 0.
-			await Task.Run(() =>
+			await Device.InvokeOnMainThreadAsync(() =>
 			{
 				if (aLayout != null)
 				{
@@ -389,7 +393,7 @@ namespace DORRAVAN
 
 		private async Task HideLayoutAnimation(AbsoluteLayout aLayout)
 		{
-			await Task.Run(() =>
+			await Device.InvokeOnMainThreadAsync(() =>
 			{
 				if (aLayout != null)
 				{
