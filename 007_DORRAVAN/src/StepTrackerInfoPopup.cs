@@ -115,6 +115,10 @@ namespace DORRAVAN
                     {
                         mDateTimeText = value;
                     }
+                    catch (System.ArgumentOutOfRangeException)
+                    {
+                        mDateTimeText = value;
+                    }
                 }
                 else
                 {
