@@ -304,7 +304,7 @@ namespace DORRAVAN
         /// </summary>
         protected override void OnDisappearingStarted()
         {
-            mPickerView.Unfocus();
+            mPickerView?.Unfocus();
 
             base.OnDisappearingStarted();
         }
