@@ -66,11 +66,12 @@ namespace DORRAVAN
         {
             base.OnAppearingStarted();
 
-            // If the watch is not connected, no content is built and mWatch stays null.
+            // If the watch is not connected, no content is built and mWatch is cleared to null.
             // OnAppearingFinished then sees the null watch and returns to the home page.
             if( App.Model.IsConnected ) {
                 mWatch = BLEManager.Instance.ConnectingWatch;
             } else {
+                mWatch = null;
                 return;
             }
 
