@@ -1655,7 +1655,11 @@ namespace DORRAVAN
 
                                                AdobeAnalytics.AdobeMobileAnalytics _analytics2;
                                                _analytics2 = AdobeAnalytics.AdobeMobileAnalytics.Instance;
-                                               _analytics2.ActionStartBLECommunication(GetWatch().ModelName, AdobeAnalytics.ReasonOfConnection.SYNCHRONIZE_TIME);
+                                               var sendWatch = GetWatch();
+                                               if (sendWatch != null)
+                                               {
+                                                   _analytics2.ActionStartBLECommunication(sendWatch.ModelName, AdobeAnalytics.ReasonOfConnection.SYNCHRONIZE_TIME);
+                                               }
                                                ExecuteSentIfReady();
                                            }
                                        }, rate: 30);
