@@ -705,7 +705,7 @@ namespace DORRAVAN
                 KeepConnection();
 
                 var panel = mHistoryPanelList.Find(item => item.AreaButton == aSender);
-                if (panel != null)
+                if (panel != null && panel.HistoryEntry != null)
                 {
                     var city = panel.HistoryEntry.City;
                     mModel.SetWTCityNo((int) city.CityNo);
