@@ -28,6 +28,10 @@ namespace DORRAVAN.Droid
                     mNativeView = new NativeCircleProgressView(this.Context, element);
                     this.SetNativeControl(mNativeView);
                 }
+                else if (mNativeView != null)
+                {
+                    mNativeView.UpdateElement(this.Element as CircleProgressView);
+                }
             }
             else
             {
@@ -76,7 +80,7 @@ namespace DORRAVAN.Droid
             private static readonly float MaxAngle = 270.0f;
 
             private readonly float mDensity;
-            private readonly CircleProgressView mElement;
+            private CircleProgressView mElement;
 
             private Paint mPaint;
             private Paint mNumberPaint;
@@ -116,6 +120,13 @@ namespace DORRAVAN.Droid
                 mPercentPaint.Color = CircleProgressView.TextColor.ToAndroid();
 
                 this.UpdateString();
+            }
+
+            public void UpdateElement(CircleProgressView element)
+            {
+                this.mElement = element;
+                this.UpdateString();
+                this.Invalidate();
             }
 
             /// <summary>
