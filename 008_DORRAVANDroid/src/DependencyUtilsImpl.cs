@@ -1067,8 +1067,9 @@ namespace DORRAVAN.Droid
                 Java.IO.File fileDirectory = new Java.IO.File(context.GetDir(DRAW_CACHE_DIRECTORY_NAME, FileCreationMode.Private), filename);
                 var absoluteFilepath = fileDirectory.AbsolutePath;
 
-                // The View work runs on the UI thread. The task returns the target path right
-                // after posting it.
+                // The View work runs on the UI thread. The task returns the target path once
+                // that work has written the file.
+                var tcs = new TaskCompletionSource<string>();
                 Device.BeginInvokeOnMainThread(() =>
                 {
                     var activity = (Forms.Context) as Activity;
@@ -1123,9 +1124,11 @@ namespace DORRAVAN.Droid
                     bitmap?.Dispose();
 
                     if (bitmap != null) { bitmap = null; }
+
+                    tcs.SetResult(absoluteFilepath);
                 });
 
-                return absoluteFilepath;
+                return tcs.Task;
             });
 
             return task;
