@@ -222,9 +222,9 @@ namespace DORRAVAN.Droid
 				else if (null != mOfflineCityMarker)
 				{
 					int[] loc = new int[2];
-					mOfflineCityMarker.GetLocationInWindow (loc);
+					mOfflineCityMarker.GetLocationOnScreen (loc);
 					var r = new RectF (loc[0], loc[1], loc[0] + mOfflineCityMarker.Width, loc[1] + mOfflineCityMarker.Height);
-					if (r.Contains (ev.GetX (), ev.GetY ()))
+					if (r.Contains (ev.RawX, ev.RawY))
 					{
 						if (mSelectedCityState == SelectedCityState.Selected)
 						{
@@ -361,7 +361,7 @@ namespace DORRAVAN.Droid
 		{
 // Bitmaps and paints are built on the handler thread. City images drawn before this finishes see
 // null paints and images.
-mHandler.Post (async () =>
+mHandler.Post (() =>
 			{
 				if (mElement != null)
 				{
@@ -386,14 +386,14 @@ mHandler.Post (async () =>
 						mFocusedMarkerImage.Dispose ();
 						mFocusedMarkerImage = null;
 					}
-					mFocusedMarkerImage = await new FileImageSourceHandler ().LoadImageAsync (vp.MarkerImage, Context);
+					mFocusedMarkerImage = new FileImageSourceHandler ().LoadImageAsync (vp.MarkerImage, Context).Result;
 					if (null != mSelectedMarkerImage)
 					{
 						mSelectedMarkerImage.Recycle ();
 						mSelectedMarkerImage.Dispose ();
 						mSelectedMarkerImage = null;
 					}
-					mSelectedMarkerImage = await new FileImageSourceHandler ().LoadImageAsync (vp.SelectedMarkerImage, Context);
+					mSelectedMarkerImage = new FileImageSourceHandler ().LoadImageAsync (vp.SelectedMarkerImage, Context).Result;
 
 					var fileName = $"{vp.CityNameTypeface}.ttf";
 					var typeface = Typeface.CreateFromAsset (Context.Assets, fileName);
@@ -625,7 +625,11 @@ mHandler.Post (() =>
 				}
 				else
 				{
-					mapCache = mOfflineView.GetDrawingCache (false);
+					if (mOfflineView.Width > 0 && mOfflineView.Height > 0)
+					{
+						mapCache = Bitmap.CreateBitmap (mOfflineView.Width, mOfflineView.Height, Bitmap.Config.Argb8888);
+						mOfflineView.Draw (new Canvas (mapCache));
+					}
 				}
 				if (null != mapCache)
 				{
