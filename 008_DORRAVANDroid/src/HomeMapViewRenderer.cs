@@ -140,10 +140,14 @@ namespace DORRAVAN.Droid
                 // layout has no effect.
                 if (bitmap != null && this.Width > 0 && this.Height > 0)
                 {
-                    if (mBitmap == null)
+                    if (mBitmap == null || mBitmap.Width != this.Width || mBitmap.Height != this.Height)
                     {
-                        // The cache bitmap is created once, at the size the view has at that
-                        // moment. Later size changes keep the first size.
+                        // The cache bitmap is created at the size the view has at that moment,
+                        // and created again when the view size changes.
+                        if (mBitmap != null)
+                        {
+                            mBitmap.Recycle();
+                        }
                         mBitmap = Bitmap.CreateBitmap(this.Width, Height, Bitmap.Config.Argb4444);
                     }
                     float density = this.Resources.DisplayMetrics.Density;
