@@ -69,7 +69,7 @@ namespace DORRAVAN.Droid
 
 			// シミュレータを作ってレイアウトするとエラーがでるため。
 			// 下記生成が必要
-			if (Environment.CurrentDirectory == "_never_POSSIBLE_")
+			if (System.Environment.CurrentDirectory == "_never_POSSIBLE_")
 			{
 				new System.Globalization.PersianCalendar();
 				new System.Globalization.UmAlQuraCalendar();
