@@ -278,15 +278,16 @@ namespace DORRAVAN.Droid
                 else
                 {
                     x = goalHX;
-                    // Past the goal, each unit of realValue above 100 advances x by (Width -
-                    // goalHX) / (MaxValue - GoalValue). When MaxValue is not above GoalValue, x
+                    // Past the goal, each percent of realValue above 100 is worth GoalValue / 100
+                    // value units, and each value unit advances x by (Width - goalHX) /
+                    // (MaxValue - GoalValue). When MaxValue is not above GoalValue, x
                     // stays at the goal.
                     int dis = PclView.MaxValue - PclView.GoalValue;
                     if (dis > 0)
                     {
                         float areaWidth = Width - goalHX;
                         float rate = areaWidth/dis;
-                        x += (realValue - 100)*rate;
+                        x += (realValue - 100)/100f*PclView.GoalValue*rate;
                     }
                 }
 
@@ -418,7 +419,7 @@ namespace DORRAVAN.Droid
                     {
                         float areaWidth = Width - goalX;
                         float rate = areaWidth/dis;
-                        x += (percentValue - 100)*rate;
+                        x += (percentValue - 100)/100f*PclView.GoalValue*rate;
                     }
                 }
                 // Clamped so that the bar never runs past the right edge.
