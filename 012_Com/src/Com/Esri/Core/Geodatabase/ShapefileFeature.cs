@@ -119,7 +119,7 @@ namespace Com.Esri.Core.Geodatabase
 
 					// FromJniHandle wraps the Java Map, so the returned dictionary is backed by
 					// the Java map rather than a detached copy.
-					if (((object) this).GetType () != ThresholdType)
+					if (((object) this).GetType () == ThresholdType)
 						return global::Android.Runtime.JavaDictionary<string, global::Java.Lang.Object>.FromJniHandle (JNIEnv.CallObjectMethod  (Handle, id_getAttributes), JniHandleOwnership.TransferLocalRef);
 					else
 						return global::Android.Runtime.JavaDictionary<string, global::Java.Lang.Object>.FromJniHandle (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, id_getAttributes), JniHandleOwnership.TransferLocalRef);
@@ -152,7 +152,7 @@ namespace Com.Esri.Core.Geodatabase
 					id_getGeometry = JNIEnv.GetMethodID (class_ref, "getGeometry", "()Lcom/esri/core/geometry/Geometry;");
 				try {
 
-					if (((object) this).GetType () != ThresholdType)
+					if (((object) this).GetType () == ThresholdType)
 						return global::Java.Lang.Object.GetObject<global::Com.Esri.Core.Geometry.Geometry> (JNIEnv.CallObjectMethod (Handle, id_getGeometry), JniHandleOwnership.TransferLocalRef);
 					else
 						return global::Java.Lang.Object.GetObject<global::Com.Esri.Core.Geometry.Geometry> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, id_getGeometry), JniHandleOwnership.TransferLocalRef);
@@ -188,9 +188,9 @@ namespace Com.Esri.Core.Geodatabase
 					id_getId = JNIEnv.GetMethodID (class_ref, "getId", "()J");
 				try {
 
-					// Virtual call for subclasses, nonvirtual for this exact type to avoid
+					// Virtual call for this exact type, nonvirtual for subclasses to avoid
 					// recursing through n_GetId.
-					if (((object) this).GetType () != ThresholdType)
+					if (((object) this).GetType () == ThresholdType)
 						return JNIEnv.CallLongMethod (Handle, id_getId);
 					else
 						return JNIEnv.CallNonvirtualLongMethod (Handle, ThresholdClass, id_getId);
@@ -223,7 +223,7 @@ namespace Com.Esri.Core.Geodatabase
 					id_getSpatialReference = JNIEnv.GetMethodID (class_ref, "getSpatialReference", "()Lcom/esri/core/geometry/SpatialReference;");
 				try {
 
-					if (((object) this).GetType () != ThresholdType)
+					if (((object) this).GetType () == ThresholdType)
 						return global::Java.Lang.Object.GetObject<global::Com.Esri.Core.Geometry.SpatialReference> (JNIEnv.CallObjectMethod (Handle, id_getSpatialReference), JniHandleOwnership.TransferLocalRef);
 					else
 						return global::Java.Lang.Object.GetObject<global::Com.Esri.Core.Geometry.SpatialReference> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, id_getSpatialReference), JniHandleOwnership.TransferLocalRef);
@@ -258,7 +258,7 @@ namespace Com.Esri.Core.Geodatabase
 
 					// The Java signature returns the Symbol class, which is bound here as the
 					// ISymbol interface, so the result is wrapped through that interface.
-					if (((object) this).GetType () != ThresholdType)
+					if (((object) this).GetType () == ThresholdType)
 						return global::Java.Lang.Object.GetObject<global::Com.Esri.Core.Symbol.ISymbol> (JNIEnv.CallObjectMethod (Handle, id_getSymbol), JniHandleOwnership.TransferLocalRef);
 					else
 						return global::Java.Lang.Object.GetObject<global::Com.Esri.Core.Symbol.ISymbol> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, id_getSymbol), JniHandleOwnership.TransferLocalRef);
