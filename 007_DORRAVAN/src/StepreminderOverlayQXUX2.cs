@@ -212,9 +212,9 @@ namespace DORRAVAN
                 TextColor = theme.GetTextColor(AppTheme.COLOR_SEND_WATCH),
                 BackgroundColor = theme.GetBackgroundColor(AppTheme.COLOR_SEND_WATCH),
             };
-            // The button is pushed down by the bottom margin so that it starts off screen until
-            // ShowSettingButtonAnimation moves it in.
-            mSendWatchButton.TranslationY += DordarioNavigationPage.ContentsAreaMargin.Bottom;
+            // The button is pushed down by its height plus the bottom margin so that it starts off
+            // screen until ShowSettingButtonAnimation moves it in.
+            mSendWatchButton.TranslationY += SEND_WATCH_HEIGHT + DordarioNavigationPage.ContentsAreaMargin.Bottom;
 
             mAnimItemLayout.Children.Add(mSendWatchButton);
             AbsoluteLayout.SetLayoutFlags(mSendWatchButton, AbsoluteLayoutFlags.WidthProportional);
@@ -373,6 +373,10 @@ namespace DORRAVAN
 
                 isAlertSucceed = (e.Result == WatchConstants.GattResult.Success);
             }
+            else
+            {
+                mWatchSettingForExerciseData.EnableStepReminder = mSelectSwStatus;
+            }
 
             var analytics = AdobeMobileAnalytics.Instance;
             if (e.Result == WatchConstants.GattResult.Success)
@@ -443,7 +447,7 @@ namespace DORRAVAN
 
         async Task ShowLayoutAnimation(AbsoluteLayout aLayout)
         {
-            await Task.Run(() => {
+            await Device.InvokeOnMainThreadAsync(() => {
                 if (aLayout != null){
                     var animation = new Animation();
                     aLayout.Opacity = 0;
@@ -473,7 +477,7 @@ namespace DORRAVAN
 
         async Task HideLayoutAnimation(AbsoluteLayout aLayout)
         {
-            await Task.Run(() => {
+            await Device.InvokeOnMainThreadAsync(() => {
                 if (aLayout != null){
                     var animation = new Animation();
                     aLayout.Opacity = 1;
