@@ -496,7 +496,7 @@ namespace DORRAVAN
             // The sender is matched back to its panel, so one handler serves all six buttons.
             var panel = mHistoryPanelList.Find(item => item.AreaButton == aSender);
 
-            if(panel != null)
+            if(panel != null && panel.HistoryEntry != null)
             {
                 if (Device.RuntimePlatform == Device.iOS)
                 {
@@ -515,7 +515,7 @@ namespace DORRAVAN
         {
             var panel = mHistoryPanelList.Find(item => item.AreaButton == aSender);
 
-            if (panel != null)
+            if (panel != null && panel.HistoryEntry != null)
             {
                 // Writes the check state into the shared history entry. The change is kept when
                 // the model next refreshes history.
