@@ -32,9 +32,7 @@ namespace SyraZo
 		{
 			// 渡された引数を利用して文字列を作成
 			// args が null の時は、DBログ出力で挿入の実行が２回発生する→メッセージをそのまま引き渡す
-			string buildMessage = args == null ? message : string.Format(message, args);
-			// Message with braces and no args still goes through string.Format when args is an
-			// empty array, so literal braces must be doubled.
+			string buildMessage = args == null || args.Length == 0 ? message : string.Format(message, args);
 			sInstance.mLog.Debug(tag, buildMessage);
 		}
 
