@@ -58,7 +58,7 @@ namespace SyraZo
 
                 // Month/Dayの範囲チェック
                 if (month < 1 || month > 12
-                    || day < 1 || day > 31
+                    || day < 1 || day > DateTime.DaysInMonth(year, month)
                     || hour < 0 || hour > 23
                     || minute < 0 || minute > 59)
                 {
@@ -142,7 +142,7 @@ namespace SyraZo
 
                     // Month/Dayの範囲チェック
                     if (month < 1 || month > 12
-                        || day < 1 || day > 31
+                        || day < 1 || day > DateTime.DaysInMonth(year, month)
                         || hour < 0 || hour > 23
                         || minute < 0 || minute > 59
                         || second < 0 || second > 59)
