@@ -198,7 +198,7 @@ namespace SyraZo
                         int minute = LibraryUtils.ToIntFromBCD(value[StartIndex + 4]);
                         int second = LibraryUtils.ToIntFromBCD(value[StartIndex + 5]);
 
-                        if (1 <= month && month <= 12 && 1 <= day && day <= 31)
+                        if (1 <= month && month <= 12 && 1 <= day && day <= DateTime.DaysInMonth(year, month))
                         {
                             return new DateTime(year, month, day, hour, minute, second, 0);
                         }
