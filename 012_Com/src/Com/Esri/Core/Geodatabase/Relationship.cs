@@ -95,10 +95,10 @@ namespace Com.Esri.Core.Geodatabase
 					id_getId = JNIEnv.GetMethodID (class_ref, "getId", "()I");
 				try {
 
-					// A subclass type means Java may hold an override, so a virtual call is
-					// needed; for the exact bound type a nonvirtual call avoids re-entering
-					// managed code and looping through n_GetId.
-					if (((object) this).GetType () != ThresholdType)
+					// For the exact bound type a virtual call is safe; a subclass calls
+					// nonvirtually, so a managed override does not re-enter managed code and
+					// loop through n_GetId.
+					if (((object) this).GetType () == ThresholdType)
 						return JNIEnv.CallIntMethod (Handle, id_getId);
 					else
 						return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, id_getId);
@@ -135,9 +135,9 @@ namespace Com.Esri.Core.Geodatabase
 					id_isComposite = JNIEnv.GetMethodID (class_ref, "isComposite", "()Z");
 				try {
 
-					// Same split as Id: virtual dispatch for subclasses, nonvirtual for the bound
-					// type to avoid recursion through the callback.
-					if (((object) this).GetType () != ThresholdType)
+					// Same split as Id: virtual dispatch for the bound type, nonvirtual for
+					// subclasses to avoid recursion through the callback.
+					if (((object) this).GetType () == ThresholdType)
 						return JNIEnv.CallBooleanMethod (Handle, id_isComposite);
 					else
 						return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, id_isComposite);
@@ -174,7 +174,7 @@ namespace Com.Esri.Core.Geodatabase
 
 					// TransferLocalRef lets GetString free the returned local reference after
 					// copying, so the string result holds no JNI reference.
-					if (((object) this).GetType () != ThresholdType)
+					if (((object) this).GetType () == ThresholdType)
 						return JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_getKeyField), JniHandleOwnership.TransferLocalRef);
 					else
 						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, id_getKeyField), JniHandleOwnership.TransferLocalRef);
@@ -208,7 +208,7 @@ namespace Com.Esri.Core.Geodatabase
 					id_getName = JNIEnv.GetMethodID (class_ref, "getName", "()Ljava/lang/String;");
 				try {
 
-					if (((object) this).GetType () != ThresholdType)
+					if (((object) this).GetType () == ThresholdType)
 						return JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_getName), JniHandleOwnership.TransferLocalRef);
 					else
 						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, id_getName), JniHandleOwnership.TransferLocalRef);
@@ -245,7 +245,7 @@ namespace Com.Esri.Core.Geodatabase
 
 					// GetObject reuses an existing managed peer for the same Java object where one
 					// exists and takes over the local reference either way.
-					if (((object) this).GetType () != ThresholdType)
+					if (((object) this).GetType () == ThresholdType)
 						return global::Java.Lang.Object.GetObject<global::Com.Esri.Core.Geodatabase.GeodatabaseFeatureTable> (JNIEnv.CallObjectMethod (Handle, id_getRelatedTable), JniHandleOwnership.TransferLocalRef);
 					else
 						return global::Java.Lang.Object.GetObject<global::Com.Esri.Core.Geodatabase.GeodatabaseFeatureTable> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, id_getRelatedTable), JniHandleOwnership.TransferLocalRef);
@@ -282,7 +282,7 @@ namespace Com.Esri.Core.Geodatabase
 
 				// Virtual versus nonvirtual call chosen as in the other accessors to keep managed
 				// overrides from recursing.
-				if (((object) this).GetType () != ThresholdType)
+				if (((object) this).GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<Com.Esri.Core.Geodatabase.Relationship.Cardinality> (JNIEnv.CallObjectMethod (Handle, id_getCardinality), JniHandleOwnership.TransferLocalRef);
 				else
 					return global::Java.Lang.Object.GetObject<Com.Esri.Core.Geodatabase.Relationship.Cardinality> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, id_getCardinality), JniHandleOwnership.TransferLocalRef);
@@ -316,7 +316,7 @@ namespace Com.Esri.Core.Geodatabase
 				id_getRole = JNIEnv.GetMethodID (class_ref, "getRole", "()Lcom/esri/core/geodatabase/Relationship$Role;");
 			try {
 
-				if (((object) this).GetType () != ThresholdType)
+				if (((object) this).GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<Com.Esri.Core.Geodatabase.Relationship.Role> (JNIEnv.CallObjectMethod (Handle, id_getRole), JniHandleOwnership.TransferLocalRef);
 				else
 					return global::Java.Lang.Object.GetObject<Com.Esri.Core.Geodatabase.Relationship.Role> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, id_getRole), JniHandleOwnership.TransferLocalRef);
@@ -388,7 +388,7 @@ namespace Com.Esri.Core.Geodatabase
 						id_getValue = JNIEnv.GetMethodID (class_ref, "getValue", "()Ljava/lang/String;");
 					try {
 
-						if (((object) this).GetType () != ThresholdType)
+						if (((object) this).GetType () == ThresholdType)
 							return JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_getValue), JniHandleOwnership.TransferLocalRef);
 						else
 							return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, id_getValue), JniHandleOwnership.TransferLocalRef);
@@ -497,7 +497,7 @@ namespace Com.Esri.Core.Geodatabase
 						id_getValue = JNIEnv.GetMethodID (class_ref, "getValue", "()Ljava/lang/String;");
 					try {
 
-						if (((object) this).GetType () != ThresholdType)
+						if (((object) this).GetType () == ThresholdType)
 							return JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_getValue), JniHandleOwnership.TransferLocalRef);
 						else
 							return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, id_getValue), JniHandleOwnership.TransferLocalRef);
