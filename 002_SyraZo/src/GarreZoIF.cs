@@ -71,6 +71,10 @@ namespace SyraZo
 
         public void SendReminderSetting(WatchReminderNameData reminderNameData, WatchSettingForReminderData settingForReminderData)
         {
+            if (mConnectingWatch != null)
+            {
+                mConnectingWatch.OnWriteResponse -= OnWriteResponse;
+            }
             mConnectingWatch = mBLEManager.ConnectingWatch;
             if (mConnectingWatch == null)
             {
