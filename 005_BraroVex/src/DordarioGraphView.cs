@@ -830,7 +830,7 @@ namespace BraroVex
         /// </summary>
         private void LayoutChargeGraphFrame(double width, double height)
         {
-            var dataCount = mGraphData.Count;
+            var dataCount = mMappedGraphData.Count;
             var graphLinePoints = new List<double>();
             double inter = 1;
             var graphTop = GRAPH_TOP_MARGINE;
