@@ -76,7 +76,7 @@ namespace BraroVex
 
         public ImageSource GraphImage
         {
-            set { mGraph.Source = value; }
+            set { mGraphSource = value; mGraph.Source = value; }
         }
 
         /// <summary>
@@ -204,6 +204,7 @@ namespace BraroVex
         DordarioGraphImage mGraph;
         List<double> mGraphData;
         ImageSource mGraphMask;
+        ImageSource mGraphSource;
         int mHorizontalLineCount;
         int mVerticalLineCount;
         DordarioGraphImage mGraphFrame = new DordarioGraphImage();
@@ -283,6 +284,7 @@ namespace BraroVex
                 Offset = graphOffset,
                 GraphData = mMappedGraphData,
                 GraphState = mState,
+                Source = mGraphSource,
             };
             Children.Add(mGraph);
             Children.Add(mGraphFrame);
