@@ -387,6 +387,11 @@ namespace BraroVex.Droid
             if (handler != null)
             {
               var sourceBitmap = await handler.LoadImageAsync(element.Source, Context);
+              if (_isDisposed)
+              {
+                sourceBitmap?.Dispose();
+                return;
+              }
               mOriginalImage = sourceBitmap;
             }
           }
