@@ -420,9 +420,9 @@ namespace DORRAVAN
         {
             base.OnDisappearingStarted(isPageTransition);
 
-            // The loop is only running when the watch is not a ConnectingWatch, so only that case
-            // needs StopAnimation.
-            if (Watch is ConnectingWatch)
+            // The loop may be running whatever the watch is now, so it is stopped whenever it
+            // runs.
+            if (!mRepeating)
             {
                 // 接続が完了したときは何もしない
             }
@@ -718,7 +718,7 @@ namespace DORRAVAN
 
                 //第３波
                 animation.Add(1100d / PageAnimDuration, 1400d / PageAnimDuration, new Animation(
-                    v => { mAnimatedWave3.Opacity = (1 - v); },
+                    v => { mAnimatedWave3.Opacity = v; },
                     0,
                     1,
                     Easing.Linear,
@@ -797,14 +797,14 @@ namespace DORRAVAN
             // from 9500 to 10000 ms, so the element stays fully visible for about 4.5 s per cycle.
             animation.Add(0.45, 0.5, new Animation(o => FadeAnimation(o), 0, 1));
             animation.Add(1.0 - 0.05, 1.0, new Animation(o => FadeAnimation(o), 1, 0));
-            // The completion callback restarts the cycle while mRepeating is true, so the fade
-            // loops every ANIMATION_DURATION (10000 ms) until StopAnimation clears the flag. The
-            // rate of 16 ms gives roughly 60 ticks per second.
+            // The completion callback restarts the cycle while mRepeating is true and the cycle
+            // was not aborted, so the fade loops every ANIMATION_DURATION (10000 ms) until
+            // StopAnimation clears the flag. The rate of 16 ms gives roughly 60 ticks per second.
             animation.Commit(Owner, ANIMATION_HANDLE, 16, ANIMATION_DURATION, Easing.Linear,
                      (a, b) =>
                      {
                          //停止されるまでアニメーションを繰り返す
-                         if (mRepeating)
+                         if (mRepeating && !b)
                          {
                              StartPopAnimation();
                          }
