@@ -291,7 +291,7 @@ namespace DORRAVAN
             analytics.TrackState(AdobeAnalytics.AdobeTrackState.HomeGuideTopScreen, 
                 new Dictionary<string, string>()
                 {
-                    {"app_watch_model", Watch.ModelName},
+                    {"app_watch_model", Watch?.ModelName},
                 });
 
             UpdateControlState();
@@ -654,12 +654,11 @@ namespace DORRAVAN
             },
             1, 0, Easing.Linear, null));
 
-            // When a cycle finishes it starts the next one, but only while mRepeating is set.
-            // StopAnimation clears the flag, which ends the loop even if the abort still raises
-            // this callback.
+            // When a cycle finishes it starts the next one, but only while mRepeating is set and
+            // the cycle was not aborted. StopAnimation clears the flag, which ends the loop.
             animation.Commit(Owner, ANIMATION_HANDLE, 16, ANIMATION_DURATION, Easing.Linear, (arg1, arg2) => 
             {
-				if(mRepeating)
+				if(mRepeating && !arg2)
 				{
 					StartPopAnimation();
 				}
