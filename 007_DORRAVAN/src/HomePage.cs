@@ -207,7 +207,7 @@ namespace DORRAVAN
             {
                 // The connected watch replaces the current one only when its identifier matches;
                 // otherwise the current watch is kept.
-                if (watch.Identifier == Watch.Identifier)
+                if (Watch != null && watch.Identifier == Watch.Identifier)
                 {
                     Watch = watch;
                 }
