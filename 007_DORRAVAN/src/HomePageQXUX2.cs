@@ -833,12 +833,12 @@ namespace DORRAVAN
 				ButtonRight.Children.Add(mImgRight);
 				Children.Add(ButtonRight);
 				SetLayoutFlags(mImgRight,
-					AbsoluteLayoutFlags.HeightProportional | AbsoluteLayoutFlags.PositionProportional);
+					AbsoluteLayoutFlags.PositionProportional);
 				SetLayoutBounds(
 					mImgRight,
 					new Rectangle(1, 0.5, AbsoluteLayout.AutoSize, AbsoluteLayout.AutoSize));
 
-				SetLayoutFlags(ButtonRight, AbsoluteLayoutFlags.HeightProportional | AbsoluteLayoutFlags.PositionProportional);
+				SetLayoutFlags(ButtonRight, AbsoluteLayoutFlags.PositionProportional);
 				// With position-proportional flags, (1, 1) anchors the button to the bottom-right
 				// corner. The left button uses (0, 1) for the bottom-left.
 				SetLayoutBounds(ButtonRight, new Rectangle(1, 1, 40, 40));
@@ -862,12 +862,12 @@ namespace DORRAVAN
                 ButtonLeft.Children.Add(mImgLeft);
                 Children.Add(ButtonLeft);
                 SetLayoutFlags(mImgLeft,
-                    AbsoluteLayoutFlags.HeightProportional | AbsoluteLayoutFlags.PositionProportional);
+                    AbsoluteLayoutFlags.PositionProportional);
                 SetLayoutBounds(
                     mImgLeft,
                     new Rectangle(0, 0.5, AbsoluteLayout.AutoSize, AbsoluteLayout.AutoSize));
 
-                SetLayoutFlags(ButtonLeft, AbsoluteLayoutFlags.HeightProportional | AbsoluteLayoutFlags.PositionProportional);
+                SetLayoutFlags(ButtonLeft, AbsoluteLayoutFlags.PositionProportional);
                 SetLayoutBounds(ButtonLeft, new Rectangle(0, 1, 40, 40));
             }
 
@@ -915,12 +915,12 @@ namespace DORRAVAN
 
 
                 Children.Add(mStackLayout);
-                SetLayoutFlags(mStackLayout, AbsoluteLayoutFlags.HeightProportional | AbsoluteLayoutFlags.PositionProportional);
+                SetLayoutFlags(mStackLayout, AbsoluteLayoutFlags.PositionProportional);
                 SetLayoutBounds(mStackLayout, new Rectangle(0.5, 1, 200, 40));
 
                 mBatteryIndicator = new BatteryIndicatorView(this);
                 Children.Add(mBatteryIndicator);
-                SetLayoutFlags(mBatteryIndicator, AbsoluteLayoutFlags.HeightProportional | AbsoluteLayoutFlags.PositionProportional);
+                SetLayoutFlags(mBatteryIndicator, AbsoluteLayoutFlags.PositionProportional);
                 // The battery indicator takes the same bottom-left 40x40 slot as ButtonLeft.
                 // UpdateTopHeader shows ButtonLeft only while disconnected, and the indicator only
                 // while connected.
