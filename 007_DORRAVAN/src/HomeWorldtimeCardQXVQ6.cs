@@ -863,12 +863,20 @@ namespace DORRAVAN
                     {
 						bool isSucessed = (e.Result == SyraZo.WatchConstants.GattResult.Success);
 						// The overlay runs the finish animation only after it has hidden itself.
-						// The result flag is passed so the overlay can show success or failure.
+						// The result flag is passed so the overlay can show success or failure. A
+						// failed write runs the cancel animation instead.
 						mOverlay.RequestHide(()=>
 							{
 								CardNavigation.Owner.Navigation.HideOverlay( mOverlay);
 								mOverlay = null;
-                                ExecuteSwapHtWtFinishAnimation();
+                                if (isSucessed)
+                                {
+                                    ExecuteSwapHtWtFinishAnimation();
+                                }
+                                else
+                                {
+                                    ExecuteSwapHtWtCancelAnimation();
+                                }
 							}, isSucessed);
                     }
 
@@ -1474,13 +1482,13 @@ namespace DORRAVAN
             mWtInfoView.CityNameLabel.TextColor = HomeWorldtimeCityInfoViewQXVQ6.WT_CITY_NAME_COLOR;
             mWtInfoView.DateView.TranslationX = 0;
             mWtInfoView.ClockView.TranslationX = 0;
-            mWtInfoView.SetCity(mHtCityForSwap);
+            mWtInfoView.SetCity(mWtCityForSwap);
 
             mHtInfoView.CityNameLabel.TranslationX = 0;
             mHtInfoView.CityNameLabel.TextColor = HomeWorldtimeCityInfoViewQXVQ6.HT_CITY_NAME_COLOR;
             mHtInfoView.DateView.TranslationX = 0;
             mHtInfoView.ClockView.TranslationX = 0;
-            mHtInfoView.SetCity(mWtCityForSwap);
+            mHtInfoView.SetCity(mHtCityForSwap);
 
             mWtInfoView.CityNameLabel.LineHeight = HomeWorldtimeCityInfoViewQXVQ6.CITY_INFO_LINE_HEIGHT;
             mWTCityNameLayoutAnimLine.IsVisible = false;
