@@ -642,8 +642,10 @@ namespace DORRAVAN
 			}
 				
 			var analytics = AdobeMobileAnalytics.Instance;
-			// The city names are read without null checks, so a missing watch or city throws here.
-			analytics.ActionStartWorldTimeSetting (htCity.CityName, wtCity.CityName);
+			// A missing watch or city skips the tracking call.
+			if (htCity != null && wtCity != null) {
+				analytics.ActionStartWorldTimeSetting (htCity.CityName, wtCity.CityName);
+			}
 
 			// Navigation happens only outside swap mode and only with a connected watch.
 			if (!IsInSwapCity) {
@@ -677,7 +679,9 @@ namespace DORRAVAN
 			var analytics = AdobeMobileAnalytics.Instance;
 
 
-			analytics.ActionStartWorldTimeSwitching (htCity.CityName, wtCity.CityName);
+			if (htCity != null && wtCity != null) {
+				analytics.ActionStartWorldTimeSwitching (htCity.CityName, wtCity.CityName);
+			}
 
 
 			var watch = mWatchProvider.GetWatch () as ConnectingWatch;
@@ -686,7 +690,7 @@ namespace DORRAVAN
 				// again while swap mode is already active.
 				if (!watch.EnabledSwapHTWTCity) {
 					await CardNavigation.Owner.DisplayAlert ("", DORRAVAN.Resx.AppResources.city_swapping_is_not, DORRAVAN.Resx.AppResources.ok);
-				} else if (!IsInSwapCity) {
+				} else if (!IsInSwapCity && htCity != null && wtCity != null) {
 					ExecuteSwapHtWtAnimation ();
 				}
 			}
