@@ -186,6 +186,7 @@ namespace DORRAVAN
 
 			// Reset so a reused page ignores selections until the next successful read.
 			mAnimFlag = false;
+			mSettingButtonVisible = false;
 
 			// Clearing Content drops the views; InitLayout rebuilds them on the next connected
 			// appearance.
