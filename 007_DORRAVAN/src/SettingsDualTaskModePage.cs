@@ -158,7 +158,7 @@ namespace DORRAVAN
             if (!App.Model.IsConnected)
             {
                 // 強制切断された場合の遷移先を設定する
-                if (mWatch == null)
+                if (mWatch == null || Content == null)
                 {
                     App.Model.BackToHomePage(null, null);
                 }
