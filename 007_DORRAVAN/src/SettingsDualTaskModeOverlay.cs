@@ -402,7 +402,7 @@ namespace DORRAVAN
         private async Task ShowLayoutAnimation(AbsoluteLayout aLayout)
         {
             //非同期処理
-            await Task.Run(() =>
+            await Device.InvokeOnMainThreadAsync(() =>
             {
                 // aLayout is declared as AbsoluteLayout, so this test is false only when aLayout
                 // is null, and then nothing is animated.
