@@ -121,7 +121,8 @@ namespace DORRAVAN
             mMapView = new DorraVanWorldtimeMapView(fullSize)
             {
                 // Create map, but avoiding conflict with CityView gestures.
-                IsEnabled = false
+                IsEnabled = false,
+                IsVisible = !IsChina
             };
 			mMapView.MapStarted += MapView_MapStarted;
 			var mapView = mMapView as View;
