@@ -200,7 +200,7 @@ namespace DORRAVAN
                 BackgroundColor = theme.GetBackgroundColor(AppTheme.COLOR_SEND_WATCH),
                 FontSize = 14,
                 TextColor = theme.GetTextColor(AppTheme.COLOR_SEND_WATCH),
-                Source = ImageOfSendWatch(theme, mWatch.WatchModel),
+                Source = mWatch != null ? ImageOfSendWatch(theme, mWatch.WatchModel) : null,
                 Text = AppResources.send_setting_to_watch
             };
             AbsoluteLayout.SetLayoutFlags(mSendButton, AbsoluteLayoutFlags.PositionProportional);
