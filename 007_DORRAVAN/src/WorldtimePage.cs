@@ -901,7 +901,7 @@ namespace DORRAVAN
                 // Buttons are matched by reference, because each HistoryPanel holds its own
                 // button.
                 HistoryPanel item = mHistoryPanelList.Find((HistoryPanel panel) => { return panel.AreaButton == aSender; });
-                if (item != null)
+                if (item != null && item.HistoryEntry != null)
                 {
                     var city = item.HistoryEntry.City;
                     mModel.SetWTCityNo((int)city.CityNo);
@@ -922,7 +922,7 @@ namespace DORRAVAN
             if (mMapView.IsMapStarted)
             {
                 HistoryPanel item = mHistoryPanelList.Find((HistoryPanel panel) => { return panel.AreaButton == aSender; });
-                if (item != null)
+                if (item != null && item.HistoryEntry != null)
                 {
                     item.HistoryEntry.IsFavorite = item.AreaButton.IsChecked;
                 }
