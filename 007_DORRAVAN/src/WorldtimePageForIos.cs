@@ -726,7 +726,7 @@ namespace DORRAVAN
             if (mMapView.IsMapStarted)
             {
                 var panel = mHistoryPanelList.Find(item => item.AreaButton == aSender);
-                if (panel != null)
+                if (panel != null && panel.HistoryEntry != null)
                 {
                     panel.HistoryEntry.IsFavorite = panel.AreaButton.IsChecked;
                 }
@@ -1430,7 +1430,11 @@ namespace DORRAVAN
                         {
                             mModel.SendWorldtimeCity();
                             var adobe = AdobeMobileAnalytics.Instance;
-                            adobe.ActionStartBLECommunication(GetWatch().ModelName, ReasonOfConnection.ClockSettings, "event108");
+                            var sendWatch = GetWatch();
+                            if (sendWatch != null)
+                            {
+                                adobe.ActionStartBLECommunication(sendWatch.ModelName, ReasonOfConnection.ClockSettings, "event108");
+                            }
                             // The write may finish before or after this point; ExecuteSentIfReady
                             // is called here and from the sent callback, and it goes on only once
                             // the animation has finished and the model is no longer sending.
