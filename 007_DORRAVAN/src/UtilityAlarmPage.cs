@@ -80,6 +80,7 @@ namespace DORRAVAN
             }
             else
             {
+                mWatch = null;
                 return;
             }
 
@@ -273,8 +274,8 @@ namespace DORRAVAN
         {
             base.OnAppearingFinished();
 
-            // When disconnected, the page leaves for home only if no watch was captured on an
-            // earlier appearance. OnAppearingStarted returned early, so no controls exist in that
+            // When disconnected, the page leaves for home if no watch was captured on this
+            // appearance. OnAppearingStarted returned early, so no controls exist in that
             // case.
             if (App.Model.IsConnected == false)
             {
