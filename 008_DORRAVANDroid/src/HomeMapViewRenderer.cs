@@ -45,7 +45,7 @@ namespace DORRAVAN.Droid
         {
             base.OnElementChanged(e);
             // The element reference is refreshed on every change. The native view is created only
-            // once and keeps the first element it was given.
+            // once and is handed each new element.
             if (Element != null)
             {
                 mElement = Element as HomeMapView;
@@ -53,6 +53,10 @@ namespace DORRAVAN.Droid
                 {
                     mNativeView = new NativeHomeMapView(this.Context, mElement);
                     this.SetNativeControl(mNativeView);
+                }
+                else
+                {
+                    mNativeView.UpdateElement(mElement);
                 }
             }
         }
@@ -106,6 +110,13 @@ namespace DORRAVAN.Droid
             {
                 this.mPclView = pclView;
                 this.mPaint = new Paint();
+            }
+
+            public void UpdateElement(HomeMapView pclView)
+            {
+                this.mPclView = pclView;
+                this.Refresh();
+                this.Invalidate();
             }
 
             /// <summary>
