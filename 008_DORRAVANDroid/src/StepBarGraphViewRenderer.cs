@@ -41,6 +41,10 @@ namespace DORRAVAN.Droid
                     mNativeView = new NativeStepBarGraphView(this.Context, element);
                     this.SetNativeControl(mNativeView);
                 }
+                else if (mNativeView != null)
+                {
+                    mNativeView.UpdateElement(this.Element as StepBarGraphView);
+                }
             }
             else
             {
@@ -67,7 +71,7 @@ namespace DORRAVAN.Droid
         /// </summary>
         private class NativeStepBarGraphView : View
         {
-            private readonly StepBarGraphView mElement;
+            private StepBarGraphView mElement;
             private readonly float mDensity;
 
             private Paint mBarPaint;
@@ -91,6 +95,12 @@ namespace DORRAVAN.Droid
                 mTextPaint.AntiAlias = true;
                 mTextPaint.TextSize = (float)(StepBarGraphView.LabelFontSize * mDensity);
                 mTextPaint.Color = StepBarGraphView.LabelTextColor.ToAndroid();
+            }
+
+            public void UpdateElement(StepBarGraphView element)
+            {
+                this.mElement = element;
+                this.Invalidate();
             }
 
             public override void Draw(Canvas canvas)
