@@ -61,6 +61,13 @@ namespace DORRAVAN.Droid
 
                 SetNativeControl(mNativeView);
             }
+            else if (Element != null && mNativeView != null)
+            {
+                mNativeView.PclView.OnAnimate -= PclView_OnAnimate;
+                mNativeView.PclView = Element as StepProgressViewQXVQ6;
+                mNativeView.PclView.OnAnimate += PclView_OnAnimate;
+                this.Invalidate();
+            }
         }
 
         /// <summary>
@@ -613,6 +620,13 @@ namespace DORRAVAN.Droid
                 mNativeView.Owner = this;
                 mNativeView.PclView = pclView;
                 SetNativeControl(mNativeView);
+            }
+            else if (Element != null && mNativeView != null)
+            {
+                mNativeView.PclView.OnAnimate -= PclView_OnAnimate;
+                mNativeView.PclView = Element as IntervalGraphViewQXVQ6;
+                mNativeView.PclView.OnAnimate += PclView_OnAnimate;
+                this.Invalidate();
             }
         }
 
