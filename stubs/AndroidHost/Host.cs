@@ -1,4 +1,4 @@
-// The phone's part of the start (PLAN.md, The start): it creates the application the program declares with [Application]
+// The phone's part of the start: it creates the application the program declares with [Application]
 // and calls OnCreate, taps the launcher icon (the activity marked MainLauncher, which starts MainActivity the way Android
 // does), runs the main-thread queue, shows the screen as text and carries out the user's commands. Nothing more.
 using System;

@@ -1,4 +1,4 @@
-// The phone's part of the start (PLAN.md, The start): `dotnet run --project stubs/AndroidHost`, then type commands:
+// The phone's part of the start: `dotnet run --project stubs/AndroidHost`, then type commands:
 // tap TEXT, hold TEXT MS, back, type TEXT, wait HH:MM, bluetooth on|off, timezone ZONE, invoke NAME [ARG], quit. An argument
 // is a link that the app is opened with.
 namespace AndroidHost

@@ -3,7 +3,7 @@ using Xunit;
 
 namespace DORRAVAN.Tests
 {
-	// Job 13: the step data the watch sends is read into half-hour and daily logs.
+	// The step data the watch sends is read into half-hour and daily logs.
 	public class StepTrackerDataTests
 	{
 		[Fact]

@@ -11,7 +11,7 @@ using Xunit;
 
 namespace DORRAVAN.Tests
 {
-	// The phone stand-in's behaviour that the jobs rest on: stored settings, the main thread, alerts, alarms and notifications.
+	// The phone stand-in's behaviour that the app rests on: stored settings, the main thread, alerts, alarms and notifications.
 	public class AndroidPhoneTests
 	{
 		static void RunMainQueueUntil (Func<bool> done)

@@ -21,7 +21,7 @@ namespace DORRAVAN.Tests
 			}
 		}
 
-		// Jobs 1-4: consent flags and per-watch settings are stored through the Realm stand-in and read back;
+		// Consent flags and per-watch settings are stored through the Realm stand-in and read back;
 		// deleting a watch gives its defaults back and deleting the settings clears the flags.
 		[Fact]
 		public void SettingsAreStoredPerWatchAndDeletedWithTheWatchOrTheFile()
@@ -56,7 +56,7 @@ namespace DORRAVAN.Tests
 			Assert.False(settings.GetIsSet24H("W2"));
 		}
 
-		// Job 6: the city list searches a part of the city or the country name, in any case; no match gives an empty list.
+		// The city list searches a part of the city or the country name, in any case; no match gives an empty list.
 		[Fact]
 		public void CitySearchMatchesPartOfCityOrCountryAndNoMatchGivesNothing()
 		{
@@ -76,7 +76,7 @@ namespace DORRAVAN.Tests
 			Assert.Empty(model.SearchCities("#no such place#"));
 			Assert.Equal(all.Count, model.SearchCities(null).Count);
 		}
-			// Job 6: a chosen world city differs from the watch's until the same city and summer time are chosen again;
+			// A chosen world city differs from the watch's until the same city and summer time are chosen again;
 		// sending writes it to the watch, and the watch's answer ends the sending.
 		[Fact]
 		public void AChosenWorldCityIsSentAndTheWatchAnswerEndsTheSending()

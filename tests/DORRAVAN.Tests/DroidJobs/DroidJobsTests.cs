@@ -81,7 +81,7 @@ namespace DORRAVAN.Tests
 		readonly DroidJobsPhone phone;
 		public DroidJobsTests (DroidJobsPhone phone) { this.phone = phone; }
 
-		// Job 24: the hooks connect a new watch (connecting page, then the walkthrough and home of QXUX2), and Bluetooth
+		// The automation hooks connect a new watch (connecting page, then the walkthrough and home of QXUX2), and Bluetooth
 		// off/on reaches the screen as the app's alert and its dismissal; a disconnect asks to reconnect, and a reconnection connects.
 		[Fact]
 		public void AutoTestHooksDriveTheConnectionToTheScreen ()
@@ -106,7 +106,7 @@ namespace DORRAVAN.Tests
 			Assert.Contains ("Connected", phone.Record ());
 		}
 
-		// Job 20: MainActivity sets the daily 13:00 alarm; when it fires a week after the last check, with a registered watch that
+		// MainActivity sets the daily 13:00 alarm; when it fires a week after the last check, with a registered watch that
 		// adjusted its time lately, TimeAdjustmentPushService posts the "working normally" notice, and tapping it goes through
 		// NotificationBroadcastReceiver to the watch's settings.
 		[Fact]

@@ -12,9 +12,9 @@ using Qxgv1 = Com.Dordario.Babygconnected.Ext.Qxgv1.Xamarin.WatchIFReceptor;
 
 namespace DORRAVAN.Tests
 {
-	// Jobs 11-13, 15, 16: the maker's Java screens are absent, so each test calls 010's observer methods as the Java library
-	// calls them and follows the request through 007's IFControllers and 002 to the virtual watch, and the answer back to the
-	// binding (its calls are written to the log by the Java stand-in).
+	// Interval timer, stopwatch, step tracker, time & place and reminders: the maker's Java screens are absent, so each test
+	// calls 010's observer methods as the Java library calls them and follows the request through 007's IFControllers and 002
+	// to the virtual watch, and the answer back to the binding (its calls are written to the log by the Java stand-in).
 	[Collection("WatchLibrary")]
 	public class ExtensionJobTests
 	{
@@ -95,7 +95,7 @@ namespace DORRAVAN.Tests
 			watch.Save();
 		}
 
-		// Job 11: the interval-timer request writes the five "MM:SS" items and the repeat count; an item that is not "MM:SS" goes as 00:00.
+		// The interval-timer request writes the five "MM:SS" items and the repeat count; an item that is not "MM:SS" goes as 00:00.
 		[Fact]
 		public void IntervalTimerRequest_WritesItemsAndRepeat_AndAnswersTheJavaSide()
 		{
@@ -114,7 +114,7 @@ namespace DORRAVAN.Tests
 			Assert.Equal(new[] { "01:30/1", "00:45/2", "10:05/1", "02:00/2", "00:00/1" }, items);
 		}
 
-		// Job 12: the stopwatch target request writes the targets ("HH:MM:SS"); the log import hands the watch's log to the Java side,
+		// The stopwatch target request writes the targets ("HH:MM:SS"); the log import hands the watch's log to the Java side,
 		// and a watch with no log gives none.
 		[Fact]
 		public void StopWatchTargetRequest_WritesTargets_AndLogImportReachesTheJavaSide()
@@ -159,7 +159,7 @@ namespace DORRAVAN.Tests
 			Assert.Null(Assert.Single(logs.Skip(1)));
 		}
 
-		// Job 13: the profile request writes goal steps, height and weight; the step data the watch holds is sent on connecting and
+		// The profile request writes goal steps, height and weight; the step data the watch holds is sent on connecting and
 		// handed to the Java side.
 		[Fact]
 		public void ProfileRequest_WritesExerciseSetting_AndStepDataReachesTheJavaSide()
@@ -197,7 +197,7 @@ namespace DORRAVAN.Tests
 			Assert.Equal(8000L, sent.DailyLogList[0].Step);
 		}
 
-		// Job 16: a reminder with an id outside 1..5 or a negative setting is refused without a write; a valid one is written and the
+		// A reminder with an id outside 1..5 or a negative setting is refused without a write; a valid one is written and the
 		// list request reads it back.
 		[Fact]
 		public void ReminderRequests_RefuseBadIds_WriteValidOnes_AndListThemBack()
@@ -229,7 +229,7 @@ namespace DORRAVAN.Tests
 			Assert.True(third.SettingForReminderData.IsReminderOn && third.SettingForReminderData.IsWeeklyMondayOn && third.SettingForReminderData.IsWeeklyWednesdayOn);
 		}
 
-		// Job 15: time & place asks the Java side for the home-menu result and relays its one answer; the points go on with SendPoints.
+		// Time & place asks the Java side for the home-menu result and relays its one answer; the points go on with SendPoints.
 		[Fact]
 		public void TimeAndPlace_ReachesTheJavaSide_AndItsResultIsRelayed()
 		{

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace DORRAVAN.Tests
 {
-	// What GallaVio hands to and takes from the maker's Java screens (jobs 11-16).
+	// What GallaVio hands to and takes from the maker's Java screens.
 	public class GallaVioRulesTests
 	{
 		// Time & place and reminders are opened with the watch's name, which GetName spells for the Java side.

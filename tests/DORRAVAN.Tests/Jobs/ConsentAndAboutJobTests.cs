@@ -23,7 +23,8 @@ namespace DORRAVAN.Tests
 		public void Dispose () => App.Dispose ();
 	}
 
-	// Jobs 2, 5 (by hand), 20 and 21 driven through the start program (Start/AppRun.cs) on one paired QXVQ6.
+	// Withdrawing consent, the data update by hand, the time adjustment notice, and guides, help and About driven through the
+	// start program (Start/AppRun.cs) on one paired QXVQ6.
 	public class ConsentAndAboutJobTests : IClassFixture<PairedQXVQ6>
 	{
 		static readonly string [] ToAbout = { "tap ATNavigationButton_Right", "tap ATButton_About" };
@@ -33,7 +34,7 @@ namespace DORRAVAN.Tests
 		readonly AppRun app;
 		public ConsentAndAboutJobTests (PairedQXVQ6 paired) { app = paired.App; }
 
-		// Jobs 5 and 21 (About), and job 2 while connected: About → reload downloads the time-zone data ("updated", its version
+		// About, and withdrawing consent while connected: About → reload downloads the time-zone data ("updated", its version
 		// shown), a second reload finds it up to date; terms, privacy notice and licences open (their texts are placeholders in
 		// 008's Assets); withdrawing while the watch is connected asks to disconnect first and goes back.
 		[Fact]
@@ -60,7 +61,7 @@ namespace DORRAVAN.Tests
 			Assert.DoesNotContain ("sendGdprConsent", app.Log);
 		}
 
-		// Job 21: Settings → help and the web site hand their addresses to the phone (after the site's OK); the guide card opens
+		// Settings → help and the web site hand their addresses to the phone (after the site's OK); the guide card opens
 		// a walkthrough (closed with ×) and the guide pages with their texts, and a guide's time-adjustment page.
 		[Fact]
 		public void HelpWebSiteAndGuides ()
@@ -76,7 +77,7 @@ namespace DORRAVAN.Tests
 			Assert.DoesNotContain ("nothing on screen shows", app.Log);
 		}
 
-		// Job 20: a week after the last check (the stored date set back, as a week passing leaves it) the daily 13:00 alarm runs
+		// A week after the last check (the stored date set back, as a week passing leaves it) the daily 13:00 alarm runs
 		// TimeAdjustmentPushService, which posts the "working normally" notice (the watch set its time on connecting); tapping it
 		// opens the settings with the auto time adjustment check. On a start after 13:00 the app itself shows the check; a change
 		// of the phone's time zone then brings the app's time-zone alert.
@@ -120,7 +121,7 @@ namespace DORRAVAN.Tests
 			File.WriteAllText (path, db.ToJsonString ());
 		}
 
-		// Jobs 5 and 2 with Bluetooth and network off (last of this class: it deletes the app's data): the reload cannot reach the
+		// Reload and withdrawal with Bluetooth and network off (last of this class: it deletes the app's data): the reload cannot reach the
 		// server; the withdrawal goes to the maker's Java privacy library, whose answer deletes the app's data and leaves the terms
 		// page alone; a new start shows the terms, and agreeing again leads on to the home of the watch the library still knows, its
 		// walkthrough first.
@@ -145,7 +146,7 @@ namespace DORRAVAN.Tests
 		}
 	}
 
-	// Job 21 on QXUX2: its first-run walkthrough, then the guide card's guide pages and the connection guide.
+	// Guides on QXUX2: its first-run walkthrough, then the guide card's guide pages and the connection guide.
 	public class ConsentAndAboutJobTestsQXUX2
 	{
 		[Fact]

@@ -11,12 +11,12 @@ using static DORRAVAN.Tests.AppRun;
 
 namespace DORRAVAN.Tests
 {
-	// Job 23 (../shared/jobs.md), driven through the start program as a user drives it (Start/AppRun.cs).
+	// Demo mode, driven through the start program as a user drives it (Start/AppRun.cs).
 	public class DemoJobTests
 	{
-		// Job 23: Settings (no watch registered) -> DEMO -> a model: that model's home page with the virtual watch connected and
+		// Settings (no watch registered) -> DEMO -> a model: that model's home page with the virtual watch connected and
 		// the demo escape button over it; the button, and Back on Home, end demo mode (the virtual watch disconnects) and return
-		// to the demo page, and nothing is left registered. Once a real watch is connected, the DEMO row does not open. Job 24's
+		// to the demo page, and nothing is left registered. Once a real watch is connected, the DEMO row does not open. The automation
 		// hook AutoTest_RunningMode, called as a UI test tool calls it, reports the demo's running mode and then the normal one.
 		[Fact]
 		public void DemoModeShowsTheModelsHomeUntilTheEscapeButtonOrBack ()
@@ -50,7 +50,7 @@ namespace DORRAVAN.Tests
 		}
 	}
 
-	// Job 23's third way out, which the start program cannot reach (its virtual watch connects only when the phone scans, and
+	// Demo mode's third way out, which the start program cannot reach (its virtual watch connects only when the phone scans, and
 	// demo mode scans with the demo manager): a real watch that connects while the demo runs reaches the app, whose
 	// AppModel leaves demo mode on its Connecting. In-process, on the library stand-in shared with the other watch tests.
 	[Collection ("WatchLibrary")]

@@ -5,10 +5,10 @@ using static DORRAVAN.Tests.AppRun;
 
 namespace DORRAVAN.Tests
 {
-	// The jobs of ../shared/jobs.md, driven through the start program as a user drives them (Start/AppRun.cs).
+	// Start-up, consent and pairing, driven through the start program as a user drives them (Start/AppRun.cs).
 	public class JobTests
 	{
-		// Start-up and job 1: the first run shows the terms page with the Agree button covered; five taps on the cover and OK
+		// Start-up and consent: the first run shows the terms page with the Agree button covered; five taps on the cover and OK
 		// uncover it; agreeing leads to the privacy notice, whose answer leads to model select; a restart goes straight there.
 		[Fact]
 		public void TermsAndPrivacyConsent ()
@@ -27,7 +27,7 @@ namespace DORRAVAN.Tests
 			Assert.DoesNotContain (screens, s => Shows (s, AppResources.terms_of_use));
 		}
 
-		// Job 3: model select -> the model -> the guidance page finds the virtual watch -> its detect popup -> register -> the
+		// Model select -> the model -> the guidance page finds the virtual watch -> its detect popup -> register -> the
 		// app connects and stores the watch -> the model's home page (after its first-time walkthrough), connected; a restart
 		// reconnects.
 		[Theory]

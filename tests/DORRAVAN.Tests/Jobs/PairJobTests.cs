@@ -5,11 +5,11 @@ using static DORRAVAN.Tests.AppRun;
 
 namespace DORRAVAN.Tests
 {
-	// Jobs 3, 4 and 5 (../shared/jobs.md) through the start program (Start/AppRun.cs): the checks of pairing, two watches,
+	// Through the start program (Start/AppRun.cs): the checks of pairing, two watches,
 	// and the time-zone data question the library asks while it connects.
 	public class PairJobTests
 	{
-		// Jobs 3, 5 and 4: a QXVQ6 holding old time-zone data is asked about on the connecting page: No connects it without
+		// A QXVQ6 holding old time-zone data is asked about on the connecting page: No connects it without
 		// the update (and it reads its settings, interval timer and stopwatch); a second run with a QXUX2 adds it from the home
 		// header's exchange button, Yes updates it to the end, then it connects; a third run leaves it by "connect to a
 		// different watch" and switches to the QXVQ6's home through the exchange button; a fourth deletes the QXVQ6.
@@ -44,7 +44,7 @@ namespace DORRAVAN.Tests
 			Assert.Contains ("State=Disconnected", app.Log);
 			Assert.Contains ("HomePageQXVQ6.OnAppearingStarted", app.Log);
 
-			// Job 4's delete: the maker's menu (five taps on the logo in About) opens the QXVQ6's registered-watch page, whose
+			// Deleting a watch: the maker's menu (five taps on the logo in About) opens the QXVQ6's registered-watch page, whose
 			// button unregisters it from the app and the library; the menu then lists the QXUX2 alone.
 			var qxvq6 = app.Store ().EnumerateObject ().Single (w => w.Value.GetProperty ("DeviceName").GetString () == "DORDARIO QXVQ6").Name;
 			screens = app.Run (new [] { "tap ATNavigationButton_Right", "tap ATButton_About" }.Concat (Enumerable.Repeat ("tap ATRecognizer_CasioMenu", 5))
@@ -54,7 +54,7 @@ namespace DORRAVAN.Tests
 			Assert.True (Shows (screens.Last (), "DORDARIO QXUX2") && !Shows (screens.Last (), "DORDARIO QXVQ6"));
 		}
 
-		// Job 3's checks: a watch that refuses pairing gives the failure message, and OK goes back to the guidance page; with
+		// The pairing checks: a watch that refuses pairing gives the failure message, and OK goes back to the guidance page; with
 		// the phone's Bluetooth off, model select asks to switch it on.
 		[Fact]
 		public void PairingFailsAndBluetoothOff ()

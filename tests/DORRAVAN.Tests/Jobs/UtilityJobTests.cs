@@ -6,12 +6,12 @@ using static DORRAVAN.Tests.AppRun;
 
 namespace DORRAVAN.Tests
 {
-	// Jobs 9 and 10 of ../shared/jobs.md (alarms, hourly time signal, countdown timer), driven through the start program.
+	// Alarms, hourly time signal and countdown timer, driven through the start program.
 	public class UtilityJobTests
 	{
 		static readonly string Send = "tap " + AppResources.send_setting_to_watch;
 
-		// Job 9, QXVQ6: the utility card's Alarm 1 row -> switch on, 7:30 -> Send -> "setting completed"; the time signal
+		// QXVQ6: the utility card's Alarm 1 row -> switch on, 7:30 -> Send -> "setting completed"; the time signal
 		// row -> on -> Send; the card and a restart's alarm page show what the watch now holds.
 		[Fact]
 		public void AlarmAndTimeSignalQXVQ6 ()
@@ -32,7 +32,7 @@ namespace DORRAVAN.Tests
 			Assert.Equal (new [] { "7:30", AppResources.daily, "[on]" }, screens.Last ().Take (3));
 		}
 
-		// Jobs 9 and 10, QXUX2: utility -> alarm list -> Alarm 2 on -> Send; utility -> timer -> 5'30 -> Send; after a restart
+		// QXUX2: utility -> alarm list -> Alarm 2 on -> Send; utility -> timer -> 5'30 -> Send; after a restart
 		// the timer page reads 5'30 back from the watch. Not connected: Bluetooth switched off on an alarm page leads Home, and
 		// the utility rows then take no tap.
 		[Fact]

@@ -9,7 +9,8 @@ using static DORRAVAN.Tests.AppRun;
 
 namespace DORRAVAN.Tests
 {
-	// Jobs 11-16 and 22 driven through the start program (Start/AppRun.cs). Their screens belong to the maker's absent Java
+	// The extension screens (interval timer, stopwatch, step tracker, step reminder, time & place, reminders) and the
+	// shared step-tracker link driven through the start program (Start/AppRun.cs). Their screens belong to the maker's absent Java
 	// library: what reaches it is read from the log, where the Java stand-in writes each call as class.method.signature.
 	public class WatchExtensionJobTests
 	{
@@ -24,7 +25,7 @@ namespace DORRAVAN.Tests
 			app.Settings ["DORRAVAN_WATCH_MEMORY"] = path;
 		}
 
-		// Jobs 11-14 (QXVQ6): the step tracker card's buttons, the stopwatch and interval-timer sub-cards' buttons reach the Java
+		// QXVQ6: the step tracker card's buttons, the stopwatch and interval-timer sub-cards' buttons reach the Java
 		// screens; the step data and the stopwatch log the watch holds are handed on by the app's own QXVQ6IFController; the
 		// step reminder is switched on through its overlay, written to the watch and read back from it on the next start.
 		// The step card shows the steps of the day on show, from the step data the Java side keeps. A log import with no log on
@@ -86,7 +87,7 @@ namespace DORRAVAN.Tests
 			Assert.Contains (Java ("gsquad", "showStopwatchLogConnectDialog"), app.Log);
 		}
 
-		// Job 22: a start whose link asks for the shared step tracker (watch=qxvq6&disp=1) opens the share page, which asks the
+		// A start whose link asks for the shared step tracker (watch=qxvq6&disp=1) opens the share page, which asks the
 		// Java side to decode the link; any other link is ignored.
 		[Fact]
 		public void SharedStepTrackerLink_OpensTheSharePage_OtherLinksAreIgnored ()
@@ -106,7 +107,7 @@ namespace DORRAVAN.Tests
 			Assert.DoesNotContain ("decodeSNSData", app.Log);
 		}
 
-		// Jobs 15, 16 (QXUX2): time & place asks the Java side for its home-menu data with the app date; utility -> reminder
+		// QXUX2: time & place asks the Java side for its home-menu data with the app date; utility -> reminder
 		// opens the Java side's reminder setting; the point of a time adjustment on reconnecting is handed on, and the Java
 		// side hands it back to the card.
 		[Fact]

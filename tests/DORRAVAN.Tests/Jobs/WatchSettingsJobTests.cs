@@ -6,7 +6,8 @@ using static DORRAVAN.Tests.AppRun;
 
 namespace DORRAVAN.Tests
 {
-	// Jobs 17, 18 and 19 of ../shared/jobs.md (issue 16), driven through the start program as a user drives them (Start/AppRun.cs).
+	// Watch display, light and operation sound, hand home positions and phone finder, driven through the start program as a
+	// user drives them (Start/AppRun.cs).
 	public class WatchSettingsJobTests
 	{
 		// A first run past the terms: the model is paired and its home page shows connected; then Settings -> the connected watch.
@@ -15,7 +16,7 @@ namespace DORRAVAN.Tests
 
 		static string [] Send = { "tap " + AppResources.send_setting_to_watch, "tap " + AppResources.ok, "back" };
 
-		// Job 17 (QXVQ6): 24-hour display, auto light off and 3 s, operation sound off, each sent and completed; the watch holds them
+		// QXVQ6: 24-hour display, auto light off and 3 s, operation sound off, each sent and completed; the watch holds them
 		// in its basic settings and the reopened pages show them read back. Without a connection the watch rows do nothing.
 		[Fact]
 		public void DisplayLightAndOperationSound ()
@@ -45,7 +46,7 @@ namespace DORRAVAN.Tests
 			Assert.Contains (AppResources.sound_list, screens.Last ());
 		}
 
-		// Job 18 (QXUX2, with its light time of job 17): Settings -> adjusting the home positions -> the first hand: the watch enters
+		// QXUX2, with its light time set first: Settings -> adjusting the home positions -> the first hand: the watch enters
 		// hand-set mode and the arrows show; the hand held forward, then back, is sent; Back leaves hand-set mode, Back again closes.
 		[Fact]
 		public void HandHomePositions ()
@@ -65,7 +66,7 @@ namespace DORRAVAN.Tests
 			Assert.Contains (AppResources.set_illumination_duration, screens.Last ());
 		}
 
-		// Job 19: the phone-finder page keeps the volume and the sound chosen (played once) in the library's preferences and shows
+		// The phone-finder page keeps the volume and the sound chosen (played once) in the library's preferences and shows
 		// them when reopened; when the watch connects to find the phone, the find popup shows and its OK disconnects the watch.
 		[Fact]
 		public void PhoneFinder ()

@@ -6,14 +6,14 @@ using static DORRAVAN.Tests.AppRun;
 
 namespace DORRAVAN.Tests
 {
-	// Jobs 6, 7 and 8 of ../shared/jobs.md (world time: choose a city and send it, swap home and world time, home-time summer
-	// time), driven through the start program.
+	// World time: choose a city and send it, swap home and world time, home-time summer
+	// time, driven through the start program.
 	public class WorldTimeJobTests
 	{
 		// The line after a caption: the city the home card shows under "Home time" or "World time".
 		static string After (List<string> screen, string caption) => screen [screen.IndexOf (caption) + 1];
 
-		// Jobs 6 and 7, QXVQ6: the world-time card's swap is refused while the world city is the watch's UTC; the card ->
+		// QXVQ6: the world-time card's swap is refused while the world city is the watch's UTC; the card ->
 		// continent -> city list: a search that matches nothing lists nothing, "Lon" lists London -> its page and map -> Send;
 		// the card reads London back. London again hides Send. Then the swap exchanges home and world city, and Settings opens.
 		[Fact]
@@ -42,7 +42,7 @@ namespace DORRAVAN.Tests
 			Assert.Equal (5, app.Watch ().GetProperty ("HTCityNo").GetInt32 ());
 		}
 
-		// Jobs 6, 7 and 8, QXUX2, in one run: Paris with summer time On -> Send (the map starts once its layers have loaded, and
+		// QXUX2, in one run: Paris with summer time On -> Send (the map starts once its layers have loaded, and
 		// its renderer reads the map's points without an exception);
 		// back on Home, swap; Settings -> connected watch -> home-time summer time: Send shows only while the choice differs
 		// from the watch's; Off -> Send -> the watch holds it and the page shows it when opened again.

@@ -6,7 +6,7 @@ namespace DORRAVAN.Tests
 {
 	public class SyraZoRulesTests
 	{
-		// Jobs 10 and 12: timer and stopwatch values go to the watch as packed BCD; multi-byte numbers in either byte order.
+		// Timer and stopwatch values go to the watch as packed BCD; multi-byte numbers in either byte order.
 		[Fact]
 		public void BcdValuesRoundTripInBothByteOrders()
 		{
@@ -29,7 +29,7 @@ namespace DORRAVAN.Tests
 			Assert.Equal((23u, 59u, 30u), (read.Hour, read.Minute, read.Second));
 		}
 
-		// Job 9: an alarm's condition and the time signal live in bits of its first byte.
+		// An alarm's condition and the time signal live in bits of its first byte.
 		[Fact]
 		public void AlarmConditionAndSignalSurviveTheWatchBytes()
 		{
@@ -44,7 +44,7 @@ namespace DORRAVAN.Tests
 			Assert.Equal(AlarmCondition.Off, reread.GetAlarmInfo(WatchConstants.ALARM2).AlarmCondition);
 		}
 
-		// Job 16: reminder names are written in the watch's text form, cut or zero-padded to the field.
+		// Reminder names are written in the watch's text form, cut or zero-padded to the field.
 		[Fact]
 		public void WatchTextIsCutPaddedAndReadToTheFirstZero()
 		{
@@ -60,7 +60,7 @@ namespace DORRAVAN.Tests
 			Assert.Equal("Caf?", name.ReminderName);
 		}
 
-		// Job 6: the world-city history is kept per watch across runs, favourites first, six at most.
+		// The world-city history is kept per watch across runs, favourites first, six at most.
 		[Fact]
 		public void WorldCityHistoryKeepsFavouritesFirstAndSixEntries()
 		{

@@ -8,7 +8,8 @@ using Xunit;
 
 namespace DORRAVAN.Tests
 {
-    // Jobs 9, 10, 17, 18 at the level of 002: its settings classes and HandSetController driven against the virtual watch.
+    // Alarms, timer, basic settings and hand setting at the level of 002: its settings classes and HandSetController driven
+    // against the virtual watch.
     [Collection("WatchLibrary")]
     public class SyraZoJobsTests
     {
@@ -67,7 +68,7 @@ namespace DORRAVAN.Tests
             return read;
         }
 
-        // Jobs 9, 10, 17: alarms with the hourly signal, the timer and the basic settings come back from the watch as written.
+        // Alarms with the hourly signal, the timer and the basic settings come back from the watch as written.
         [Fact]
         public void SettingsWrittenThroughTheConnectingWatch_ReadBackEqual()
         {
@@ -107,7 +108,7 @@ namespace DORRAVAN.Tests
             Assert.Equal(select, change);
         }
 
-        // Job 18: AdjustHandsetPage's calls, in its order: init, enter, move right, Send, leave (on Send's success), close.
+        // AdjustHandsetPage's calls, in its order: init, enter, move right, Send, leave (on Send's success), close.
         [Fact]
         public void HandSet_EntersMovesWritesAndLeaves_AndTheWatchGetsTheCommands()
         {

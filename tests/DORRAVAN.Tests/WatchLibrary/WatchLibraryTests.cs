@@ -89,7 +89,7 @@ namespace DORRAVAN.Tests
             Assert.Equal(new[] { WatchConstants.GattResult.Failed }, results);
         }
 
-        // Job 15: each connection's time is a mission stamp for the app's step-tracker watch (QXVQ6); for its time & place watch
+        // Each connection's time is a mission stamp for the app's step-tracker watch (QXVQ6); for its time & place watch
         // (QXUX2) only on a reconnection of kind other.
         [Fact]
         public void ConnectionsOfTheAppsWatches_RaiseMissionStamps()
@@ -196,7 +196,7 @@ namespace DORRAVAN.Tests
             public override void OnReadSettingForReminder(int status, byte[] value) => Values.Add(value);
         }
 
-        // Jobs 3, 9, 16: a new watch holds what the app's parsers read; the pairing and the watch's memory are kept in the
+        // A new watch holds what the app's parsers read; the pairing and the watch's memory are kept in the
         // phone's data folder, so a second start on it finds the watch registered and reconnects it.
         [Fact]
         public void NewWatchHoldsWhatTheAppParses_AndARestartOnTheSameStoreReconnects()
