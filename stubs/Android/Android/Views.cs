@@ -400,6 +400,9 @@ namespace Android.Views
 			DecorView = new Android.Widget.FrameLayout (context);
 			Content = new Android.Widget.FrameLayout (context) { Id = IdAndroidContent };
 			((ViewGroup) DecorView).AddView (Content);
+			// As on a phone, the decor view fills the screen.
+			var metrics = Android.Content.Res.Resources.System.DisplayMetrics;
+			DecorView.Layout (0, 0, metrics.WidthPixels, metrics.HeightPixels);
 		}
 		public View DecorView { get; }
 		internal ViewGroup Content { get; }
