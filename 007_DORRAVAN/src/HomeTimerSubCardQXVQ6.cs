@@ -186,9 +186,12 @@ namespace DORRAVAN
 
             base.LayoutContents(parentWidth, parentHeight);
 
-            // Each layout pass resets to empty data and redraws, so sizes are computed from the
-            // zero state until the watch replies.
-            ClearData();
+            // A layout pass resets to empty data while no data has been read, so sizes are
+            // computed from the zero state until the watch replies.
+            if (CardUIDataState != DataRetrievalState.DataRead)
+            {
+                ClearData();
+            }
             OnUpdateDisplayData(false);
 
             double y = 0;
