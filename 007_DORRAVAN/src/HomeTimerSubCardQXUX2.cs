@@ -200,7 +200,10 @@ namespace DORRAVAN
 			base.LayoutContents( aParentWidth, aParentHeight );
 
 			// イベントハンドラを登録する前でにクリアしておく
-			ClearData();
+			if( CardUIDataState != DataRetrievalState.DataRead )
+			{
+				ClearData();
+			}
 			// 以下で余計なイベントハンドラの登録、解除を行わないよう注意
 			OnUpdateDisplayData( false );
 
