@@ -54,8 +54,9 @@ namespace DORRAVAN
 			}
 			else
 			{
-				// With no watch connected, no content is built, and OnAppearingFinished sends the
-				// user home when mWatch is null.
+				// With no watch connected, no content is built and mWatch is cleared, so
+				// OnAppearingFinished sends the user home.
+				mWatch = null;
 				return;
 			}
 
