@@ -86,6 +86,7 @@ namespace DORRAVAN
       }
       else
       {
+        mWatch = null;
         return;
       }
 
@@ -101,8 +102,7 @@ namespace DORRAVAN
 
       if (!App.Model.IsConnected)
       {
-        // A watch kept from an earlier appearance keeps the page open. Only a page that never had
-        // a watch goes back to home.
+        // A page that got no watch on this appearance goes back to home.
         if (mWatch == null)
         {
           App.Model.BackToHomePage();
