@@ -42,9 +42,9 @@ namespace DORRAVAN.Tests
 			Assert.Equal (5, app.Watch ().GetProperty ("HTCityNo").GetInt32 ());
 		}
 
-		// QXUX2, in one run: Paris with summer time On -> Send (the map starts once its layers have loaded, and
-		// its renderer reads the map's points without an exception);
-		// back on Home, swap; Settings -> connected watch -> home-time summer time: Send shows only while the choice differs
+		// QXUX2, in one run: an empty history panel tapped; Paris with summer time On -> Send (the map starts once its layers
+		// have loaded, and its renderer reads the map's points without an exception);
+		// back on Home, swap and cancel, swap; Settings -> connected watch -> home-time summer time: Send shows only while the choice differs
 		// from the watch's; Off -> Send -> the watch holds it and the page shows it when opened again.
 		[Fact]
 		public void WorldCitySummerTimeSwapAndHomeTimeSummerTimeQXUX2 ()
@@ -52,9 +52,10 @@ namespace DORRAVAN.Tests
 			using var app = new AppRun ();
 			app.Settings ["DORRAVAN_WATCH_NAME"] = "DORDARIO QXUX2";
 			app.Run (Pair ("QXUX2", AppResources.start_en));
-			var screens = app.Run ("tap ATImage_Disclosure", "tap ATNavigationButton_Right", "type Par", "tap Paris",
+			var screens = app.Run ("tap ATImage_Disclosure", "tap ATButton_History5", "tap ATNavigationButton_Right", "type Par", "tap Paris",
 				"tap " + AppResources.auto, "tap " + AppResources.on_a, "tap " + AppResources.set_this_city_to_the_watch,
-				"tap " + AppResources.world_time_was_set, "tap " + AppResources.home_time_big, "tap ATButton_Swap", "tap " + AppResources.send_setting_to_watch,
+				"tap " + AppResources.world_time_was_set, "tap " + AppResources.home_time_big, "tap ATButton_Swap", "tap ATButton_Cancel",
+				"tap ATButton_Swap", "tap " + AppResources.send_setting_to_watch,
 				"tap ATNavigationButton_Right", "tap DORDARIO QXUX2", "tap " + AppResources.summer_time_setting_for_home_time,
 				"tap " + AppResources.on_a, "tap " + AppResources.off_a, "tap " + AppResources.off_a, "tap " + AppResources.on_a,
 				"tap " + AppResources.on_a, "tap " + AppResources.off_a, "tap " + AppResources.send_setting_to_watch,
@@ -63,6 +64,10 @@ namespace DORRAVAN.Tests
 			Assert.Contains (screens, s => s.Contains (AppResources.world_time_big) && After (s, AppResources.world_time_big) == "Paris");
 			Assert.Contains ("com/esri/android/map/MapView.getLayers", app.Log);
 			Assert.DoesNotContain ("Exception", app.Log);
+			// A cancelled swap leaves each city where it was.
+			var cancelled = screens [screens.FindIndex (s => s.Contains (AppResources.cancel) && s.Contains (AppResources.home_time_big)) + 1];
+			Assert.Equal (("UTC", "Paris", false), (After (cancelled, AppResources.home_time_big), After (cancelled, AppResources.world_time_big),
+				cancelled.Contains (AppResources.cancel)));
 			Assert.Contains (screens, s => s.Contains (AppResources.home_time_big) && After (s, AppResources.home_time_big) == "Paris");
 			var homeTime = screens.SkipWhile (s => !s.Contains (AppResources.summer_time_setting_for_home_time) || !Shows (s, "Paris")).ToList ();
 			var sendable = homeTime.FindIndex (s => s.Contains (AppResources.off_a) && Shows (s, AppResources.send_setting_to_watch));
