@@ -2,7 +2,6 @@
 
 using System;
 
-using JavaCountryCode = Com.Dordario.Babygconnected.Ext.Common.Xamarin.EXTRequestCountryCodeObserver;
 using GallaVio.Common.Native;
 
 #endregion
@@ -42,19 +41,7 @@ namespace GallaVio.Droid.CountryCheck
 
         public string InnerGetCountryCodeSync(double? latitude, double? longitude)
         {
-            // Answered in the Java libraries' country code strings, which JavaConvert.ToCountryCode reads back.
-            switch (OnGetCountCodeSync(latitude, longitude)) {
-                case CountryCode.CN:
-                    return JavaCountryCode.CodeCn;
-                case CountryCode.TW:
-                    return JavaCountryCode.CodeTw;
-                case CountryCode.KR:
-                    return JavaCountryCode.CodeKr;
-                case CountryCode.UNKNOWN:
-                    return JavaCountryCode.CodeUnknown;
-                default:
-                    return JavaCountryCode.CodeOther;
-            }
+            return JavaConvert.ToJava(OnGetCountCodeSync(latitude, longitude));
         }
     }
 }

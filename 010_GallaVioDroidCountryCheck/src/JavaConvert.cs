@@ -62,5 +62,24 @@ namespace GallaVio.Droid.CountryCheck
                     return CountryCode.UNKNOWN;
             }
         }
+
+        /// <summary>
+        /// A country code in the Java libraries' strings, which ToCountryCode reads back.
+        /// </summary>
+        public static string ToJava(CountryCode code)
+        {
+            switch (code) {
+                case CountryCode.CN:
+                    return JavaCountryCode.CodeCn;
+                case CountryCode.TW:
+                    return JavaCountryCode.CodeTw;
+                case CountryCode.KR:
+                    return JavaCountryCode.CodeKr;
+                case CountryCode.UNKNOWN:
+                    return JavaCountryCode.CodeUnknown;
+                default:
+                    return JavaCountryCode.CodeOther;
+            }
+        }
     }
 }
