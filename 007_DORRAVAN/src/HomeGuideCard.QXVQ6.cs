@@ -308,11 +308,9 @@ namespace DORRAVAN
         {
             base.OnDisappearingStarted(isPageTransition);
 
-            // Stops the crossfade whenever a cycle is running, whatever the current watch is.
-            if (mRepeating)
-            {
-                StopAnimation();
-            }
+            // Stops the crossfade whenever a cycle is running, whatever the current watch is;
+            // StopAnimation does nothing otherwise.
+            StopAnimation();
         }
 
         public override void LayoutContents(double parentWidth, double parentHeight)

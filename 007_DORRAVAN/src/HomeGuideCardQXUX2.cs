@@ -420,17 +420,9 @@ namespace DORRAVAN
         {
             base.OnDisappearingStarted(isPageTransition);
 
-            // The loop may be running whatever the watch is now, so it is stopped whenever it
-            // runs.
-            if (!mRepeating)
-            {
-                // 接続が完了したときは何もしない
-            }
-            else
-            {
-                // 接続をキャンセルして戻ってきたときのみ、アニメーションを停止する
-                StopAnimation();
-            }
+            // The loop may be running whatever the watch is now; StopAnimation stops it only
+            // when it runs.
+            StopAnimation();
         }
 
 
