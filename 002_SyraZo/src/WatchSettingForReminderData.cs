@@ -243,15 +243,14 @@ namespace SyraZo
         #endregion
 
         /// <summary>
-        /// The continuation byte at offset 9 is always cleared, so the block must have at least 10
-        /// bytes or this throws.
+        /// The continuation byte at offset 9 is always cleared when the block holds it.
         /// </summary>
         public WatchSettingForReminderData(byte[] value)
         {
             mValue = value;
 
             // 継続リマインダーのデータ。
-            mValue[ContinuReminderDataOffset] = 0;
+            if (ContinuReminderDataOffset < mValue.Length) { mValue[ContinuReminderDataOffset] = 0; }
         }
 
         public WatchSettingForReminderData() : this(new byte[10])

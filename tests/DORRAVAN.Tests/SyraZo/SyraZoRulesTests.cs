@@ -60,6 +60,14 @@ namespace DORRAVAN.Tests
 			Assert.Equal("Caf?", name.ReminderName);
 		}
 
+		// A reminder read with an empty block is no reminder, not an exception.
+		[Fact]
+		public void AnEmptyReminderBlockIsNoReminder()
+		{
+			var empty = new WatchSettingForReminderData(new byte[0]);
+			Assert.Equal((false, -1), (empty.ValidData, empty.ReminderNo));
+		}
+
 		// The world-city history is kept per watch across runs, favourites first, six at most.
 		[Fact]
 		public void WorldCityHistoryKeepsFavouritesFirstAndSixEntries()
