@@ -955,7 +955,7 @@ namespace DORRAVAN
             {DordarioSeparator.ThemeKey     , Color.FromRgb(179, 179, 187)},
             {DordarioSettingLineButton.ThemeKey,Color.White},
             {DordarioNavigationBarButton.ThemeKey, Color.Transparent},
-            {DordarioDemoEscapeButton.ThemeKey, Color.FromRgba(15.0,15.0,15.0,0.30f)},
+            {DordarioDemoEscapeButton.ThemeKey, Color.FromRgb(15,15,15).MultiplyAlpha(0.30)},
             {DordarioSwitch.ThemeKeyTrackOnKey, Color.FromRgb(0, 159, 168)},
             {DordarioSwitch.ThemeKeyTrackOffKey, Color.FromRgb(102, 102, 102)},
             {DordarioGraphImage.ThemeKey,                 Color.FromRgba(86,86,86,255)},

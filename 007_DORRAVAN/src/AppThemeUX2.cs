@@ -103,7 +103,7 @@ namespace DORRAVAN
             { DordarioSeparator.ThemeKey,             Color.FromHex("#919599")},
             { DordarioSettingLineButton.ThemeKey,     Color.White},
             { DordarioNavigationBarButton.ThemeKey,   Color.Transparent},
-            { DordarioDemoEscapeButton.ThemeKey,      Color.FromRgba(15, 15, 15, 0.3f)}, 	   // UX2.0
+            { DordarioDemoEscapeButton.ThemeKey,      Color.FromRgb(15, 15, 15).MultiplyAlpha(0.3)}, 	   // UX2.0
             { DordarioSwitch.ThemeKeyTrackOnKey,      Color.FromRgb(180, 125, 117)}, // UX2.0
             { DordarioSwitch.ThemeKeyTrackOffKey,     Color.FromRgb(102, 102, 102)}, // UX2.0
             { DordarioGraphImage.ThemeKey,            Color.FromRgba(86, 86, 86, 255)}, // UX2.0

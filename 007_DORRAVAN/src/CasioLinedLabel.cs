@@ -39,6 +39,10 @@ namespace DORRAVAN
 
 		public static readonly Color DefaultLineColor = Color.FromHex ( "#5fffce" );
 
+		// Kept so the labels and bars that OnTextChanged rebuilds take the colours set last.
+		Color? mTextColor;
+		Color mLineColor = DefaultLineColor;
+
 		public string Text
 		{
 			get
@@ -64,6 +68,7 @@ namespace DORRAVAN
 
 			set
 			{
+				mTextColor = value;
 				foreach ( DordarioLabel target in mLabels )
 				{
 					target.TextColor = value;
@@ -80,6 +85,7 @@ namespace DORRAVAN
 
 			set
 			{
+				mLineColor = value;
 				foreach ( var target in mLines )
 				{
 					target.BackgroundColor = value;
@@ -282,8 +288,9 @@ namespace DORRAVAN
                         }
                         double width2 = Xamarin.Forms.DependencyService.Get<IDependencyUtils>().GetMeasureText(speace2, mDesignFont, mFontSize);
 
-                        // A word that still fits is appended together with its leading space.
-                        if (width1 + width2 <= contentsWidth)
+                        // A word that still fits is appended together with its leading space,
+                        // and the first word of a line goes on it even when it does not fit.
+                        if (width1 + width2 <= contentsWidth || String.IsNullOrEmpty(speace1))
                         {
                             speace1 += speace2;
                             width1 += width2;
@@ -344,7 +351,7 @@ namespace DORRAVAN
 			{
 				// Every label gets one bar, so the number of lines is always the number of labels.
 				var imgLine = new DordarioAnimatableImage( 2 , 2 );
-				imgLine.BackgroundColor = DefaultLineColor;
+				imgLine.BackgroundColor = mLineColor;
 				mLines.Add( imgLine );
 
 				// Bars are added before the labels so the text draws on top of them.
@@ -353,6 +360,10 @@ namespace DORRAVAN
 
 			foreach ( DordarioLabel label in mLabels )
 			{
+				if ( mTextColor.HasValue )
+				{
+					label.TextColor = mTextColor.Value;
+				}
 				Children.Add( label );
 			}
 

@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using BraroVex;
 using SyraZo;
 using SyraZo.Droid;
 using SyraZo.Native;
@@ -54,6 +55,30 @@ namespace DORRAVAN.Tests
 			settings.DeleteSettings();
 			Assert.False(settings.IsOptionPermitExtra);
 			Assert.False(settings.GetIsSet24H("W2"));
+		}
+
+		// A lined label (the world-time card's captions) keeps the colours set on it when a new text or margin rebuilds its
+		// lines, and a first word wider than the label starts the first line instead of leaving it blank.
+		[Fact]
+		public void LinedLabelKeepsItsColoursAndALongFirstWordOpensTheFirstLine()
+		{
+			StartLibrary();
+			var label = new CasioLinedLabel(string.Empty, DordarioLabel.ROBOTO_MEDIUM, 16, 60) { TextColor = Xamarin.Forms.Color.Red, LineColor = Xamarin.Forms.Color.Blue, LineLeftMargin = 5 };
+			label.Text = "Wordwiderthanthelabel next";
+			var lines = label.Children.OfType<DordarioLabel>().Select(l => l.Text).ToArray();
+			Assert.Equal(new[] { "Wordwiderthanthelabel", "next" }, lines);
+			Assert.Equal((Xamarin.Forms.Color.Red, Xamarin.Forms.Color.Blue), (label.TextColor, label.LineColor));
+		}
+
+		// The demo escape button is dark grey at 30 % in both themes, under its white text and icon.
+		[Fact]
+		public void DemoEscapeButtonIsDarkGreyInBothThemes()
+		{
+			foreach (var theme in new DordarioTheme[] { new AppTheme(), new AppThemeUX2() })
+			{
+				var colour = theme.GetBackgroundColor(DordarioDemoEscapeButton.ThemeKey);
+				Assert.Equal((15, 0.3), ((int)Math.Round(colour.R * 255), Math.Round(colour.A, 2)));
+			}
 		}
 
 		// The city list searches a part of the city or the country name, in any case; no match gives an empty list.
