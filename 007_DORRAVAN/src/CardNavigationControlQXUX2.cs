@@ -95,15 +95,15 @@ namespace DORRAVAN {
 		/// An empty list makes the bound wrap to uint max and the lookup fails.
 		/// </summary>
 		protected override void SetCardIndexImplAnimated(uint index) {
-			PrevCardIndex = CardIndex;
-			CardIndex = System.Math.Max(0u, System.Math.Min(index, (uint)(CardItems.Count - 1)));
-
-			// Any running switch is aborted first so its completion callback cannot act on a stale
-			// card pair.
+			// Any running switch is aborted first, before the indices move on, so its abort
+			// handler settles the card pair it was switching.
 			if(mCardAnimationName != null) {
 				Owner.AbortAnimation(mCardAnimationName);
 				mCardAnimationName = null;
 			}
+
+			PrevCardIndex = CardIndex;
+			CardIndex = System.Math.Max(0u, System.Math.Min(index, (uint)(CardItems.Count - 1)));
 
 			TabView.UpdateTab();
 			

@@ -117,18 +117,18 @@ namespace DORRAVAN
 
 		protected override void SetCardIndexImplAnimated(uint index)
 		{
+			if (mCardAnimationName != null)
+			{
+				// A running transition is stopped first so two animations never drive the cards at
+				// once, and before the indices move on, so its abort handler settles its own pair.
+				Owner.AbortAnimation(mCardAnimationName);
+				mCardAnimationName = null;
+			}
+
 			PrevCardIndex = CardIndex;
 			// Clamped to the last card, e.g. index 9 with 4 cards gives 3; an empty list makes the
 			// cast wrap to a huge value and the lookup below fails.
 			CardIndex = (uint)Math.Max(0, Math.Min(index, CardItems.Count - 1));
-
-			if (mCardAnimationName != null)
-			{
-				// A running transition is stopped first so two animations never drive the cards at
-				// once.
-				Owner.AbortAnimation(mCardAnimationName);
-				mCardAnimationName = null;
-			}
 			TabView.UpdateTab();
 
 			CardItem nextCard = CardItems[(int)CardIndex];
