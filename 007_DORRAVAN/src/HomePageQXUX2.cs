@@ -193,8 +193,7 @@ namespace DORRAVAN
             mExtGV1Library.ExecHomeMenuOnTP(Watch.Identifier);
 
             // Waits for OnHomeMenuOnTPResults to set IsExecHomeMenuOnTPCompleted, polling every 10
-            // ms. There is no timeout, so if the watch never answers, the task and this async void
-            // method never complete.
+            // ms, or for the page to disappear, after which no answer reaches it.
             Task execHomeMenuTask = Task.Run(async () =>
             {
                 while (!IsExecHomeMenuOnTPCompleted)
@@ -589,6 +588,8 @@ namespace DORRAVAN
 			
             mExtGV1Library.OnHomeMenuOnTPResults -= OnHomeMenuOnTPResults;
 			mExtGV1Library.OnUnknownDataResults -= HandleOnUnknownDataResults;
+            // Ends UpdateData's wait; the card asks again when the page appears.
+            IsExecHomeMenuOnTPCompleted = true;
 
 			base.OnDisappearingStarted ();
 		}
