@@ -455,12 +455,10 @@ namespace DORRAVAN
 				case SyraZo.CityConstants.DstSetting.SummerTime:   summertimeButtonString = Resx.AppResources.on_a;  break;
 				case SyraZo.CityConstants.DstSetting.StandardTime:  summertimeButtonString = Resx.AppResources.off_a; break;
 			}
-			// Opacity is only written together with a change in the button text, so a change in
-			// period type while the DST setting stays the same does not update the range label's
-			// opacity.
+			// Opacity follows the period type too, which can change while the DST setting stays.
+			mSummertimeRange.Opacity = summertimeOpacity;
 			if (summertimeButtonString != mSummertimeButton.Text)
 			{
-				mSummertimeRange.Opacity = summertimeOpacity;
 				mSummertimeButton.Text = summertimeButtonString;
 			}
 

@@ -554,10 +554,10 @@ namespace DORRAVAN
 				default:
 					break;
 			}
-			// Opacity and button text are written only when the button text changes.
+			// Opacity follows the period type too, which can change while the DST setting stays.
+			mSummertimeRange.Opacity = alpha;
 			if (dstText != mSummertimeButton.Text)
 			{
-				mSummertimeRange.Opacity = alpha;
 				mSummertimeButton.Text = dstText;
 			}
 
