@@ -194,10 +194,8 @@ namespace DORRAVAN.QXUX2
 					TextColor = Color.FromHex("#1a1a1a")
 				};
 				Children.Add(label1);
-				// YProportional makes the y of 40 a proportion of the layout height instead of
-				// units. Only the title uses this, while the labels and image below it are placed
-				// in absolute units from y.
-				AbsoluteLayout.SetLayoutFlags(label1, AbsoluteLayoutFlags.YProportional);
+				// Width is a proportion, so 1 means the full card width; x and y stay absolute.
+				AbsoluteLayout.SetLayoutFlags(label1, AbsoluteLayoutFlags.WidthProportional);
 				AbsoluteLayout.SetLayoutBounds(label1,
 					new Rectangle(0, y, 1, AbsoluteLayout.AutoSize));
 				// The measured height drives the y of the next element. Each label's height must
@@ -335,7 +333,7 @@ namespace DORRAVAN.QXUX2
 					TextColor = Color.FromHex("#1a1a1a")
 				};
 				Children.Add(label1);
-				AbsoluteLayout.SetLayoutFlags(label1, AbsoluteLayoutFlags.YProportional);
+				AbsoluteLayout.SetLayoutFlags(label1, AbsoluteLayoutFlags.WidthProportional);
 				AbsoluteLayout.SetLayoutBounds(label1,
 					new Rectangle(0, y, 1, AbsoluteLayout.AutoSize));
 				var label1H = utils.GetHeight2(label1, aWidth);
@@ -421,7 +419,7 @@ namespace DORRAVAN.QXUX2
 					TextColor = Color.FromHex("#1a1a1a")
 				};
 				Children.Add(label1);
-				AbsoluteLayout.SetLayoutFlags(label1, AbsoluteLayoutFlags.YProportional);
+				AbsoluteLayout.SetLayoutFlags(label1, AbsoluteLayoutFlags.WidthProportional);
 				AbsoluteLayout.SetLayoutBounds(label1,
 					new Rectangle(0, y, 1, AbsoluteLayout.AutoSize));
 				var label1H = utils.GetHeight2(label1, aWidth);
