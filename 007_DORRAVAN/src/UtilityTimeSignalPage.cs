@@ -73,7 +73,10 @@ namespace DORRAVAN
                 mIsNonJapaneseFontFamily = mWatch.WatchModel == WatchConstants.WatchModel.GG_B100;
             }
             else
+            {
+                mWatch = null;
                 return;
+            }
 
             mSwitch = new DordarioSwitchCompat
             {
@@ -196,7 +199,7 @@ namespace DORRAVAN
         {
             base.OnAppearingFinished();
 
-            // Disconnected: go home only if no watch was ever captured; otherwise stay and return.
+            // Disconnected: no watch was captured on this appearance, so go home.
             if (!App.Model.IsConnected)
             {
                 if (mWatch == null)

@@ -82,6 +82,7 @@ namespace DORRAVAN
                 mWatch = BLEManager.Instance.ConnectingWatch;
                 mIsNonJapaneseFontFamily = mWatch.WatchModel == WatchConstants.WatchModel.GW_M5610;
             } else {
+                mWatch = null;
                 return;
             }
 
@@ -233,7 +234,7 @@ namespace DORRAVAN
             base.OnAppearingFinished();
 
             // A null mWatch means the page appeared while disconnected and no view was built, so
-            // it returns home; if the watch was known earlier, the page stays.
+            // it returns home.
             if (!App.Model.IsConnected) {
                 if (mWatch == null) {
                     App.Model.BackToHomePage();

@@ -80,6 +80,7 @@ namespace DORRAVAN
             }
             else
             {
+                mWatch = null;
                 return;
             }
 
@@ -213,8 +214,7 @@ namespace DORRAVAN
         {
             base.OnAppearingFinished();
 
-            // mWatch stays null only if the page never saw a connection, so it goes home. If the
-            // watch disconnected later, the page stays put.
+            // mWatch is null when the page appeared without a connection, so it goes home.
             if (!App.Model.IsConnected)
             {
                 if (mWatch == null)

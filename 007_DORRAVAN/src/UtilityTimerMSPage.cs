@@ -89,6 +89,7 @@ namespace DORRAVAN
             {
                 // Leaves Content and all controls unbuilt. OnAppearingFinished checks the
                 // connection again before touching them.
+                mWatch = null;
                 return;
             }
 
