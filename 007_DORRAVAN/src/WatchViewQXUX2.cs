@@ -402,7 +402,7 @@ namespace DORRAVAN
                     break;
                 default:
                     mWatchBody = new DordarioImage() { Source = GetImageSource(mParts_Body_Bg_Guide), Opacity = mParts_Body_Bg_Guide.Opacity };
-                    AddChildrenOrigin(mParts_Body_Bg, mWatchBody);
+                    AddChildrenOrigin(mParts_Body_Bg_Guide, mWatchBody);
                     InitWatch(mCurrentWatchMode);
                     break;
             }
