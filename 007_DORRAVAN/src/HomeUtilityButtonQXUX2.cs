@@ -58,10 +58,9 @@ namespace DORRAVAN
             }
         }
         /// <summary>
-        /// Starts true, so assigning true first does nothing and the icon stays at full opacity
-        /// until the flag actually changes.
+        /// Starts false, matching the icon's full opacity.
         /// </summary>
-        private bool mIsNoData = true;
+        private bool mIsNoData = false;
 
         public HomeUtilityButtonQXUX2(string captionText)
         {
